@@ -1,0 +1,92 @@
+using Newtonsoft.Json.Linq;
+using ZentaTia.DataTables;
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace ZentaTia.ChecklistActions
+{
+    /// <summary>
+    /// JSON counterpart of ConsolidateCKL: merges a host's ".cklb" files into numbered outputs, one
+    /// STIG per STIGID each.
+    /// </summary>
+    internal class ConsolidateCKLB
+    {
+        public async Task consolidate(string host)
+        {
+            // Hostname compared without case, extension compared exactly, so ".CKLB" files are
+            // left out.
+            var cklbFiles = tablesCKL._dtFiles.AsEnumerable()
+                      .OrderBy(o => o.Field<string>("Title"))
+                      .Where(w => w.Field<string>("Hostname").ToLower() == host.ToLower()
+                       && System.IO.Path.GetExtension(w.Field<string>("Filename/Path")) == ".cklb")
+                      .Select(s => new
+                      {
+                          computerName = s.Field<string>("Hostname"),
+                          fname = s.Field<string>("Filename/Path"),
+                          stigid = s.Field<string>("STIGID")
+                      });
+
+            if (!cklbFiles.Any())
+                return;
+
+            // Files sharing a STIGID go to separate outputs; the largest group sets how many
+            // outputs are written.
+            var groupedCKLBs = cklbFiles.GroupBy(g => g.stigid).ToList();
+            int maxCKLBsPerSTIG = groupedCKLBs.Max(g => g.Count());
+
+            // Load the first CKLB as a template
+            var firstCKLBPath = cklbFiles.FirstOrDefault()?.fname;
+            // The first file by Title order supplies every top-level property other than "stigs"
+            // and "title".
+            var templateJson = JObject.Parse(System.IO.File.ReadAllText(firstCKLBPath));
+            string consolidatedCKLBFilename = Properties.Settings.Default.ucConsolidateCKLSavePath;
+
+            for (int i = 0; i < maxCKLBsPerSTIG; i++)
+            {
+                // Reparsing the template text gives each output an independent copy, so the
+                // template is never mutated.
+                var newJson = JObject.Parse(templateJson.ToString());
+                newJson["stigs"] = new JArray();
+
+                foreach (var group in groupedCKLBs)
+                {
+                    var cklbList = group.ToList();
+                    if (i < cklbList.Count)
+                    {
+                        var cklbPath = cklbList[i].fname;
+                        var json = JObject.Parse(System.IO.File.ReadAllText(cklbPath));
+                        var stigsArray = json["stigs"] as JArray;
+                        // Only stigs[0] of each source is taken; a file with an empty or missing
+                        // "stigs" array contributes nothing.
+                        if (stigsArray != null && stigsArray.Count > 0)
+                        {
+                            var stigElement = stigsArray[0];
+                            (newJson["stigs"] as JArray)?.Add(stigElement);
+                        }
+                    }
+                }
+
+                // Name and title follow the same rule: no suffix for one output, else _1, _2 and
+                // so on.
+                string savePath;
+                if (maxCKLBsPerSTIG == 1)
+                {
+                    savePath = System.IO.Path.Combine(consolidatedCKLBFilename, host + "-Multiple_STIGs.cklb");
+                }
+                else
+                {
+                    savePath = System.IO.Path.Combine(consolidatedCKLBFilename, $"{host}-Multiple_STIGs_{i + 1}.cklb");
+                }
+
+                // Update title based on the number of CKL/CKLB files
+                newJson["title"] = maxCKLBsPerSTIG == 1
+                    ? host + "-Multiple_STIGs"
+                    : $"{host}-Multiple_STIGs_{i + 1}";
+
+                System.IO.File.WriteAllText(savePath, newJson.ToString());
+            }
+        }
+    }
+}
