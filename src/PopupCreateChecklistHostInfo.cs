@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ucSTIGLib;
+using static ZentaTia.ucSTIGLib;
 
 namespace ZentaTia
 {

@@ -3,7 +3,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinForm;
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.DataServices;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,7 @@
 using System;
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.Grid_Functions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Data;

@@ -1,8 +1,7 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.Grid_Functions;
-using ZentaTia.Grid_Functions.GridSorting;
-using ZentaTia.LogHelpers;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System;
 using System.Data;
 using System.Diagnostics.Eventing.Reader;

@@ -4,7 +4,7 @@ using ZentaTia.DataServices;
 using ZentaTia.DataStatus;
 using ZentaTia.DataTables;
 using ZentaTia.Grid_Functions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System;
 using System.Data;
 using System.Linq;

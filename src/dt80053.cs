@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using static ZentaTia.DataTables.tablesControls;
-using ZentaTia.Resources;
 
 namespace ZentaTia
 {

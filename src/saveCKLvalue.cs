@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using Infragistics.Win.UltraWinGrid;
@@ -40,7 +45,7 @@ internal class saveCKLvalue
 
             try
             {
-                var settings = CKLfunctions.cklXMLWriterSettings();
+                var settings = ChecklistActions.CreateCKL.cklXMLWriterSettings();
 
                 using (var writer = XmlWriter.Create(file, settings))
                 {

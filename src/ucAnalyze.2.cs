@@ -1,6 +1,6 @@
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.FormattedLinkLabel;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using ZentaTia.Grid_Functions;
 using ZentaTia.FileActions;
 using System;

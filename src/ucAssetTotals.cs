@@ -1,12 +1,11 @@
 using ZentaTia.FileActions;
 using ZentaTia.DataTables;
-using ZentaTia.Functions;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using Infragistics.Win.UltraWinGrid;
 
 namespace ZentaTia

@@ -19,15 +19,12 @@ using Infragistics.Win.UltraWinToolbars;
 using ZentaTia.DataEdits;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
-using ZentaTia.Exports;
 
 namespace ZentaTia;
 
 public partial class ucChecklist : BaseUserControl
 {
-	public List<string> currVulnIDs { get; set; }
 
-	public bool isPopup { get; set; }
 
 	/// <summary>
 	/// Fills the Status drop-down with the four values written to checklists. These strings must

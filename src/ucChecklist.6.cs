@@ -1,12 +1,9 @@
 using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json;
-using ZentaTia.DataChecklist;
 using ZentaTia.DataEdits;
-using ZentaTia.DataJson;
 using ZentaTia.DataStatus;
 using ZentaTia.DataTables;
 using ZentaTia.Helpers;
-using ZentaTia.SystemForms.Forms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using ZentaTia.TableAdapters;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;

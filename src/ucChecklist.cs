@@ -11,7 +11,6 @@ using Infragistics.Win.Misc;
 using static System.Net.Mime.MediaTypeNames;
 using Application = System.Windows.Forms.Application;
 using DataTable = System.Data.DataTable;
-using Clipboard = System.Windows.Clipboard;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.Common;
 using System.Data.SqlClient;

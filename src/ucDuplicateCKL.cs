@@ -19,9 +19,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.SupportDialogs.FilterUIProvider;
-using Infragistics.Documents.Excel.ConditionalFormatting;
 using System.Linq;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 
 /**
 * @file ucMgrDuplicateCKL.cs

@@ -6,23 +6,18 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinProgressBar;
 using ZentaTia.ChecklistActions;
 using ZentaTia.DataLoading;
-using static ZentaTia.CKLconfigurations;
 using static ZentaTia.DataServices.ProgressBarUpdater;
 using ZentaTia.DataServices;
 
-using ZentaTia.ControlActions.gridStyles;
 
 using CDataColumn = Infragistics.Win.UltraWinGrid.ColumnsCollection;
-using ZentaTia.ControlActions.gridTools;
 using ZentaTia.DataTables;
 using Newtonsoft.Json.Linq;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using static ZentaTia.FileActions.AddFromFolder;
 using ZentaTia.FileActions;
 using System.Windows.Forms;
 

@@ -4,7 +4,6 @@ using ZentaTia.DataServices;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
 using ZentaTia.Grid_Functions;
-using ZentaTia.JsonFileFunctions;
 using ZentaTia.Models;
 using ZentaTia.Properties;
 using System;

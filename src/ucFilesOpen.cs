@@ -9,7 +9,7 @@ using ZentaTia.DataServices;
 using ZentaTia.DataStatus;
 using ZentaTia.FileActions;
 using ZentaTia.Grid_Functions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using ZentaTia.Tours;
 using ZentaTia.DataTables;
 using Infragistics.Win.UltraWinToolbars;

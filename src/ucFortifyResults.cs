@@ -15,8 +15,6 @@ using System.Drawing;
 using ZentaTia.DataServices;
 using ZentaTia.Grid_Functions;
 using static ZentaTia.DataServices.FPRLoadService;
-using Infragistics.Win.UltraWinGrid.Excel;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
 
 namespace ZentaTia

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using ZentaTia.Properties;
 using System;
 using System.Data;

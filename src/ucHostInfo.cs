@@ -21,7 +21,7 @@ using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using Infragistics.Win.Misc;
 using ZentaTia.DataEdits;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using ZentaTia.Services;
 using ZentaTia.Tours;
 

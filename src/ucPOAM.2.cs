@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Newtonsoft.Json;
 using ZentaTia.DataTables;
-using ZentaTia.Database;
 using ZentaTia.Properties;
 using System;
 using System.Data;

@@ -2,11 +2,9 @@
 
 using System;
 using System.Windows.Forms;
-using Infragistics.Win.Editors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Shared;
 using System.Drawing;
 
 namespace ZentaTia

@@ -1,4 +1,3 @@
-using CsvHelper;
 using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
@@ -14,7 +13,6 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
 using Formatting = Newtonsoft.Json.Formatting;
-using Color = Infragistics.Documents.Excel.Color;
 
 namespace ZentaTia
 {

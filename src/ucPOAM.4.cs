@@ -1,6 +1,4 @@
-using CsvHelper;
 using Infragistics.Documents.Excel;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -23,7 +21,6 @@ using System.Runtime.CompilerServices;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Xml;
-using STIGRevolution_2;
 using Formatting = Newtonsoft.Json.Formatting;
 
 namespace ZentaTia

@@ -8,7 +8,6 @@ using System.Drawing;
 using ZentaTia.Grid_Functions;
 using ZentaTia.Properties;
 using ZentaTia.DataLoading;
-using ZentaTia.Misc;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
@@ -19,7 +18,6 @@ using DocumentFormat.OpenXml.Office.CustomUI;
 using ZentaTia.Helpers;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Controls;
 
 
 namespace ZentaTia

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Microsoft.VisualBasic;
 using ZentaTia.DataLoading;
 using ZentaTia.DataServices;
-using ZentaTia.DClasses;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinToolTip;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 
 namespace ZentaTia
 {

@@ -30,7 +30,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Xsl;
 using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace ZentaTia
 {
@@ -246,7 +245,7 @@ namespace ZentaTia
             string checklistName = computer + "_" + tourstig.Field<string>("STIGID")
                 + "_V" + tourstig.Field<float>("Version") + "R" + tourstig.Field<float>("Release") + ".ckl";
             string outputFile = Path.Combine(TourSamples.EnsureWorkFolder(), checklistName);
-            CKLfunctions.TransformCKL(xmlFilepath, outputFile, CKLfunctions.cklXSLT());
+            CKLfunctions.TransformCKL(xmlFilepath, outputFile, ChecklistActions.CreateCKL.cklXSLT());
             // Stops before the host edit and the load when the transform produced no file.
             if (!File.Exists(outputFile))
                 return;
@@ -730,7 +729,7 @@ namespace ZentaTia
                     };
                     if (saveFileDialog1.ShowDialog() != DialogResult.OK)
                         return;
-                    var stigXSLT = CKLfunctions.cklXSLT();
+                    var stigXSLT = ChecklistActions.CreateCKL.cklXSLT();
                     CKLfunctions.TransformCKL(xmlFilepath, saveFileDialog1.FileName, stigXSLT);
                     if (Settings.Default.ucSTIGLibraryAddHostInfo) AddHostInformation(saveFileDialog1.FileName);
                     if (Settings.Default.ucSTIGLibraryLoadNewChecklists)
@@ -769,7 +768,7 @@ namespace ZentaTia
                     else
                     {
                         cklfilename += ".ckl";
-                        var stigXSLT = CKLfunctions.cklXSLT();
+                        var stigXSLT = ChecklistActions.CreateCKL.cklXSLT();
                         CKLfunctions.TransformCKL(xmlFilepath, cklfilename, stigXSLT);
                     }
                     if (Settings.Default.ucSTIGLibraryAddHostInfo) AddHostInformation(cklfilename);
@@ -936,7 +935,7 @@ namespace ZentaTia
                 {
                     // The XSLT is obtained once, outside the loop, and every parallel iteration
                     // shares it.
-                    var stigXSLT = CKLfunctions.cklXSLT();
+                    var stigXSLT = ChecklistActions.CreateCKL.cklXSLT();
                     string stiglibfilepath = loadSTIGlibrary.stigLibraryFilePath();
                     Parallel.ForEach(foundFiles.AsEnumerable(), (stig) => //Parallel for each loop is faster than iterating through grid rows, especially as the list gets bigger
                     {

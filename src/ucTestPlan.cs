@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 
 namespace ZentaTia
 {

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using ZentaTia.AppSettings;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,7 +16,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using static ZentaTia.Admin.authLogin;
 
 namespace ZentaTia
 {

@@ -13,17 +13,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
 
-using ZentaTia.Dashboards;
-using ZentaTia.DataExport;
-using ZentaTia.DataImport;
 using ZentaTia.DataLoading;
 using ZentaTia.DataServices;
 using ZentaTia.DataTables;
-using ZentaTia.DataViews;
-using ZentaTia.Maintenance;
 using ZentaTia.Testplan;
 using ZentaTia.Tours;
-using ZentaTia.Utils;
 
 namespace ZentaTia
 {

@@ -9,12 +9,8 @@ using ZentaTia.DataLoading;
 using ZentaTia.DataServices;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Functions.Checklist.CompareSTIGs;
-using ZentaTia.Functions.Checklist.ExportTestplan;
-using ZentaTia.Functions.Checklist.ExportTestplan.ExcelDelegate;
-using ZentaTia.Functions.Checklist.TestPlan;
 using ZentaTia.Grid_Functions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -26,7 +22,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using ZentaTia.DataTables.LocalTestplans;
 
 namespace ZentaTia
 {

@@ -12,7 +12,6 @@ using ZentaTia.DataTables;
 using ZentaTia.FileActions;
 using ZentaTia.Grid_Functions;
 using ZentaTia.Properties;
-using ZentaTia.Scans.Policies;
 using ZentaTia.Tours;
 using System;
 using System.ComponentModel;

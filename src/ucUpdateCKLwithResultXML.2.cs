@@ -7,7 +7,7 @@ using Microsoft.VisualBasic;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

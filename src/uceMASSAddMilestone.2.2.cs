@@ -9,7 +9,6 @@ using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel.Filtering;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using System.Xml.Linq;
-using CsvHelper.Configuration;
 using Infragistics.Win.UltraWinTabControl;
 using System.Text.RegularExpressions;
 using System.Threading;

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using ZentaTia.Grid_Functions;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.UserDialogs;
-using ZentaTia.DataDocks;
 using ZentaTia.Services;
 using ZentaTia.DataLoading;
 using ZentaTia.DataServices;

@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
 using System.Net.Http.Headers;

@@ -15,7 +15,7 @@ using ZentaTia.DataServices;
 using ZentaTia.DataStatus;
 using ZentaTia.FileActions;
 using ZentaTia.DataTables;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 
 namespace ZentaTia
 {

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Xml.Linq;
-using CsvHelper;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;

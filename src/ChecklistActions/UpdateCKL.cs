@@ -1,5 +1,5 @@
 using ZentaTia.DataEdits;
-using ZentaTia.DataServices.updateCKLService;
+using static ZentaTia.DataServices.updateCKLService;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
 using System;

@@ -276,7 +276,7 @@ namespace ZentaTia.DataEdits
                     element.Element(tagName).Value = value;
                 }
 
-                XmlWriterSettings settings = CKLfunctions.cklXMLWriterSettings();
+                XmlWriterSettings settings = ChecklistActions.CreateCKL.cklXMLWriterSettings();
 
                 // Writes with the shared CKL writer settings so the output layout matches files
                 // saved through CKLfunctions.
@@ -319,7 +319,7 @@ namespace ZentaTia.DataEdits
                     element.Element(copyToTag).Value = element.Element(copyFromTag).Value;                  
                 }
 
-                XmlWriterSettings settings = CKLfunctions.cklXMLWriterSettings();
+                XmlWriterSettings settings = ChecklistActions.CreateCKL.cklXMLWriterSettings();
 
                 using (XmlWriter writer = XmlWriter.Create(ckl, settings))
                 {

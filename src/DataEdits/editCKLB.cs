@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using static ZentaTia.DataServices.editService;
+using static ZentaTia.DataEdits.editService;
 using System.Linq;
 using Newtonsoft.Json;
 using ZentaTia.FileActions;

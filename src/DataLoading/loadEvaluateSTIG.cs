@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using ZentaTia.DataTables;
-using static ZentaTia.classes.ReusableMethods;
 
 namespace ZentaTia.DataLoading
 {

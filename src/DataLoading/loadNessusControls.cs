@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 using ZentaTia.Properties;
 using ZentaTia.DataTables;
-using Telerik.WinControls.UI.ComboBox.ViewModel;
 
 namespace ZentaTia.DataLoading
 {

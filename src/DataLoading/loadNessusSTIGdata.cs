@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using Telerik.WinControls.UI.ComboBox.ViewModel;
 using ZentaTia.DataTables;
 namespace ZentaTia.DataLoading
 {

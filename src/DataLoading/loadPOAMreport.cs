@@ -13,7 +13,7 @@ namespace ZentaTia.DataLoading
     /// Each loader builds a report for one service format from the same vulnerability and status
     /// data.
     /// </summary>
-    public class loadPOAMreport
+    public partial class loadPOAMreport
     {
         public static async Task loadPOAMreportDatatableNavy()
         {

@@ -11,7 +11,6 @@ using System.Security.Policy;
 using System.Security.Principal;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using static ZentaTia.DataTables.tablesNessus;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Linq;
 using ZentaTia.FileActions;
-using CKL_UTILS.SCAP;
 using System.Xml.Linq;
 using System.IO;
 using System;

@@ -343,7 +343,7 @@ namespace ZentaTia.DataLoading
                                 .Elements("revision")
                                 .Elements("revisionitem")
                                 .AsEnumerable()
-                                .Select(e => new cd<string, string, string>(e.Parent?.Attribute("stig")?.Value, 
+                                .Select(e => new Tuple<string, string, string>(e.Parent?.Attribute("stig")?.Value, 
                                     e.Element("STIGID")?.Value, e.Element("revisiontext")?.Value))
                                 .ToList();
 

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using static ZentaTia.DataTables.tablesSTIGrevisions;
-using static ZentaTia.DataTables.tablesSTIGvulnattribute;
 using System.Linq.Expressions;
 using Telerik.WinControls;
 

@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using ZentaTia.ChecklistActions;
 using ZentaTia.FileActions;
-using ZentaTia.MBACUSfunctions.Intune_Endpoint_Manager;
 using System;
 using System.Data;
 using System.IO;

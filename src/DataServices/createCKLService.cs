@@ -1,4 +1,3 @@
-using ZentaTia.Models.Database;
 using System;
 using System.Collections.Generic;
 using System.Linq;

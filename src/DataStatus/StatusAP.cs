@@ -4,7 +4,6 @@ using System.Data;
 using static ZentaTia.DataStatus.statusAP;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using ZentaTia.General.Engine;
 using System.Linq;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Infragistics.Documents.Excel;
 
 namespace ZentaTia.FileActions;

@@ -1,3 +1,5 @@
+using System.IO;
+using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 
 namespace ZentaTia.FileActions;

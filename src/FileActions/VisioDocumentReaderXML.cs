@@ -1,7 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using System.Data;
 using System.IO.Compression;
 using System.Xml.Linq;
-using ZentaTia.Controls;
 
 namespace ZentaTia.FileActions;
 

@@ -1,5 +1,4 @@
 using ZentaTia.FileActions;
-using ZentaTia.UserControls;
 using System;
 using System.Collections.Generic;
 using System.IO;

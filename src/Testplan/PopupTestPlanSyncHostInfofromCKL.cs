@@ -1,6 +1,6 @@
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.DataServices;
-using ZentaTia.Grid_Functions.GridSorting;
+using static ZentaTia.Grid_Functions.GridSorting;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Infragistics.Documents.Excel;
-using ZentaTia.BaseForms;
 using ZentaTia.DataTables;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinForm;
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.DataServices;
-using ZentaTia.DataServices.updateCKLService;
+using static ZentaTia.DataServices.updateCKLService;
 using ZentaTia.Properties;
 
 namespace ZentaTia.Pages.Popups

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ZentaTia
+{
+    public partial class EULA : Form
+    {
+    }
+}
