@@ -292,7 +292,7 @@ namespace ZentaTia
         // Initialize grid - load from saved location or use a default and apply grid preset, changes to columns, and gridevents
         // Typically this is called on cwControl Load
         // enableDefaultContextMenu flag is set to false for the few startScan grids that already have an existing context menu.
-        public void gridIntializeLayout(UltraGrid grid, string cname, UltraButton colchoose, UltraButton clearfilter, bool enableDefaultContextMenu=true, List<ToolStripMenuItem>additionalMenuItems = null)
+        public void gridIntializeLayout(UltraGrid grid, string cname, UltraButton colchoose = null, UltraButton clearfilter = null, bool enableDefaultContextMenu=true, List<ToolStripMenuItem>additionalMenuItems = null)
         {
             if (grid == null) return;
             // Turn off events so they don't fire during the initialization process. Turn back on after completing the grid initialization.
