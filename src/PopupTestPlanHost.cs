@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.Misc;
 using ZentaTia.DataServices;
 using System.Xml.Linq;
 

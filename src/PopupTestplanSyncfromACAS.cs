@@ -363,7 +363,7 @@ namespace ZentaTia
                 dtHostInfoParam.Rows.Add(false, i.field, i.value, "");
             }
 
-            var PopHostSumm = new PopupNessusUpdateHost(dtHostInfoParam);
+            var PopHostSumm = new PopupNessusUpdateHostData(dtHostInfoParam);
             PopHostSumm.ShowDialog();
 
             await loadTestplan.loadTestPlanDT(testplan);

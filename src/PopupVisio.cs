@@ -142,7 +142,7 @@ namespace ZentaTia
             // Group by Label and get list of values for that label.  Take the first value for the sample. 
             var shapeprops = VisioDocumentReaderXML._dtShapes.AsEnumerable()
             .GroupBy(g => g.Field<string>("Label"))
-            .Select(s => new gi<string, string>(s.Key, s.Select(v => v.Field<string>("Value"))
+            .Select(s => (label: s.Key, value: s.Select(v => v.Field<string>("Value"))
             .FirstOrDefault()));
 
             foreach (var row in shapeprops)

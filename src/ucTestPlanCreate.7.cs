@@ -36,7 +36,7 @@ namespace ZentaTia
         /// Writes one exception field for checklist item id into the plan file, then reloads the
         /// exceptions. A null value does nothing, so nothing is created or saved.
         /// </summary>
-        private static async void updateException(string id, string value, XDocument xdoc, string field)
+        public static async void updateException(XDocument xdoc, string id, string field, string value)
         {
             if (value != null)
             {

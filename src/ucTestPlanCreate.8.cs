@@ -22,7 +22,7 @@ namespace ZentaTia
     {
         /// <summary>Guided-tour sample plan file.</summary>
         private const string TourSamplePlan = "TOUR-Testplan.tpln";
-        private const string AcasId = "Assured Compliance Assessment Solution (ACAS)";
+        internal const string AcasId = "Assured Compliance Assessment Solution (ACAS)";
 
         // Guided-tour snapshot; captured the first time the tour touches this
         // page and restored by the tour's cleanup action so the tour never
@@ -289,7 +289,7 @@ namespace ZentaTia
         {
             SnapshotForTour();
             var path = Path.Combine(Tours.TourSamples.EnsureWorkFolder(), "TOUR-New-Testplan.tpln");
-            Models.TestplanFile.CreateTestplanFile(path);
+            Services.TestplanFile.CreateTestplanFile(path);
             await DataServices.TestplanLoadService.TestplanFileDialogClear();
             currtestplan = path;
             // The flag is set before ShowTourPlanName, which only renames the label when it is

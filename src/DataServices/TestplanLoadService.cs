@@ -5,7 +5,7 @@ using System.Xml.Linq;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
-using ZentaTia.Models;
+using ZentaTia.Services;
 using ZentaTia.Properties;
 using ZentaTia.Testplan;
 using ZentaTia.Tours;

@@ -506,7 +506,7 @@ namespace ZentaTia.Grid_Functions
                 band.ColumnFilters.ClearAllFilters();
             }
 
-            ZentaTia.Grid_Functions.Style style = new ZentaTia.Grid_Functions.Style();
+            ZentaTia.Style style = new ZentaTia.Style();
             // The layout is saved after clearing, so the saved XML for this parent name no longer
             // holds the old filters.
             style.SaveGridAsXML(grid, parentName);
@@ -528,7 +528,7 @@ namespace ZentaTia.Grid_Functions
             // Temporarily clear the data source
             grid.DataSource = null;
 
-            ZentaTia.Grid_Functions.Style style = new ZentaTia.Grid_Functions.Style();
+            ZentaTia.Style style = new ZentaTia.Style();
 
             await style.resetGrid(grid, parentName);
 
@@ -542,12 +542,12 @@ namespace ZentaTia.Grid_Functions
 
         private void ShowColumnChooser()
         {
-            var columnChooserDialog = ZentaTia.Grid_Functions.Style.colChooserDialog(grid);
+            var columnChooserDialog = ZentaTia.Style.colChooserDialog(grid);
 
             // Hook into the dialog's FormClosing event to save when user closes it
             columnChooserDialog.FormClosing += (s, e) =>
             {
-                ZentaTia.Grid_Functions.Style col = new ZentaTia.Grid_Functions.Style();
+                ZentaTia.Style col = new ZentaTia.Style();
                 col.SaveGridAsXML(grid, parentName);
                 col.columnsHidden(grid, null);
             };
