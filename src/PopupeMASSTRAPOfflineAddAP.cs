@@ -35,7 +35,7 @@ namespace ZentaTia
             // Setting Checked raises CheckedChanged, which saves the same value back to settings.
             chkboxPreviousTestResult.Checked = Properties.Settings.Default.PopupeMASSTRAPOfflineAddAPDetails;
             chkboxPreviousStatus.Checked = Properties.Settings.Default.PopupeMASSTRAPOfflineAddAPStatus;
-            await Grid_Functions.Style.setGridPromptTotal(ultraGrid1);
+            await Style.setGridPromptTotal(ultraGrid1);
 
             DataTable DTAPAdd = PopulateDTAPAddFromDTAP();
             // The grid must be bound before filtering, because ColumnFilters["Inherited"] needs
@@ -60,7 +60,7 @@ namespace ZentaTia
             ultraFormManager1.FormStyleSettings.CaptionAreaAppearance.FontData.SizeInPoints = Properties.Settings.Default.FontAllOther.SizeInPoints;
             ultraFormManager1.FormStyleSettings.CaptionAreaAppearance.BackGradientStyle = Infragistics.Win.GradientStyle.None;
 
-            Grid_Functions.Style style = new Grid_Functions.Style();
+            Style style = new Style();
 
             //Box Elements
             await style.applyPreset(ultraGrid1);
@@ -247,7 +247,7 @@ namespace ZentaTia
             }
 
             // The prompt total is recounted because the visible row count changed.
-            await Grid_Functions.Style.setGridPromptTotal(ultraGrid1);
+            await Style.setGridPromptTotal(ultraGrid1);
         }
     }
 }

@@ -135,9 +135,9 @@ namespace ZentaTia
             dtTR = DataTables.tablesAPResults.CreateDTAPImport();
             gridToolbar = Grid_Functions.GridToolbar.AttachTo(
                 ultraGrid1,
-                gridName: this.Name,
-                sourceTable: dtTR,
-                columnMap: null
+                parentName: this.Name,
+                dataSource: dtTR,
+                dockAbove: null
 
             );
             // Clearing or resetting the toolbar also drops the Inherited filter, so it is
@@ -885,7 +885,7 @@ namespace ZentaTia
                 {
                     // Reverse restores the most important type first: Non-Compliant, then
                     // Compliant, then Not Applicable.
-                    foreach (var typeEntry in TechnicalDataTypes.Reverse())
+                    foreach (var typeEntry in Enumerable.Reverse(TechnicalDataTypes))
                     {
                         EditRowsToFitCharacterLimit(apAcronym, typeEntry.DataType, TestResultCharLimit);
                     }

@@ -113,7 +113,7 @@ namespace ZentaTia
         }
 
         /// <summary>
-        /// Writes a value only into rows whose "Severity Override" text contains cat, then
+        /// Writes a value only into rows whose "Raw Severity" text contains cat, then
         /// refreshes any derived risk columns that depend on the edited column. Callers pass "Very
         /// High", "High" for Cat I, "Moderate" for Cat II and "Low" for Cat III.
         /// </summary>
@@ -121,10 +121,10 @@ namespace ZentaTia
         {
 
 
-            // Contains is a substring test, so cat "High" also selects rows whose override reads
+            // Contains is a substring test, so cat "High" also selects rows whose raw severity reads
             // "Very High", and "Low" also selects "Very Low" rows. Every row needs a non-null
-            // "Severity Override", because Contains on a null string throws.
-            Func<DataRow, bool> dataRow = r => r.Field<string>("Severity Override").Contains(cat);
+            // "Raw Severity", because Contains on a null string throws.
+            Func<DataRow, bool> dataRow = r => r.Field<string>("Raw Severity").Contains(cat);
             if (!tablesReportPOAM._dtpoamreport.Columns.Contains("Raw Severity") || !tablesReportPOAM._dtpoamreport.Columns.Contains(column))
             {
                 return;
@@ -155,16 +155,16 @@ namespace ZentaTia
         /// <summary>
         /// Derives colToUpdate from colFirst and colSecond in five passes, a to e, that run in
         /// order. A row matched by more than one pass keeps the value from the last one. Every row
-        /// needs non-null "Severity Override" and colFirst values, or Contains throws.
+        /// needs non-null "Raw Severity" and colFirst values, or Contains throws.
         /// </summary>
         private static void updateCalculatedCol(string colToUpdate, string colFirst, string colSecond)
         {
             if (!tablesReportPOAM._dtpoamreport.Columns.Contains(colToUpdate))
                 return;
 
-            // Pass a sets every row whose override contains "Very Low" to "Very Low", whatever the
+            // Pass a sets every row whose raw severity contains "Very Low" to "Very Low", whatever the
             // inputs are.
-            Func<DataRow, bool> dataRowa = r => r.Field<string>("Severity Override").Contains("Very Low");
+            Func<DataRow, bool> dataRowa = r => r.Field<string>("Raw Severity").Contains("Very Low");
             var dtLista = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowa).ToList().ToList();
 
             foreach (var row in dtLista)
@@ -173,7 +173,7 @@ namespace ZentaTia
             }
             // Pass b gives "Very Low" only when colSecond is exactly "Very Low", and "Low"
             // otherwise.
-            Func<DataRow, bool> dataRowb = r => r.Field<string>("Severity Override").Contains("Low") && r.Field<string>(colFirst).Contains("Very Low");
+            Func<DataRow, bool> dataRowb = r => r.Field<string>("Raw Severity").Contains("Low") && r.Field<string>(colFirst).Contains("Very Low");
             var dtListb = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowb).ToList().ToList();
             foreach (var row in dtListb)
             {
@@ -181,7 +181,7 @@ namespace ZentaTia
             }
             // Pass c caps the result at "Low" when colSecond is "Low" or "Very Low", and gives
             // "Moderate" otherwise.
-            Func<DataRow, bool> dataRowc = r => r.Field<string>("Severity Override").Contains("Moderate") && r.Field<string>(colFirst).Contains("Very Low") || r.Field<string>(colFirst).Contains("Low");
+            Func<DataRow, bool> dataRowc = r => r.Field<string>("Raw Severity").Contains("Moderate") && r.Field<string>(colFirst).Contains("Very Low") || r.Field<string>(colFirst).Contains("Low");
             var dtListc = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowc).ToList().ToList();
             foreach (var row in dtListc)
             {
@@ -197,7 +197,7 @@ namespace ZentaTia
             }
             // Pass d gives "Low" for a Low or Very Low colSecond, keeps "Moderate", and maps
             // anything else to "High".
-            Func<DataRow, bool> dataRowd = r => r.Field<string>("Severity Override").Contains("High") && r.Field<string>(colFirst).Contains("Very Low") || r.Field<string>(colFirst).Contains("Low") || r.Field<string>(colFirst).Contains("Very Low");
+            Func<DataRow, bool> dataRowd = r => r.Field<string>("Raw Severity").Contains("High") && r.Field<string>(colFirst).Contains("Very Low") || r.Field<string>(colFirst).Contains("Low") || r.Field<string>(colFirst).Contains("Very Low");
             var dtListd = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowd).ToList().ToList();
             foreach (var row in dtListd)
             {
@@ -212,10 +212,10 @@ namespace ZentaTia
 
             }
 
-            // Pass e, for a High override with a High colFirst, steps colSecond up one level. For
+            // Pass e, for a High raw severity with a High colFirst, steps colSecond up one level. For
             // example, "Very Low" becomes "Low", "Low" becomes "Moderate", "Moderate" becomes
             // "High", and anything else becomes "Very High".
-            Func<DataRow, bool> dataRowe = r => r.Field<string>("Severity Override").Contains("High") && r.Field<string>(colFirst).Contains("High");
+            Func<DataRow, bool> dataRowe = r => r.Field<string>("Raw Severity").Contains("High") && r.Field<string>(colFirst).Contains("High");
             var dtListe = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowe).ToList().ToList();
             foreach (var row in dtListe)
             {

@@ -271,7 +271,7 @@ namespace ZentaTia
             var extraMenuItems = new List<ToolStripMenuItem> { pasteItem };
 
 
-            style.gridIntializeLayout(grid, this.Name, excelOnly: null, hideCols: null, true, extraMenuItems);
+            style.gridIntializeLayout(grid, this.Name, null, null, true, extraMenuItems);
 
             grid.DisplayLayout.Bands[0].Columns["Select"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
             grid.DisplayLayout.Bands[0].Columns["Select"].Width = 80;

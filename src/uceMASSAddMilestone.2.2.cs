@@ -508,7 +508,7 @@ namespace ZentaTia
             foreach (var oldId in oldIds)
             {
                 var matchingRows = sortedCkl.Where(row => string.Equals(row["OldRuleID"]?.ToString()?.Trim(), oldId, StringComparison.OrdinalIgnoreCase));
-                AddToDictIfNotEmpty(dict, oldId, "OldRuleID", jzy(matchingRows));
+                AddToDictIfNotEmpty(dict, oldId, "OldRuleID", JoinDistinctHostnames(matchingRows));
             }
             return dict;
         }

@@ -12,7 +12,7 @@ namespace ZentaTia.DataLoading
 {
     public partial class loadPOAMreport
     {
-        private static async Task<string> GetControlVulnDescriptionAsync(string title, string discussion, string hostnames)
+        internal static async Task<string> GetControlVulnDescriptionAsync(string title, string discussion, string hostnames)
         {
             return await Task.Run(() =>
             {
@@ -29,7 +29,7 @@ namespace ZentaTia.DataLoading
             });
         }
 
-        private static async Task<string> GetDevicesAffectedAsync(string hostnames)
+        internal static async Task<string> GetDevicesAffectedAsync(string hostnames)
         {
             return await Task.Run(() =>
             {
@@ -46,7 +46,7 @@ namespace ZentaTia.DataLoading
             });
         }
 
-        private static async Task<string> GetMitigationsAsync(string mitigations)
+        internal static async Task<string> GetMitigationsAsync(string mitigations)
         {
             return await Task.Run(() =>
             {

@@ -37,7 +37,7 @@ namespace ZentaTia.DataLoading
             await statusPOAMreport.createPOAMreportArmyFinancialsTable(await GetVulnsAsync(), await GetPoamStatusAsync());
         }
 
-        private static string TruncateSummary(string summary)
+        internal static string TruncateSummary(string summary)
         {
             // A null summary is treated as empty, and anything longer is cut to its first 255
             // characters.

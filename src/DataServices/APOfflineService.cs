@@ -247,7 +247,7 @@ namespace ZentaTia.DataServices
         /// Seeds a brand-new APOffline.json with a metadata header carrying system
         /// identity.
         /// </summary>
-        public void CreateNewAPOfflineFile(string filePath, string systemName, string eMASSID)
+        public string CreateNewAPOfflineFile(string filePath, string systemName, string eMASSID)
         {
             var header = new List<APSystemInfo>
             {
@@ -255,7 +255,9 @@ namespace ZentaTia.DataServices
             };
             // This overwrites any existing file. The result holds only the metadata entry and no
             // test results.
-            File.WriteAllText(filePath, JsonConvert.SerializeObject(header, Formatting.Indented));
+            string jsonData = JsonConvert.SerializeObject(header, Formatting.Indented);
+            File.WriteAllText(filePath, jsonData);
+            return jsonData;
         }
 
         /// <summary>

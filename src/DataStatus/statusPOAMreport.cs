@@ -1,8 +1,11 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using static ZentaTia.DataTables.tablesPOAM;
 using static ZentaTia.DataTables.tablesCKL;
+using ZentaTia.DataLoading;
+using ZentaTia.DataTables;
 
 namespace ZentaTia.DataStatus
 {
@@ -70,6 +73,81 @@ namespace ZentaTia.DataStatus
             }
 
             return poamreportstatus;
+        }
+
+        public static async Task createPOAMreportNavyTable(List<object> vulns, List<object> poamStatus)
+        {
+            tablesReportPOAM._dtpoamreport.Clear();
+            tablesReportPOAM._dtpoamreport.Columns.Clear();
+            await tablesReportPOAM.createPOAMtableNavy();
+            await addPOAMreportRows(vulns, poamStatus, "Controls / APs", "Mitigations (in-house and in conjunction with the Navy CSSP)");
+        }
+
+        public static async Task createPOAMreportAirForceTable(List<object> vulns, List<object> poamStatus)
+        {
+            tablesReportPOAM._dtpoamreport.Clear();
+            tablesReportPOAM._dtpoamreport.Columns.Clear();
+            await tablesReportPOAM.createPOAMtableAirForce();
+            await addPOAMreportRows(vulns, poamStatus, "Security Control Number (NC/NA controls only)", "Mitigations");
+        }
+
+        public static async Task createPOAMreportArmyTable(List<object> vulns, List<object> poamStatus)
+        {
+            tablesReportPOAM._dtpoamreport.Clear();
+            tablesReportPOAM._dtpoamreport.Columns.Clear();
+            await tablesReportPOAM.createPOAMtableArmy();
+            await addPOAMreportRows(vulns, poamStatus, "Security Control Number (NC/NA controls only)", "Mitigations");
+        }
+
+        public static async Task createPOAMreportArmyFinancialsTable(List<object> vulns, List<object> poamStatus)
+        {
+            tablesReportPOAM._dtpoamreport.Clear();
+            tablesReportPOAM._dtpoamreport.Columns.Clear();
+            await tablesReportPOAM.createPOAMtableArmyFinancials();
+            await addPOAMreportRows(vulns, poamStatus, "Controls / APs", "Mitigations");
+        }
+
+        /// <summary>
+        /// One row per open finding (per control when split), with the hosts that have it as
+        /// Devices Affected; the fields the page fills from its defaults start empty.
+        /// </summary>
+        private static async Task addPOAMreportRows(List<object> vulns, List<object> poamStatus, string controlColumn, string mitigationsColumn)
+        {
+            var findings = vulns.Cast<dynamic>()
+                .Where(v => v.justificationstatus == "Open")
+                .GroupBy(v => new { checkID = (string)v.checkID, control = (string)(v.control + v.rev5ap + v.ap) });
+
+            int itemid = 0;
+            foreach (var finding in findings)
+            {
+                itemid++;
+                dynamic v = finding.First();
+                dynamic status = poamStatus.Cast<dynamic>().FirstOrDefault(p => p.v == v.vulnid || p.v == v.ruleid);
+                string hostnames = string.Join(", ", finding.Select(f => (string)f.displayname).Where(h => !string.IsNullOrEmpty(h)).Distinct());
+                string mitigations = string.Join("\r\n", new string[] { v.mitigations, v.details, v.comments }.Where(m => !string.IsNullOrEmpty(m)));
+                mitigations = await loadPOAMreport.GetMitigationsAsync(mitigations);
+
+                DataRow row = tablesReportPOAM._dtpoamreport.NewRow();
+                foreach (DataColumn column in tablesReportPOAM._dtpoamreport.Columns)
+                {
+                    row[column] = "";
+                }
+                row["In eMASS POA&M?"] = status != null ? "Yes (" + status.type + ")-" + status.status : "No";
+                row["POA&M Item ID"] = itemid.ToString();
+                row["POA&M Status"] = "Ongoing";
+                row["Summary"] = loadPOAMreport.TruncateSummary(v.osfpreview);
+                row["Vulnerability Description"] = await loadPOAMreport.GetControlVulnDescriptionAsync(v.osfpreview, v.notintarae, hostnames);
+                row[controlColumn] = v.control + v.rev5ap + v.ap;
+                row["Security Checks"] = v.checkID;
+                row["Identification Source Details"] = v.source;
+                row["Comments"] = "None";
+                row["Raw Severity"] = (string)v.checkidpatternseverity ?? "";
+                row["Devices Affected"] = await loadPOAMreport.GetDevicesAffectedAsync(hostnames);
+                row[mitigationsColumn] = string.IsNullOrWhiteSpace(mitigations) ? "None" : mitigations;
+                row["Impact Description"] = v.notintarae;
+                row["Resources"] = "None";
+                tablesReportPOAM._dtpoamreport.Rows.Add(row);
+            }
         }
 
         /// <summary>
