@@ -124,6 +124,9 @@ namespace ZentaTia
             dt.Columns.Add("poamstatus", typeof(string));
             dt.Columns.Add("mitigation", typeof(string));
 
+            // The Navy template names its mitigations column differently from the Air Force and Army ones.
+            string mitigationsColumn = _dtpoam.Columns.Contains("Mitigations") ? "Mitigations" : "Mitigations (in-house and in conjunction with the Navy CSSP)";
+
             // Keeps one checklist row per rule base, the part of RuleID before the first 'r'. For
             // example, "SV-1234r5_rule" and "SV-1234r6_rule" both become "SV-1234", so only the
             // first is kept. Without this, the join below would emit one mitigation row per rule
@@ -135,14 +138,14 @@ namespace ZentaTia
             // entry with no matching checklist rule is dropped.
             foreach (var poammitigationlist in _dtpoam.AsEnumerable().Where(w => w.Field<string>("Security Checks")?.StartsWith("SV-") ?? false).Join(ckllist, poam => poam.Field<string>("Security Checks").Split('r')[0], ckl => ckl.Field<string>("RuleID").Split('r')[0], (poam, ckl) => new { POAM = poam, CKL = ckl }).ToList())
             {
-                dt.Rows.Add(poammitigationlist.CKL.Field<string>("VulnID"), poammitigationlist.POAM.Field<string>("POA&M Status"), poammitigationlist.POAM.Field<string>("Mitigations (in-house and in conjunction with the Navy CSSP)"));
+                dt.Rows.Add(poammitigationlist.CKL.Field<string>("VulnID"), poammitigationlist.POAM.Field<string>("POA&M Status"), poammitigationlist.POAM.Field<string>(mitigationsColumn));
             }
 
             // A null Security Checks gives null here, and null == false is false, so such entries
             // appear in neither loop. Other non-"SV-" entries keep Security Checks as their ID.
             foreach (var poammitigationlist in _dtpoam.AsEnumerable().Where(w => w.Field<string>("Security Checks")?.StartsWith("SV-") == false).ToList())
             {
-                dt.Rows.Add(poammitigationlist.Field<string>("Security Checks"), poammitigationlist.Field<string>("POA&M Status"), poammitigationlist.Field<string>("Mitigations (in-house and in conjunction with the Navy CSSP)"));
+                dt.Rows.Add(poammitigationlist.Field<string>("Security Checks"), poammitigationlist.Field<string>("POA&M Status"), poammitigationlist.Field<string>(mitigationsColumn));
             }
 
             return dt;

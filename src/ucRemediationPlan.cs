@@ -597,7 +597,7 @@ namespace ZentaTia
             string remediationplan = editRemediationPlan.GetRemediationPlanFileToSave();
 
             // An empty path means there is no plan file to write to, so the import ends quietly.
-            if (remediationplan == "")
+            if (string.IsNullOrEmpty(remediationplan))
                 return;
 
             XDocument xdoccur = XDocument.Load(remediationplan);
@@ -627,7 +627,7 @@ namespace ZentaTia
                 return;
             }
 
-            if (editRemediationPlan.GetRemediationPlanFileToSave() == "")
+            if (string.IsNullOrEmpty(editRemediationPlan.GetRemediationPlanFileToSave()))
             {
                 MessageBox.Show("No Remediation Plan loaded. Please load a Remediation Plan or create a new one", "No Remediation Plan Loaded");
                 return;
