@@ -25,6 +25,11 @@ namespace ZentaTia
             }
             
 
+            // The splash ends the program when the EULA is declined or the licence is not valid.
+            if (!LicenseDialog.IsLicenseValid)
+            {
+                return;
+            }
             Application.Run(new Form1());
         }
     }

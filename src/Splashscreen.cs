@@ -41,6 +41,7 @@ namespace ZentaTia
             if (!LicenseDialog.IsLicenseValid)
             {
                 Application.Exit();
+                return;
             }
 
             await ApplicationStartup.ApplicationStartupTasks();
@@ -54,6 +55,7 @@ namespace ZentaTia
 
 
             }));
+            frmloaded?.Invoke(this, EventArgs.Empty);
         }
 
         private async Task checkHighContrast()
