@@ -2342,7 +2342,7 @@ namespace ZentaTia.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"Navy")]
         public string ucPOAMtemplate {
             get {
                 return ((string)(this["ucPOAMtemplate"]));
