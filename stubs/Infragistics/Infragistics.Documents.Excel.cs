@@ -205,12 +205,10 @@ namespace Infragistics.Documents.Excel
             Tables = new WorksheetTableCollection(this);
             DisplayOptions = new WorksheetDisplayOptions(this);
             // The rows, cells and columns that exist are those the file holds (with a value or a
-            // format) and those the code has since asked for by index.
+            // format) and those the code has since asked for by index (a cell brings its column).
             foreach (IXLCell c in x.CellsUsed(XLCellsUsedOptions.AllContents | XLCellsUsedOptions.NormalFormats))
             {
-                int r = c.Address.RowNumber - 1, col = c.Address.ColumnNumber - 1;
-                _ = Rows[r].Cells[col];
-                _ = Columns[col];
+                _ = Rows[c.Address.RowNumber - 1].Cells[c.Address.ColumnNumber - 1];
             }
         }
 
@@ -288,7 +286,11 @@ namespace Infragistics.Documents.Excel
         {
             get
             {
-                if (!cells.TryGetValue(index, out WorksheetCell cell)) cells[index] = cell = new WorksheetCell(row, index);
+                if (!cells.TryGetValue(index, out WorksheetCell cell))
+                {
+                    cells[index] = cell = new WorksheetCell(row, index);
+                    _ = row.Sheet.Columns[index];
+                }
                 return cell;
             }
         }
@@ -310,14 +312,17 @@ namespace Infragistics.Documents.Excel
 
         /// <summary>
         /// Null when empty; numbers as double, text as string, dates as DateTime, booleans as bool,
-        /// errors as their text. A formula gives the value saved with it.
+        /// errors as their text. A formula gives its value, or the value saved with it when
+        /// ClosedXML cannot work it out.
         /// </summary>
         public object Value
         {
             get
             {
                 IXLCell c = X;
-                XLCellValue v = c.HasFormula ? c.CachedValue : c.Value;
+                XLCellValue v;
+                try { v = c.Value; }
+                catch (Exception) { v = c.CachedValue; }
                 switch (v.Type)
                 {
                     case XLDataType.Blank: return null;
