@@ -108,34 +108,32 @@ namespace Infragistics.Documents.Excel
         public Color RightBorderColorInfo { get { return ToColor(S.Border.RightBorderColor); } set { S.Border.RightBorderColor = XLColor.FromColor(value); } }
     }
 
+    /// <summary>
+    /// An .xlsx or .xlsm workbook; ClosedXML saves it in the format that the file name's extension
+    /// names (.xlsx for a stream).
+    /// </summary>
     public class Workbook
     {
         internal readonly XLWorkbook X;
-        WorkbookFormat format;
 
-        public Workbook() : this(WorkbookFormat.Excel2007) { }
-        public Workbook(WorkbookFormat format) : this(new XLWorkbook(), format) { }
-        Workbook(XLWorkbook x, WorkbookFormat format)
+        public Workbook() : this(new XLWorkbook()) { }
+        public Workbook(WorkbookFormat format) : this(new XLWorkbook()) { }
+        Workbook(XLWorkbook x)
         {
             X = x;
-            this.format = format;
             Worksheets = new WorksheetCollection(this);
             WindowOptions = new WorkbookWindowOptions(this);
             foreach (IXLWorksheet ws in x.Worksheets.OrderBy(w => w.Position)) Worksheets.Wrap(ws);
         }
 
-        public static Workbook Load(string path) { return new Workbook(new XLWorkbook(path), FormatOf(path)); }
-        public static Workbook Load(FileStream stream) { return new Workbook(new XLWorkbook(stream), FormatOf(stream.Name)); }
-        static WorkbookFormat FormatOf(string name)
-        {
-            return string.Equals(Path.GetExtension(name), ".xlsm", StringComparison.OrdinalIgnoreCase) ? WorkbookFormat.Excel2007MacroEnabled : WorkbookFormat.Excel2007;
-        }
+        public static Workbook Load(string path) { return new Workbook(new XLWorkbook(path)); }
+        public static Workbook Load(FileStream stream) { return new Workbook(new XLWorkbook(stream)); }
 
         /// <summary>True when the workbook structure is protected.</summary>
         public bool IsProtected { get { return X.IsProtected; } }
         public WorkbookWindowOptions WindowOptions { get; }
         public WorksheetCollection Worksheets { get; }
-        public void SetCurrentFormat(WorkbookFormat format) { this.format = format; }
+        public void SetCurrentFormat(WorkbookFormat format) { }
 
         public void Save(string path) { X.SaveAs(path); }
         public void Save(FileStream stream)
@@ -178,7 +176,7 @@ namespace Infragistics.Documents.Excel
         readonly Workbook wb;
         readonly List<Worksheet> list = new List<Worksheet>();
         internal WorksheetCollection(Workbook wb) { this.wb = wb; }
-        internal Worksheet Wrap(IXLWorksheet x) { var ws = new Worksheet(wb, x); list.Add(ws); return ws; }
+        internal Worksheet Wrap(IXLWorksheet x) { var ws = new Worksheet(x); list.Add(ws); return ws; }
 
         public Worksheet Add(string name) { return Wrap(wb.X.Worksheets.Add(name)); }
         public int Count { get { return list.Count; } }
@@ -193,11 +191,9 @@ namespace Infragistics.Documents.Excel
     public class Worksheet
     {
         internal readonly IXLWorksheet X;
-        internal readonly Workbook Workbook;
 
-        internal Worksheet(Workbook wb, IXLWorksheet x)
+        internal Worksheet(IXLWorksheet x)
         {
-            Workbook = wb;
             X = x;
             Rows = new WorksheetRowCollection(this);
             Columns = new WorksheetColumnCollection(this);
