@@ -1059,7 +1059,7 @@ namespace ZentaTia
 
         private void ubtnHelp_Click(object sender, EventArgs e)
         {
-            popupHelp pp = classPopupHelp.popupHelp("15-002");
+            UltraPeekPopup pp = classPopupHelp.popupHelp("15-002");
             pp.Show(sender as UltraButton, PeekLocation.LeftOfItem);
         }
         // Lets the guided tour work this tool with the sample results spreadsheet.
