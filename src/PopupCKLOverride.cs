@@ -63,7 +63,7 @@ namespace ZentaTia
             this.chkboxOverrideStatus.Checked = Settings.Default.UpdateCKLNonRuleIDMatch;
             this.chkboxRemoveOldCKLs.Checked = Settings.Default.UpdateCKLRemoveOldCKL;
 
-            stiglibfilepath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath.Replace("user.config", "") + "STIGs" + "\\";
+            stiglibfilepath = filePathFunctions.stiglibPath();
 
             // dtMisMatches is static and outlives each window. Columns are added only on the first
             // construction, because adding an existing column name again makes the DataTable

@@ -30,7 +30,7 @@ namespace ZentaTia.DataServices
             var rowsMatchingFilename = tablesCKL._dtFiles.AsEnumerable().Where(w => w.Field<string>("Filename/Path") == CKLtoCopy);
             string fileextension = Path.GetExtension(CKLtoCopy).ToLower();
             // Used as the output suffix unless exactly one loaded file row matches CKLtoCopy.
-            string stigname = "-Multiple_STIGs.ckl";
+            string stigname = "-Multiple_STIGs" + fileextension;
             if (rowsMatchingFilename.Count() == 1)
             {
                 // Safely get the first STIGID, returning null if none exist
@@ -54,27 +54,25 @@ namespace ZentaTia.DataServices
             {
 
 
-                // An async lambda passed to Parallel.ForEach is treated as async void, so ForEach
-                // returns once each body reaches its first await and this method can finish before
-                // the files are written.
-                Parallel.ForEach(dthosts.AsEnumerable(), async drow =>
+                // Every host's copy is awaited, so the method finishes once all files are written.
+                await Task.WhenAll(dthosts.AsEnumerable().Select(async drow =>
                 {
                     await Task.Run(() => createCKL(drow, CKLtoCopy, stigname, copypath));
 
                     //this will update my progress bar
                     OnProgressChanged();
-                });
+                }));
             }
 
             //if extension is cklb, then do these actions
             if (fileextension == ".cklb")
             {
-                Parallel.ForEach(dthosts.AsEnumerable(), async drow =>
+                await Task.WhenAll(dthosts.AsEnumerable().Select(async drow =>
                 {
                     await Task.Run(() => createCKLB(drow, CKLtoCopy, stigname, copypath));
                     //this will update my progress bar
                     OnProgressChanged();
-                });
+                }));
             }
         }
 
