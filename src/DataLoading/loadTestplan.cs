@@ -225,12 +225,12 @@ namespace ZentaTia.DataLoading
         }
         /// <summary>
         /// Exception data is reset on every result and then re-applied, so results whose id left
-        /// the plan lose their old exception; it returns early until the remediation plan table has
+        /// the plan lose their old exception; it returns early until the results table has
         /// columns.
         /// </summary>
         public static async Task addExceptionDataToCKLdata()
         {
-            if (DataTables.tablesRemediationPlan._dtremediationplan.Columns.Count == 0) { return; }
+            if (DataTables.tablesCKL._dtCKL.Columns.Count == 0) { return; }
             // Locks the results table so other code locking on it cannot change rows between the
             // reset and the join.
             lock (DataTables.tablesCKL._dtCKL)

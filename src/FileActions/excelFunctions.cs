@@ -48,8 +48,8 @@ namespace ZentaTia.FileActions
         /// </summary>
         private static void ultraGridExcelExporter1_CellExporting(object sender, CellExportingEventArgs e)
         {
-            // Only string values are truncated; a null grid value would throw at GetType here.
-            if (e.GridValue.GetType().FullName != "System.String") { return; }
+            // Only string values are truncated; a null grid value is left to the default export.
+            if (e.GridValue?.GetType().FullName != "System.String") { return; }
             string hold = e.GridValue.ToString();
             if (hold.Length <= 32764) return;
 
