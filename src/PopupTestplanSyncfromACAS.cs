@@ -363,7 +363,7 @@ namespace ZentaTia
                 dtHostInfoParam.Rows.Add(false, i.field, i.value, "");
             }
 
-            var PopHostSumm = new PopupNessusUpdateHostData(dtHostInfoParam);
+            var PopHostSumm = new PopupNessusUpdateHost(dtHostInfoParam);
             PopHostSumm.ShowDialog();
 
             await loadTestplan.loadTestPlanDT(testplan);
