@@ -91,6 +91,8 @@ namespace ZentaTia
             // by the explanatory text is skipped.
             if (type != "Documented" && type != "False Positive" && type != "Misleading")
                 return;
+            // The plan file stores the lowercase tokens the other exception writers use.
+            type = type == "False Positive" ? "falsepositive" : type.ToLower();
             // Writes go to the plan document loaded in the constructor, one call for each
             // attribute.
             ucTestPlanCreate.updateException(xdoc, vulnid, "type", type);

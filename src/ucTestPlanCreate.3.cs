@@ -320,18 +320,18 @@ namespace ZentaTia
             // Name to XML element mapping
             var fieldMappings = new List<Tuple<string, string>>
             {
-                new Tuple<string, string>("ip", "ip"),
-                new Tuple<string, string>("mac", "mac"),
-                new Tuple<string, string>("fqdn", "fqdn"),
-                new Tuple<string, string>("targetcomment", "targetcomment"),
-                new Tuple<string, string>("assettype", "assettype"),
-                new Tuple<string, string>("os", "os"),
-                new Tuple<string, string>("manufacturer", "manufacturer"),
-                new Tuple<string, string>("model", "model"),
-                new Tuple<string, string>("firmware", "firmware"),
-                new Tuple<string, string>("iaenabled", "iaenabled"),
-                new Tuple<string, string>("nsa", "nsa"),
-                new Tuple<string, string>("virtual", "virtual")
+                new Tuple<string, string>("HostIP", "ip"),
+                new Tuple<string, string>("HostMAC", "mac"),
+                new Tuple<string, string>("HostFQDN", "fqdn"),
+                new Tuple<string, string>("Target Comment", "targetcomment"),
+                new Tuple<string, string>("Asset Type", "assettype"),
+                new Tuple<string, string>("OS", "os"),
+                new Tuple<string, string>("Manufacturer", "manufacturer"),
+                new Tuple<string, string>("Model Number", "model"),
+                new Tuple<string, string>("Firmware Version", "firmware"),
+                new Tuple<string, string>("IA or IA enabled?", "iaenabled"),
+                new Tuple<string, string>("NSA Approved Process Status", "nsa"),
+                new Tuple<string, string>("Virtual", "virtual")
             };
 
             // get the columns
@@ -353,8 +353,8 @@ namespace ZentaTia
                 var hostname = dr.Field<string>("Hostname");
 
                 // Only mapping keys that exist as column names are written, and the rest are
-                // skipped without a message. At present each key and its element name are the
-                // same.
+                // skipped without a message. The keys are the sheet headers the import checks for
+                // (the Host List export's headers).
                 foreach (var (dtCol, checklistAttr) in fieldMappings)
                 {
                     // check if the datatable has the column
