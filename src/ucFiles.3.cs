@@ -704,7 +704,7 @@ namespace ZentaTia
                     // Every extracted file is opened to detect its type, and only files detected
                     // as this type are loaded.
                     var fileType = await FileActions.JSONFileTypeDetector.DetermineFileType(file);
-                    if (fileType == FileActions.JsonFileType.ProjectPlan)
+                    if (fileType == FileActions.JsonFileType.AWSInspector)
                     {
                         awsInspectorFiles.Add(file);
                     }
@@ -747,7 +747,7 @@ namespace ZentaTia
                     foreach (string file in jsonFiles)
                     {
                         var fileType = await FileActions.JSONFileTypeDetector.DetermineFileType(file);
-                        if (fileType == FileActions.JsonFileType.ProjectPlan)
+                        if (fileType == FileActions.JsonFileType.AWSInspector)
                         {
                             awsInspectorFiles.Add(file);
                         }

@@ -172,7 +172,8 @@ namespace ZentaTia.DataLoading
                             { "Source", "AWS Inspector" },
                             { "Status", "Open" },
                             { "Asset Type", "Computing" },
-                            { "Web Site or DB Instance", "" }
+                            { "Web Site or DB Instance", "" },
+                            { "Filename", Path.GetFullPath(jsonFilePath) }
                         };
 
                         extractedDataList.Add(row);
@@ -227,6 +228,8 @@ namespace ZentaTia.DataLoading
                             newRowCKL["Asset Type"] = parsedData["Asset Type"];
                         if (parsedData.ContainsKey("Hostname"))
                             newRowCKL["Hostname"] = parsedData["Hostname"];
+                        if (parsedData.ContainsKey("HostIP"))
+                            newRowCKL["HostIP"] = parsedData["HostIP"];
                         if (parsedData.ContainsKey("VulnID"))
                             newRowCKL["VulnID"] = parsedData["VulnID"];
                         if (parsedData.ContainsKey("RuleID"))
