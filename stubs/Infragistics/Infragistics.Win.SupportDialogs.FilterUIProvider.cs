@@ -1,9 +1,9 @@
-// Stand-in for the Infragistics.Win.SupportDialogs.FilterUIProvider namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics filter UI provider, written from the project's calls: the grid's own filter list does the work.
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
-    public partial class UltraGridFilterUIProvider : global::System.ComponentModel.Component, global::Infragistics.Win.UltraWinGrid.IFilterUIProvider
+    public partial class UltraGridFilterUIProvider : System.ComponentModel.Component, Infragistics.Win.UltraWinGrid.IFilterUIProvider
     {
         public UltraGridFilterUIProvider() { }
-        public UltraGridFilterUIProvider(global::System.ComponentModel.IContainer p0) { }
+        public UltraGridFilterUIProvider(System.ComponentModel.IContainer p0) { p0?.Add(this); }
     }
 }

@@ -1,52 +1,104 @@
-// Stand-in for the Infragistics.Win.UltraWinDataSource namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics UltraDataSource, written from the project's calls: its schema and rows live in a DataTable that grids and combos bind to.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+
 namespace Infragistics.Win.UltraWinDataSource
 {
-    public partial class CellDataRequestedEventArgs : global::System.EventArgs
-    {
-
-    }
+    public partial class CellDataRequestedEventArgs : EventArgs { }
     public delegate void CellDataRequestedEventHandler(object sender, CellDataRequestedEventArgs e);
+
     public partial class UltraDataBand
     {
-        public global::Infragistics.Win.UltraWinDataSource.UltraDataColumnsCollection Columns { get; set; }
+        internal UltraDataBand(UltraDataSource source) { Columns = new UltraDataColumnsCollection(source); }
+        public UltraDataColumnsCollection Columns { get; }
     }
+
     public partial class UltraDataColumn
     {
-        public UltraDataColumn(string p0) { }
-        public string DefaultValue { get; set; }
+        public UltraDataColumn(string p0) { Key = p0; }
         public UltraDataColumn() { }
+        internal string Key;
+        internal DataColumn Column;
+        private string defaultValue;
+        /// <summary>The value new rows get in this column.</summary>
+        public string DefaultValue { get { return defaultValue; } set { defaultValue = value; if (Column != null) Column.DefaultValue = (object)value ?? DBNull.Value; } }
     }
-    public partial class UltraDataColumnsCollection : global::System.Collections.Generic.IEnumerable<global::Infragistics.Win.UltraWinDataSource.UltraDataColumn>
+
+    public partial class UltraDataColumnsCollection : IEnumerable<UltraDataColumn>
     {
-        public void AddRange(global::Infragistics.Win.UltraWinDataSource.UltraDataColumn[] p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void AddRange(object[] p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::System.Collections.Generic.IEnumerator<global::Infragistics.Win.UltraWinDataSource.UltraDataColumn> GetEnumerator() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        private readonly UltraDataSource source;
+        private readonly List<UltraDataColumn> items = new List<UltraDataColumn>();
+        internal UltraDataColumnsCollection(UltraDataSource source) { this.source = source; }
+        public void AddRange(UltraDataColumn[] p0) { foreach (var c in p0) Add(c); }
+        public void AddRange(object[] p0) { AddRange(p0.OfType<UltraDataColumn>().ToArray()); }
+        internal void Add(UltraDataColumn c)
+        {
+            string key = string.IsNullOrEmpty(c.Key) ? "Column " + items.Count : c.Key;
+            c.Column = source.Table.Columns.Contains(key) ? source.Table.Columns[key] : source.Table.Columns.Add(key, typeof(string));
+            if (c.DefaultValue != null) c.Column.DefaultValue = c.DefaultValue;
+            items.Add(c);
+        }
+        public IEnumerator<UltraDataColumn> GetEnumerator() { return items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
+
+    /// <summary>A row as the designer writes it: column keys and values in turn ("Level", "Low"), or just the values in column order.</summary>
     public partial class UltraDataRow
     {
-        public UltraDataRow(object[] p0) { }
-        public UltraDataRow() { }
+        public UltraDataRow(object[] p0) { Data = p0 ?? new object[0]; }
+        public UltraDataRow() { Data = new object[0]; }
+        internal object[] Data;
     }
-    public partial class UltraDataRowsCollection : global::System.Collections.Generic.IEnumerable<global::Infragistics.Win.UltraWinDataSource.UltraDataRow>
+
+    public partial class UltraDataRowsCollection : IEnumerable<UltraDataRow>
     {
-        public void Add(object[] p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void Add(string p0, string p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void AddRange(global::Infragistics.Win.UltraWinDataSource.UltraDataRow[] p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void AddRange(object[] p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::System.Collections.Generic.IEnumerator<global::Infragistics.Win.UltraWinDataSource.UltraDataRow> GetEnumerator() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        private readonly UltraDataSource source;
+        private readonly List<UltraDataRow> items = new List<UltraDataRow>();
+        internal UltraDataRowsCollection(UltraDataSource source) { this.source = source; }
+        /// <summary>Adds a row of values in column order.</summary>
+        public void Add(object[] p0) { AddRow(new UltraDataRow(p0), false); }
+        public void Add(string p0, string p1) { Add(new object[] { p0, p1 }); }
+        public void AddRange(UltraDataRow[] p0) { foreach (var r in p0) AddRow(r, true); }
+        public void AddRange(object[] p0) { AddRange(p0.OfType<UltraDataRow>().ToArray()); }
+
+        private void AddRow(UltraDataRow r, bool pairs)
+        {
+            DataTable t = source.Table;
+            DataRow dr = t.NewRow();
+            object[] d = r.Data;
+            bool keyed = pairs && d.Length % 2 == 0 && Enumerable.Range(0, d.Length / 2).All(i => d[2 * i] is string && t.Columns.Contains((string)d[2 * i]));
+            if (keyed) for (int i = 0; i < d.Length; i += 2) dr[(string)d[i]] = d[i + 1] ?? DBNull.Value;
+            else for (int i = 0; i < d.Length && i < t.Columns.Count; i++) dr[i] = d[i] ?? DBNull.Value;
+            t.Rows.Add(dr);
+            items.Add(r);
+        }
+        public IEnumerator<UltraDataRow> GetEnumerator() { return items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
-    public partial class UltraDataSource : global::System.ComponentModel.Component, global::System.ComponentModel.ISupportInitialize
+
+    /// <summary>Holds the designer's schema and rows in a DataTable and hands that table's view out as its list.</summary>
+    public partial class UltraDataSource : Component, ISupportInitialize, IListSource
     {
-        public UltraDataSource(global::System.ComponentModel.IContainer p0) { }
-        public bool AllowAdd { get; set; }
-        public bool AllowDelete { get; set; }
-        public global::Infragistics.Win.UltraWinDataSource.UltraDataBand Band { get; set; }
-        public event global::Infragistics.Win.UltraWinDataSource.CellDataRequestedEventHandler CellDataRequested;
-        public global::Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection Rows { get; set; }
-        public UltraDataSource() { }
+        internal readonly DataTable Table = new DataTable("Band 0");
+        public UltraDataSource(IContainer p0) : this() { p0?.Add(this); }
+        public UltraDataSource()
+        {
+            Band = new UltraDataBand(this);
+            Rows = new UltraDataRowsCollection(this);
+        }
+        public bool AllowAdd { get; set; } = true;
+        public bool AllowDelete { get; set; } = true;
+        public UltraDataBand Band { get; }
+        /// <summary>Never raised: every cell's value is held in the table.</summary>
+        public event CellDataRequestedEventHandler CellDataRequested { add { } remove { } }
+        public UltraDataRowsCollection Rows { get; }
         public void BeginInit() { }
         public void EndInit() { }
+        bool IListSource.ContainsListCollection { get { return false; } }
+        IList IListSource.GetList() { return Table.DefaultView; }
     }
 }

@@ -1,10 +1,11 @@
-// Stand-in for the Infragistics.Win.UltraWinScrollBar namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics scroll bar settings, written from the project's calls (plain settings, no behaviour).
 namespace Infragistics.Win.UltraWinScrollBar
 {
-    public enum ScrollBarDisplayStyle { Never }
+    public enum ScrollBarDisplayStyle { Default, Never }
     public partial class ScrollBarLook
     {
+        private Infragistics.Win.AppearanceBase appearance;
         public ScrollBarLook() { }
-        public global::Infragistics.Win.AppearanceBase Appearance { get; set; }
+        public Infragistics.Win.AppearanceBase Appearance { get { return appearance ?? (appearance = new Infragistics.Win.Appearance()); } set { appearance = value; } }
     }
 }

@@ -1,74 +1,120 @@
-// Stand-in for the Infragistics.Win namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win core (appearances, value lists, conditions, UI elements), written from the project's own calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+
 namespace Infragistics.Win
 {
-    public enum Alpha { Opaque, Transparent, UseAlphaLevel }
-    public partial class Appearance : global::Infragistics.Win.AppearanceBase
+    public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
+    public partial class Appearance : AppearanceBase
     {
         public Appearance() { }
     }
+    /// <summary>Colours, font and alignment of one part of a control; unset values stay Color.Empty or Default.</summary>
     public partial class AppearanceBase
     {
+        private FontData fontData;
         public int AlphaLevel { get; set; }
-        public global::System.Drawing.Color BackColor { get; set; }
-        public global::System.Drawing.Color BackColor2 { get; set; }
-        public global::Infragistics.Win.Alpha BackColorAlpha { get; set; }
-        public global::Infragistics.Win.GradientAlignment BackGradientAlignment { get; set; }
-        public global::Infragistics.Win.GradientStyle BackGradientStyle { get; set; }
-        public global::Infragistics.Win.Alpha BorderAlpha { get; set; }
-        public global::System.Drawing.Color BorderColor { get; set; }
-        public global::Infragistics.Win.FontData FontData { get; set; }
-        public global::System.Drawing.Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Alpha BackColorAlpha { get; set; }
+        public GradientAlignment BackGradientAlignment { get; set; }
+        public GradientStyle BackGradientStyle { get; set; }
+        public Alpha BorderAlpha { get; set; }
+        public Color BorderColor { get; set; }
+        public FontData FontData { get { return fontData ?? (fontData = new FontData()); } set { fontData = value; } }
+        public Color ForeColor { get; set; }
         public object Image { get; set; }
-        public global::Infragistics.Win.HAlign ImageHAlign { get; set; }
-        public global::Infragistics.Win.VAlign ImageVAlign { get; set; }
-        public void ResetBackColor() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::Infragistics.Win.HAlign TextHAlign { get; set; }
-        public string TextHAlignAsString { get; set; }
-        public global::Infragistics.Win.TextTrimming TextTrimming { get; set; }
-        public global::Infragistics.Win.VAlign TextVAlign { get; set; }
-        public string TextVAlignAsString { get; set; }
+        public HAlign ImageHAlign { get; set; }
+        public VAlign ImageVAlign { get; set; }
+        public void ResetBackColor() { BackColor = Color.Empty; }
+        public HAlign TextHAlign { get; set; }
+        public string TextHAlignAsString { get { return TextHAlign.ToString(); } set { HAlign h; TextHAlign = Enum.TryParse(value, true, out h) ? h : HAlign.Default; } }
+        public TextTrimming TextTrimming { get; set; }
+        public VAlign TextVAlign { get; set; }
+        public string TextVAlignAsString { get { return TextVAlign.ToString(); } set { VAlign v; TextVAlign = Enum.TryParse(value, true, out v) ? v : VAlign.Default; } }
+
+        internal bool HasFontData { get { return fontData != null; } }
+
+        /// <summary>The font to draw with: the base font made bold or resized as FontData says, or the base font.</summary>
+        internal Font ResolveFont(Font baseFont)
+        {
+            if (fontData == null || baseFont == null) return baseFont;
+            bool bold = fontData.Bold == DefaultableBoolean.True ? true : fontData.Bold == DefaultableBoolean.False ? false : baseFont.Bold;
+            string name = string.IsNullOrEmpty(fontData.Name) ? baseFont.Name : fontData.Name;
+            float size = fontData.SizeInPoints > 0 ? fontData.SizeInPoints : baseFont.SizeInPoints;
+            if (bold == baseFont.Bold && name == baseFont.Name && size == baseFont.SizeInPoints) return baseFont;
+            return FontCache.Get(name, size, bold ? (baseFont.Style | FontStyle.Bold) : (baseFont.Style & ~FontStyle.Bold));
+        }
     }
-    public partial class AppearancesCollection : global::System.Collections.Generic.IEnumerable<global::Infragistics.Win.AppearanceBase>
+    internal static class FontCache
     {
-        public global::System.Collections.Generic.IEnumerator<global::Infragistics.Win.AppearanceBase> GetEnumerator() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        private static readonly Dictionary<string, Font> fonts = new Dictionary<string, Font>();
+        internal static Font Get(string name, float size, FontStyle style)
+        {
+            string key = name + "|" + size + "|" + style;
+            Font f;
+            if (!fonts.TryGetValue(key, out f)) fonts[key] = f = new Font(name, size, style, GraphicsUnit.Point);
+            return f;
+        }
+    }
+    public partial class AppearancesCollection : IEnumerable<AppearanceBase>
+    {
+        private readonly List<AppearanceBase> items = new List<AppearanceBase>();
+        public IEnumerator<AppearanceBase> GetEnumerator() { return items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
     public enum AutoCompleteMode { None, SuggestAppend }
-    public enum AutoSuggestFilterMode { Contains }
-    public enum ConditionOperator { Contains, Equals }
-    public partial class ConditionValueAppearance : global::Infragistics.Win.IValueAppearance
+    public enum AutoSuggestFilterMode { Default, Contains }
+    public enum ConditionOperator { Equals, Contains }
+    /// <summary>Per-value cell appearance: the first condition that the cell value meets gives the appearance.</summary>
+    public partial class ConditionValueAppearance : IValueAppearance
     {
+        private readonly List<KeyValuePair<ICondition, AppearanceBase>> entries = new List<KeyValuePair<ICondition, AppearanceBase>>();
         public ConditionValueAppearance() { }
-        public void Add(global::Infragistics.Win.ICondition p0, global::Infragistics.Win.Appearance p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void Add(global::Infragistics.Win.OperatorCondition p0, object p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void Add(global::Infragistics.Win.OperatorCondition p0, global::Infragistics.Win.Appearance p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
+        public void Add(ICondition p0, Appearance p1) { entries.Add(new KeyValuePair<ICondition, AppearanceBase>(p0, p1)); }
+        public void Add(OperatorCondition p0, object p1) { entries.Add(new KeyValuePair<ICondition, AppearanceBase>(p0, p1 as AppearanceBase)); }
+        public void Add(OperatorCondition p0, Appearance p1) { entries.Add(new KeyValuePair<ICondition, AppearanceBase>(p0, p1)); }
+
+        internal AppearanceBase Resolve(object value)
+        {
+            foreach (var e in entries)
+            {
+                var oc = e.Key as OperatorCondition;
+                if (oc != null && oc.Meets(value)) return e.Value;
+            }
+            return null;
+        }
     }
     public enum DefaultableBoolean { Default, False, True }
-    public enum DrawPhase { BeforeDrawFocus, BeforeDrawForeground }
-    public enum DropDownStyle { DropDown, DropDownList }
+    [Flags]
+    public enum DrawPhase { None = 0, BeforeDrawFocus = 1, BeforeDrawForeground = 2 }
+    public enum DropDownStyle { Default, DropDown, DropDownList }
     public partial class EmbeddableEditorBase
     {
 
     }
-    public enum EmbeddableElementDisplayStyle { Office2000 }
+    public enum EmbeddableElementDisplayStyle { Default, Office2000 }
     public partial class FontData
     {
-        public global::Infragistics.Win.DefaultableBoolean Bold { get; set; }
-        public string BoldAsString { get; set; }
+        public DefaultableBoolean Bold { get; set; }
+        public string BoldAsString { get { return Bold.ToString(); } set { DefaultableBoolean b; Bold = Enum.TryParse(value, true, out b) ? b : DefaultableBoolean.Default; } }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
     }
-    public enum GradientAlignment { Element }
-    public enum GradientStyle { Horizontal, None, Vertical }
-    public enum HAlign { Center, Left }
-    public enum HeaderStyle { WindowsXPCommand }
+    public enum GradientAlignment { Default, Element }
+    public enum GradientStyle { Default, Horizontal, None, Vertical }
+    public enum HAlign { Default, Left, Center }
+    public enum HeaderStyle { Default, WindowsXPCommand }
     public partial interface ICondition
     {
 
     }
     public partial interface IUIElementDrawFilter
     {
-
+        bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
+        DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams);
     }
     public partial interface IValueAppearance
     {
@@ -78,55 +124,109 @@ namespace Infragistics.Win
     {
 
     }
-    public partial class OperatorCondition : global::Infragistics.Win.ICondition
+    public partial class OperatorCondition : ICondition
     {
-        public OperatorCondition(global::Infragistics.Win.ConditionOperator p0, object p1) { }
-        public OperatorCondition(global::Infragistics.Win.ConditionOperator p0, string p1) { }
+        private readonly ConditionOperator op;
+        private readonly object compareValue;
+        public OperatorCondition(ConditionOperator p0, object p1) { op = p0; compareValue = p1; }
+        public OperatorCondition(ConditionOperator p0, string p1) { op = p0; compareValue = p1; }
         public OperatorCondition() { }
+
+        /// <summary>Equals compares the values as text, ignoring case; Contains looks for the text inside the value.</summary>
+        internal bool Meets(object value)
+        {
+            string v = value == null || value is DBNull ? "" : value.ToString();
+            string c = compareValue == null || compareValue is DBNull ? "" : compareValue.ToString();
+            if (op == ConditionOperator.Contains) return v.IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0;
+            return string.Equals(v, c, StringComparison.OrdinalIgnoreCase);
+        }
     }
+    /// <summary>Grid presets are not applied: the grids keep the look their designer and code give them.</summary>
     public partial class PresetSerializer
     {
-        public void Apply(global::Infragistics.Win.UltraWinGrid.UltraGrid p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public static global::Infragistics.Win.PresetSerializer FromXml(global::System.IO.Stream p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
+        public void Apply(UltraWinGrid.UltraGrid p0) { }
+        public static PresetSerializer FromXml(System.IO.Stream p0) { return new PresetSerializer(); }
     }
-    public enum TextTrimming { EllipsisCharacter, None }
-    public partial class TextUIElementBase : global::Infragistics.Win.UIElement
+    public enum TextTrimming { Default, EllipsisCharacter, None }
+    public partial class TextUIElementBase : UIElement
     {
 
     }
     public enum ToolTipImage { Default }
+    /// <summary>
+    /// A rectangle of a control (in the control's client coordinates) with the object shown there.
+    /// The grid hands these out for its cells, rows, headers and itself.
+    /// </summary>
     public partial class UIElement
     {
-        public global::Infragistics.Win.UIElement ElementFromPoint(global::System.Drawing.Point p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public object GetContext(global::System.Type p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::Infragistics.Win.UIElement GetDescendant(global::System.Type p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::System.Drawing.Rectangle Rect { get; set; }
+        private readonly object context;
+        private readonly Func<Point, UIElement> hitTest;
+        public UIElement() { }
+        internal UIElement(Rectangle rect, object context, Func<Point, UIElement> hitTest = null)
+        {
+            Rect = rect;
+            this.context = context;
+            this.hitTest = hitTest;
+        }
+        public UIElement ElementFromPoint(Point p0) { return hitTest != null ? hitTest(p0) : (Rect.Contains(p0) ? this : null); }
+        /// <summary>The object of the given type that this element shows (for a cell element: the cell, its row or its column).</summary>
+        public object GetContext(Type p0)
+        {
+            if (context == null || p0 == null) return null;
+            if (p0.IsInstanceOfType(context)) return context;
+            var cell = context as UltraWinGrid.UltraGridCell;
+            if (cell != null)
+            {
+                if (p0.IsInstanceOfType(cell.Row)) return cell.Row;
+                if (p0.IsInstanceOfType(cell.Column)) return cell.Column;
+            }
+            return null;
+        }
+        public UIElement GetDescendant(Type p0) { return null; }
+        public Rectangle Rect { get; set; }
     }
-    public enum UIElementBorderStyle { Dotted, None, Solid }
-    public enum UIElementButtonStyle { Flat }
+    public enum UIElementBorderStyle { Default, Dotted, None, Solid }
+    public enum UIElementButtonStyle { Default, Flat }
     public partial struct UIElementDrawParams
     {
-        public global::Infragistics.Win.UIElement Element { get; set; }
+        public UIElement Element { get; set; }
     }
-    public enum VAlign { Middle }
-    public partial class ValueList : global::Infragistics.Win.IValueList
+    public enum VAlign { Default, Middle }
+    public partial class ValueList : IValueList
     {
+        private ValueListItemsCollection items;
         public ValueList() { }
-        public global::Infragistics.Win.ValueListItemsCollection ValueListItems { get; set; }
+        public ValueListItemsCollection ValueListItems { get { return items ?? (items = new ValueListItemsCollection()); } set { items = value; } }
     }
     public partial class ValueListItem
     {
+        public ValueListItem() { }
+        public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public object DataValue { get; set; }
+        /// <summary>The text shown for the value; the value's own text when none was given.</summary>
+        public string DisplayText { get { return displayText ?? (DataValue == null ? "" : DataValue.ToString()); } set { displayText = value; } }
+        private string displayText;
+        public override string ToString() { return DisplayText; }
     }
-    public partial class ValueListItemsCollection : global::System.Collections.Generic.IEnumerable<global::Infragistics.Win.ValueListItem>
+    public partial class ValueListItemsCollection : IEnumerable<ValueListItem>
     {
-        public global::Infragistics.Win.ValueListItem Add(object p0, string p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::Infragistics.Win.ValueListItem Add(string p0, string p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::Infragistics.Win.ValueListItem Add(string p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void Clear() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public int Count { get; set; }
-        public global::Infragistics.Win.ValueListItem this[int p0] { get { throw new global::System.NotImplementedException("stand-in skeleton"); } set { } }
-        public global::System.Collections.Generic.IEnumerator<global::Infragistics.Win.ValueListItem> GetEnumerator() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        private readonly List<ValueListItem> items = new List<ValueListItem>();
+        /// <summary>Raised after items are added or cleared, so a control showing them can refill.</summary>
+        internal event EventHandler Changed;
+        public ValueListItemsCollection() { }
+        public ValueListItem Add(object p0, string p1) { return Add(new ValueListItem(p0, p1)); }
+        public ValueListItem Add(string p0, string p1) { return Add(new ValueListItem(p0, p1)); }
+        public ValueListItem Add(string p0) { return Add(new ValueListItem(p0, p0)); }
+        internal ValueListItem Add(ValueListItem item)
+        {
+            items.Add(item);
+            Changed?.Invoke(this, EventArgs.Empty);
+            return item;
+        }
+        public void Clear() { items.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+        public int Count { get { return items.Count; } }
+        public ValueListItem this[int p0] { get { return items[p0]; } set { items[p0] = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public IEnumerator<ValueListItem> GetEnumerator() { return items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 }
