@@ -421,13 +421,12 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = c.Key;
-                dc.HeaderText = c.Header.Caption;
+                dc.HeaderText = (HasHeaderCheckBox(c) ? "      " : "") + c.Header.Caption;
                 dc.Tag = c;
                 dc.SortMode = sorting ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable;
                 dc.Width = ColumnWidth(c);
                 if (c.CellMultiLine == DefaultableBoolean.True) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-                int pad = (HasHeaderCheckBox(c) ? 18 : 0);
-                dc.HeaderCell.Style.Padding = new Padding(pad, 0, filtering ? FilterGlyphWidth : 0, 0);
+                dc.HeaderCell.Style.Padding = new Padding(0, 0, filtering ? FilterGlyphWidth : 0, 0);
                 AppearanceBase ha = c.Header.AppearanceOrNull ?? layout.Override.HeaderAppearanceOrNull;
                 if (ha != null)
                 {
@@ -451,17 +450,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (c.WidthSet > 0) return c.WidthSet;
             int w;
             if (autoWidths.TryGetValue(c, out w)) return w;
-            using (Graphics g = CreateGraphics())
+            Font font = view.Font ?? Font;
+            int max = TextRenderer.MeasureText(c.Header.Caption ?? "", font).Width + 24;
+            foreach (var r in layout.Rows.Visible.Take(40))
             {
-                float max = g.MeasureString(c.Header.Caption ?? "", Font).Width + 24;
-                foreach (var r in layout.Rows.Visible.Take(40))
-                {
-                    string t = r.Cells[c].Text;
-                    if (t.Length > 80) t = t.Substring(0, 80);
-                    max = Math.Max(max, g.MeasureString(t, Font).Width + 10);
-                }
-                w = (int)Math.Min(Math.Max(max, 50), 320);
+                string t = r.Cells[c].Text;
+                if (t.Length > 80) t = t.Substring(0, 80);
+                max = Math.Max(max, TextRenderer.MeasureText(t, font).Width + 10);
             }
+            w = Math.Min(Math.Max(max, 50), 320);
             if (layout.Rows.Count > 0) autoWidths[c] = w;
             return w;
         }
@@ -721,7 +718,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (box)
             {
                 CheckState s = HeaderState(c);
-                ControlPaint.DrawCheckBox(e.Graphics, HeaderCheckRect(e.CellBounds), s == CheckState.Checked ? ButtonState.Checked | ButtonState.Flat : s == CheckState.Indeterminate ? ButtonState.Checked | ButtonState.Inactive | ButtonState.Flat : ButtonState.Flat);
+                Rectangle cb = HeaderCheckRect(e.CellBounds);
+                ControlPaint.DrawCheckBox(e.Graphics, cb, s == CheckState.Checked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                if (s == CheckState.Indeterminate) e.Graphics.FillRectangle(Brushes.DimGray, cb.X + 3, cb.Y + 3, cb.Width - 6, cb.Height - 6);
             }
             if (filter)
             {
@@ -854,7 +853,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (quiet) return;
+            if (quiet || RevertUnasked()) return;
             DataGridViewCell dc = view.CurrentCell;
             UltraGridRow r = dc == null ? null : RowAt(dc.RowIndex);
             UltraGridColumn c = dc == null ? null : ColumnAt(dc.ColumnIndex);
@@ -870,7 +869,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_SelectionChanged(object sender, EventArgs e)
         {
-            if (quiet) return;
+            if (quiet || RevertUnasked()) return;
             var now = view.SelectedRows.Cast<DataGridViewRow>().Select(x => RowAt(x.Index)).Where(x => x != null).ToList();
             if (now.Count == selectedRows.Count && now.All(selectedRows.Contains)) return;
             selectedRows.Clear();
@@ -992,9 +991,24 @@ namespace Infragistics.Win.UltraWinGrid
             if (On) AfterColPosChanged?.Invoke(this, new AfterColPosChangedEventArgs());
         }
 
+        /// <summary>Counts the user's mouse and key input being handled, so that changes the view makes by itself can be told apart.</summary>
         private sealed class GridView : DataGridView
         {
+            internal int Input;
             public GridView() { DoubleBuffered = true; }
+            protected override void OnMouseDown(MouseEventArgs e) { Input++; try { base.OnMouseDown(e); } finally { Input--; } }
+            protected override void OnMouseUp(MouseEventArgs e) { Input++; try { base.OnMouseUp(e); } finally { Input--; } }
+            protected override void OnKeyDown(KeyEventArgs e) { Input++; try { base.OnKeyDown(e); } finally { Input--; } }
+            protected override bool ProcessDialogKey(Keys keyData) { Input++; try { return base.ProcessDialogKey(keyData); } finally { Input--; } }
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { Input++; try { return base.ProcessCmdKey(ref msg, keyData); } finally { Input--; } }
+        }
+
+        /// <summary>A current cell or selection the view chose by itself (e.g. the first row on showing) is put back to the model's.</summary>
+        private bool RevertUnasked()
+        {
+            if (view.Input > 0) return false;
+            BeginInvokeSafe(() => { if (!viewDirty) ShowCurrent(); });
+            return true;
         }
     }
 }
