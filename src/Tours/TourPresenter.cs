@@ -56,6 +56,7 @@ namespace ZentaTia.Tours
             this.body.AutoSize = true;
             this.body.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.body.Padding = new Padding(12);
+            this.body.Location = new Point(1, 1);
             foreach (Label label in new[] { lblStep, lblTitle, lblText, lblStatus })
             {
                 label.AutoSize = true;
@@ -69,8 +70,9 @@ namespace ZentaTia.Tours
             FlowLayoutPanel buttons = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(0, 6, 0, 0) };
             foreach (UltraButton button in new[] { btnBack, btnNext, btnPause, btnVoice, btnStop })
             {
-                button.AutoSize = true;
+                button.AutoSize = false;
                 button.Margin = new Padding(0, 0, 6, 0);
+                button.TextChanged += (s, e) => FitButton((UltraButton)s);
                 buttons.Controls.Add(button);
             }
             this.body.Controls.Add(buttons);
@@ -162,7 +164,15 @@ namespace ZentaTia.Tours
             foreach (UltraButton button in new[] { btnBack, btnNext, btnPause, btnVoice, btnStop })
             {
                 await style.styleButton(button);
+                FitButton(button);
             }
+        }
+
+        // Fixed sizes from the text, as on the tours page, so a button never crops its text.
+        private void FitButton(UltraButton button)
+        {
+            Font font = button.Font ?? this.Font;
+            button.Size = new Size(TextRenderer.MeasureText(button.Text, font).Width + 28, font.Height + 14);
         }
 
         private void Service_Changed(object sender, EventArgs e)
