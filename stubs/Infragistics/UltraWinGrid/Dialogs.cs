@@ -77,9 +77,9 @@ namespace Infragistics.Win.UltraWinGrid
             FormBorderStyle = FormBorderStyle.SizableToolWindow;
             StartPosition = FormStartPosition.Manual;
             ShowInTaskbar = false;
-            Size = new Size(240, 320);
+            Size = new Size(300, 340);
             var all = new CheckBox { Text = "(Select All)", Dock = DockStyle.Top, Height = 24, Padding = new Padding(3, 0, 0, 0) };
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34, WrapContents = false };
             var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, AutoSize = true };
             var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, AutoSize = true };
             var clear = new Button { Text = "Clear Filter", AutoSize = true };

@@ -29,7 +29,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool viewDirty = true, columnsDirty = true, refreshPosted, quiet, inCellChange, colMovePosted;
         private int updateDepth;
         private Control hookedEditor;
-        private const int FilterGlyphWidth = 14;
+        private const int FilterGlyphWidth = 14, SortGlyphWidth = 12;
 
         public UltraGrid()
         {
@@ -426,7 +426,7 @@ namespace Infragistics.Win.UltraWinGrid
                 dc.SortMode = sorting ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable;
                 dc.Width = ColumnWidth(c);
                 if (c.CellMultiLine == DefaultableBoolean.True) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-                dc.HeaderCell.Style.Padding = new Padding(0, 0, filtering ? FilterGlyphWidth : 0, 0);
+                dc.HeaderCell.Style.Padding = new Padding(0, 0, (filtering ? FilterGlyphWidth : 0) + (sorting ? SortGlyphWidth : 0), 0);
                 AppearanceBase ha = c.Header.AppearanceOrNull ?? layout.Override.HeaderAppearanceOrNull;
                 if (ha != null)
                 {
@@ -435,8 +435,6 @@ namespace Infragistics.Win.UltraWinGrid
                     if (ha.HasFontData) dc.HeaderCell.Style.Font = ha.ResolveFont(Font);
                 }
                 view.Columns.Add(dc);
-                bool? dir = band.SortedColumns.Direction(c);
-                if (sorting && dir.HasValue) dc.HeaderCell.SortGlyphDirection = dir.Value ? SortOrder.Descending : SortOrder.Ascending;
             }
             if (multiLine || shownColumns.Any(c => c.CellMultiLine == DefaultableBoolean.True))
                 view.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCellsExceptHeaders;
@@ -713,7 +711,8 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridColumn c = ColumnAt(e.ColumnIndex);
             if (c == null) return;
             bool box = HasHeaderCheckBox(c), filter = FilteringOn;
-            if (!box && !filter) return;
+            bool? sortDir = layout.Bands[0].SortedColumns.Direction(c);
+            if (!box && !filter && !sortDir.HasValue) return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
             if (box)
             {
@@ -722,6 +721,7 @@ namespace Infragistics.Win.UltraWinGrid
                 ControlPaint.DrawCheckBox(e.Graphics, cb, s == CheckState.Checked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
                 if (s == CheckState.Indeterminate) e.Graphics.FillRectangle(Brushes.DimGray, cb.X + 3, cb.Y + 3, cb.Width - 6, cb.Height - 6);
             }
+            int right = e.CellBounds.Right - 1;
             if (filter)
             {
                 Rectangle f = FilterRect(e.CellBounds);
@@ -729,6 +729,15 @@ namespace Infragistics.Win.UltraWinGrid
                 int cx = f.X + f.Width / 2, cy = f.Y + f.Height / 2;
                 var tri = new[] { new Point(cx - 4, cy - 2), new Point(cx + 5, cy - 2), new Point(cx, cy + 3) };
                 using (var b = new SolidBrush(active ? Color.DodgerBlue : Color.DimGray)) e.Graphics.FillPolygon(b, tri);
+                right = f.X;
+            }
+            if (sortDir.HasValue)
+            {
+                int cx = right - SortGlyphWidth / 2, cy = e.CellBounds.Y + e.CellBounds.Height / 2;
+                var tri = sortDir.Value
+                    ? new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) }
+                    : new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) };
+                e.Graphics.FillPolygon(Brushes.Black, tri);
             }
             e.Handled = true;
         }
