@@ -25,6 +25,7 @@ namespace Infragistics.Win.UltraWinGrid
         private IList list;
         private IBindingList bindingList;
         private bool listDirty, listReset, schemaDirty, syncing;
+        private int raisingInit;
         private readonly HashSet<object> changedItems = new HashSet<object>();
 
         internal RowsCollection(UltraGridLayout layout) { this.layout = layout; }
@@ -60,7 +61,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (owner == null) { ApplySort(); return; }
             if (source != null) owner.RaiseInitializeLayout(new InitializeLayoutEventArgs { Layout = layout });
             ApplySort();
-            foreach (var r in rows.ToList()) owner.RaiseInitializeRow(new InitializeRowEventArgs { Row = r });
+            raisingInit++;
+            try { foreach (var r in rows.ToList()) owner.RaiseInitializeRow(new InitializeRowEventArgs { Row = r }); }
+            finally { raisingInit--; }
             if (owner.ActiveRow != null && owner.ActiveRow.Detached) owner.ActiveRow = null;
             owner.LayoutChanged(true);
         }
@@ -98,7 +101,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (syncing) return;
+            if (syncing || (raisingInit > 0 && e.ListChangedType == ListChangedType.ItemChanged)) return;
             switch (e.ListChangedType)
             {
                 case ListChangedType.ItemChanged:
@@ -176,7 +179,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (owner == null) return;
             var changed = rows.Where(r => changedItems.Contains(KeyOf(r.ListObject)) && !fresh.Contains(r)).ToList();
             changedItems.Clear();
-            foreach (var r in fresh.Concat(changed)) owner.RaiseInitializeRow(new InitializeRowEventArgs { Row = r });
+            raisingInit++;
+            try { foreach (var r in fresh.Concat(changed)) owner.RaiseInitializeRow(new InitializeRowEventArgs { Row = r }); }
+            finally { raisingInit--; }
             if (owner.ActiveRow != null && owner.ActiveRow.Detached) owner.ActiveRow = null;
         }
 

@@ -26,7 +26,8 @@ namespace Infragistics.Win.UltraWinGrid
         private List<UltraGridColumn> shownColumns = new List<UltraGridColumn>();
         private readonly Dictionary<UltraGridColumn, int> autoWidths = new Dictionary<UltraGridColumn, int>();
         private readonly Dictionary<UltraGridColumn, CheckState> headerStates = new Dictionary<UltraGridColumn, CheckState>();
-        private bool viewDirty = true, columnsDirty = true, refreshPosted, quiet, inCellChange, colMovePosted;
+        private bool templateRow;
+        private bool viewDirty = true, columnsDirty = true, refreshPosted, quiet, inCellChange, colMovePosted, selectPosted;
         private int updateDepth;
         private Control hookedEditor;
         private const int FilterGlyphWidth = 14, SortGlyphWidth = 12;
@@ -81,7 +82,6 @@ namespace Infragistics.Win.UltraWinGrid
             view.ColumnWidthChanged += View_ColumnWidthChanged;
             view.RowValidated += View_RowValidated;
             view.CellToolTipTextNeeded += View_CellToolTipTextNeeded;
-            view.NewRowNeeded += View_NewRowNeeded;
             view.DataError += (s, e) => { e.ThrowException = false; };
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
@@ -319,13 +319,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         // ---- cell updates ----
 
-        private void UpdateCell(UltraGridCell cell, object value)
+        private void UpdateCell(UltraGridCell cell, object value, bool fromView = false)
         {
-            if (InvokeRequired) { Invoke(new Action(() => UpdateCell(cell, value))); return; }
-            if (view.IsCurrentCellInEditMode && CellAt(view.CurrentCell) == cell)
+            if (InvokeRequired) { Invoke(new Action(() => UpdateCell(cell, value, fromView))); return; }
+            if (!fromView && view.IsCurrentCellInEditMode && CellAt(view.CurrentCell) == cell)
             {
                 quiet = true;
                 try { view.CancelEdit(); view.EndEdit(); } finally { quiet = false; }
+                view.Focus();
             }
             if (On) BeforeCellUpdate?.Invoke(this, new BeforeCellUpdateEventArgs { Cell = cell });
             cell.Write(value);
@@ -367,27 +368,29 @@ namespace Infragistics.Win.UltraWinGrid
             quiet = true;
             try
             {
-                if (view.IsCurrentCellInEditMode) view.EndEdit();
+                bool editing = view.IsCurrentCellInEditMode;
+                if (editing && columnsDirty) { view.EndEdit(); editing = false; }
                 UltraGridRow firstShown = view.FirstDisplayedScrollingRowIndex >= 0 && view.FirstDisplayedScrollingRowIndex < shownRows.Count ? shownRows[view.FirstDisplayedScrollingRowIndex] : null;
                 if (columnsDirty) RebuildColumns();
                 shownRows = layout.Rows.Visible.ToList();
                 shownIndex = new Dictionary<UltraGridRow, int>();
                 for (int i = 0; i < shownRows.Count; i++) shownIndex[shownRows[i]] = i;
-                bool addNew = layout.Resolve(layout.Bands[0], o => o.AllowAddNew) == AllowAddNew.TemplateOnBottom && layout.Rows.List != null && view.Columns.Count > 0;
-                if (view.AllowUserToAddRows != addNew) { view.RowCount = 0; view.AllowUserToAddRows = addNew; }
-                int count = shownRows.Count + (addNew ? 1 : 0);
-                if (view.Columns.Count == 0) count = 0;
+                templateRow = layout.Resolve(layout.Bands[0], o => o.AllowAddNew) == AllowAddNew.TemplateOnBottom && layout.Rows.List != null && view.Columns.Count > 0;
+                int count = view.Columns.Count == 0 ? 0 : shownRows.Count + (templateRow ? 1 : 0);
                 if (view.RowCount != count)
                 {
-                    if (count < view.RowCount) view.CurrentCell = null;
-                    view.RowCount = addNew ? Math.Max(1, count) : count;
+                    if (count < view.RowCount && !editing) view.CurrentCell = null;
+                    view.RowCount = count;
                 }
                 if (firstShown != null && shownIndex.ContainsKey(firstShown))
                 {
                     try { view.FirstDisplayedScrollingRowIndex = shownIndex[firstShown]; } catch (Exception) { }
                 }
-                ShowCurrentCore();
-                ShowSelectionCore();
+                if (!editing)
+                {
+                    ShowCurrentCore();
+                    ShowSelectionCore();
+                }
                 view.Invalidate();
             }
             finally { quiet = false; }
@@ -413,13 +416,8 @@ namespace Infragistics.Win.UltraWinGrid
                 DataGridViewColumn dc;
                 if (c.IsCheckBox) dc = new DataGridViewCheckBoxColumn { ThreeState = false };
                 else if (c.IsButton) dc = new DataGridViewButtonColumn { FlatStyle = FlatStyle.System };
-                else if (c.IsDropDown)
-                {
-                    var cc = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
-                    foreach (var item in ValueLists.Items(c.ValueList)) if (!cc.Items.Contains(item.DisplayText)) cc.Items.Add(item.DisplayText);
-                    dc = cc;
-                }
                 else dc = new DataGridViewTextBoxColumn();
+                dc.ReadOnly = c.IsCheckBox || c.IsButton || c.IsDropDown;
                 dc.Name = c.Key;
                 dc.HeaderText = (HasHeaderCheckBox(c) ? "      " : "") + c.Header.Caption;
                 dc.Tag = c;
@@ -636,24 +634,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null) { e.Value = c.IsCheckBox ? (object)false : null; return; }
             UltraGridCell cell = r.Cells[c];
             if (c.IsCheckBox) { e.Value = UltraGridCell.IsTrue(cell.Value); return; }
-            string text = cell.Text;
-            if (c.IsDropDown)
-            {
-                var cc = view.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-                if (cc != null && !cc.Items.Contains(text)) cc.Items.Add(text);
-            }
-            e.Value = text;
+            e.Value = cell.Text;
         }
 
         private void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             UltraGridColumn c = ColumnAt(e.ColumnIndex);
             UltraGridRow r = RowAt(e.RowIndex);
+            if (r == null && templateRow && e.RowIndex == shownRows.Count) r = AddTemplateRow();
             if (c == null || r == null || c.IsButton) return;
             UltraGridCell cell = r.Cells[c];
             object value = e.Value;
-            if (c.IsDropDown && value is string) value = ValueLists.DataValue(c.ValueList, (string)value);
-            UpdateCell(cell, value);
+            UpdateCell(cell, value, true);
         }
 
         private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -707,6 +699,23 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                UltraGridColumn dcol = ColumnAt(e.ColumnIndex);
+                if (dcol == null || !dcol.IsDropDown) return;
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                int ax = e.CellBounds.Right - 9, ay = e.CellBounds.Y + e.CellBounds.Height / 2;
+                e.Graphics.FillPolygon(Brushes.Gray, new[] { new Point(ax - 4, ay - 2), new Point(ax + 4, ay - 2), new Point(ax, ay + 2) });
+                e.Handled = true;
+                return;
+            }
+            if (e.ColumnIndex == -1 && templateRow && e.RowIndex == shownRows.Count)
+            {
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                TextRenderer.DrawText(e.Graphics, "*", view.Font, e.CellBounds, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                e.Handled = true;
+                return;
+            }
             if (e.RowIndex != -1 || e.ColumnIndex < 0) return;
             UltraGridColumn c = ColumnAt(e.ColumnIndex);
             if (c == null) return;
@@ -837,12 +846,29 @@ namespace Infragistics.Win.UltraWinGrid
                 RaiseCellChange(cell);
                 if (!cell.Row.Detached && Equals(cell.Value, before)) UpdateCell(cell, !UltraGridCell.IsTrue(before));
             }
-            else if (c.IsDropDown && IsEditable(cell) && view.CurrentCell != null && !view.IsCurrentCellInEditMode)
+            else if (c.IsDropDown && IsEditable(cell)) ShowValueList(cell, e.ColumnIndex, e.RowIndex);
+        }
+
+        /// <summary>The value list of a drop-down cell as a menu under the cell; picking an item raises CellChange and sets the value.</summary>
+        private void ShowValueList(UltraGridCell cell, int col, int row)
+        {
+            var menu = new ContextMenuStrip();
+            string current = cell.Text;
+            foreach (ValueListItem item in ValueLists.Items(cell.Column.ValueList))
             {
-                view.BeginEdit(false);
-                var combo = view.EditingControl as ComboBox;
-                if (combo != null) try { combo.DroppedDown = true; } catch (Exception) { }
+                ValueListItem it = item;
+                var mi = new ToolStripMenuItem(it.DisplayText) { Checked = it.DisplayText == current };
+                mi.Click += (s, e) =>
+                {
+                    RaiseCellChange(cell);
+                    if (!cell.Row.Detached) UpdateCell(cell, it.DataValue);
+                };
+                menu.Items.Add(mi);
             }
+            if (menu.Items.Count == 0) { menu.Dispose(); return; }
+            menu.Closed += (s, e) => BeginInvokeSafe(() => menu.Dispose());
+            Rectangle r = view.GetCellDisplayRectangle(col, row, false);
+            menu.Show(view, new Point(r.Left, r.Bottom));
         }
 
         private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -858,6 +884,7 @@ namespace Infragistics.Win.UltraWinGrid
                 quiet = true;
                 try { view.CancelEdit(); view.EndEdit(); } finally { quiet = false; }
             }
+            if (started) view.Focus();
         }
 
         private void View_CurrentCellChanged(object sender, EventArgs e)
@@ -883,7 +910,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (now.Count == selectedRows.Count && now.All(selectedRows.Contains)) return;
             selectedRows.Clear();
             selectedRows.AddRange(now);
-            if (On) AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
+            if (selectPosted) return;
+            selectPosted = true;
+            BeginInvokeSafe(() => { selectPosted = false; if (On) AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs()); });
         }
 
         private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -891,8 +920,9 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null)
             {
-                if (e.RowIndex >= shownRows.Count && e.RowIndex < view.RowCount) return;
-                e.Cancel = true;
+                UltraGridColumn c = ColumnAt(e.ColumnIndex);
+                e.Cancel = !(templateRow && e.RowIndex == shownRows.Count && c != null && !c.IsButton && !c.IsCheckBox && c.CellActivation == Activation.AllowEdit
+                    && layout.Resolve(layout.Bands[0], o => o.AllowUpdate) != DefaultableBoolean.False);
                 return;
             }
             if (!IsEditable(cell) || cell.Column.IsButton || cell.Column.IsCheckBox) { e.Cancel = true; return; }
@@ -908,7 +938,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Unhook();
             hookedEditor = e.Control;
-            hookedEditor.KeyDown += Editor_KeyDown;
+            if (hookedEditor != null) hookedEditor.KeyDown += Editor_KeyDown;
         }
         private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
         private void Unhook()
@@ -940,8 +970,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (r != null && r.Dirty && !r.Detached) r.Update();
         }
 
-        /// <summary>The user began a row in the template row: a new item is added to the data with the columns' default values.</summary>
-        private void View_NewRowNeeded(object sender, DataGridViewRowEventArgs e)
+        /// <summary>A value typed into the template row adds a new item to the data, with the columns' default values, and raises AfterRowInsert.</summary>
+        private UltraGridRow AddTemplateRow()
         {
             IList list = layout.Rows.List;
             object item = null;
@@ -952,17 +982,19 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (UltraGridColumn c in layout.Bands[0].Columns)
                     if (c.DefaultCellValue != null && dv.Table.Columns.Contains(c.Key)) try { dr[c.Key] = c.DefaultCellValue; } catch (Exception) { }
                 dv.Table.Rows.Add(dr);
-                item = dv.Cast<DataRowView>().FirstOrDefault(v => v.Row == dr);
+                item = dr;
             }
             else if (list is IBindingList && ((IBindingList)list).AllowNew) item = ((IBindingList)list).AddNew();
-            if (item == null) return;
+            if (item == null) return null;
             layout.Rows.Sync();
-            UltraGridRow row = layout.Rows.GetAllNonGroupByRows().FirstOrDefault(r => Equals(r.ListObject, item) || (r.ListObject is DataRowView && item is DataRowView && ((DataRowView)r.ListObject).Row == ((DataRowView)item).Row));
-            if (row == null) return;
+            UltraGridRow row = layout.Rows.GetAllNonGroupByRows().LastOrDefault(r => r.ListObject == item || (r.ListObject is DataRowView && ((DataRowView)r.ListObject).Row == item));
+            if (row == null) return null;
             shownIndex[row] = shownRows.Count;
             shownRows.Add(row);
             activeRow = row;
             if (On) AfterRowInsert?.Invoke(this, new RowEventArgs { Row = row });
+            LayoutChanged(false);
+            return row;
         }
 
         private void View_ColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
