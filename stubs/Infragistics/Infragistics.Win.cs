@@ -15,21 +15,26 @@ namespace Infragistics.Win
     public partial class AppearanceBase
     {
         private FontData fontData;
+        private Color backColor, foreColor;
+        private HAlign textHAlign;
+        /// <summary>Raised when a colour, font or alignment of any appearance is set, so controls showing appearances can repaint.</summary>
+        internal static event EventHandler AnyChanged;
+        internal static void OnAnyChanged() { AnyChanged?.Invoke(null, EventArgs.Empty); }
         public int AlphaLevel { get; set; }
-        public Color BackColor { get; set; }
+        public Color BackColor { get { return backColor; } set { backColor = value; OnAnyChanged(); } }
         public Color BackColor2 { get; set; }
         public Alpha BackColorAlpha { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public Alpha BorderAlpha { get; set; }
         public Color BorderColor { get; set; }
-        public FontData FontData { get { return fontData ?? (fontData = new FontData()); } set { fontData = value; } }
-        public Color ForeColor { get; set; }
+        public FontData FontData { get { return fontData ?? (fontData = new FontData()); } set { fontData = value; OnAnyChanged(); } }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; OnAnyChanged(); } }
         public object Image { get; set; }
         public HAlign ImageHAlign { get; set; }
         public VAlign ImageVAlign { get; set; }
         public void ResetBackColor() { BackColor = Color.Empty; }
-        public HAlign TextHAlign { get; set; }
+        public HAlign TextHAlign { get { return textHAlign; } set { textHAlign = value; OnAnyChanged(); } }
         public string TextHAlignAsString { get { return TextHAlign.ToString(); } set { HAlign h; TextHAlign = Enum.TryParse(value, true, out h) ? h : HAlign.Default; } }
         public TextTrimming TextTrimming { get; set; }
         public VAlign TextVAlign { get; set; }
@@ -98,7 +103,8 @@ namespace Infragistics.Win
     public enum EmbeddableElementDisplayStyle { Default, Office2000 }
     public partial class FontData
     {
-        public DefaultableBoolean Bold { get; set; }
+        private DefaultableBoolean bold;
+        public DefaultableBoolean Bold { get { return bold; } set { bold = value; AppearanceBase.OnAnyChanged(); } }
         public string BoldAsString { get { return Bold.ToString(); } set { DefaultableBoolean b; Bold = Enum.TryParse(value, true, out b) ? b : DefaultableBoolean.Default; } }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
@@ -161,12 +167,14 @@ namespace Infragistics.Win
     {
         private readonly object context;
         private readonly Func<Point, UIElement> hitTest;
+        private readonly Func<Type, UIElement> descendant;
         public UIElement() { }
-        internal UIElement(Rectangle rect, object context, Func<Point, UIElement> hitTest = null)
+        internal UIElement(Rectangle rect, object context, Func<Point, UIElement> hitTest = null, Func<Type, UIElement> descendant = null)
         {
             Rect = rect;
             this.context = context;
             this.hitTest = hitTest;
+            this.descendant = descendant;
         }
         public UIElement ElementFromPoint(Point p0) { return hitTest != null ? hitTest(p0) : (Rect.Contains(p0) ? this : null); }
         /// <summary>The object of the given type that this element shows (for a cell element: the cell, its row or its column).</summary>
@@ -182,7 +190,8 @@ namespace Infragistics.Win
             }
             return null;
         }
-        public UIElement GetDescendant(Type p0) { return null; }
+        /// <summary>The part of the given kind inside this element (a header's filter button, the grid's group-by box or row selector header); null when it has none.</summary>
+        public UIElement GetDescendant(Type p0) { return descendant == null || p0 == null ? null : descendant(p0); }
         public Rectangle Rect { get; set; }
     }
     public enum UIElementBorderStyle { Default, Dotted, None, Solid }

@@ -63,6 +63,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(view);
             Controls.Add(promptLabel);
             layout.GroupByBox.PromptChanged += (s, e) => UpdatePrompt();
+            AppearanceBase.AnyChanged += Appearance_AnyChanged;
 
             view.CellValueNeeded += View_CellValueNeeded;
             view.CellValuePushed += View_CellValuePushed;
@@ -97,6 +98,19 @@ namespace Infragistics.Win.UltraWinGrid
             view.DragOver += (s, e) => OnDragOver(e);
             view.DragDrop += (s, e) => OnDragDrop(e);
             view.DragLeave += (s, e) => OnDragLeave(e);
+        }
+
+        private bool repaintPosted;
+        private void Appearance_AnyChanged(object sender, EventArgs e)
+        {
+            if (repaintPosted || !IsHandleCreated) return;
+            repaintPosted = true;
+            BeginInvokeSafe(() => { repaintPosted = false; view.Invalidate(); });
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) AppearanceBase.AnyChanged -= Appearance_AnyChanged;
+            base.Dispose(disposing);
         }
 
         private MouseEventArgs Shift(MouseEventArgs e) { return new MouseEventArgs(e.Button, e.Clicks, e.X + view.Left, e.Y + view.Top, e.Delta); }
@@ -238,6 +252,8 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
+            refreshPosted = repaintPosted = selectPosted = colMovePosted = false;
+            viewDirty = true;
             promptLabel.Height = Font.Height + 10;
             UpdatePrompt();
             RefreshView();
@@ -273,7 +289,22 @@ namespace Infragistics.Win.UltraWinGrid
             if (On) AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
         }
         UIElement IGridOwner.ElementOf(object part) { return ElementOf(part); }
-        UIElement IGridOwner.LayoutElement { get { return new UIElement(ClientRectangle, this, HitTest); } }
+        UIElement IGridOwner.LayoutElement { get { return new UIElement(ClientRectangle, this, HitTest, LayoutPart); } }
+
+        private UIElement LayoutPart(Type t)
+        {
+            EnsureView();
+            Rectangle r = Rectangle.Empty;
+            if (t == typeof(GroupByBoxUIElement) && promptLabel.Visible) r = promptLabel.Bounds;
+            else if ((t == typeof(RowSelectorHeaderUIElement) || (t == typeof(ColumnChooserButtonUIElement)
+                      && layout.Resolve(layout.Bands[0], o => o.RowSelectorHeaderStyle) == RowSelectorHeaderStyle.ColumnChooserButton))
+                     && view.RowHeadersVisible && view.ColumnHeadersVisible)
+            {
+                r = new Rectangle(0, 0, view.RowHeadersWidth, view.ColumnHeadersHeight);
+                r.Offset(view.Location);
+            }
+            return r.Width > 0 && r.Height > 0 ? new UIElement(r, null) : null;
+        }
         int IGridOwner.ShownWidth(UltraGridColumn column)
         {
             int i = shownColumns.IndexOf(column);
@@ -423,6 +454,7 @@ namespace Infragistics.Win.UltraWinGrid
                 dc.Tag = c;
                 dc.SortMode = sorting ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable;
                 dc.Width = ColumnWidth(c);
+                dc.FillWeight = Math.Max(1, dc.Width);
                 if (c.CellMultiLine == DefaultableBoolean.True) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
                 dc.HeaderCell.Style.Padding = new Padding(0, 0, (filtering ? FilterGlyphWidth : 0) + (sorting ? SortGlyphWidth : 0), 0);
                 AppearanceBase ha = c.Header.AppearanceOrNull ?? layout.Override.HeaderAppearanceOrNull;
@@ -604,7 +636,17 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = part as UltraGridCell;
             int ri, ci;
             if (header != null && (ci = shownColumns.IndexOf(header.Column)) >= 0)
+            {
                 r = view.GetCellDisplayRectangle(ci, -1, false);
+                Rectangle f = FilterRect(r);
+                f.Offset(view.Location);
+                bool filter = FilteringOn;
+                if (r.Width > 0 && r.Height > 0)
+                {
+                    r.Offset(view.Location);
+                    return new UIElement(r, part, null, t => filter && t == typeof(FilterDropDownButtonUIElement) ? new UIElement(f, part) : null);
+                }
+            }
             else if (row != null && shownIndex.TryGetValue(row, out ri))
                 r = view.GetRowDisplayRectangle(ri, false);
             else if (cell != null && shownIndex.TryGetValue(cell.Row, out ri) && (ci = shownColumns.IndexOf(cell.Column)) >= 0)
@@ -1020,7 +1062,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (quiet) return;
             var c = e.Column.Tag as UltraGridColumn;
-            if (c == null) return;
+            if (c == null || view.Input == 0) return;
             c.WidthSet = e.Column.Width;
             if (On) AfterColPosChanged?.Invoke(this, new AfterColPosChangedEventArgs());
         }
@@ -1039,6 +1081,7 @@ namespace Infragistics.Win.UltraWinGrid
             public GridView() { DoubleBuffered = true; }
             protected override void OnMouseDown(MouseEventArgs e) { Input++; try { base.OnMouseDown(e); } finally { Input--; } }
             protected override void OnMouseUp(MouseEventArgs e) { Input++; try { base.OnMouseUp(e); } finally { Input--; } }
+            protected override void OnMouseMove(MouseEventArgs e) { Input++; try { base.OnMouseMove(e); } finally { Input--; } }
             protected override void OnKeyDown(KeyEventArgs e) { Input++; try { base.OnKeyDown(e); } finally { Input--; } }
             protected override bool ProcessDialogKey(Keys keyData) { Input++; try { return base.ProcessDialogKey(keyData); } finally { Input--; } }
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { Input++; try { return base.ProcessCmdKey(ref msg, keyData); } finally { Input--; } }
