@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinGrid
 {
     /// <summary>Reads a bound list row's display text and value by member name (the first column when none is named).</summary>
-    internal static class ListOwnerBase
+    internal static class ComboItems
     {
         internal static string ItemText(UltraGridRow row, string member)
         {
@@ -55,12 +55,12 @@ namespace Infragistics.Win.UltraWinGrid
             box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };
             Controls.Add(box);
             Size = new Size(150, box.PreferredHeight);
-            box.SelectedIndexChanged += (s, e) => { if (!filling) SetValue(box.SelectedIndex >= 0 && box.SelectedIndex < itemRows.Count ? ListOwnerBase.ItemValue(itemRows[box.SelectedIndex], ValueMember) : null); };
+            box.SelectedIndexChanged += (s, e) => { if (!filling) SetValue(box.SelectedIndex >= 0 && box.SelectedIndex < itemRows.Count ? ComboItems.ItemValue(itemRows[box.SelectedIndex], ValueMember) : null); };
             box.TextChanged += (s, e) =>
             {
                 if (filling || box.DropDownStyle == ComboBoxStyle.DropDownList || box.SelectedIndex >= 0) return;
-                int i = itemRows.FindIndex(r => ListOwnerBase.ItemText(r, DisplayMember) == box.Text);
-                SetValue(i >= 0 ? ListOwnerBase.ItemValue(itemRows[i], ValueMember) : (box.Text.Length == 0 ? null : box.Text));
+                int i = itemRows.FindIndex(r => ComboItems.ItemText(r, DisplayMember) == box.Text);
+                SetValue(i >= 0 ? ComboItems.ItemValue(itemRows[i], ValueMember) : (box.Text.Length == 0 ? null : box.Text));
             };
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.Enter += (s, e) => OnEnter(e);
@@ -115,8 +115,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The row whose ValueMember value is the combo's Value.</summary>
         public UltraGridRow SelectedRow
         {
-            get { return layout.Rows.GetAllNonGroupByRows().FirstOrDefault(r => value != null && ListOwnerBase.SameValue(ListOwnerBase.ItemValue(r, ValueMember), value)); }
-            set { Value = value == null ? null : ListOwnerBase.ItemValue(value, ValueMember); }
+            get { return layout.Rows.GetAllNonGroupByRows().FirstOrDefault(r => value != null && ComboItems.SameValue(ComboItems.ItemValue(r, ValueMember), value)); }
+            set { Value = value == null ? null : ComboItems.ItemValue(value, ValueMember); }
         }
         /// <summary>The selected row's ValueMember value; text typed that matches no row stands as the value itself.</summary>
         public object Value
@@ -141,7 +141,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void SetValue(object v)
         {
-            if (ListOwnerBase.SameValue(v, value) && (v == null) == (value == null)) return;
+            if (ComboItems.SameValue(v, value) && (v == null) == (value == null)) return;
             value = v;
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -151,7 +151,7 @@ namespace Infragistics.Win.UltraWinGrid
             filling = true;
             try
             {
-                int i = value == null ? -1 : itemRows.FindIndex(r => ListOwnerBase.SameValue(ListOwnerBase.ItemValue(r, ValueMember), value));
+                int i = value == null ? -1 : itemRows.FindIndex(r => ComboItems.SameValue(ComboItems.ItemValue(r, ValueMember), value));
                 if (i >= 0 && i < box.Items.Count) box.SelectedIndex = i;
                 else
                 {
@@ -170,7 +170,7 @@ namespace Infragistics.Win.UltraWinGrid
                 itemRows = layout.Rows.Visible.ToList();
                 box.BeginUpdate();
                 box.Items.Clear();
-                foreach (var r in itemRows) box.Items.Add(ListOwnerBase.ItemText(r, DisplayMember));
+                foreach (var r in itemRows) box.Items.Add(ComboItems.ItemText(r, DisplayMember));
                 box.EndUpdate();
             }
             finally { filling = false; }
@@ -242,7 +242,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal List<ValueListItem> Items()
         {
             return layout.Rows.GetAllNonGroupByRows()
-                .Select(r => new ValueListItem(ListOwnerBase.ItemValue(r, ValueMember ?? DisplayMember), ListOwnerBase.ItemText(r, DisplayMember ?? ValueMember)))
+                .Select(r => new ValueListItem(ComboItems.ItemValue(r, ValueMember ?? DisplayMember), ComboItems.ItemText(r, DisplayMember ?? ValueMember)))
                 .ToList();
         }
 

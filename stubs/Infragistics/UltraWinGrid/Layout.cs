@@ -202,7 +202,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool ColHeadersVisible { get { return colHeadersVisible; } set { colHeadersVisible = value; Layout?.Changed(true); } }
         public ColumnFiltersCollection ColumnFilters { get { return columnFilters ?? (columnFilters = new ColumnFiltersCollection(this)); } }
-        public ColumnsCollection Columns { get { return columns ?? (columns = new ColumnsCollection(this)); } }
+        public ColumnsCollection Columns
+        {
+            get
+            {
+                if (columns == null) columns = new ColumnsCollection(this);
+                else Layout?.Rows.SyncSchema();
+                return columns;
+            }
+        }
         public object GetGroupByRows() { return new UltraGridRow[0]; }
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType p0)
         {

@@ -185,6 +185,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (owner.ActiveRow != null && owner.ActiveRow.Detached) owner.ActiveRow = null;
         }
 
+        /// <summary>Takes in fields added to or dropped from the bound list.</summary>
+        internal void SyncSchema()
+        {
+            if (!schemaDirty || syncing || layout == null) return;
+            syncing = true;
+            try { schemaDirty = false; ReconcileColumns(); }
+            finally { syncing = false; }
+        }
+
         /// <summary>Matches the band's columns to the fields of the list: same keys keep their column, new fields get one.</summary>
         private void ReconcileColumns()
         {
@@ -630,12 +639,6 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var i in Items(list))
                 if (i.DataValue != null && string.Equals(i.DataValue.ToString(), v, StringComparison.Ordinal)) return i.DisplayText;
             return null;
-        }
-
-        internal static object DataValue(IValueList list, string text)
-        {
-            foreach (var i in Items(list)) if (i.DisplayText == text) return i.DataValue;
-            return text;
         }
     }
 }
