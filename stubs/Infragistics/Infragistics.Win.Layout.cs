@@ -1,18 +1,21 @@
-// Stand-in for the Infragistics.Win.Layout namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.Layout namespace (not served by any registry), written from the project's own calls.
 namespace Infragistics.Win.Layout
 {
-    public enum AnchorType { Right }
-    public enum FillType { Both }
+    public enum AnchorType { Center, Top, TopRight, Right, BottomRight, Bottom, BottomLeft, Left, TopLeft }
+    public enum FillType { None, Horizontal, Vertical, Both }
+
+    /// <summary>Where a child of an UltraGridBagLayoutPanel sits: its cell, how many columns it spans, and how it fills the cell.</summary>
     public partial class GridBagConstraint
     {
         public GridBagConstraint() { }
-        public global::Infragistics.Win.Layout.AnchorType Anchor { get; set; }
-        public global::Infragistics.Win.Layout.FillType Fill { get; set; }
-        public global::Infragistics.Win.Layout.Insets Insets { get; set; }
+        public AnchorType Anchor { get; set; }
+        public FillType Fill { get; set; }
+        public Insets Insets { get; set; } = new Insets();
         public int OriginX { get; set; }
         public int OriginY { get; set; }
-        public int SpanX { get; set; }
+        public int SpanX { get; set; } = 1;
     }
+
     public partial class Insets
     {
         public int Bottom { get; set; }

@@ -1,13 +1,75 @@
-// Stand-in for the Infragistics.Win.Peek namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.Peek namespace (not served by any registry), written from the project's own calls.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+
 namespace Infragistics.Win.Peek
 {
-    public enum PeekLocation { BelowItem, Default, LeftOfItem, RightOfItem }
-    public partial class PeekPopup
+    public enum PeekLocation { Default, BelowItem, LeftOfItem, RightOfItem }
+
+    /// <summary>Shows a peek popup beside a control. The project holds its popups under this type too, so the popup derives from it.</summary>
+    public partial class UltraPeekManager : Component
     {
-        public void Show(global::Infragistics.Win.Misc.UltraButton p0, global::Infragistics.Win.Peek.PeekLocation p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
+        public virtual void Show(Control control, PeekLocation location) { }
+        public void Show(Control control) { Show(control, PeekLocation.Default); }
     }
-    public partial class UltraPeekManager : global::System.ComponentModel.Component
+
+    /// <summary>A borderless popup showing Caption above the Content control; a click outside closes it.</summary>
+    public partial class PeekPopup : UltraPeekManager
     {
-        public void Show(global::Infragistics.Win.Misc.UltraButton p0, global::Infragistics.Win.Peek.PeekLocation p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
+        ToolStripDropDown drop;
+        public AppearanceBase Appearance { get; set; } = Looks.New();
+        public string Caption { get; set; }
+        public AppearanceBase CaptionAppearance { get; set; } = Looks.New();
+        public Control Content { get; set; }
+        public PeekLocation PeekLocation { get; set; }
+
+        public override void Show(Control control, PeekLocation location)
+        {
+            if (control == null) return;
+            drop?.Close();
+            Color back = Looks.Back(Appearance, SystemColors.Info), fore = Looks.Fore(Appearance, SystemColors.InfoText);
+            var body = new Panel { BackColor = back, ForeColor = fore };
+            int y = 6, width = 0;
+            if (!string.IsNullOrEmpty(Caption))
+            {
+                var caption = new Label { Text = Caption, AutoSize = true, Font = Looks.Font(CaptionAppearance, control.Font), ForeColor = Looks.Fore(CaptionAppearance, fore), Location = new Point(8, y) };
+                body.Controls.Add(caption);
+                Size cs = caption.GetPreferredSize(Size.Empty);
+                caption.Size = cs;
+                y += cs.Height + 4;
+                width = cs.Width;
+            }
+            if (Content != null)
+            {
+                Content.Parent?.Controls.Remove(Content);
+                Size s = Content.AutoSize ? Content.GetPreferredSize(Size.Empty) : Content.Size;
+                Content.Dock = DockStyle.None;
+                Content.Bounds = new Rectangle(8, y, s.Width, s.Height);
+                body.Controls.Add(Content);
+                y += s.Height;
+                width = System.Math.Max(width, s.Width);
+            }
+            body.Size = new Size(width + 16, y + 8);
+            Color border = Looks.Border(Appearance, SystemColors.ControlDarkDark);
+            body.Paint += (s, e) => Looks.Frame(e.Graphics, body.ClientRectangle, border);
+
+            var host = new ToolStripControlHost(body) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = body.Size };
+            var d = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            d.Items.Add(host);
+            d.Closed += (s, e) =>
+            {
+                if (Content != null && Content.Parent == body) body.Controls.Remove(Content);
+                if (drop == d) drop = null;
+                d.BeginInvoke(new MethodInvoker(d.Dispose));
+            };
+            drop = d;
+            if (location == PeekLocation.Default) location = PeekLocation == PeekLocation.Default ? PeekLocation.BelowItem : PeekLocation;
+            Point at = location == PeekLocation.RightOfItem ? new Point(control.Width, 0)
+                     : location == PeekLocation.LeftOfItem ? new Point(-body.Width, 0)
+                     : new Point(0, control.Height);
+            d.Show(control, at);
+        }
     }
 }

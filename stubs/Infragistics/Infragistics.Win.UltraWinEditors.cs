@@ -1,112 +1,393 @@
-// Stand-in for the Infragistics.Win.UltraWinEditors namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.UltraWinEditors namespace (not served by any registry), written from the project's own calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+
 namespace Infragistics.Win.UltraWinEditors
 {
-    public partial class DropDownEditorButton : global::Infragistics.Win.UltraWinEditors.EditorButtonBase
-    {
-        public DropDownEditorButton(string p0) { }
-        public global::Infragistics.Win.AppearanceBase Appearance { get; set; }
-        public global::Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
-        public string Key { get; set; }
-        public int Width { get; set; }
-        public DropDownEditorButton() { }
-    }
-    public partial class EditorButton : global::Infragistics.Win.UltraWinEditors.EditorButtonBase
-    {
-        public EditorButton() { }
-        public EditorButton(string p0) { }
-        public global::Infragistics.Win.AppearanceBase Appearance { get; set; }
-        public global::Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
-        public string Key { get; set; }
-        public string Text { get; set; }
-        public int Width { get; set; }
-    }
     public partial class EditorButtonBase
     {
+        public AppearanceBase Appearance { get; set; } = Looks.New();
+        public UIElementButtonStyle ButtonStyle { get; set; }
         public string Key { get; set; }
+        public int Width { get; set; }
     }
-    public partial class EditorButtonEventArgs : global::System.EventArgs
+
+    public partial class EditorButton : EditorButtonBase
     {
-        public global::Infragistics.Win.UltraWinEditors.EditorButtonBase Button { get; set; }
+        public EditorButton() { }
+        public EditorButton(string key) { Key = key; }
+        public string Text { get; set; }
+    }
+
+    public partial class DropDownEditorButton : EditorButtonBase
+    {
+        public DropDownEditorButton() { }
+        public DropDownEditorButton(string key) { Key = key; }
+    }
+
+    public partial class EditorButtonEventArgs : EventArgs
+    {
+        public EditorButtonEventArgs() { }
+        public EditorButtonEventArgs(EditorButtonBase button, object context) { Button = button; Context = context; }
+        public EditorButtonBase Button { get; set; }
         public object Context { get; set; }
     }
     public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
-    public partial class EditorButtonsCollection : global::System.Collections.Generic.IEnumerable<global::Infragistics.Win.UltraWinEditors.EditorButtonBase>
-    {
-        public void Add(global::Infragistics.Win.UltraWinEditors.DropDownEditorButton p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void Add(global::Infragistics.Win.UltraWinEditors.EditorButton p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void Add(global::Infragistics.Win.UltraWinEditors.EditorButtonBase p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::System.Collections.Generic.IEnumerator<global::Infragistics.Win.UltraWinEditors.EditorButtonBase> GetEnumerator() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-    public partial class UltraCheckEditor : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
-    {
-        public UltraCheckEditor() { }
-        public bool Checked { get; set; }
-        public event global::System.EventHandler CheckedChanged;
-        public global::System.Windows.Forms.CheckState CheckState { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-    public partial class UltraComboEditor : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
-    {
-        public UltraComboEditor() { }
-        public event global::System.EventHandler AfterCloseUp;
-        public global::Infragistics.Win.AppearanceBase Appearance { get; set; }
-        public event global::System.EventHandler BeforeDropDown;
-        public object DataSource { get; set; }
-        public global::Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
-        public global::Infragistics.Win.ValueListItemsCollection Items { get; set; }
-        public string NullText { get; set; }
-        public int SelectedIndex { get; set; }
-        public global::Infragistics.Win.ValueListItem SelectedItem { get; set; }
-        public object Value { get; set; }
-        public event global::System.EventHandler ValueChanged;
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-    public partial class UltraDateTimeEditor : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
-    {
-        public UltraDateTimeEditor() { }
-        public string MaskInput { get; set; }
-        public object Value { get; set; }
-        public event global::System.EventHandler ValueChanged;
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-    public partial class UltraNumericEditor : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-    public partial class UltraOptionSet : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-    public partial class UltraPictureBox : global::System.Windows.Forms.Control
-    {
 
+    public partial class EditorButtonsCollection : IEnumerable<EditorButtonBase>
+    {
+        readonly List<EditorButtonBase> list = new List<EditorButtonBase>();
+        readonly TextEditorControlBase owner;
+        internal EditorButtonsCollection(TextEditorControlBase owner) { this.owner = owner; }
+        public void Add(EditorButtonBase button) { list.Add(button); owner.MakeButtons(); }
+        public int Count => list.Count;
+        public IEnumerator<EditorButtonBase> GetEnumerator() => list.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
-    public partial class UltraTextEditor : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+
+    /// <summary>
+    /// A text box with editor buttons on its left and right. Clicking a button raises EditorButtonClick with the button.
+    /// Text and Value are the box's text; an Appearance's colours and horizontal alignment apply to the box.
+    /// </summary>
+    public abstract class TextEditorControlBase : Control
+    {
+        internal readonly TextBox Box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None };
+        readonly List<Button> buttons = new List<Button>();
+        readonly Label nullLabel = new Label { ForeColor = SystemColors.GrayText, Visible = false, UseMnemonic = false };
+        AppearanceBase appearance = Looks.New();
+        string nullText;
+
+        protected TextEditorControlBase()
+        {
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            base.BackColor = SystemColors.Window;
+            ButtonsLeft = new EditorButtonsCollection(this);
+            ButtonsRight = new EditorButtonsCollection(this);
+            Controls.Add(nullLabel);
+            Controls.Add(Box);
+            nullLabel.Click += (s, e) => Box.Focus();
+            Box.TextChanged += (s, e) => { ShowNullText(); OnTextChanged(e); OnValueChanged(e); };
+            Box.GotFocus += (s, e) => { ShowNullText(); OnBoxEntered(); };
+            Box.LostFocus += (s, e) => ShowNullText();
+            Box.KeyDown += (s, e) => OnKeyDown(e);
+            Box.KeyUp += (s, e) => OnKeyUp(e);
+            Box.KeyPress += (s, e) => OnKeyPress(e);
+            Box.Click += (s, e) => OnClick(e);
+            Box.MouseDown += (s, e) => OnMouseDown(e);
+            Box.MouseUp += (s, e) => OnMouseUp(e);
+        }
+
+        public AppearanceBase Appearance { get { return appearance; } set { appearance = value ?? Looks.New(); SyncLooks(); } }
+        public EditorButtonsCollection ButtonsLeft { get; }
+        public EditorButtonsCollection ButtonsRight { get; }
+        public event EditorButtonEventHandler EditorButtonClick;
+        public event EventHandler ValueChanged;
+        public override string Text { get { return Box.Text; } set { Box.Text = value ?? ""; } }
+        internal virtual bool HasBorder => true;
+        internal virtual void OnBoxEntered() { }
+        protected virtual void OnValueChanged(EventArgs e) { ValueChanged?.Invoke(this, e); }
+
+        internal string NullTextCore { get { return nullText; } set { nullText = value; nullLabel.Text = value; ShowNullText(); } }
+        void ShowNullText()
+        {
+            bool show = !string.IsNullOrEmpty(nullText) && Box.TextLength == 0 && !Box.Focused;
+            if (nullLabel.Visible != show) nullLabel.Visible = show;
+            if (show) nullLabel.BringToFront();
+        }
+
+        internal void MakeButtons()
+        {
+            foreach (Button b in buttons) { Controls.Remove(b); b.Dispose(); }
+            buttons.Clear();
+            foreach (var side in new[] { ButtonsLeft, ButtonsRight })
+                foreach (EditorButtonBase eb in side)
+                {
+                    EditorButtonBase button = eb;
+                    var b = new EditorButtonControl { Tag = side, DropDown = button is DropDownEditorButton, FlatStyle = FlatStyle.Flat, TabStop = false };
+                    b.FlatAppearance.BorderSize = 0;
+                    b.Image = Looks.Image(button.Appearance);
+                    b.Text = b.Image == null ? (button as EditorButton)?.Text : null;
+                    b.Width = button.Width > 0 ? button.Width : b.DropDown ? 18 : Math.Max(20, TextRenderer.MeasureText(b.Text ?? "", Font).Width + 8);
+                    b.BackColor = Looks.Back(button.Appearance, SystemColors.Control);
+                    b.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button, null));
+                    buttons.Add(b);
+                    Controls.Add(b);
+                }
+            PerformLayout();
+        }
+
+        internal void SyncLooks()
+        {
+            Color back = Looks.Back(appearance, BackColor), fore = Looks.Fore(appearance, ForeColor);
+            if (Box.BackColor != back) Box.BackColor = nullLabel.BackColor = back;
+            if (Box.ForeColor != fore) Box.ForeColor = fore;
+            ContentAlignment al = Looks.Align(appearance, ContentAlignment.MiddleLeft);
+            HorizontalAlignment h = ((int)al & 0x222) != 0 ? HorizontalAlignment.Center : ((int)al & 0x444) != 0 ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            if (Box.TextAlign != h) Box.TextAlign = h;
+            Invalidate();
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Rectangle r = ClientRectangle;
+            if (HasBorder) r.Inflate(-1, -1);
+            foreach (Button b in buttons)
+            {
+                if (b.Tag == ButtonsLeft) { b.SetBounds(r.X, r.Y, b.Width, r.Height); r.X += b.Width; r.Width -= b.Width; }
+            }
+            for (int i = buttons.Count - 1; i >= 0; i--)
+                if (buttons[i].Tag == ButtonsRight) { r.Width -= buttons[i].Width; buttons[i].SetBounds(r.Right, r.Y, buttons[i].Width, r.Height); }
+            r.Inflate(-2, 0);
+            int h = Box.Multiline ? r.Height - 2 : Math.Min(r.Height, Box.PreferredHeight);
+            Box.SetBounds(r.X, Box.Multiline ? r.Y + 1 : r.Y + (r.Height - h) / 2, Math.Max(0, r.Width), Math.Max(0, h));
+            nullLabel.Bounds = Box.Bounds;
+            SyncLooks();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Color back = Looks.Back(appearance, BackColor);
+            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, ClientRectangle);
+            if (HasBorder) Looks.Frame(e.Graphics, ClientRectangle, Looks.Border(appearance, SystemColors.ControlDark));
+            if (Box.BackColor != back) BeginInvoke(new MethodInvoker(SyncLooks));
+        }
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SyncLooks(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SyncLooks(); PerformLayout(); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); SyncLooks(); }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); SyncLooks(); }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); SyncLooks(); }
+
+        sealed class EditorButtonControl : Button
+        {
+            internal bool DropDown;
+            public EditorButtonControl() { SetStyle(ControlStyles.Selectable, false); }
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                if (!DropDown) return;
+                int cx = Width / 2, cy = Height / 2;
+                using (var b = new SolidBrush(ForeColor))
+                    e.Graphics.FillPolygon(b, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 3) });
+            }
+        }
+    }
+
+    public partial class UltraTextEditor : TextEditorControlBase, ISupportInitialize
     {
         public UltraTextEditor() { }
-        public event global::System.EventHandler AfterEnterEditMode;
-        public global::Infragistics.Win.AppearanceBase Appearance { get; set; }
-        public global::Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public global::Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsLeft { get; set; }
-        public global::Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public event global::Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
-        public int MaxLength { get; set; }
-        public bool Multiline { get; set; }
-        public string NullText { get; set; }
-        public bool ReadOnly { get; set; }
-        public global::System.Windows.Forms.ScrollBars Scrollbars { get; set; }
-        public void SelectAll() { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public int TextLength { get; set; }
-        public string Value { get; set; }
-        public event global::System.EventHandler ValueChanged;
-        public bool WordWrap { get; set; }
+        public event EventHandler AfterEnterEditMode;
+        public UIElementBorderStyle BorderStyle { get; set; }
+        internal override bool HasBorder => (Looks.Name(BorderStyle, null) ?? "Solid") != "None";
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public int MaxLength { get { return Box.MaxLength; } set { Box.MaxLength = value; } }
+        public bool Multiline { get { return Box.Multiline; } set { Box.Multiline = Box.AcceptsReturn = value; PerformLayout(); } }
+        public string NullText { get { return NullTextCore; } set { NullTextCore = value; } }
+        public bool ReadOnly { get { return Box.ReadOnly; } set { Box.ReadOnly = value; SyncLooks(); } }
+        public ScrollBars Scrollbars { get { return Box.ScrollBars; } set { Box.ScrollBars = value; } }
+        public void SelectAll() { Box.SelectAll(); }
+        public int TextLength => Box.TextLength;
+        public string Value { get { return Text; } set { Text = value; } }
+        public bool WordWrap { get { return Box.WordWrap; } set { Box.WordWrap = value; } }
+        internal override void OnBoxEntered() { AfterEnterEditMode?.Invoke(this, EventArgs.Empty); }
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    public partial class UltraCheckEditor : CheckBox, ISupportInitialize
+    {
+        public UltraCheckEditor() { }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>
+    /// A combo box over a value list: Items.Add(dataValue, displayText). Value is the selected item's data value (or the
+    /// typed text in DropDown style); setting Value selects the item holding it. ValueChanged fires when Value changes.
+    /// </summary>
+    public partial class UltraComboEditor : Control, ISupportInitialize
+    {
+        readonly ComboBox box = new ComboBox { Dock = DockStyle.Fill };
+        AppearanceBase appearance = Looks.New();
+        object dataSource, lastValue;
+        int selected = -1;
+        bool syncing;
+
+        public UltraComboEditor()
+        {
+            Items = new ValueListItemsCollection();
+            Controls.Add(box);
+            DropDownStyle = DropDownStyle.DropDown;
+            box.DropDown += (s, e) => { BeforeDropDown?.Invoke(this, e); Sync(); };
+            box.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, e);
+            box.SelectedIndexChanged += (s, e) => { if (!syncing) { selected = box.SelectedIndex; Changed(); } };
+            box.TextChanged += (s, e) =>
+            {
+                if (syncing) return;
+                if (selected >= 0 && box.Text != TextOf(selected)) selected = -1;
+                Changed();
+            };
+            box.KeyDown += (s, e) => OnKeyDown(e);
+        }
+
+        public event EventHandler AfterCloseUp;
+        public event EventHandler BeforeDropDown;
+        public event EventHandler ValueChanged;
+        public AppearanceBase Appearance { get { return appearance; } set { appearance = value ?? Looks.New(); SyncLooks(); } }
+        public ValueListItemsCollection Items { get; }
+        public string NullText { get; set; }
+        public override string Text { get { return box.Text; } set { Select(IndexOfText(value), value); } }
+
+        public DropDownStyle DropDownStyle
+        {
+            get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown; }
+            set { box.DropDownStyle = value.ToString() == "DropDownList" ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                Items.Clear();
+                if (value is IListSource source) value = source.GetList();
+                if (value is IEnumerable list)
+                    foreach (object o in list) Items.Add(o, o?.ToString());
+                Select(-1, null);
+            }
+        }
+
+        public int SelectedIndex
+        {
+            get { return selected < ItemCount ? selected : -1; }
+            set { Select(value >= 0 && value < ItemCount ? value : -1, null); }
+        }
+
+        public ValueListItem SelectedItem
+        {
+            get { return SelectedIndex >= 0 ? Items[SelectedIndex] : null; }
+            set { int i = -1; for (int k = 0; k < ItemCount; k++) if (Items[k] == value) i = k; SelectedIndex = i; }
+        }
+
+        public object Value
+        {
+            get
+            {
+                if (SelectedIndex >= 0) return Items[SelectedIndex].DataValue;
+                return DropDownStyle.ToString() == "DropDown" && box.Text.Length > 0 ? box.Text : null;
+            }
+            set
+            {
+                int i = -1;
+                for (int k = 0; k < ItemCount && i < 0; k++)
+                    if (Equals(Items[k].DataValue, value) || (value != null && Equals(Items[k].DataValue?.ToString(), value.ToString()))) i = k;
+                Select(i, i < 0 ? value?.ToString() : null);
+            }
+        }
+
+        int ItemCount => Items.Count;
+
+        // The item's text: its DisplayText where the value list gives one, else its data value.
+        string TextOf(int i)
+        {
+            ValueListItem item = Items[i];
+            return item?.GetType().GetProperty("DisplayText")?.GetValue(item) as string ?? item?.DataValue?.ToString() ?? "";
+        }
+
+        int IndexOfText(string text)
+        {
+            for (int k = 0; k < ItemCount; k++) if (TextOf(k) == text) return k;
+            return -1;
+        }
+
+        void Select(int index, string text)
+        {
+            selected = index;
+            Sync();
+            syncing = true;
+            try
+            {
+                box.SelectedIndex = index;
+                if (index < 0) box.Text = box.DropDownStyle == ComboBoxStyle.DropDownList ? "" : text ?? "";
+            }
+            finally { syncing = false; }
+            Changed();
+        }
+
+        /// <summary>Copies the value list into the combo box when it has changed.</summary>
+        void Sync()
+        {
+            var texts = new string[ItemCount];
+            for (int k = 0; k < texts.Length; k++) texts[k] = TextOf(k);
+            bool same = texts.Length == box.Items.Count;
+            for (int k = 0; same && k < texts.Length; k++) same = Equals(box.Items[k], texts[k]);
+            if (same) return;
+            syncing = true;
+            try
+            {
+                string typed = box.Text;
+                box.BeginUpdate();
+                box.Items.Clear();
+                box.Items.AddRange(texts);
+                box.EndUpdate();
+                box.SelectedIndex = selected < texts.Length ? selected : -1;
+                if (box.SelectedIndex < 0 && box.DropDownStyle != ComboBoxStyle.DropDownList) box.Text = typed;
+            }
+            finally { syncing = false; }
+        }
+
+        void Changed()
+        {
+            object v = Value;
+            if (Equals(v, lastValue)) return;
+            lastValue = v;
+            OnTextChanged(EventArgs.Empty);
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        void SyncLooks()
+        {
+            Color back = Looks.Back(appearance, SystemColors.Window), fore = Looks.Fore(appearance, SystemColors.WindowText);
+            if (box.BackColor != back) box.BackColor = back;
+            if (box.ForeColor != fore) box.ForeColor = fore;
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); SyncLooks(); if (AutoSize && Height != box.Height) Height = box.Height; }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Sync(); SyncLooks(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SyncLooks(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
+        public string MaskInput { get; set; }
+        public new object Value { get { return base.Value; } set { base.Value = value == null || value is DBNull ? DateTime.Today : Convert.ToDateTime(value); } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class UltraNumericEditor : NumericUpDown, ISupportInitialize
+    {
+    }
+
+    public partial class UltraOptionSet : Control, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class UltraPictureBox : PictureBox
+    {
     }
 }

@@ -1,25 +1,42 @@
-// Stand-in for the Infragistics.Win.UltraWinForm namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.UltraWinForm namespace (not served by any registry), written from the project's own calls.
+// The form keeps its own window frame: the manager only hands its Caption to the form, and the dock areas take no room.
+using System.ComponentModel;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+
 namespace Infragistics.Win.UltraWinForm
 {
-    public enum DockedPosition { Bottom, Left, Right, Top }
+    public enum DockedPosition { Top, Bottom, Left, Right }
+
     public partial class FormStyleSettings
     {
-        public string Caption { get; set; }
-        public global::Infragistics.Win.AppearanceBase CaptionAreaAppearance { get; set; }
+        readonly UltraFormManager manager;
+        string caption;
+        internal FormStyleSettings(UltraFormManager manager) { this.manager = manager; }
+        public string Caption { get { return caption; } set { caption = value; if (manager.Form != null && value != null) manager.Form.Text = value; } }
+        public AppearanceBase CaptionAreaAppearance { get; set; } = Looks.New();
     }
-    public partial class UltraFormDockArea : global::System.Windows.Forms.Control
+
+    public partial class UltraFormDockArea : Control
     {
-        public UltraFormDockArea() { }
-        public global::Infragistics.Win.UltraWinForm.DockedPosition DockedPosition { get; set; }
-        public global::Infragistics.Win.UltraWinForm.UltraFormManager FormManager { get; set; }
+        DockedPosition position;
+        public UltraFormDockArea() { Dock = DockStyle.Top; }
+        public DockedPosition DockedPosition
+        {
+            get { return position; }
+            set { position = value; Dock = value == DockedPosition.Bottom ? DockStyle.Bottom : value == DockedPosition.Left ? DockStyle.Left : value == DockedPosition.Right ? DockStyle.Right : DockStyle.Top; }
+        }
+        public UltraFormManager FormManager { get; set; }
         public int InitialResizeAreaExtent { get; set; }
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) { base.SetBoundsCore(x, y, 0, 0, specified); }
     }
-    public partial class UltraFormManager : global::System.ComponentModel.Component, global::System.ComponentModel.ISupportInitialize
+
+    public partial class UltraFormManager : Component, ISupportInitialize
     {
-        public UltraFormManager() { }
-        public UltraFormManager(global::System.ComponentModel.IContainer p0) { }
-        public global::System.Windows.Forms.Form Form { get; set; }
-        public global::Infragistics.Win.UltraWinForm.FormStyleSettings FormStyleSettings { get; set; }
+        public UltraFormManager() { FormStyleSettings = new FormStyleSettings(this); }
+        public UltraFormManager(IContainer container) : this() { container?.Add(this); }
+        public Form Form { get; set; }
+        public FormStyleSettings FormStyleSettings { get; }
         public void BeginInit() { }
         public void EndInit() { }
     }

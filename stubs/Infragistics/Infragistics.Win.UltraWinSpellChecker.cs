@@ -1,25 +1,32 @@
-// Stand-in for the Infragistics.Win.UltraWinSpellChecker namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.UltraWinSpellChecker namespace (not served by any registry), written from the project's own calls.
+// It checks nothing: the dialog does not open and no error is underlined.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace Infragistics.Win.UltraWinSpellChecker
 {
     public partial class SpellCheckerSettings
     {
-        public SpellCheckerSettings(bool p0) { }
+        public SpellCheckerSettings(bool checkSpelling) { CheckSpelling = checkSpelling; }
         public SpellCheckerSettings() { }
+        public bool CheckSpelling { get; set; }
     }
-    public enum SpellCheckingMode { AsYouType }
-    public partial class UltraSpellChecker : global::System.ComponentModel.Component, global::System.ComponentModel.ISupportInitialize
+    public enum SpellCheckingMode { Default, AsYouType }
+    public enum UnderlineErrorsStyle { Default, Squiggle }
+
+    public partial class UltraSpellChecker : Component, ISupportInitialize
     {
-        public UltraSpellChecker(global::System.ComponentModel.IContainer p0) { }
-        public global::System.Windows.Forms.ContainerControl ContainingControl { get; set; }
-        public global::Infragistics.Win.UltraWinSpellChecker.SpellCheckingMode Mode { get; set; }
-        public void SetSpellCheckerSettings(global::System.Windows.Forms.TextBox p0, global::Infragistics.Win.UltraWinSpellChecker.SpellCheckerSettings p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public bool ShowDialogsModal { get; set; }
-        public void ShowSpellCheckDialog(global::Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor p0) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public global::System.Drawing.Color UnderlineSpellingErrorColor { get; set; }
-        public global::Infragistics.Win.UltraWinSpellChecker.UnderlineErrorsStyle UnderlineSpellingErrorStyle { get; set; }
+        public UltraSpellChecker(IContainer container) { container?.Add(this); }
         public UltraSpellChecker() { }
+        public ContainerControl ContainingControl { get; set; }
+        public SpellCheckingMode Mode { get; set; }
+        public bool ShowDialogsModal { get; set; }
+        public Color UnderlineSpellingErrorColor { get; set; }
+        public UnderlineErrorsStyle UnderlineSpellingErrorStyle { get; set; }
+        public void SetSpellCheckerSettings(TextBox textBox, SpellCheckerSettings settings) { }
+        public void ShowSpellCheckDialog(Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor editor) { }
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public enum UnderlineErrorsStyle { Squiggle }
 }

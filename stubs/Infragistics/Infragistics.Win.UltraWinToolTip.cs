@@ -1,26 +1,59 @@
-// Stand-in for the Infragistics.Win.UltraWinToolTip namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.UltraWinToolTip namespace (not served by any registry), written from the project's own calls.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
 namespace Infragistics.Win.UltraWinToolTip
 {
     public partial class UltraToolTipInfo
     {
-        public UltraToolTipInfo(string p0, global::Infragistics.Win.ToolTipImage p1, string p2, global::Infragistics.Win.DefaultableBoolean p3) { }
-        public global::Infragistics.Win.DefaultableBoolean Enabled { get; set; }
+        public UltraToolTipInfo() { }
+        public UltraToolTipInfo(string toolTipText, ToolTipImage toolTipImage, string toolTipTitle, DefaultableBoolean enabled)
+        {
+            ToolTipText = toolTipText;
+            ToolTipTitle = toolTipTitle;
+            Enabled = enabled;
+        }
+        public DefaultableBoolean Enabled { get; set; }
         public string ToolTipText { get; set; }
         public string ToolTipTitle { get; set; }
-        public UltraToolTipInfo() { }
     }
-    public partial class UltraToolTipManager : global::System.ComponentModel.Component
+
+    /// <summary>Shows each control's tool tip (title, then text) with a WinForms ToolTip; the text is read again as the mouse enters.</summary>
+    public partial class UltraToolTipManager : Component
     {
-        public UltraToolTipManager(global::System.ComponentModel.IContainer p0) { }
-        public int AutoPopDelay { get; set; }
-        public global::System.Windows.Forms.ContainerControl ContainingControl { get; set; }
-        public void SetUltraToolTip(global::Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void SetUltraToolTip(global::Infragistics.Win.Misc.UltraButton p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void SetUltraToolTip(global::Infragistics.Win.Misc.UltraLabel p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void SetUltraToolTip(global::Infragistics.Win.UltraWinEditors.UltraTextEditor p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void SetUltraToolTip(global::Infragistics.Win.UltraWinGrid.UltraCombo p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void SetUltraToolTip(global::System.Windows.Forms.CheckBox p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
-        public void SetUltraToolTip(global::System.Windows.Forms.Control p0, global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo p1) { throw new global::System.NotImplementedException("stand-in skeleton"); }
+        readonly ToolTip tip = new ToolTip();
+        readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
+
         public UltraToolTipManager() { }
+        public UltraToolTipManager(IContainer container) { container?.Add(this); }
+        public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
+        public ContainerControl ContainingControl { get; set; }
+
+        public void SetUltraToolTip(Control control, UltraToolTipInfo info)
+        {
+            if (control == null) return;
+            if (!infos.ContainsKey(control)) control.MouseEnter += (s, e) => Apply(control, control);
+            infos[control] = info;
+            Apply(control, control);
+        }
+
+        void Apply(Control owner, Control control)
+        {
+            infos.TryGetValue(owner, out UltraToolTipInfo info);
+            string text = null;
+            if (info != null && info.Enabled.ToString() != "False")
+                text = string.IsNullOrEmpty(info.ToolTipTitle) ? info.ToolTipText
+                     : string.IsNullOrEmpty(info.ToolTipText) ? info.ToolTipTitle : info.ToolTipTitle + "\n" + info.ToolTipText;
+            tip.SetToolTip(control, string.IsNullOrEmpty(text) ? null : text);
+            // Editors show their tip over the boxes and buttons inside them too.
+            foreach (Control child in control.Controls) Apply(owner, child);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) tip.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

@@ -1,19 +1,31 @@
-// Stand-in for the Infragistics.Win.UltraWinToolbars namespace (not served by any registry): written from the project's own calls.
+// Stand-in for the Infragistics.Win.UltraWinToolbars namespace (not served by any registry), written from the project's own calls.
+// No toolbars are shown; the dock areas take no room.
+using System.ComponentModel;
+using System.Windows.Forms;
+
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public enum DockedPosition { Bottom, Left, Right, Top }
-    public partial class UltraToolbarsDockArea : global::System.Windows.Forms.Control
+    public enum DockedPosition { Top, Bottom, Left, Right }
+
+    public partial class UltraToolbarsDockArea : Control
     {
-        public UltraToolbarsDockArea() { }
-        public global::Infragistics.Win.UltraWinToolbars.DockedPosition DockedPosition { get; set; }
-        public global::Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ToolbarsManager { get; set; }
+        DockedPosition position;
+        public UltraToolbarsDockArea() { Dock = DockStyle.Top; }
+        public DockedPosition DockedPosition
+        {
+            get { return position; }
+            set { position = value; Dock = value == DockedPosition.Bottom ? DockStyle.Bottom : value == DockedPosition.Left ? DockStyle.Left : value == DockedPosition.Right ? DockStyle.Right : DockStyle.Top; }
+        }
+        public UltraToolbarsManager ToolbarsManager { get; set; }
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) { base.SetBoundsCore(x, y, 0, 0, specified); }
     }
-    public partial class UltraToolbarsManager : global::System.ComponentModel.Component, global::System.ComponentModel.ISupportInitialize
+
+    public partial class UltraToolbarsManager : Component, ISupportInitialize
     {
-        public UltraToolbarsManager(global::System.ComponentModel.IContainer p0) { }
-        public int DesignerFlags { get; set; }
-        public global::System.Windows.Forms.Control DockWithinContainer { get; set; }
+        public UltraToolbarsManager(IContainer container) { container?.Add(this); }
         public UltraToolbarsManager() { }
+        public int DesignerFlags { get; set; }
+        public Control DockWithinContainer { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
