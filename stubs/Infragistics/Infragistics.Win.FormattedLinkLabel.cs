@@ -23,7 +23,7 @@ namespace Infragistics.Win.FormattedLinkLabel
             if (string.IsNullOrEmpty(markup)) return "";
             string s = breaks.Replace(markup.Replace("\r\n", "\n"), "\n");
             s = tags.Replace(s, "").Replace("&edsp;", " ");
-            return WebUtility.HtmlDecode(s).Replace("\n", Environment.NewLine);
+            return WebUtility.HtmlDecode(s).Replace("\n", "\r\n");
         }
 
         internal static string Escape(string text)

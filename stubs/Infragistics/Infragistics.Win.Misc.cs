@@ -55,7 +55,7 @@ namespace Infragistics.Win.Misc
             return (ContentAlignment)(1 << (row * 4 + col));
         }
 
-        static int Bit(ContentAlignment a) { int i = 0; while (((int)a >> i) > 1) i++; return i; }
+        internal static int Bit(ContentAlignment a) { int i = 0; while (((int)a >> i) > 1) i++; return i; }
 
         internal static TextFormatFlags Flags(ContentAlignment al, bool wrap)
         {
@@ -85,6 +85,7 @@ namespace Infragistics.Win.Misc
             if (!c.AutoSize || c.Parent == null) return;
             bool wide = c.Dock == DockStyle.Top || c.Dock == DockStyle.Bottom || c.Dock == DockStyle.Fill;
             Size s = c.GetPreferredSize(wide ? new Size(c.Width, 0) : Size.Empty);
+            if (c is Button b && b.AutoSizeMode == AutoSizeMode.GrowOnly) s = new Size(Math.Max(s.Width, c.Width), Math.Max(s.Height, c.Height));
             if (wide) c.Height = s.Height; else c.Size = s;
         }
     }
@@ -100,13 +101,15 @@ namespace Infragistics.Win.Misc
         }
     }
 
+    /// <summary>A button drawn by the stand-in: its Appearance's colours, border colour, image (at ImageSize) and alignment.</summary>
     public partial class UltraButton : Button
     {
         AppearanceBase appearance = Looks.New();
         Image shown, scaled;
+        bool hot, pressed;
         public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); } }
-        public UltraButton() { TextImageRelation = TextImageRelation.ImageBeforeText; UseVisualStyleBackColor = false; }
-        public AppearanceBase Appearance { get { return appearance; } set { appearance = value ?? Looks.New(); Invalidate(); } }
+        public UltraButton() { SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true); }
+        public AppearanceBase Appearance { get { return appearance; } set { appearance = value ?? Looks.New(); Looks.AutoFit(this); Invalidate(); } }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public IUIElementDrawFilter DrawFilter { get; set; }
         public AppearanceBase HotTrackAppearance { get; set; } = Looks.New();
@@ -121,23 +124,60 @@ namespace Infragistics.Win.Misc
         public override Color BackColor { get { return Looks.Back(appearance, base.BackColor); } set { base.BackColor = value; } }
         public override Color ForeColor { get { return Looks.Fore(appearance, base.ForeColor); } set { base.ForeColor = value; } }
 
+        Image Picture
+        {
+            get
+            {
+                Image img = Looks.Image(appearance);
+                if (img != shown)
+                {
+                    shown = img;
+                    scaled = img != null && !ImageSize.IsEmpty && img.Size != ImageSize ? new Bitmap(img, ImageSize) : img;
+                }
+                return scaled;
+            }
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Image img = Picture;
+            Size t = string.IsNullOrEmpty(Text) ? Size.Empty : TextRenderer.MeasureText(Text, Font);
+            int w = t.Width + (img != null ? img.Width + (t.Width > 0 ? 4 : 0) : 0), h = Math.Max(t.Height, img?.Height ?? 0);
+            return new Size(w + base.Padding.Horizontal + 12, h + base.Padding.Vertical + 8);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
-            FlatStyle flat = ButtonStyle.ToString() == "Flat" || UseFlatMode.ToString() == "True" ? FlatStyle.Flat : FlatStyle.Standard;
-            if (FlatStyle != flat) FlatStyle = flat;
-            Color border = Looks.Border(appearance, Color.Empty);
-            if (FlatAppearance.BorderColor != border) FlatAppearance.BorderColor = border;
-            Image img = Looks.Image(appearance);
-            if (img != shown)
-            {
-                shown = img;
-                scaled = img != null && !ImageSize.IsEmpty && img.Size != ImageSize ? new Bitmap(img, ImageSize) : img;
-            }
-            if (Image != scaled) Image = scaled;
-            ContentAlignment al = Looks.Align(appearance, ContentAlignment.MiddleCenter);
-            if (TextAlign != al) TextAlign = al;
-            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            Rectangle r = ClientRectangle;
+            bool flat = ButtonStyle.ToString() == "Flat" || UseFlatMode.ToString() == "True";
+            Color back = BackColor;
+            if (hot && Enabled) back = Looks.Back(HotTrackAppearance, ControlPaint.Light(back, 0.4f));
+            if (pressed) back = ControlPaint.Dark(back, 0.05f);
+            using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
+            if (flat) { if (ShowOutline || !appearance.BorderColor.IsEmpty) Looks.Frame(g, r, Looks.Border(appearance, SystemColors.ControlDark)); }
+            else ControlPaint.DrawBorder3D(g, r, pressed ? Border3DStyle.Sunken : Border3DStyle.Raised);
+            r = new Rectangle(r.X + base.Padding.Left + 3, r.Y + base.Padding.Top + 2, r.Width - base.Padding.Horizontal - 6, r.Height - base.Padding.Vertical - 4);
+            Image img = Picture;
+            Size t = string.IsNullOrEmpty(Text) ? Size.Empty : TextRenderer.MeasureText(Text, Font);
+            int w = Math.Min(r.Width, t.Width + (img != null ? img.Width + (t.Width > 0 ? 4 : 0) : 0));
+            int col = Looks.Bit(Looks.Align(appearance, ContentAlignment.MiddleCenter)) % 4;
+            int x = col == 0 ? r.X : col == 2 ? r.Right - w : r.X + (r.Width - w) / 2;
+            if (img != null) { g.DrawImage(img, x, r.Y + (r.Height - img.Height) / 2, img.Width, img.Height); x += img.Width + 4; }
+            if (t.Width > 0)
+                TextRenderer.DrawText(g, Text, Font, new Rectangle(x, r.Y, Math.Max(0, r.Right - x), r.Height), Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            if (Focused && ShowFocusRect && ShowFocusCues) ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(ClientRectangle, -3, -3));
         }
+
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hot = true; Invalidate(); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hot = pressed = false; Invalidate(); }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); pressed = e.Button == MouseButtons.Left; Invalidate(); }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); pressed = false; Invalidate(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Looks.AutoFit(this); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Looks.AutoFit(this); }
+        protected override void OnAutoSizeChanged(EventArgs e) { base.OnAutoSizeChanged(e); Looks.AutoFit(this); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); Looks.AutoFit(this); }
     }
 
     public partial class UltraLabel : Control
@@ -146,7 +186,7 @@ namespace Infragistics.Win.Misc
         public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); } }
         public UltraLabel()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             SetStyle(ControlStyles.Selectable, false);
         }
         public AppearanceBase Appearance { get { return appearance; } set { appearance = value ?? Looks.New(); Invalidate(); } }
@@ -231,7 +271,7 @@ namespace Infragistics.Win.Misc
 
         public UltraExpandableGroupBox()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             Controls.Add(new UltraExpandableGroupBoxPanel());
         }
         public AppearanceBase Appearance { get; set; } = Looks.New();

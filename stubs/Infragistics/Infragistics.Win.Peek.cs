@@ -30,12 +30,13 @@ namespace Infragistics.Win.Peek
             if (control == null) return;
             drop?.Close();
             Color back = Looks.Back(Appearance, SystemColors.Info), fore = Looks.Fore(Appearance, SystemColors.InfoText);
-            var body = new Panel { BackColor = back, ForeColor = fore };
+            var body = new Panel { BackColor = back, ForeColor = fore, Font = control.FindForm()?.Font ?? control.Font };
             int y = 6, width = 0;
             if (!string.IsNullOrEmpty(Caption))
             {
-                var caption = new Label { Text = Caption, AutoSize = true, Font = Looks.Font(CaptionAppearance, control.Font), ForeColor = Looks.Fore(CaptionAppearance, fore), Location = new Point(8, y) };
+                var caption = new Label { Text = Caption, AutoSize = true, ForeColor = Looks.Fore(CaptionAppearance, fore), Location = new Point(8, y) };
                 body.Controls.Add(caption);
+                caption.Font = Looks.Font(CaptionAppearance, body.Font);
                 Size cs = caption.GetPreferredSize(Size.Empty);
                 caption.Size = cs;
                 y += cs.Height + 4;
@@ -43,11 +44,10 @@ namespace Infragistics.Win.Peek
             }
             if (Content != null)
             {
-                Content.Parent?.Controls.Remove(Content);
-                Size s = Content.AutoSize ? Content.GetPreferredSize(Size.Empty) : Content.Size;
                 Content.Dock = DockStyle.None;
-                Content.Bounds = new Rectangle(8, y, s.Width, s.Height);
                 body.Controls.Add(Content);
+                Size s = Content.AutoSize ? Content.GetPreferredSize(Size.Empty) : Content.Size;
+                Content.Bounds = new Rectangle(8, y, s.Width, s.Height);
                 y += s.Height;
                 width = System.Math.Max(width, s.Width);
             }

@@ -57,8 +57,8 @@ namespace Infragistics.Win.UltraWinEditors
     public abstract class TextEditorControlBase : Control
     {
         internal readonly TextBox Box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None };
-        readonly List<Button> buttons = new List<Button>();
-        readonly Label nullLabel = new Label { ForeColor = SystemColors.GrayText, Visible = false, UseMnemonic = false };
+        readonly List<Piece> buttons = new List<Piece>();
+        readonly Piece nullLabel = new Piece { ForeColor = SystemColors.GrayText, Visible = false, Align = TextFormatFlags.Left };
         AppearanceBase appearance = Looks.New();
         string nullText;
 
@@ -102,15 +102,13 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void MakeButtons()
         {
-            foreach (Button b in buttons) { Controls.Remove(b); b.Dispose(); }
+            foreach (Piece b in buttons) { Controls.Remove(b); b.Dispose(); }
             buttons.Clear();
             foreach (var side in new[] { ButtonsLeft, ButtonsRight })
                 foreach (EditorButtonBase eb in side)
                 {
                     EditorButtonBase button = eb;
-                    var b = new EditorButtonControl { Tag = side, DropDown = button is DropDownEditorButton, FlatStyle = FlatStyle.Flat, TabStop = false };
-                    b.FlatAppearance.BorderSize = 0;
-                    b.Image = Looks.Image(button.Appearance);
+                    var b = new Piece { Tag = side, LeftSide = side == ButtonsLeft, DropDown = button is DropDownEditorButton, Image = Looks.Image(button.Appearance), Cursor = Cursors.Hand };
                     b.Text = b.Image == null ? (button as EditorButton)?.Text : null;
                     b.Width = button.Width > 0 ? button.Width : b.DropDown ? 18 : Math.Max(20, TextRenderer.MeasureText(b.Text ?? "", Font).Width + 8);
                     b.BackColor = Looks.Back(button.Appearance, SystemColors.Control);
@@ -137,7 +135,7 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnLayout(levent);
             Rectangle r = ClientRectangle;
             if (HasBorder) r.Inflate(-1, -1);
-            foreach (Button b in buttons)
+            foreach (Piece b in buttons)
             {
                 if (b.Tag == ButtonsLeft) { b.SetBounds(r.X, r.Y, b.Width, r.Height); r.X += b.Width; r.Width -= b.Width; }
             }
@@ -165,17 +163,28 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); SyncLooks(); }
         protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); SyncLooks(); }
 
-        sealed class EditorButtonControl : Button
+        /// <summary>Draws an editor button (text, image or drop-down arrow) or the null text over the box.</summary>
+        sealed class Piece : Control
         {
-            internal bool DropDown;
-            public EditorButtonControl() { SetStyle(ControlStyles.Selectable, false); }
+            internal bool DropDown, LeftSide;
+            internal Image Image;
+            internal TextFormatFlags Align = TextFormatFlags.HorizontalCenter;
+            public Piece()
+            {
+                SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+                SetStyle(ControlStyles.Selectable, false);
+            }
             protected override void OnPaint(PaintEventArgs e)
             {
-                base.OnPaint(e);
-                if (!DropDown) return;
+                Graphics g = e.Graphics;
+                using (var b = new SolidBrush(BackColor)) g.FillRectangle(b, ClientRectangle);
                 int cx = Width / 2, cy = Height / 2;
-                using (var b = new SolidBrush(ForeColor))
-                    e.Graphics.FillPolygon(b, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 3) });
+                if (DropDown)
+                    using (var b = new SolidBrush(ForeColor)) g.FillPolygon(b, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 3) });
+                else if (Image != null) g.DrawImage(Image, cx - Image.Width / 2, cy - Image.Height / 2, Image.Width, Image.Height);
+                else TextRenderer.DrawText(g, Text, Font, ClientRectangle, ForeColor, Align | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+                int x = LeftSide ? Width - 1 : 0;
+                if (Align == TextFormatFlags.HorizontalCenter) g.DrawLine(SystemPens.ControlDark, x, 0, x, Height);
             }
         }
     }
@@ -214,7 +223,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// </summary>
     public partial class UltraComboEditor : Control, ISupportInitialize
     {
-        readonly ComboBox box = new ComboBox { Dock = DockStyle.Fill };
+        readonly ComboBox box = new ComboBox { Dock = DockStyle.Top };
         AppearanceBase appearance = Looks.New();
         object dataSource, lastValue;
         int selected = -1;

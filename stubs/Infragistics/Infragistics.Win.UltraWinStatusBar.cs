@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinStatusBar
     {
         public UltraStatusBar()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
             SetStyle(ControlStyles.Selectable, false);
             Dock = DockStyle.Bottom;
             Height = 23;

@@ -142,7 +142,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabControl()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
             Tabs = new UltraTabsCollection(this);
         }
 
