@@ -410,18 +410,20 @@ namespace Infragistics.Win.Misc
         public void BeginInit() { init++; }
         public void EndInit() { if (init > 0 && --init == 0) PerformLayout(); }
 
-        Size PreferredOf(Control c)
+        // Without a preferred size a child keeps the size it had when first laid out (later sizes are the layout's own).
+        Size PreferredOf(Control c, bool remember)
         {
             if (preferred.TryGetValue(c, out Size s)) return s;
             if (c.AutoSize) return c.GetPreferredSize(Size.Empty);
-            return preferred[c] = c.Size;
+            if (remember) preferred[c] = c.Size;
+            return c.Size;
         }
 
-        List<(Control c, GridBagConstraint g, Size s)> Items()
+        List<(Control c, GridBagConstraint g, Size s)> Items(bool remember)
         {
             var list = new List<(Control, GridBagConstraint, Size)>();
             foreach (Control c in Controls)
-                list.Add((c, constraints.TryGetValue(c, out GridBagConstraint g) ? g : new GridBagConstraint(), PreferredOf(c)));
+                list.Add((c, constraints.TryGetValue(c, out GridBagConstraint g) ? g : new GridBagConstraint(), PreferredOf(c, remember)));
             return list;
         }
 
@@ -449,9 +451,9 @@ namespace Infragistics.Win.Misc
             for (int i = 0; i < t.Length; i++) left -= t[i] = i == t.Length - 1 ? Math.Max(0, left) : (int)((long)t[i] * room / total);
         }
 
-        void Grid(out List<(Control c, GridBagConstraint g, Size s)> items, out int[] cols, out int[] rows)
+        void Grid(bool remember, out List<(Control c, GridBagConstraint g, Size s)> items, out int[] cols, out int[] rows)
         {
-            items = Items();
+            items = Items(remember);
             int nc = 0, nr = 0;
             foreach (var (c, g, s) in items) { nc = Math.Max(nc, Math.Max(0, g.OriginX) + Math.Max(1, g.SpanX)); nr = Math.Max(nr, Math.Max(0, g.OriginY) + 1); }
             var w = new List<(int, int, int)>();
@@ -468,7 +470,7 @@ namespace Infragistics.Win.Misc
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            Grid(out _, out int[] cols, out int[] rows);
+            Grid(false, out _, out int[] cols, out int[] rows);
             int cw = 0, rh = 0;
             foreach (int v in cols) cw += v;
             foreach (int v in rows) rh += v;
@@ -479,7 +481,7 @@ namespace Infragistics.Win.Misc
         {
             base.OnLayout(levent);
             if (init > 0) return;
-            Grid(out var items, out int[] cols, out int[] rows);
+            Grid(true, out var items, out int[] cols, out int[] rows);
             Rectangle area = DisplayRectangle;
             area = new Rectangle(area.X + base.Padding.Left, area.Y + base.Padding.Top, area.Width - base.Padding.Horizontal, area.Height - base.Padding.Vertical);
             if (expandWidth) Spread(cols, area.Width, true);

@@ -54,7 +54,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// A text box with editor buttons on its left and right. Clicking a button raises EditorButtonClick with the button.
     /// Text and Value are the box's text; an Appearance's colours and horizontal alignment apply to the box.
     /// </summary>
-    public abstract class TextEditorControlBase : Control
+    public abstract class TextEditorControlBase : ContainerControl
     {
         internal readonly TextBox Box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None };
         readonly List<Piece> buttons = new List<Piece>();
@@ -221,7 +221,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// A combo box over a value list: Items.Add(dataValue, displayText). Value is the selected item's data value (or the
     /// typed text in DropDown style); setting Value selects the item holding it. ValueChanged fires when Value changes.
     /// </summary>
-    public partial class UltraComboEditor : Control, ISupportInitialize
+    public partial class UltraComboEditor : ContainerControl, ISupportInitialize
     {
         readonly ComboBox box = new ComboBox { Dock = DockStyle.Top };
         AppearanceBase appearance = Looks.New();
