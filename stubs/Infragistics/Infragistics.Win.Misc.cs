@@ -392,7 +392,8 @@ namespace Infragistics.Win.Misc
     /// <summary>
     /// Lays its children out on a grid: each child takes the cell (OriginX, OriginY) and SpanX columns; a column is as wide,
     /// and a row as high, as the widest and highest preferred size (plus insets) in it. ExpandToFitWidth/Height share the
-    /// panel's spare room among the columns/rows in proportion to their size. Fill stretches a child over its cell,
+    /// panel's spare room among the columns/rows in proportion to their size; a grid that does not expand is centred.
+    /// Fill stretches a child over its cell,
     /// otherwise Anchor places it.
     /// </summary>
     public partial class UltraGridBagLayoutPanel : Panel, ISupportInitialize
@@ -486,6 +487,12 @@ namespace Infragistics.Win.Misc
             area = new Rectangle(area.X + base.Padding.Left, area.Y + base.Padding.Top, area.Width - base.Padding.Horizontal, area.Height - base.Padding.Vertical);
             if (expandWidth) Spread(cols, area.Width, true);
             if (expandHeight) Spread(rows, area.Height, false);
+            // A grid that does not expand sits in the middle of the panel.
+            int cw0 = 0, rh0 = 0;
+            foreach (int v in cols) cw0 += v;
+            foreach (int v in rows) rh0 += v;
+            area.X += Math.Max(0, (area.Width - cw0) / 2);
+            area.Y += Math.Max(0, (area.Height - rh0) / 2);
             foreach (var (c, g, s) in items)
             {
                 int ox = Math.Max(0, g.OriginX), oy = Math.Max(0, g.OriginY), x = area.X, y = area.Y, w = 0;
