@@ -35,7 +35,8 @@ namespace Infragistics.Win.UltraWinForm
     {
         public UltraFormManager() { FormStyleSettings = new FormStyleSettings(this); }
         public UltraFormManager(IContainer container) : this() { container?.Add(this); }
-        public Form Form { get; set; }
+        Form form;
+        public Form Form { get { return form; } set { form = value; if (value != null && FormStyleSettings.Caption != null) value.Text = FormStyleSettings.Caption; } }
         public FormStyleSettings FormStyleSettings { get; }
         public void BeginInit() { }
         public void EndInit() { }

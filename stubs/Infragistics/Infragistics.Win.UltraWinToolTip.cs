@@ -33,7 +33,11 @@ namespace Infragistics.Win.UltraWinToolTip
         public void SetUltraToolTip(Control control, UltraToolTipInfo info)
         {
             if (control == null) return;
-            if (!infos.ContainsKey(control)) control.MouseEnter += (s, e) => Apply(control, control);
+            if (!infos.ContainsKey(control))
+            {
+                control.MouseEnter += (s, e) => Apply(control, control);
+                control.ControlAdded += (s, e) => Apply(control, e.Control);
+            }
             infos[control] = info;
             Apply(control, control);
         }
