@@ -39,6 +39,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         public string Value { get { return value ?? Markup.Escape(Text); } set { Text = Markup.Plain(value); this.value = value; } }
         public bool WrapText { get { return wrap; } set { wrap = value; Looks.AutoFit(this); Invalidate(); } }
         internal override bool Wrap => wrap;
+        internal override bool Prefix => false;
         protected override void OnTextChanged(EventArgs e) { value = null; base.OnTextChanged(e); }
     }
 

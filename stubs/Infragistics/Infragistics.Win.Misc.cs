@@ -57,9 +57,10 @@ namespace Infragistics.Win.Misc
 
         internal static int Bit(ContentAlignment a) { int i = 0; while (((int)a >> i) > 1) i++; return i; }
 
-        internal static TextFormatFlags Flags(ContentAlignment al, bool wrap)
+        // Texts take "&&" for "&", as WinForms labels do; formatted text does not.
+        internal static TextFormatFlags Flags(ContentAlignment al, bool wrap, bool prefix = true)
         {
-            var f = TextFormatFlags.NoPrefix | (wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            var f = (prefix ? 0 : TextFormatFlags.NoPrefix) | (wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
             int i = Bit(al);
             if (i % 4 == 1) f |= TextFormatFlags.HorizontalCenter; else if (i % 4 == 2) f |= TextFormatFlags.Right;
             if (i / 4 == 1) f |= TextFormatFlags.VerticalCenter; else if (i / 4 == 2) f |= TextFormatFlags.Bottom;
@@ -72,10 +73,10 @@ namespace Infragistics.Win.Misc
         }
 
         /// <summary>Size of a wrapped text block no wider than <paramref name="maxWidth"/> (0: no limit).</summary>
-        internal static Size Measure(string text, Font font, int maxWidth, bool wrap)
+        internal static Size Measure(string text, Font font, int maxWidth, bool wrap, bool prefix)
         {
             if (string.IsNullOrEmpty(text)) text = " ";
-            var flags = TextFormatFlags.NoPrefix | (wrap && maxWidth > 0 ? TextFormatFlags.WordBreak : 0);
+            var flags = (prefix ? 0 : TextFormatFlags.NoPrefix) | (wrap && maxWidth > 0 ? TextFormatFlags.WordBreak : 0);
             return TextRenderer.MeasureText(text, font, new Size(wrap && maxWidth > 0 ? maxWidth : int.MaxValue, int.MaxValue), flags);
         }
 
@@ -196,6 +197,7 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         internal virtual bool Wrap => true;
+        internal virtual bool Prefix => true;
         internal virtual ContentAlignment DefaultAlign => ContentAlignment.TopLeft;
         bool Bordered => (Looks.Name(BorderStyleOuter, null) ?? "None") != "None";
 
@@ -204,7 +206,7 @@ namespace Infragistics.Win.Misc
             int max = MaximumSize.Width > 0 ? MaximumSize.Width : proposedSize.Width > 1 && proposedSize.Width < int.MaxValue ? proposedSize.Width : 0;
             int extra = base.Padding.Horizontal + (Bordered ? 2 : 0);
             Image img = Looks.Image(appearance);
-            Size s = Looks.Measure(Text, Font, max > 0 ? max - extra : 0, Wrap);
+            Size s = Looks.Measure(Text, Font, max > 0 ? max - extra : 0, Wrap, Prefix);
             s = new Size(s.Width + extra + (img != null ? img.Width + 2 : 0), Math.Max(s.Height, img?.Height ?? 0) + base.Padding.Vertical + (Bordered ? 2 : 0));
             if (max > 0 && s.Width > max) s.Width = max;
             if (MaximumSize.Height > 0 && s.Height > MaximumSize.Height) s.Height = MaximumSize.Height;
@@ -219,7 +221,7 @@ namespace Infragistics.Win.Misc
             r = new Rectangle(r.X + base.Padding.Left, r.Y + base.Padding.Top, r.Width - base.Padding.Horizontal, r.Height - base.Padding.Vertical);
             Image img = Looks.Image(appearance);
             if (img != null) { e.Graphics.DrawImage(img, r.X, r.Y + (r.Height - img.Height) / 2, img.Width, img.Height); r.X += img.Width + 2; r.Width -= img.Width + 2; }
-            TextRenderer.DrawText(e.Graphics, Text, Looks.Font(appearance, Font), r, Looks.Fore(appearance, Enabled ? ForeColor : SystemColors.GrayText), Looks.Flags(Looks.Align(appearance, DefaultAlign), Wrap));
+            TextRenderer.DrawText(e.Graphics, Text, Looks.Font(appearance, Font), r, Looks.Fore(appearance, Enabled ? ForeColor : SystemColors.GrayText), Looks.Flags(Looks.Align(appearance, DefaultAlign), Wrap, Prefix));
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Looks.AutoFit(this); Invalidate(); }
@@ -364,7 +366,7 @@ namespace Infragistics.Win.Misc
                 x += 2 * s + 6;
             }
             TextRenderer.DrawText(g, Text, Looks.Font(HeaderAppearance, Font), new Rectangle(x, 0, Width - x, hh), fore,
-                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
             Looks.Frame(g, ClientRectangle, Looks.Border(ContentAreaAppearance, Looks.Border(Appearance, SystemColors.ControlDark)));
         }
 

@@ -34,7 +34,7 @@ namespace Infragistics.Win.Peek
             int y = 6, width = 0;
             if (!string.IsNullOrEmpty(Caption))
             {
-                var caption = new Label { Text = Caption, AutoSize = true, ForeColor = Looks.Fore(CaptionAppearance, fore), Location = new Point(8, y) };
+                var caption = new Label { Text = Caption, AutoSize = true, UseMnemonic = false, ForeColor = Looks.Fore(CaptionAppearance, fore), Location = new Point(8, y) };
                 body.Controls.Add(caption);
                 caption.Font = Looks.Font(CaptionAppearance, body.Font);
                 Size cs = caption.GetPreferredSize(Size.Empty);

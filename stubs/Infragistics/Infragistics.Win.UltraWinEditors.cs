@@ -240,7 +240,9 @@ namespace Infragistics.Win.UltraWinEditors
             box.TextChanged += (s, e) =>
             {
                 if (syncing) return;
-                if (selected >= 0 && box.Text != TextOf(selected)) selected = -1;
+                // Text that is an item's text selects that item.
+                int i = box.SelectedIndex;
+                selected = i >= 0 && i < ItemCount && box.Text == TextOf(i) ? i : IndexOfText(box.Text);
                 Changed();
             };
             box.KeyDown += (s, e) => OnKeyDown(e);

@@ -266,7 +266,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 using (var b = new SolidBrush(back)) g.FillRectangle(b, t.Header);
                 using (var p = new Pen(line)) g.DrawRectangle(p, t.Header.X, t.Header.Y, t.Header.Width - 1, t.Header.Height);
                 TextRenderer.DrawText(g, t.Text ?? "", Looks.Font(look, Font), new Rectangle(t.Header.X + 8, t.Header.Y, t.Header.Width - 16 - (Closable ? 14 : 0), t.Header.Height), fore,
-                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
                 if (Closable)
                     using (var p = new Pen(fore, 1.5f))
                     {
