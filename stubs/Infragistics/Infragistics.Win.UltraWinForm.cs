@@ -20,7 +20,7 @@ namespace Infragistics.Win.UltraWinForm
     public partial class UltraFormDockArea : Control
     {
         DockedPosition position;
-        public UltraFormDockArea() { Dock = DockStyle.Top; }
+        public UltraFormDockArea() { Dock = DockStyle.Top; Visible = false; }
         public DockedPosition DockedPosition
         {
             get { return position; }
@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinForm
         }
         public UltraFormManager FormManager { get; set; }
         public int InitialResizeAreaExtent { get; set; }
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) { base.SetBoundsCore(x, y, 0, 0, specified); }
+        protected override void SetVisibleCore(bool value) { base.SetVisibleCore(false); }
     }
 
     public partial class UltraFormManager : Component, ISupportInitialize

@@ -10,14 +10,14 @@ namespace Infragistics.Win.UltraWinToolbars
     public partial class UltraToolbarsDockArea : Control
     {
         DockedPosition position;
-        public UltraToolbarsDockArea() { Dock = DockStyle.Top; }
+        public UltraToolbarsDockArea() { Dock = DockStyle.Top; Visible = false; }
         public DockedPosition DockedPosition
         {
             get { return position; }
             set { position = value; Dock = value == DockedPosition.Bottom ? DockStyle.Bottom : value == DockedPosition.Left ? DockStyle.Left : value == DockedPosition.Right ? DockStyle.Right : DockStyle.Top; }
         }
         public UltraToolbarsManager ToolbarsManager { get; set; }
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) { base.SetBoundsCore(x, y, 0, 0, specified); }
+        protected override void SetVisibleCore(bool value) { base.SetVisibleCore(false); }
     }
 
     public partial class UltraToolbarsManager : Component, ISupportInitialize
