@@ -107,6 +107,7 @@ namespace Infragistics.Win.Misc
     {
         AppearanceBase appearance = Looks.New();
         Image shown, scaled;
+        Size scaledTo;
         bool hot, pressed;
         public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); } }
         public UltraButton() { SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true); }
@@ -130,9 +131,10 @@ namespace Infragistics.Win.Misc
             get
             {
                 Image img = Looks.Image(appearance);
-                if (img != shown)
+                if (img != shown || ImageSize != scaledTo)
                 {
                     shown = img;
+                    scaledTo = ImageSize;
                     scaled = img != null && !ImageSize.IsEmpty && img.Size != ImageSize ? new Bitmap(img, ImageSize) : img;
                 }
                 return scaled;
@@ -340,6 +342,12 @@ namespace Infragistics.Win.Misc
 
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (!expanded) Height = HeaderHeight; PerformLayout(); }
 
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            if (!expandedSize.IsEmpty) expandedSize = new Size((int)Math.Round(expandedSize.Width * factor.Width), (int)Math.Round(expandedSize.Height * factor.Height));
+            base.ScaleControl(factor, specified);
+        }
+
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
@@ -517,6 +525,17 @@ namespace Infragistics.Win.Misc
                 if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) p.Width = Width;
                 if (p != Size) Size = p;
             }
+        }
+
+        // The preferred sizes and insets the designer gave scale with the form, like its sizes.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            int X(int v) => (int)Math.Round(v * factor.Width);
+            int Y(int v) => (int)Math.Round(v * factor.Height);
+            foreach (Control c in new List<Control>(preferred.Keys)) preferred[c] = new Size(X(preferred[c].Width), Y(preferred[c].Height));
+            foreach (GridBagConstraint g in constraints.Values)
+                if (g.Insets != null) { g.Insets.Left = X(g.Insets.Left); g.Insets.Right = X(g.Insets.Right); g.Insets.Top = Y(g.Insets.Top); g.Insets.Bottom = Y(g.Insets.Bottom); }
+            base.ScaleControl(factor, specified);
         }
 
         protected override void OnControlRemoved(ControlEventArgs e)

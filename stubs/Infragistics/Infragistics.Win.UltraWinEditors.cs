@@ -61,6 +61,7 @@ namespace Infragistics.Win.UltraWinEditors
         readonly Piece nullLabel = new Piece { ForeColor = SystemColors.GrayText, Visible = false, Align = TextFormatFlags.Left };
         AppearanceBase appearance = Looks.New();
         string nullText;
+        float scaleX = 1f;
 
         protected TextEditorControlBase()
         {
@@ -108,9 +109,9 @@ namespace Infragistics.Win.UltraWinEditors
                 foreach (EditorButtonBase eb in side)
                 {
                     EditorButtonBase button = eb;
-                    var b = new Piece { Tag = side, LeftSide = side == ButtonsLeft, DropDown = button is DropDownEditorButton, Image = Looks.Image(button.Appearance), Cursor = Cursors.Hand };
+                    var b = new Piece { LeftSide = side == ButtonsLeft, DropDown = button is DropDownEditorButton, Image = Looks.Image(button.Appearance), Cursor = Cursors.Hand };
                     b.Text = b.Image == null ? (button as EditorButton)?.Text : null;
-                    b.Width = button.Width > 0 ? button.Width : b.DropDown ? 18 : Math.Max(20, TextRenderer.MeasureText(b.Text ?? "", Font).Width + 8);
+                    b.Want = button.Width > 0 ? (int)(button.Width * scaleX) : b.DropDown ? 18 : Math.Max(20, TextRenderer.MeasureText(b.Text ?? "", Font).Width + 8);
                     b.BackColor = Looks.Back(button.Appearance, SystemColors.Control);
                     b.Click += (s, e) => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(button, null));
                     buttons.Add(b);
@@ -136,11 +137,9 @@ namespace Infragistics.Win.UltraWinEditors
             Rectangle r = ClientRectangle;
             if (HasBorder) r.Inflate(-1, -1);
             foreach (Piece b in buttons)
-            {
-                if (b.Tag == ButtonsLeft) { b.SetBounds(r.X, r.Y, b.Width, r.Height); r.X += b.Width; r.Width -= b.Width; }
-            }
+                if (b.LeftSide) { b.SetBounds(r.X, r.Y, b.Want, r.Height); r.X += b.Want; r.Width -= b.Want; }
             for (int i = buttons.Count - 1; i >= 0; i--)
-                if (buttons[i].Tag == ButtonsRight) { r.Width -= buttons[i].Width; buttons[i].SetBounds(r.Right, r.Y, buttons[i].Width, r.Height); }
+                if (!buttons[i].LeftSide) { r.Width -= buttons[i].Want; buttons[i].SetBounds(r.Right, r.Y, buttons[i].Want, r.Height); }
             r.Inflate(-2, 0);
             int h = Box.Multiline ? r.Height - 2 : Math.Min(r.Height, Box.PreferredHeight);
             Box.SetBounds(r.X, Box.Multiline ? r.Y + 1 : r.Y + (r.Height - h) / 2, Math.Max(0, r.Width), Math.Max(0, h));
@@ -158,6 +157,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SyncLooks(); }
+        // Button widths given by the designer scale with the form, like the designer's sizes.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { scaleX *= factor.Width; base.ScaleControl(factor, specified); MakeButtons(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SyncLooks(); PerformLayout(); }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); SyncLooks(); }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); SyncLooks(); }
@@ -167,6 +168,7 @@ namespace Infragistics.Win.UltraWinEditors
         sealed class Piece : Control
         {
             internal bool DropDown, LeftSide;
+            internal int Want;
             internal Image Image;
             internal TextFormatFlags Align = TextFormatFlags.HorizontalCenter;
             public Piece()

@@ -1,5 +1,4 @@
 // Stand-in for the Infragistics.Win.UltraWinForm namespace (not served by any registry), written from the project's own calls.
-// The form keeps its own window frame: the manager only hands its Caption to the form, and the dock areas take no room.
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -17,6 +16,7 @@ namespace Infragistics.Win.UltraWinForm
         public AppearanceBase CaptionAreaAppearance { get; set; } = Looks.New();
     }
 
+    /// <summary>Hidden: the form keeps its own window frame.</summary>
     public partial class UltraFormDockArea : Control
     {
         DockedPosition position;
@@ -31,6 +31,7 @@ namespace Infragistics.Win.UltraWinForm
         protected override void SetVisibleCore(bool value) { base.SetVisibleCore(false); }
     }
 
+    /// <summary>Hands its Caption to the form; the form keeps its own window frame.</summary>
     public partial class UltraFormManager : Component, ISupportInitialize
     {
         public UltraFormManager() { FormStyleSettings = new FormStyleSettings(this); }

@@ -1,5 +1,4 @@
 // Stand-in for the Infragistics.Win.UltraWinSpellChecker namespace (not served by any registry), written from the project's own calls.
-// It checks nothing: the dialog does not open and no error is underlined.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,6 +14,7 @@ namespace Infragistics.Win.UltraWinSpellChecker
     public enum SpellCheckingMode { Default, AsYouType }
     public enum UnderlineErrorsStyle { Default, Squiggle }
 
+    /// <summary>Checks nothing: the dialog does not open and no error is underlined.</summary>
     public partial class UltraSpellChecker : Component, ISupportInitialize
     {
         public UltraSpellChecker(IContainer container) { container?.Add(this); }

@@ -1,5 +1,4 @@
 // Stand-in for the Infragistics.Win.UltraWinToolbars namespace (not served by any registry), written from the project's own calls.
-// No toolbars are shown; the dock areas take no room.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -7,6 +6,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition { Top, Bottom, Left, Right }
 
+    /// <summary>Hidden: no toolbars are shown.</summary>
     public partial class UltraToolbarsDockArea : Control
     {
         DockedPosition position;
