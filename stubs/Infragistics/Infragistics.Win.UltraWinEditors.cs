@@ -308,11 +308,11 @@ namespace Infragistics.Win.UltraWinEditors
 
         int ItemCount => Items.Count;
 
-        // The item's text: its DisplayText where the value list gives one, else its data value.
+        // The item's text: its DisplayText, else its data value.
         string TextOf(int i)
         {
             ValueListItem item = Items[i];
-            return item?.GetType().GetProperty("DisplayText")?.GetValue(item) as string ?? item?.DataValue?.ToString() ?? "";
+            return item?.DisplayText ?? item?.DataValue?.ToString() ?? "";
         }
 
         int IndexOfText(string text)
