@@ -222,13 +222,13 @@ namespace ZentaTia
             findText(ftxt, field);
 
             //Get the ckl filenames and ruleids of the rows contained in dtfiltered
-            var ckls_ruleids = dtfiltered.AsEnumerable().Select(s => new fx<string, string>(
+            var ckls_ruleids = dtfiltered.AsEnumerable().Select(s => (
                                                   filename: s.Field<string>("Filename"),
                                                   ruleid: s.Field<string>("ruleid")
                                                   ));
             // There is one entry per matched row. A file appears once for each rule that matched
             // in it.
-            List<fx<string, string>> uniqueckls = ckls_ruleids.ToList();
+            List<(string filename, string ruleid)> uniqueckls = ckls_ruleids.ToList();
 
             // Grouping by file lets each checklist be opened and edited once with all of its
             // matched rule ids.

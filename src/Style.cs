@@ -470,6 +470,16 @@ namespace ZentaTia
             prompt1 = "Total Records = " + count + filtered + ";   ";
             grid.DisplayLayout.GroupByBox.Prompt = prompt1 + prompt2;
         }
+        // Shows in the group-by box that files are being loaded into the grid.
+        public static async Task setGridPromptLoadingFile(UltraGrid grid)
+        {
+            grid.DisplayLayout.GroupByBox.Prompt = "Loading files ....";
+        }
+        // Sets the text of a label or status bar.
+        public static async Task SetLabelControlText(Control control, string text)
+        {
+            control.Text = text;
+        }
         // Applies a standard design to the Choose Columns popup window.
         public static ColumnChooserDialog colChooserDialog(UltraGrid grid)
         {

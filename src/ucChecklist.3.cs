@@ -658,7 +658,7 @@ namespace ZentaTia
 
             UltraGridRow? nextActiveRow = ugVulns.DisplayLayout.Bands
                         .OfType<UltraGridBand>()
-                        .SelectMany(band => band.Override.SortedRows.AsEnumerable())
+                        .SelectMany(band => band.GetRowEnumerator(GridRowType.DataRow))
                         .Where(row => row.Index == -1)
                         .FirstOrDefault(r => r.Cells["RuleID"].Value.ToString() == arow);
             if (nextActiveRow != null)

@@ -318,16 +318,16 @@ public partial class ucChecklist : BaseUserControl
 					.Distinct()
 					.ToList();
 			}
-			// Rule IDs are read from "ruleID" in ugVulns, and each ID is handled once even if
+			// Rule IDs are read from "RuleID" in ugVulns, and each ID is handled once even if
 			// several rows share it.
-			List<string> ruleIds = list.Select((UltraGridRow e) => e.Cells["ruleID"].Value.ToString()).Distinct().ToList();
+			List<string> ruleIds = list.Select((UltraGridRow e) => e.Cells["RuleID"].Value.ToString()).Distinct().ToList();
 			// Groups every loaded checklist row whose rule is selected by its file path. Each file
-			// maps to the raw asset XML of its matching rows, so one edit call covers all selected
+			// maps to the rule IDs of its matching rows, so one edit call covers all selected
 			// rules in that file. Example: two rules found in three files give three entries.
 			Dictionary<string, List<string>> updates = (from r in tablesCKL._dtCKL.AsEnumerable()
 				where ruleIds.Contains(r.Field<string>("ruleID"))
-				group r by r.Field<string>("cklFileLocation") into g
-				select g).ToDictionary((IGrouping<string, DataRow> e) => e.Key, (IGrouping<string, DataRow> e) => e.Select((DataRow item) => item.Field<string>("rawStigAssetXml")).ToList());
+				group r by r.Field<string>("Filename") into g
+				select g).ToDictionary((IGrouping<string, DataRow> e) => e.Key, (IGrouping<string, DataRow> e) => e.Select((DataRow item) => item.Field<string>("RuleID")).ToList());
 			// Only the "status" field is written. The other finding fields stay as they are.
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			dictionary.Add("status", status);
@@ -336,8 +336,7 @@ public partial class ucChecklist : BaseUserControl
 			loadCKLs Loader = new loadCKLs();
 			await Task.WhenAll(updates.Select(async delegate(KeyValuePair<string, List<string>> update)
 			{
-				editservice.editMultipleCKLsSI(update.Value, fieldsToUpdate);
-				await Task.CompletedTask;
+				await editservice.EditCKLMultipleValues(update.Key, update.Value, fieldsToUpdate, editService.UpdateType.Replace);
 			}));
 			// The edited files are removed from the loaded tables and then loaded again, in that
 			// order, before any status is read back from tablesCKL._dtCKL.
@@ -350,7 +349,7 @@ public partial class ucChecklist : BaseUserControl
 				// dtVulns.
 				string stat = (from r in tablesCKL._dtCKL.AsEnumerable()
 					where r.Field<string>("ruleID") == ruleid
-					group r by r.Field<string>("cklFileLocation") into g
+					group r by r.Field<string>("Filename") into g
 					select g).Select((IGrouping<string, DataRow> e) => e.FirstOrDefault()).FirstOrDefault()?.Field<string>("status");
 				// dtVulns names the column "RuleID" while _dtCKL uses "ruleID". Every
 				// vulnerability row with this rule gets the same status.

@@ -957,5 +957,35 @@ namespace ZentaTia
             Properties.Settings.Default.APImportLoad = chkboxMRUTRexport.Checked;
             Properties.Settings.Default.Save();
         }
+
+        private void chkboxMRUChecklists_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucFilesOpenMRUenabled = chkboxMRUChecklists.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUNessus_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucOpenNessusMRUenabled = chkboxMRUNessus.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUSCAP_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucSCAPResultMRUenabled = chkboxMRUSCAP.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRURemediationPlan_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucRemediationPlanMRUenabled = chkboxMRURemediationPlan.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUAWSInspector_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucAWSInspectorMRUenabled = chkboxMRUAWSInspector.Checked;
+            Properties.Settings.Default.Save();
+        }
     }
 }

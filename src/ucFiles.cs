@@ -295,7 +295,7 @@ namespace ZentaTia
             {
                 Cursor.Current = Cursors.WaitCursor;
                 UseWaitCursor = true;
-                await LoadFolderFiles(files);
+                await LoadFolderFiles(files.SelectMany(f => Directory.Exists(f) ? Directory.GetFiles(f, "*", SearchOption.AllDirectories) : new[] { f }).ToArray());
             }
             finally
             {
@@ -320,19 +320,19 @@ namespace ZentaTia
             loadCKLs loadckl = new loadCKLs();
             // The lookup lists below are built after loading, so they reflect every checklist now
             // in the table, not only the dropped ones.
-            await loadckl.loadCKLsAsync(files);
+            await loadckl.loadCKLsAsync(files.ToList());
 
             await Style.setGridPromptTotal(CKLsUltraGrid);
 
             // create STIGrule column lists based on data in the loaded checklists
-            NotifyingLists.stigruleVulIdList = tablesCKL.getDataTableColumnStringList("VulID");
+            NotifyingLists.stigruleVulIdList = tablesCKL.getDataTableColumnStringList("VulnID");
             // VulID, RuleID and RuleVER lists are refreshed together so the POA&M row matching
             // that follows sees one consistent set of identifiers.
             NotifyingLists.stigruleRuleIdList = tablesCKL.getDataTableColumnStringList("RuleID");
-            NotifyingLists.stigruleRuleVERList = tablesCKL.getDataTableColumnStringList("RuleVER");
+            NotifyingLists.stigruleRuleVERList = tablesCKL.getDataTableColumnStringList("STIGID");
 
             // determine which eMASS POAM rows have STIGrule matches
-            await updateeMASSPOAMrowColor.Update();
+            await loadPOAMstatus.updatePOAMstatus();
 
             await Style.SetLabelControlText(ucMainWindow.mainwindow.ultraStatusBar2, Constants.wrkls195);
 

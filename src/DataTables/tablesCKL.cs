@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using ZentaTia.DataTables;
 using System.Threading.Tasks;
 using ZentaTia.DataServices;
@@ -141,6 +143,14 @@ namespace ZentaTia.DataTables
             _dtHostInfo.Columns.Add("Classification", typeof(string));
             //default sorting
             _dtHostInfo.DefaultView.Sort = "Hostname";
+        }
+
+        /// <summary>
+        /// The distinct, non-empty values of one column of the checklist-finding table.
+        /// </summary>
+        public static List<string> getDataTableColumnStringList(string column)
+        {
+            return _dtCKL.AsEnumerable().Select(row => row.Field<string>(column)).Where(v => !string.IsNullOrEmpty(v)).Distinct().ToList();
         }
     }
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Infragistics.Documents.Excel;
 
 namespace ZentaTia.FileActions;

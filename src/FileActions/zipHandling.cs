@@ -14,7 +14,7 @@ internal class zipHandling
     /// case with a leading dot, such as ".ckl".
     /// </summary>
     public async Task<List<string>> ExtractAllZips(string[] zipfiles,
-        List<string> extensions, bool deleteZips)
+        List<string> extensions, bool deleteZips = false)
     {
         // precreate the query components to preserve thread safety
         var zips = new ConcurrentBag<string>();
