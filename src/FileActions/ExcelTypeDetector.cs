@@ -1,6 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
+using System.Collections.Generic;
 using Infragistics.Documents.Excel;
 
 namespace ZentaTia.FileActions;
