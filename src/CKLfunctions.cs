@@ -55,12 +55,13 @@ namespace ZentaTia
         }
 
         /// <summary>
-        /// The release number of a release text such as "Release: 12 Benchmark Date: ..."; 0 when there is none.
+        /// The release number of a release text such as "Release: 12 Benchmark Date: ...", or of a text that is the
+        /// number itself (the loaders pass both); 0 when there is none.
         /// </summary>
         public static float releaseNum(string releaseInfo)
         {
             Match m = Regex.Match(releaseInfo ?? "", @"Release:\s*([0-9.]+)");
-            return m.Success ? toFloat(m.Groups[1].Value) : 0;
+            return m.Success ? toFloat(m.Groups[1].Value) : toFloat(releaseInfo);
         }
 
         /// <summary>
