@@ -201,7 +201,7 @@ namespace ZentaTia
             try
             {
                 var es = new editService();
-                es.EditCKL(fname, ruleid, new Dictionary<string, string>() { { fieldkey, newtext } }, editService.UpdateType.Replace);
+                await es.EditCKL(fname, ruleid, new Dictionary<string, string>() { { fieldkey, newtext } }, editService.UpdateType.Replace);
             }
             finally
             {
@@ -278,7 +278,7 @@ namespace ZentaTia
             try
             {
                 var es = new editService();
-                es.FindReplaceValueMultipleRuleIDs(fname, ruleids, fieldkey, findtext, replacetext);
+                await es.FindReplaceValueMultipleRuleIDs(fname, ruleids, fieldkey, findtext, replacetext);
             }
             finally
             {

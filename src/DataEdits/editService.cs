@@ -85,20 +85,19 @@ namespace ZentaTia.DataEdits
         }
 
         /// <summary>
-        /// The editor calls are not awaited, so this task completes as soon as those calls return;
-        /// files with other extensions are ignored.
+        /// Completes when the file has been written; files with other extensions are ignored.
         /// </summary>
         public async Task FindReplaceValueMultipleRuleIDs(string ckl, List<string> ruleIDs, string fieldtoupdate, string findvalue, string replacevalue)
         {
             if (System.IO.Path.GetExtension(ckl).ToLower() == ".cklb")
             {
                 editCKLB cklb = new editCKLB();
-                cklb.FindReplaceMultipleValueCKLB(ckl, ruleIDs, fieldtoupdate, findvalue, replacevalue);
+                await cklb.FindReplaceMultipleValueCKLB(ckl, ruleIDs, fieldtoupdate, findvalue, replacevalue);
             }
             else if (System.IO.Path.GetExtension(ckl).ToLower() == ".ckl")
             {
                 editCKL ckl1 = new editCKL();
-                ckl1.FindReplaceMultipleValueCKL(ckl, ruleIDs, fieldtoupdate, findvalue, replacevalue);
+                await ckl1.FindReplaceMultipleValueCKL(ckl, ruleIDs, fieldtoupdate, findvalue, replacevalue);
             }
         }
 
