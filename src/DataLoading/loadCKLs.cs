@@ -252,8 +252,8 @@ namespace ZentaTia.DataLoading
                     continue;
                 }
 
-                //get the latest version of the stig
-                var stigtemplatefilename = stig.getNewestSTIGFilename(stigfilename);
+                //the template is made from this stig, so it names the new file
+                var stigtemplatefilename = stigfilename;
 
                 if (stigtemplatefilename == null)
                 {
