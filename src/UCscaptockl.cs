@@ -22,8 +22,10 @@ namespace ZentaTia
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using System.Xml.Linq;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     public partial class ucSCAPtoCKL : BaseUserControl
+
     {
         public ucSCAPtoCKL()
         {

@@ -1163,7 +1163,8 @@ namespace ZentaTia
 
         private async void ubtnDashOutdatedSTIGs_Click(object sender, EventArgs e)
         {
-            Infragistics.Win.Peek.UltraPeekManager popupDash = await UltraPeekPopupDash.popupDashboard("outdatedstigstatus");
+            var popupDash = await UltraPeekPopupDash.popupDashboard("outdatedstigstatus");
+
             popupDash.Show(sender as Infragistics.Win.Misc.UltraButton, Infragistics.Win.Peek.PeekLocation.BelowItem);
         }
 

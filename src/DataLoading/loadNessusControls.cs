@@ -13,10 +13,11 @@ namespace ZentaTia.DataLoading
         /// loadNessusControlsData - Function that opens the Nessus support XML file (NessusControlsMapping.xml) to import the CCI for Nessus plugins.
         /// </summary>
         /// <param name="xmlFilePath"></param>
-        public static async void loadNessusControlsData(string xmlFilePath)
+        /// <returns>The number of plugin entries read from the file; 0 when it cannot be loaded.</returns>
+        public static int loadNessusControlsData(string xmlFilePath)
         {
             
-            var result = await XMLfunctions.loadXDOC(xmlFilePath);
+            var result = XMLfunctions.loadXDOC(xmlFilePath).GetAwaiter().GetResult();
 
             // On a load failure the saved path is cleared, so a bad path is not kept for next
             // time. The user then sees the file name and error in a popup.
@@ -44,7 +45,7 @@ namespace ZentaTia.DataLoading
                 var popupGrid = new PopupGrid(failDt, "Files Could Not Be Loaded", "The following files could not be loaded.");
                 popupGrid.Show();
 
-                return;
+                return 0;
             }
             
 
@@ -53,7 +54,9 @@ namespace ZentaTia.DataLoading
             Settings.Default.Save();
             var xdataTable = loadNessusControlXML(result.XDocument);
             addNessusControlData(xdataTable);
+            return xdataTable.Rows.Count;
         }
+
 
 
 

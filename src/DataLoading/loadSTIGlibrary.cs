@@ -343,8 +343,8 @@ namespace ZentaTia.DataLoading
                                 .Elements("revision")
                                 .Elements("revisionitem")
                                 .AsEnumerable()
-                                .Select(e => new Tuple<string, string, string>(e.Parent?.Attribute("stig")?.Value, 
-                                    e.Element("STIGID")?.Value, e.Element("revisiontext")?.Value))
+                                .Select(e => (STIG: e.Parent?.Attribute("stig")?.Value, 
+                                    STIGID: e.Element("STIGID")?.Value, revision: e.Element("revisiontext")?.Value))
                                 .ToList();
 
             try
