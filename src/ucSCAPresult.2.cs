@@ -471,7 +471,8 @@ namespace ZentaTia
             var c = new loadSCAPresult();
             var p = new loadSCAPresult();
             p.scaploaded += (sender, e) => { progressBarUpdater.PerformStep(); };
-            await c.loadSCAPfilesAsync(files);
+            await p.loadSCAPfilesAsync(files);
+
             progressBarUpdater.Reset();
             p.scaploaded -= (sender, e) => { progressBarUpdater.PerformStep(); };
             await postLoadActions();

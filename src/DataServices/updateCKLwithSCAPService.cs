@@ -40,6 +40,7 @@ namespace ZentaTia.DataServices
         /// </summary>
         public async Task UpdateCKLfromSCAPAsync(IEnumerable<string> scapfiles, SCAPtoUpdateCKLConfig config)
         {
+            var updatedckls = new List<string>();
             foreach (var scapfile in scapfiles)
             {
 
@@ -97,12 +98,17 @@ namespace ZentaTia.DataServices
                 {
                     await UpdateMultipleSCAPValuesInCKLBAsync(scaphostvalues, scapvalues, config, cklToUpdate);
                 }
+                if (cklToUpdate != null)
+                {
+                    updatedckls.Add(cklToUpdate);
+                }
 
                 OnProgressChanged(this, new EventArgs());
             }
-            await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(scapfiles));
+            // The updated checklists are reloaded so the program shows their new results.
+            await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(updatedckls));
             var loadckls = new loadCKLs();
-            await loadckls.loadCKLsAsync(scapfiles.ToList());
+            await loadckls.loadCKLsAsync(updatedckls);
         }
 
 
@@ -166,7 +172,9 @@ namespace ZentaTia.DataServices
             // load xml
             XDocument xdoc = XMLfunctions.loadXDOC(cklToUpdate).Result.XDocument;
             // populate host information
-            editCKL.EditCKLHostValue(xdoc, updateHostValues);
+            if (config.UpdateHostInformation)
+                editCKL.EditCKLHostValue(xdoc, updateHostValues);
+
             await UpdateSCAPCKLValues(updateValuesList, xdoc, config);
             CKLfunctions.SaveCKL(xdoc, cklToUpdate);
             return cklToUpdate;
@@ -213,7 +221,9 @@ namespace ZentaTia.DataServices
             string jsonText = CKLBfunctions.ReadCKLB(ckltoupdate);
             JObject jsonObj = JObject.Parse(jsonText);
             // populate host information
-            await UpdateSCAPCKLBHostValues(updateHostValues, jsonObj);
+            if (config.UpdateHostInformation)
+                await UpdateSCAPCKLBHostValues(updateHostValues, jsonObj);
+
 
             await UpdateSCAPCKLBValues(updateValuesList, jsonObj, config);
 
