@@ -747,17 +747,14 @@ namespace ZentaTia
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     string xmlFilepath = stiglibfilepath + e.Cell.Row.Cells["Filename"].Text; //Filepath for stig xml file
-                    string cklfilename = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + e.Cell.Row.Cells["STIGID"].Text + "_V" + e.Cell.Row.Cells["Version"].Text + "R" + e.Cell.Row.Cells["Release"].Text; //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.ckl
+                    // '/' would make an invalid file name; only the name part is changed, as the folder may hold '/'.
+                    string cklfilename = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + (e.Cell.Row.Cells["STIGID"].Text + "_V" + e.Cell.Row.Cells["Version"].Text + "R" + e.Cell.Row.Cells["Release"].Text).Replace("/", "-"); //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.ckl
                     // The directory part is the auto-create folder itself. It is created again if
                     // it was removed after being chosen.
                     string directoryPath = Path.GetDirectoryName(cklfilename);
                     if (!Directory.Exists(directoryPath))
                     {
                         Directory.CreateDirectory(directoryPath);
-                    }
-                    if (cklfilename.Contains("/")) // '/' would make an invalid file name
-                    {
-                        cklfilename = cklfilename.Replace("/", "-");
                     }
                     if (Settings.Default.ucSTIGLibraryFiletype == "CKLB")
                     {
@@ -796,16 +793,17 @@ namespace ZentaTia
         }
 
         /// <summary>
-        /// hostInfo must not be null. Keys are fixed and capitalised as listed here.
+        /// hostInfo must not be null. Keys are the host field names editCKL and editCKLB read.
         /// </summary>
         public static Dictionary<string, string> ConvertHostInfoToDictionary(HostInfo hostInfo)
         {
             return new Dictionary<string, string>
             {
-                { "Hostname", hostInfo.Hostname },
-                { "IP", hostInfo.IP },
-                { "MAC", hostInfo.MAC },
-                { "FQDN", hostInfo.FQDN }
+                { "hostname", hostInfo.Hostname },
+                { "ip", hostInfo.IP },
+                { "mac", hostInfo.MAC },
+                { "fqdn", hostInfo.FQDN }
+
                 // Comments is omitted
             };
         }
@@ -921,11 +919,8 @@ namespace ZentaTia
                         string version = stig.Field<float>("Version").ToString();
                         string release = stig.Field<float>("Release").ToString();
                         string xmlFilepath = stiglibfilepath + stig.Field<string>("Filename"); //Filepath for stig xml file
-                        string ckltFilePath = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + stig.Field<string>("STIGID") + "_V" + version + "R" + release + ".cklb"; //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.cklb
-                        if (ckltFilePath.Contains("/")) // '/' would make an invalid file name
-                        {
-                            ckltFilePath = ckltFilePath.Replace("/", "-");
-                        }
+                        // '/' would make an invalid file name; only the name part is changed, as the folder may hold '/'.
+                        string ckltFilePath = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + (stig.Field<string>("STIGID") + "_V" + version + "R" + release + ".cklb").Replace("/", "-"); //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.cklb
                         CreateCKLB createCKLB = new CreateCKLB();
                         createCKLB.CreateCKLBfile(ckltFilePath, xmlFilepath);
                         ((IProgress<int>)progress).Report(1); //Current progress
@@ -942,11 +937,8 @@ namespace ZentaTia
                         string version = stig.Field<float>("Version").ToString();
                         string release = stig.Field<float>("Release").ToString();
                         string xmlFilepath = stiglibfilepath + stig.Field<string>("Filename"); //Filepath for stig xml file
-                        string ckltFilePath = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + stig.Field<string>("STIGID") + "_V" + version + "R" + release + ".ckl"; //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.ckl
-                        if (ckltFilePath.Contains("/")) // '/' would make an invalid file name
-                        {
-                            ckltFilePath = ckltFilePath.Replace("/", "-");
-                        }
+                        // '/' would make an invalid file name; only the name part is changed, as the folder may hold '/'.
+                        string ckltFilePath = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + (stig.Field<string>("STIGID") + "_V" + version + "R" + release + ".ckl").Replace("/", "-"); //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.ckl
                         CKLfunctions.TransformCKL(xmlFilepath, ckltFilePath, stigXSLT);
                         ((IProgress<int>)progress).Report(1); //Current progress
                     });
@@ -1218,7 +1210,10 @@ namespace ZentaTia
                     // than this text box.
                     Settings.Default.ucSTIGlibAutoCreatePath = chosenPath;
                     Settings.Default.Save();
+                    // Kept for the ViewPrevious menu, which reads this list.
+                    new PreviousItemsHandler("ucSTIGLibraryAutoCreatePreviousPaths").SavePreviousFile(chosenPath);
                 }
+
             }
             if (e.Button.Key == "ViewPrevious")
             {

@@ -197,10 +197,11 @@ namespace ZentaTia.DataLoading
 
         private static async Task<string> xccdfFileName(string xccdfname)
         {
-            string stigDirectory = stigLibraryFilePath();
-            // This strips the library folder, including its trailing backslash, so only the file
-            // name is stored. removeSTIGfromLibrary matches rows on this same value.
-            return xccdfname.Replace(stigDirectory, "");
+            // This strips the library folder, so only the file name is stored (under Mono the
+            // listed path does not begin with the folder text). removeSTIGfromLibrary matches rows
+            // on this same value.
+            return Path.GetFileName(xccdfname);
+
 
         }
 
