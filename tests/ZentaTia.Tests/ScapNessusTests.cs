@@ -1,0 +1,691 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Infragistics.Documents.Excel;
+using Xunit;
+using ZentaTia.ChecklistActions;
+using ZentaTia.DataEdits;
+using ZentaTia.DataLoading;
+using ZentaTia.DataServices;
+using ZentaTia.DataStatus;
+using ZentaTia.DataTables;
+using ZentaTia.Helpers;
+using ZentaTia.Properties;
+
+namespace ZentaTia.Tests
+{
+    /// <summary>
+    /// SCAP results, the STIG, revision and SCAP libraries (issue 10) and Nessus/ACAS scans (issue 11),
+    /// through the pages or the services the pages call, after the program's start-up tasks.
+    /// </summary>
+    [Collection("ZentaTia program")]
+    public class ScapNessusTests
+    {
+        const string ACAS = "Assured Compliance Assessment Solution (ACAS)";
+        const string SampleStig = "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml";
+
+        #region helpers
+
+        static readonly object gate = new object();
+        static Task started;
+
+        // The start-up tasks run once per process, with the program's data folder in a folder of
+        // this test run, so the library folders hold only what the tests put there.
+        static Task Start()
+        {
+            lock (gate)
+            {
+                return started ?? (started = StartOnce());
+            }
+        }
+
+        static async Task StartOnce()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "ZentaTia.Tests.ScapNessus." + Process.GetCurrentProcess().Id));
+            Settings.Default.ProjectFileUse = false;
+            if (tablesCKL._dtCKL.Columns.Count == 0)
+            {
+                await ApplicationStartup.ApplicationStartupTasks();
+            }
+            Directory.CreateDirectory(loadSTIGlibrary.stigLibraryFilePath());
+            Directory.CreateDirectory(loadSTIGlibrary.stigRevisionFilePath());
+            Directory.CreateDirectory(loadSCAPlibrary.scapLibraryFilepath());
+            if (tablesCKL._dtFiles.Columns.Count == 0)
+            {
+                await tablesCKL.createDTfiles();
+            }
+        }
+
+        static string Data(string name)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !Directory.Exists(Path.Combine(dir, "Data", "ScapNessus")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            string path = Path.Combine(dir, "Data", "ScapNessus", name);
+            if (!File.Exists(path))
+            {
+                path = Path.Combine(dir, "Data", "Checklists", name);
+            }
+            return path;
+        }
+
+        static string NewFolder(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ZentaTia.Tests.ScapNessus." + Process.GetCurrentProcess().Id, name + "_" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return m.Invoke(target, args);
+        }
+
+        /// <summary>
+        /// Runs the action and answers every message box it shows; returns "caption: text" of each.
+        /// </summary>
+        static async Task<List<string>> Messages(Func<Task> act, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new List<string>();
+            var handled = new HashSet<Form>();
+            bool done = false;
+            var watcher = new Thread(() =>
+            {
+                while (!Volatile.Read(ref done))
+                {
+                    try
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        {
+                            if (f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && handled.Add(f))
+                            {
+                                var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                                lock (seen) { seen.Add(f.Text + ": " + text); }
+                                f.BeginInvoke(new Action(() => f.DialogResult = answer));
+                            }
+                        }
+                    }
+                    catch { }
+                    Thread.Sleep(100);
+                }
+            }) { IsBackground = true };
+            watcher.Start();
+            try { await act(); }
+            finally
+            {
+                Volatile.Write(ref done, true);
+                watcher.Join();
+            }
+            return seen;
+        }
+
+        static void NessusRules()
+        {
+            Settings.Default.ucBusinessRulesSeverity = false;
+            Settings.Default.ucBusinessRulesNessusSTIGseverity = true;
+            Settings.Default.ucBusinessRulesNessusSTIGseverityHighestValue = false;
+            Settings.Default.ucBusinessRulesNessusCritical = false;
+            Settings.Default.ucBusinessRulesNessusPublicationDateUse = false;
+            Settings.Default.NessusRemoveFQDN = true;
+            Settings.Default.NessusAddHostnamesTP = false;
+            Settings.Default.ucOpenNessusLoadDescriptions = false;
+            Settings.Default.NessusCCIPatch = "CCI-002605";
+            Settings.Default.NessusCCIOther = "CCI-000366";
+        }
+
+        static List<DataRow> AcasRows(string host = null)
+        {
+            return tablesCKL._dtCKL.AsEnumerable()
+                .Where(r => r.Field<string>("Source") == ACAS && (host == null || r.Field<string>("Hostname") == host))
+                .ToList();
+        }
+
+        // The sample STIG alone in the library, loaded as the start-up does.
+        static async Task LibraryWithSampleStig()
+        {
+            string lib = loadSTIGlibrary.stigLibraryFilePath();
+            foreach (string f in Directory.GetFiles(lib, "*.xml"))
+            {
+                File.Delete(f);
+            }
+            File.Copy(Data(SampleStig), lib + SampleStig, true);
+            tablesSTIGLibrary._dtSTIGS.Clear();
+            ucSTIGLib.dtBadFile.Clear();
+            await new loadSTIGlibrary().loadSTIGLibraryAsync();
+        }
+
+        static string VulnStatus(string ckl, string ruleVersion)
+        {
+            return XDocument.Load(ckl).Descendants("VULN")
+                .Where(v => v.Elements("STIG_DATA").Any(s => s.Element("VULN_ATTRIBUTE")?.Value == "Rule_Ver" && s.Element("ATTRIBUTE_DATA")?.Value == ruleVersion))
+                .Select(v => v.Element("STATUS")?.Value).FirstOrDefault();
+        }
+
+        #endregion
+
+        #region SCAP results (J32-J34)
+
+        [Fact]
+        public async Task J32_ResultsPageLoadsResultFilesAndRefusesBenchmarks()
+        {
+            await Start();
+            await loadSCAPresult.removeAllSCAP();
+            var page = new ucSCAPresult();
+
+            var messages = await Messages(() => (Task)Call(page, "loadSCAPfiles", new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml"), Data("U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml") }));
+
+            Assert.Contains(messages, m => m.StartsWith("Some Files Were Not Loaded") && m.Contains("is a SCAP Benchmark file. Load it on the SCAP Benchmark library tab."));
+            DataRow row = Assert.Single(tablesSCAPresult._dtSCAPresultFiles.AsEnumerable());
+            Assert.Equal("ws01", row["Hostname"]);
+            Assert.Equal("10.0.0.10; 127.0.0.1", row["HostIP"]);
+            Assert.Equal("ws01.example.mil", row["HostFQDN"]);
+            Assert.Equal("scap_mil.disa.stig_comp_U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark", row["SCAPID"]);
+            Assert.Equal("No", row["In Testplan?"]);
+        }
+
+        [Fact]
+        public async Task J33_CreatesChecklistFromScapResultWithLibraryStig()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+            string outDir = NewFolder("scaptockl");
+            var config = new scapToCKLService.SCAPtoCKLConfig
+            {
+                RemoveLocalHostInformation = true,
+                RemoveFQDN = true,
+                UseScapInformation = false,
+                NewCKLLocation = outDir,
+                FileType = ".ckl"
+            };
+            var files = new Dictionary<string, scapToCKLService.SCAPInfo>
+            {
+                { Data("Sample_OS_ws01_XCCDF-Results.xml"), new scapToCKLService.SCAPInfo { ID = 9001, ReleaseDate = new DateTime(2024, 1, 24) } }
+            };
+
+            await new scapToCKLService().CreateCKLfromSCAPAsync(files, config);
+
+            string ckl = Assert.Single(Directory.GetFiles(outDir, "*.ckl"));
+            XElement asset = XDocument.Load(ckl).Root.Element("ASSET");
+            Assert.Equal("ws01", asset.Element("HOST_NAME").Value);
+            Assert.Equal("10.0.0.10", asset.Element("HOST_IP").Value);
+            Assert.Equal("NotAFinding", VulnStatus(ckl, "SOS-00-000010"));
+            Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000020"));
+        }
+
+        [Fact]
+        public async Task J33_CreateWithoutAValidSaveFolderGetsTheCodesMessage()
+        {
+            await Start();
+            var page = new ucSCAPtoCKL();
+
+            var messages = await Messages(async () => Call(page, "ubtnCreateCKL_Click", null, EventArgs.Empty));
+
+            Assert.Contains(messages, m => m.Contains("Directory specified for saving CKLs does not exist."));
+        }
+
+        [Fact]
+        public async Task J34_UpdatesLoadedChecklistWithScapResultAndReloadsIt()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+            string dir = NewFolder("updatescap");
+            string ckl = Path.Combine(dir, "ws01_Sample_OS_STIG.ckl");
+            CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, ckl, CreateCKL.cklXSLT());
+            await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws01", IP = "", MAC = "", FQDN = "" }));
+            await loadCKLs.removeAllCKLs();
+            await new loadCKLs().loadCKLsAsync(new List<string> { ckl });
+            var config = new updateCKLwithSCAPService.SCAPtoUpdateCKLConfig
+            {
+                UpdateHostInformation = true,
+                FindingDetailsOpen = "",
+                FindingDetailsClosed = "",
+                CommentsOpen = "",
+                CommentsClosed = ""
+            };
+
+            await new updateCKLwithSCAPService().UpdateCKLfromSCAPAsync(new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml") }, config);
+
+            Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000020"));
+            Assert.Equal("10.0.0.10; 127.0.0.1", XDocument.Load(ckl).Root.Element("ASSET").Element("HOST_IP").Value);
+            DataRow reloaded = tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("Filename") == ckl && r.Field<string>("STIGID") == "SOS-00-000020");
+            Assert.Equal("Open", reloaded["Status"]);
+        }
+
+        [Fact]
+        public async Task J34_UpdateWithNoScapLoadedGetsTheCodesMessage()
+        {
+            await Start();
+            var page = new ucUpdateCKLwithSCAP();
+
+            var messages = await Messages(async () => Call(page, "ubtnUpdateCKLs_Click", null, EventArgs.Empty));
+
+            Assert.Contains("No SCAP Files Loaded: No SCAP files loaded. Load some SCAP files to update CKLs", messages);
+        }
+
+        #endregion
+
+        #region Nessus / ACAS (J35-J39)
+
+        [Fact]
+        public async Task J35_LoadsNessusScanAndDvlIntoScanTablesAndAcasFindings()
+        {
+            await Start();
+            NessusRules();
+            await loadNessus.RemoveAllNessusFiles();
+            var loader = new loadNessus();
+            int loaded = 0;
+            loader.nessusLoaded += (s, e) => loaded++;
+
+            await loader.loadNessusAsync(new List<string> { Data("sample.nessus"), Data("sample_dvl.csv") });
+
+            Assert.Equal(2, loaded);
+            DataRow scan = tablesNessus._dtNessusFiles.AsEnumerable().Single(r => r.Field<string>("Filename/Path") == Data("sample.nessus"));
+            Assert.Equal("Sample Network Scan", scan["Report Name"]);
+            Assert.Equal("Mon Mar 04 13:05:22 2024", scan["Scan Date"]);
+            Assert.Equal("all", scan["Port Range"]);
+            Assert.Equal("202402250000", scan["Plugin Feed"]);
+
+            DataRow ws01 = tablesNessus._dtNessusScanStatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.10");
+            Assert.Equal("ws01", ws01["Hostname"]);
+            Assert.Equal("00:50:56:aa:bb:01", ws01["HostMAC"]);
+            Assert.Equal("true", ws01["Credentialed"]);
+            DataRow noName = tablesNessus._dtNessusScanStatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.20");
+            Assert.Equal("", noName["Hostname"]);
+            Assert.Equal("false", noName["Credentialed"]);
+
+            // Informational and compliance results are no findings; one row per host and plugin.
+            Assert.Equal(new[] { "57608", "900001" }, AcasRows("ws01").Select(r => r.Field<string>("VulnID")).OrderBy(v => v));
+            DataRow smb = AcasRows("ws01").Single(r => r.Field<string>("RuleID") == "57608");
+            Assert.Equal("Moderate", smb["Severity"]);
+            Assert.Equal("Open", smb["Status"]);
+            Assert.Contains("Port: 445/tcp", smb.Field<string>("Finding Details"));
+            Assert.Contains("Port: 139/tcp", smb.Field<string>("Finding Details"));
+            DataRow patch = AcasRows("ws01").Single(r => r.Field<string>("RuleID") == "900001");
+            Assert.Equal("High", patch["Severity"]);
+            Assert.Contains("CVE: CVE-2024-21338, CVE-2024-21351", patch.Field<string>("Discussion"));
+            Assert.Equal("Low", Assert.Single(AcasRows("")).Field<string>("Severity"));
+            DataRow dvl = Assert.Single(AcasRows("SRV30"));
+            Assert.Equal("Moderate", dvl["Severity"]);
+            Assert.Equal("10.0.0.30", dvl["HostIP"]);
+
+            Assert.Equal(new[] { "110723", "117886", "117887", "19506", "19506", "19506" }, tablesNessus._dtNessusRequiredPlugins.AsEnumerable().Select(r => r.Field<string>("Plugin")).OrderBy(p => p));
+            Assert.Equal("16193", Assert.Single(tablesNessus._dtNessusSTIGdata.AsEnumerable()).Field<string>("PluginID"));
+        }
+
+        [Fact]
+        public async Task J35_UnreadableScanIsReportedAndAddsNothing()
+        {
+            await Start();
+            NessusRules();
+            await loadNessus.RemoveAllNessusFiles();
+            string bad = Path.Combine(NewFolder("badnessus"), "broken.nessus");
+            File.WriteAllText(bad, "<NessusClientData_v2><Report name='x'>");
+            var loader = new loadNessus();
+            int loaded = 0;
+            loader.nessusLoaded += (s, e) => loaded++;
+
+            await loader.loadNessusAsync(new List<string> { bad });
+
+            Assert.Equal(1, loaded);
+            Assert.Empty(tablesNessus._dtNessusFiles.AsEnumerable());
+            Assert.Empty(AcasRows());
+            Form popup = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Files Could Not Be Loaded");
+            popup.Close();
+        }
+
+        [Fact]
+        public async Task J35_RemovingAScanRemovesItsFindingsOnly()
+        {
+            await Start();
+            NessusRules();
+            await loadNessus.RemoveAllNessusFiles();
+            await new loadNessus().loadNessusAsync(new List<string> { Data("sample.nessus"), Data("sample_dvl.csv") });
+
+            await loadNessus.RemoveNessusFile(Data("sample.nessus"));
+
+            Assert.Equal(Data("sample_dvl.csv"), Assert.Single(tablesNessus._dtNessusFiles.AsEnumerable()).Field<string>("Filename/Path"));
+            Assert.All(AcasRows(), r => Assert.Equal(Data("sample_dvl.csv"), r.Field<string>("Filename")));
+            Assert.All(tablesNessus._dtNessusScanStatus.AsEnumerable(), r => Assert.Equal("10.0.0.30", r.Field<string>("HostIP")));
+        }
+
+        [Fact]
+        public async Task J36_ControlMapSetsPluginCcisAndDefaultsCoverTheRest()
+        {
+            await Start();
+            NessusRules();
+            var page = new ucOpenNessus();
+            page.removeNessusControlData();
+
+            int mapped = loadNessusControls.loadNessusControlsData(Data("NessusControlsMapping.xml"));
+            await loadNessus.RemoveAllNessusFiles();
+            await new loadNessus().loadNessusAsync(new List<string> { Data("sample.nessus") });
+
+            Assert.Equal(2, mapped);
+            DataRow smb = AcasRows("ws01").Single(r => r.Field<string>("RuleID") == "57608");
+            Assert.Equal("CCI-002418", smb["CCI"]);
+            Assert.Equal("SC-8", smb["Control"]);
+            DataRow patch = AcasRows("ws01").Single(r => r.Field<string>("RuleID") == "900001");
+            Assert.Equal("CCI-002605", patch["CCI"]);
+            Assert.Equal("SI-2", patch["Control"]);
+            page.removeNessusControlData();
+        }
+
+        [Fact]
+        public async Task J36_UnreadableControlMapClearsTheSavedPath()
+        {
+            await Start();
+            Settings.Default.ucOpenNessusControlMapXML = Data("NessusControlsMapping.xml");
+            string bad = Path.Combine(NewFolder("badmap"), "map.xml");
+            File.WriteAllText(bad, "<plugins><plugin id='1'>");
+
+            int mapped = loadNessusControls.loadNessusControlsData(bad);
+
+            Assert.Equal(0, mapped);
+            Assert.Equal(string.Empty, Settings.Default.ucOpenNessusControlMapXML);
+            Application.OpenForms.Cast<Form>().Last(f => f.Text == "Files Could Not Be Loaded").Close();
+        }
+
+        [Fact]
+        public async Task J37_BusinessRulesPageReloadsScansUnderTheRules()
+        {
+            await Start();
+            NessusRules();
+            Settings.Default.ucBusinessRulesSeverity = true;
+            Settings.Default.ucBusinessRulesNessusPublicationDateUse = true;
+            Settings.Default.ucBusinessRulesNessusPublicationDateHigh = 100000;
+            Settings.Default.ucBusinessRulesNessusPublicationDateMedium = 0;
+            var page = new ucBusinessRules();
+            await loadNessus.RemoveAllNessusFiles();
+
+            await page.loadNessusFiles(new List<string> { Data("sample.nessus") });
+
+            DataRow patch = AcasRows("ws01").Single(r => r.Field<string>("RuleID") == "900001");
+            Assert.Equal("CAT I", patch["Severity"]);
+            Assert.Equal("Pending", patch["Status"]);
+            DataRow smb = AcasRows("ws01").Single(r => r.Field<string>("RuleID") == "57608");
+            Assert.Equal("CAT II", smb["Severity"]);
+            Assert.Equal("Open", smb["Status"]);
+            NessusRules();
+        }
+
+        [Fact]
+        public async Task J37_SeverityRulesPickTheStigOrCriticalLabel()
+        {
+            await Start();
+            NessusRules();
+            Assert.Equal("Very High", NessusFunctions.NessusSeverity("4", null));
+            Settings.Default.ucBusinessRulesNessusCritical = true;
+            Assert.Equal("High", NessusFunctions.NessusSeverity("4", null));
+            Settings.Default.ucBusinessRulesSeverity = true;
+            Settings.Default.ucBusinessRulesNessusSTIGseverity = false;
+            Settings.Default.ucBusinessRulesNessusSTIGseverityHighestValue = true;
+            Assert.Equal("CAT I", NessusFunctions.NessusSeverity("2", "I"));
+            Assert.Equal("CAT I", NessusFunctions.NessusSeverity("3", "III"));
+            NessusRules();
+        }
+
+        [Fact]
+        public async Task J37_PluginAgeRuleFlagsScansWithOldPluginFeeds()
+        {
+            await Start();
+            NessusRules();
+            await loadNessus.RemoveAllNessusFiles();
+            await new loadNessus().loadNessusAsync(new List<string> { Data("sample.nessus") });
+            Settings.Default.ucBusinessRulesNessusPluginDateUse = true;
+
+            Settings.Default.ucBusinessRulesNessusPluginDate = 5;
+            var flagged = await statusNessus.acasPluginStatus();
+            Settings.Default.ucBusinessRulesNessusPluginDate = 30;
+            var fresh = await statusNessus.acasPluginStatus();
+
+            Assert.Equal(Data("sample.nessus"), Assert.Single(flagged).scan);
+            Assert.Empty(fresh);
+            Settings.Default.ucBusinessRulesNessusPluginDateUse = false;
+        }
+
+        [Fact]
+        public async Task J38_CreatesChecklistsFromNessusStigComplianceResults()
+        {
+            await Start();
+            NessusRules();
+            await LibraryWithSampleStig();
+            string outDir = NewFolder("nessustockl");
+
+            await NessusSTIGtoChecklistService.LoadNessusStigFilesAsync(new[] { Data("sample.nessus") });
+            DataTable summary = await NessusSTIGtoChecklistService.BuildHostnameBenchmarkStigIdSummaryAsync();
+            var created = await NessusSTIGtoChecklistService.CreateChecklistsFromSummaryAsync(summary, ".ckl", outDir);
+            var config = new updateCKLService.CKLUpdateConfig { MatchOnVulnID = true, UpdateStatusOnVulnID = true, CreateNewFiles = true, NewCKLLocation = outDir, FileType = ".ckl" };
+            await NessusSTIGtoChecklistService.UpdateCreatedChecklistsFromNessusFindingsAsync(created, outDir, config);
+
+            DataRow row = Assert.Single(summary.AsEnumerable());
+            Assert.Equal("Sample_OS_STIG", row["STIGID"]);
+            Assert.Equal("Yes", row["STIG Available"]);
+            string ckl = Assert.Single(created).FilenamePath;
+            Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000010"));
+            Assert.Equal("NotAFinding", VulnStatus(ckl, "SOS-00-000020"));
+        }
+
+        [Fact]
+        public async Task J38_CreateChecklistWithNoScanLoadedGetsTheCodesMessage()
+        {
+            await Start();
+            await loadNessus.RemoveAllNessusFiles();
+            var page = new ucOpenNessus();
+
+            var messages = await Messages(async () => Call(page, "ubtnCreateChecklist_Click", null, EventArgs.Empty));
+
+            Assert.Contains("Nessus STIG to Checklist: No Nessus files are loaded.", messages);
+        }
+
+        [Fact]
+        public async Task J39_ReviewsScanStatusPerHostAndShowsTroubleshootingPlugins()
+        {
+            await Start();
+            NessusRules();
+            await loadNessus.RemoveAllNessusFiles();
+            await new loadNessus().loadNessusAsync(new List<string> { Data("sample.nessus") });
+
+            await new loadReviewACASstatus().loadACASscanstatus();
+
+            DataRow ws01 = tablesReview._dtReviewACASstatus.AsEnumerable().Single(r => r.Field<string>("Host") == "ws01");
+            Assert.Equal("Good, Local Checks Enabled", ws01["Scan Status"]);
+            Assert.Equal("Sample Network Scan", ws01["Report Name"]);
+            DataRow other = tablesReview._dtReviewACASstatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.20");
+            Assert.Equal("Bad, Authentication Capable or Credentials Not Provided", other["Scan Status"]);
+
+            using (var popup = new PopupScanStatus("", "10.0.0.20", other.Field<string>("Scan Status")))
+            {
+                var grid = (DataTable)((Infragistics.Win.UltraWinGrid.UltraGrid)popup.Controls.Find("ultraGrid1", true).Single()).DataSource;
+                Assert.Equal(new[] { "Local Checks|110723", "Local Checks|117886", "Scan Information|19506" },
+                    grid.AsEnumerable().Select(r => r.Field<string>("Category") + "|" + r.Field<string>("Plugin")).OrderBy(v => v));
+            }
+        }
+
+        #endregion
+
+        #region Libraries (J79-J85)
+
+        [Fact]
+        public async Task J79_LibraryLoadsStigsRefusesDuplicatesAndRemoves()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+
+            DataRow stig = Assert.Single(tablesSTIGLibrary._dtSTIGS.AsEnumerable());
+            Assert.Equal("Sample_OS_STIG", stig["STIGID"]);
+            Assert.Equal(SampleStig, stig["Filename"]);
+            Assert.Equal(1f, stig["Version"]);
+            Assert.Equal(2f, stig["Release"]);
+            Assert.Equal(9001, stig["ID"]);
+            Assert.Equal(new DateTime(2024, 1, 24), stig["STIG Release Date"]);
+
+            string copy = loadSTIGlibrary.stigLibraryFilePath() + "Copy_" + SampleStig;
+            File.Copy(Data(SampleStig), copy, true);
+            await new loadSTIGlibrary().LoadLibraryFilesAsync(new[] { copy });
+            Assert.Single(tablesSTIGLibrary._dtSTIGS.AsEnumerable());
+            Assert.Single(ucSTIGLib.dtBadFile.AsEnumerable());
+            Assert.False(File.Exists(copy));
+
+            await loadSTIGlibrary.removeSTIGfromLibrary(SampleStig);
+            Assert.Empty(tablesSTIGLibrary._dtSTIGS.AsEnumerable());
+            Assert.False(File.Exists(loadSTIGlibrary.stigLibraryFilePath() + SampleStig));
+        }
+
+        [Fact]
+        public async Task J79_OutdatedStigsAreTheOlderReleasesOfAStig()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+            DataRow newest = tablesSTIGLibrary._dtSTIGS.Rows[0];
+            tablesSTIGLibrary._dtSTIGS.Rows.Add("REMOVE", "CREATE", "AUTO CREATE", "Sample_OS_STIG", "", "Sample OS", "old.xml", 1f, 1f, new DateTime(2023, 1, 1), "Release: 1", 9001);
+
+            var outdated = await new statusSTIGlibrary().outdatedSTIGs();
+
+            Assert.Equal("old.xml", Assert.Single(outdated));
+            Assert.Equal(SampleStig, newest["Filename"]);
+        }
+
+        [Fact]
+        public async Task J80_AutoCreatesBlankChecklistsWithHostInformation()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+            string autoDir = NewFolder("autocreate");
+            Settings.Default.ucSTIGlibAutoCreatePath = autoDir;
+            Settings.Default.ucSTIGLibraryFiletype = "CKL";
+            var page = new ucSTIGLib();
+
+            Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty);
+            string ckl = Path.Combine(autoDir, "Sample_OS_STIG_V1R2.ckl");
+            await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws02", IP = "10.0.0.12", MAC = "00:50:56:aa:bb:12", FQDN = "ws02.example.mil" }));
+
+            XElement asset = XDocument.Load(ckl).Root.Element("ASSET");
+            Assert.Equal("ws02", asset.Element("HOST_NAME").Value);
+            Assert.Equal("ws02.example.mil", asset.Element("HOST_FQDN").Value);
+            Assert.Equal("Not_Reviewed", VulnStatus(ckl, "SOS-00-000010"));
+        }
+
+        [Fact]
+        public async Task J80_AutoCreateWithoutAPathGetsTheCodesMessage()
+        {
+            await Start();
+            Settings.Default.ucSTIGlibAutoCreatePath = "";
+            var page = new ucSTIGLib();
+
+            var messages = await Messages(async () => Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty));
+
+            Assert.Contains(messages, m => m.StartsWith("No Path for Files Defined: Auto create save path is not set."));
+        }
+
+        [Fact]
+        public async Task J81_LoadsRevisionHistoryFilesFromTheRevisionFolder()
+        {
+            await Start();
+            File.Copy(Data("Sample_Revisions_Q1_2024.xml"), loadSTIGlibrary.stigRevisionFilePath() + "Sample_Revisions_Q1_2024.xml", true);
+            tablesSTIGLibrary._dtSTIGrevisions.Clear();
+            tablesSTIGLibrary._dtSTIGrevfiles.Clear();
+
+            await loadSTIGlibrary.loadSTIGRevisionAsync();
+
+            DataRow file = Assert.Single(tablesSTIGLibrary._dtSTIGrevfiles.AsEnumerable());
+            Assert.Equal("Q1", file["Quarter"]);
+            Assert.Equal(2024f, file["Year"]);
+            Assert.Equal(new[] { "SOS-00-000010", "SOS-00-000020" }, tablesSTIGLibrary._dtSTIGrevisions.AsEnumerable().Select(r => r.Field<string>("STIGID")).OrderBy(s => s));
+        }
+
+        [Fact]
+        public async Task J82_LoadsRevisionsJsonAndRefusesOtherJson()
+        {
+            await Start();
+            await new STIGrevisionLoadService().LoadSTIGrevisionFile(Data("Sample_STIG_Revisions.json"));
+
+            DataRow row = Assert.Single(tablesSTIGrevisions._dtSTIGrevisions.AsEnumerable());
+            Assert.Equal("SOS-00-000010", row["STIGID"]);
+            Assert.Equal(1, tablesSTIGrevisions.stigrevisionquarter);
+            Assert.Equal(2024, tablesSTIGrevisions.stigrevisionyear);
+            Assert.Equal(Data("Sample_STIG_Revisions.json"), Settings.Default.ucSTIGrevisionsPath);
+
+            string other = Path.Combine(NewFolder("otherjson"), "other.json");
+            File.WriteAllText(other, "{ \"findings\": [] }");
+            var messages = await Messages(() => new STIGrevisionLoadService().LoadSTIGrevisionFile(other));
+
+            Assert.Contains(messages, m => m.StartsWith("Error Loading STIG Revision JSON: STIGrevolution was unable to load the provided JSON file."));
+            Assert.Equal("", Settings.Default.ucSTIGrevisionsPath);
+        }
+
+        [Fact]
+        public async Task J83_BuildsRevisionsJsonFromQuarterlyWorkbook()
+        {
+            await Start();
+            string dir = NewFolder("revisionsxlsx");
+            string xlsx = Path.Combine(dir, "revisions.xlsx");
+            var wb = new Workbook();
+            Worksheet ws = wb.Worksheets.Add("Q3");
+            string[] headers = { "stignameId", "stigName", "version", "release", "stigId", "revisionText" };
+            string[] values = { "Sample_OS_STIG", "Sample OS STIG", "1", "3", "SOS-00-000010", "Updated the fix text." };
+            for (int i = 0; i < headers.Length; i++)
+            {
+                ws.Rows[0].Cells[i].Value = headers[i];
+                ws.Rows[1].Cells[i].Value = values[i];
+            }
+            wb.Save(xlsx);
+            string json = Path.Combine(dir, "revisions.json");
+
+            new UpdateRevisions.RevisionJsonUpdaterJsonNet().UpdateFromExcel(xlsx, json, null, null, null);
+
+            var root = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(json));
+            Assert.Equal("Q3", (string)root["revisionCycle"]["quarter"]);
+            Assert.Equal(2025, (int)root["revisionCycle"]["year"]);
+            Assert.Equal("SOS-00-000010", (string)root["stigs"][0]["releases"][0]["items"][0]["stigId"]);
+
+            ws.Rows[0].Cells[4].Value = "rule";
+            wb.Save(xlsx);
+            var error = Assert.Throws<InvalidOperationException>(() => new UpdateRevisions.RevisionJsonUpdaterJsonNet().UpdateFromExcel(xlsx, json, null, null, null));
+            Assert.Equal("Missing required column 'stigId' in Excel header.", error.Message);
+        }
+
+        [Fact]
+        public async Task J84_ScapLibraryImportsBenchmarksAndRefusesResultFiles()
+        {
+            await Start();
+            var page = new ucSCAPLib();
+
+            var messages = await Messages(() => (Task)Call(page, "importBenchmarkFiles", new List<string> { Data("U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), Data("Sample_OS_ws01_XCCDF-Results.xml") }));
+
+            Assert.Contains(messages, m => m.StartsWith("Some Files Were Not Loaded") && m.Contains("Sample_OS_ws01_XCCDF-Results.xml - is an XCCDF SCAP result file. Load it on the SCAP Results tab."));
+            DataRow bench = Assert.Single(tablesSCAP.dtSCAPlib.AsEnumerable());
+            Assert.Equal("scap_mil.disa.stig_comp_U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark-xccdf.xml", bench["SCAPID"]);
+            Assert.Equal(1f, bench["Version"]);
+            Assert.Equal(2f, bench["Release"]);
+            Assert.Equal(9001, bench["ID"]);
+            Assert.True(File.Exists(loadSCAPlibrary.scapLibraryFilepath() + "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"));
+        }
+
+        [Fact]
+        public async Task J85_ControlTablesJoinRev4ControlsToCcis()
+        {
+            await Start();
+
+            dt80053.loadDT80053();
+
+            DataRow cm6b = dt80053._dt80053CCI.AsEnumerable().Single(r => r.Field<string>("ccikey") == "CM-6 b");
+            Assert.Equal("CCI-000366", cm6b["cci"]);
+            Assert.Equal("CONFIGURATION SETTINGS", cm6b["title"]);
+            Assert.Equal("CCI-000370", dt80053._dt80053CCI.AsEnumerable().Single(r => r.Field<string>("ccikey") == "CM-6 (1)").Field<string>("cci"));
+            Assert.True(tablesControls._dtCCI.AsEnumerable().Any(r => r.Field<string>("cci") == "CCI-002605" && r.Field<string>("control") == "SI-2"));
+        }
+
+        #endregion
+    }
+}
