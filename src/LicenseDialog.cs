@@ -33,10 +33,21 @@ namespace ZentaTia
 
         private async void LicenseDialog_Load(object sender, EventArgs e)
         {
-            if (await CheckLicenseAsync())
+            if (await CheckLicenseAsync().ConfigureAwait(false))
             {
-                Complete(true);
+                OnDialogThread(() => Complete(true));
             }
+        }
+
+        // The splash blocks the main thread while this dialog runs on its own, and under Mono an await resumed
+        // through the dialog thread's synchronization context then never runs. So the licensing calls run and resume
+        // on the thread pool and hand their results to the dialog thread.
+        private void OnDialogThread(Action action)
+        {
+            if (InvokeRequired)
+                Invoke(action);
+            else
+                action();
         }
 
         /// <summary>
@@ -45,8 +56,8 @@ namespace ZentaTia
         internal async Task<bool> CheckLicenseAsync()
         {
             ulblStatus.Text = "Checking license...";
-            LicenseOperationResult result = await LicensingServiceExtensions.EnsureValidAsync(LicensingAddress, ProductId);
-            ShowResult(result);
+            LicenseOperationResult result = await Task.Run(() => LicensingServiceExtensions.EnsureValidAsync(LicensingAddress, ProductId)).ConfigureAwait(false);
+            OnDialogThread(() => ShowResult(result));
             return result.Success;
         }
 
@@ -61,9 +72,11 @@ namespace ZentaTia
                 return false;
             }
             ulblStatus.Text = "Activating license...";
-            LicenseOperationResult result = await LicensingServiceExtensions.ActivateAsync(
-                LicensingAddress, ProductId, key.Trim(), MachineIdProvider.GetMachineId(), Application.ProductVersion);
-            ShowResult(result);
+            string machineId = MachineIdProvider.GetMachineId();
+            string version = Application.ProductVersion;
+            LicenseOperationResult result = await Task.Run(() => LicensingServiceExtensions.ActivateAsync(
+                LicensingAddress, ProductId, key.Trim(), machineId, version)).ConfigureAwait(false);
+            OnDialogThread(() => ShowResult(result));
             if (result.Success)
             {
                 Settings.Default.LicenseCode = key.Trim();
@@ -97,16 +110,19 @@ namespace ZentaTia
         private async void ubtnActivate_Click(object sender, EventArgs e)
         {
             ubtnActivate.Enabled = false;
-            bool valid = await ActivateAsync(utxtKey.Text);
-            ubtnActivate.Enabled = true;
-            if (valid)
+            bool valid = await ActivateAsync(utxtKey.Text).ConfigureAwait(false);
+            OnDialogThread(() =>
             {
-                Complete(true);
-            }
-            else
-            {
-                MessageBox.Show(this, ulblStatus.Text, "License Activation");
-            }
+                ubtnActivate.Enabled = true;
+                if (valid)
+                {
+                    Complete(true);
+                }
+                else
+                {
+                    MessageBox.Show(this, ulblStatus.Text, "License Activation");
+                }
+            });
         }
 
         private void ubtnExit_Click(object sender, EventArgs e)
