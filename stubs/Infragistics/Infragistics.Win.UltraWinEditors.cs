@@ -65,7 +65,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected TextEditorControlBase()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             base.BackColor = SystemColors.Window;
             ButtonsLeft = new EditorButtonsCollection(this);
             ButtonsRight = new EditorButtonsCollection(this);
@@ -122,7 +122,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void SyncLooks()
         {
-            Color back = Looks.Back(appearance, BackColor), fore = Looks.Fore(appearance, ForeColor);
+            Color back = SolidBack(), fore = Looks.Fore(appearance, ForeColor);
             if (Box.BackColor != back) Box.BackColor = nullLabel.BackColor = back;
             if (Box.ForeColor != fore) Box.ForeColor = fore;
             ContentAlignment al = Looks.Align(appearance, ContentAlignment.MiddleLeft);
@@ -147,9 +147,17 @@ namespace Infragistics.Win.UltraWinEditors
             SyncLooks();
         }
 
-        protected override void OnPaint(PaintEventArgs e)
+        // The box cannot show through: a see-through back takes the colour of the first solid parent.
+        Color SolidBack()
         {
             Color back = Looks.Back(appearance, BackColor);
+            for (Control c = Parent; back.A < 255 && c != null; c = c.Parent) back = c.BackColor;
+            return back.A < 255 ? SystemColors.Window : back;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Color back = SolidBack();
             using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, ClientRectangle);
             if (HasBorder) Looks.Frame(e.Graphics, ClientRectangle, Looks.Border(appearance, SystemColors.ControlDark));
             if (Box.BackColor != back) BeginInvoke(new MethodInvoker(SyncLooks));
@@ -161,6 +169,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { scaleX *= factor.Width; base.ScaleControl(factor, specified); MakeButtons(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SyncLooks(); PerformLayout(); }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); SyncLooks(); }
+        protected override void OnParentBackColorChanged(EventArgs e) { base.OnParentBackColorChanged(e); SyncLooks(); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); SyncLooks(); }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); SyncLooks(); }
         protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); SyncLooks(); }
 
