@@ -214,7 +214,9 @@ namespace ZentaTia.Tests
             Assert.Equal("Default CCI", popup.Caption);
             var body = Assert.IsType<UltraFormattedLinkLabel>(popup.Content);
             Assert.StartsWith("The CCI given to rules that have none in their checklist.", body.Value);
-            Assert.NotNull(body.Parent);
+            var shown = (ToolStripDropDown)body.Parent.Parent;
+            Assert.True(shown.Visible);
+            shown.Close();
             // An id help.xml does not know gives an empty popup, as the code has it.
             Assert.Null(classPopupHelp.popupHelp("99-999").Caption);
         });
@@ -227,10 +229,12 @@ namespace ZentaTia.Tests
             await Main();
             const string text = "Audit records are kept. The audit log keeps every sign-in; audit records go to the log server.";
             var found = new List<string>();
+            Form popup = null;
             using (var dialogs = new Dialogs())
             {
                 string result = await new PopupFormManager().ShowPopupFormAsync(text, "TOUR-WS01", "Popup", form => form.Shown += async (s, e) =>
                 {
+                    popup = form;
                     var search = Field<RichTextBox>(form, "rtbSearch");
                     var editor = Field<UltraFormattedTextEditor>(form, "ultraFormattedTextEditor1");
                     var find = Field<UltraButton>(form, "ubtnFind");
@@ -253,6 +257,7 @@ namespace ZentaTia.Tests
                     form.Close();
                 });
 
+                popup.Dispose();
                 Assert.Equal("Edited.", result);
                 Assert.Equal(new[] { "Please enter text to search for.", "No matches to navigate.", "Text not found." }, dialogs.Texts);
             }
