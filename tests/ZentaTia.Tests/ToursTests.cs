@@ -35,18 +35,13 @@ namespace ZentaTia.Tests
 
         static Form1 main;
 
-        /// <summary>Closes the main window after these tests, so no shown window outlives them.</summary>
+        /// <summary>
+        /// Hides the main window after these tests. It stays built: its pages keep listening to the program's
+        /// shared tables and events, as in the program, and need their windows for that.
+        /// </summary>
         public sealed class MainWindow : IDisposable
         {
-            public void Dispose() => FilesEnv.Ui(async () =>
-            {
-                main?.Close();
-                main?.Dispose();
-                main = null;
-                // The windows' paint buffers are finalized now, while the display is still open.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
-            });
+            public void Dispose() => FilesEnv.Ui(async () => main?.Hide());
         }
 
         /// <summary>The main window, built once and shown, as Program builds it after the start-up tasks.</summary>
@@ -56,11 +51,11 @@ namespace ZentaTia.Tests
             if (main == null)
             {
                 main = new Form1 { StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(0, 0, 1200, 900) };
-                main.Show();
                 // The Files table is built by the loaded-files page when it first shows.
                 main.ShowPage("LoadedFiles");
-                await Until(() => tablesCKL._dtFiles.Columns.Count > 0);
             }
+            main.Show();
+            await Until(() => tablesCKL._dtFiles.Columns.Count > 0);
             return main;
         }
 
