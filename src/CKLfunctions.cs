@@ -31,11 +31,11 @@ namespace ZentaTia
         }
 
         /// <summary>
-        /// Runs an XCCDF benchmark through the stylesheet and writes the checklist to outputFile.
+        /// Runs an XCCDF benchmark of the STIG library through the stylesheet and writes the checklist to outputFile.
         /// </summary>
         public static void TransformCKL(string xccdfPath, string outputFile, XslCompiledTransform xslt)
         {
-            XDocument ckl = new CreateCKL().TransformCKLXDOC(xccdfPath, xslt);
+            XDocument ckl = new CreateCKL().TransformCKLXDOC(System.IO.Path.GetFileName(xccdfPath), xslt);
             if (ckl != null)
                 SaveCKL(ckl, outputFile);
         }

@@ -390,6 +390,12 @@ namespace ZentaTia {
 		/// <param name="e"></param>
 		private async void ubtnDuplicateCKL_Click(object sender, EventArgs e)
 		{
+			if (ugCKLs.ActiveRow == null)
+			{
+				MessageBox.Show("Select a CKL/CKLB to duplicate.", "No CKL/CKLB Selected");
+				return;
+			}
+
 			//Prep the cursor
 			Cursor.Current = Cursors.WaitCursor;
 

@@ -63,7 +63,7 @@ namespace ZentaTia
             // ToList takes a snapshot of the paths before the loaded records are removed below, so
             // the edit and the reload both use this list rather than the table. The column name
             // must match the one in _dtFiles.
-            var cklfiles = DataTablesCKL._dtFiles.AsEnumerable().Select(s => s.Field<string>("Filename/Path")).ToList();
+            var cklfiles = DataTablesCKL._dtFiles.AsEnumerable().Select(s => s.Field<string>("Filename/Path")).Distinct().ToList();
 
             var collections = cklfiles.AsQueryable();
 
@@ -143,7 +143,7 @@ namespace ZentaTia
 
             // Snapshot of the paths, taken for the same reason as in updateCKLs: the loaded
             // records are removed before the reload.
-            var cklfiles = DataTablesCKL._dtFiles.AsEnumerable().Select(s => s.Field<string>("Filename/Path")).ToList();
+            var cklfiles = DataTablesCKL._dtFiles.AsEnumerable().Select(s => s.Field<string>("Filename/Path")).Distinct().ToList();
 
             var collections = cklfiles.AsQueryable();
 

@@ -57,9 +57,10 @@ namespace ZentaTia.ChecklistActions
                     {
                         var cklPath = cklList[i].fname;
                         var cklXML = XDocument.Load(cklPath);
-                        // Only the first iSTIG of each source file is taken; further iSTIG
-                        // elements are dropped.
-                        var stigsElement = cklXML.Root?.Element("STIGS")?.Element("iSTIG");
+                        // The iSTIG of this group's STIG is taken, so a source that already holds
+                        // several STIGs gives each of them once.
+                        var stigsElement = cklXML.Root?.Element("STIGS")?.Elements("iSTIG").FirstOrDefault(x => x.Element("STIG_INFO")?.Elements("SI_DATA")
+                            .Any(d => d.Element("SID_NAME")?.Value == "stigid" && d.Element("SID_DATA")?.Value == group.Key) == true);
                         if (stigsElement != null)
                         {
                             newCKL.Root?.Element("STIGS").Add(new XElement(stigsElement));

@@ -58,11 +58,11 @@ namespace ZentaTia.ChecklistActions
                         var cklbPath = cklbList[i].fname;
                         var json = JObject.Parse(System.IO.File.ReadAllText(cklbPath));
                         var stigsArray = json["stigs"] as JArray;
-                        // Only stigs[0] of each source is taken; a file with an empty or missing
-                        // "stigs" array contributes nothing.
-                        if (stigsArray != null && stigsArray.Count > 0)
+                        // The STIG of this group is taken, so a source that already holds several
+                        // STIGs gives each of them once; a file without it contributes nothing.
+                        var stigElement = stigsArray?.FirstOrDefault(s => (string)s["stig_id"] == group.Key);
+                        if (stigElement != null)
                         {
-                            var stigElement = stigsArray[0];
                             (newJson["stigs"] as JArray)?.Add(stigElement);
                         }
                     }

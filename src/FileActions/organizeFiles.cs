@@ -84,7 +84,8 @@ class organizeFiles
                     }
 
                     // move the files to their new locations
-                    foreach (var v in tablesCKL._dtFiles.AsEnumerable().Where(w => w.Field<string>(orgtype) == item.Key).Select(s => new { cklfile = s.Field<string>("Filename/Path") }))
+                    // A file of several STIGs has a row per STIG: it is handled once, and a moved file is not looked for again.
+                    foreach (var v in tablesCKL._dtFiles.AsEnumerable().Where(w => w.Field<string>(orgtype) == item.Key && !cklstounload.Contains(w.Field<string>("Filename/Path"))).Select(s => new { cklfile = s.Field<string>("Filename/Path") }).Distinct().ToList())
                     {
                         // determine new file path locations
                         string filename = Path.GetFileName(v.cklfile);
@@ -208,7 +209,7 @@ class organizeFiles
             int completedGroups = 0;
 
             // for each loaded CKL directory move or copy the file based upon parametters
-            foreach (var row in tablesCKL._dtFiles.Rows)
+            foreach (var row in tablesCKL._dtFiles.AsEnumerable().GroupBy(r => r.Field<string>("Filename/Path")).Select(g => g.First()))
             {
                 // extract the file path from the datatable
                 string oldfilepath = ((DataRow)row).Field<string>("Filename/Path");

@@ -100,6 +100,8 @@ namespace ZentaTia.Tests
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
+        /// <summary>The paths the file and folder dialogs choose, in turn ('|' between several files); with none left a dialog is cancelled.</summary>
+        public readonly Queue<string> Paths = new Queue<string>();
         readonly Func<string, string> answer;
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly System.Threading.Timer timer;
@@ -116,6 +118,7 @@ namespace ZentaTia.Tests
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
             {
+                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { Choose(f); continue; }
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
                 string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -125,6 +128,18 @@ namespace ZentaTia.Tests
                 Button b = buttons.Where(x => x != null).FirstOrDefault(x => button == null || x.Text == button) ?? buttons.First(x => x != null);
                 f.BeginInvoke(new Action(() => b.PerformClick()));
             }
+        }
+
+        void Choose(Form f)
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            lock (seen) { if (!f.Visible || !seen.Add(f)) return; }
+            object dialog = f.GetType().GetField("owner", any).GetValue(f);
+            string path;
+            lock (Paths) path = Paths.Count > 0 ? Paths.Dequeue() : null;
+            if (dialog is FolderBrowserDialog) typeof(FolderBrowserDialog).GetField("selectedPath", any).SetValue(dialog, path);
+            if (dialog is FileDialog) typeof(FileDialog).GetField("fileNames", any).SetValue(dialog, path?.Split('|'));
+            f.BeginInvoke(new Action(() => f.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK));
         }
 
         public void Dispose() => timer.Dispose();

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Infragistics.Win.FormattedLinkLabel;
+using Infragistics.Win.UltraWinGrid;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using ZentaTia.DataLoading;
+using ZentaTia.DataTables;
+using ZentaTia.Properties;
+
+namespace ZentaTia.Tests
+{
+    /// <summary>
+    /// Convert, consolidate, split, duplicate, rename, organize and update checklists (issue 9), through the pages.
+    /// </summary>
+    [Collection("Files")]
+    public class ChecklistOpsTests
+    {
+        const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
+        const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
+
+        #region helpers
+
+        /// <summary>The page in a window of its own, shown, so its Load and VisibleChanged have run.</summary>
+        static async Task<T> Show<T>() where T : Control, new()
+        {
+            var form = new Form { Size = new System.Drawing.Size(1200, 800) };
+            var page = new T { Dock = DockStyle.Fill };
+            form.Controls.Add(page);
+            form.Show();
+            await Task.Delay(300);
+            return page;
+        }
+
+        static void Close(Control page) => page.FindForm().Close();
+
+        static T Get<T>(Control page, string field) => (T)page.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+
+        static void Click(Control page, string handler, EventArgs args = null) =>
+            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, args ?? EventArgs.Empty });
+
+        static async Task Until(Func<bool> done, int seconds = 60)
+        {
+            for (int i = 0; i < seconds * 10 && !done(); i++) await Task.Delay(100);
+            Assert.True(done(), "timed out");
+        }
+
+        static string NewDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zt-ops-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>A checklist of host1's for another STIG, beside the sample one.</summary>
+        static string OtherStig(string ckl, string stigId = "Other_STIG")
+        {
+            string other = Path.Combine(Path.GetDirectoryName(ckl), "host1_" + stigId + "_V1R2.ckl");
+            File.WriteAllText(other, File.ReadAllText(ckl).Replace("Sample_OS_STIG", stigId).Replace("Sample OS Security", stigId.Replace('_', ' ') + " Security"));
+            return other;
+        }
+
+        /// <summary>host1's checklist of two STIGs (the sample one and Other_STIG), beside the sample one.</summary>
+        static string Multi(string ckl)
+        {
+            XDocument multi = XDocument.Load(ckl);
+            multi.Root.Element("STIGS").Add(XDocument.Load(OtherStig(ckl)).Root.Element("STIGS").Element("iSTIG"));
+            string path = Path.Combine(Path.GetDirectoryName(ckl), "host1-Multiple_STIGs.ckl");
+            multi.Save(path);
+            File.Delete(OtherStig(ckl));
+            return path;
+        }
+
+        static string[] StigIds(string ckl) => XDocument.Load(ckl).Descendants("SI_DATA")
+            .Where(d => (string)d.Element("SID_NAME") == "stigid").Select(d => (string)d.Element("SID_DATA")).ToArray();
+
+        static List<string> Loaded() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).Distinct().OrderBy(f => f).ToList();
+
+        #endregion
+
+        // J13: every loaded .ckl is written as a .cklb in the chosen folder and loads with the same results.
+        [Fact]
+        public void ConvertAllToCklb() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            string dir = NewDir();
+            var page = await Show<ucConvertChecklist>();
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnConvertCKLs_Click");
+                Assert.Equal("The specified save path does not exist.", dialogs.Texts.Single());
+            }
+
+            Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = dir;
+            Click(page, "ubtnConvertCKLs_Click");
+            Close(page);
+
+            string cklb = Path.Combine(dir, "host1_Sample_OS_STIG_V1R2.cklb");
+            Assert.Equal(new[] { cklb }, Directory.GetFiles(dir));
+            JObject json = JObject.Parse(File.ReadAllText(cklb));
+            Assert.Equal("host1", (string)json["target_data"]["host_name"]);
+            Assert.Equal(new[] { "open", "not_reviewed" }, json["stigs"][0]["rules"].Select(r => (string)r["status"]));
+            await new loadCKLs().loadCKLsAsync(new List<string> { cklb });
+            Assert.Equal(50m, tablesCKL._dtFiles.AsEnumerable().Single(r => r.Field<string>("Filename/Path") == cklb).Field<decimal>("%Complete"));
+        });
+
+        // J14: a host's checklists, one of them already of two STIGs, become one checklist of all its STIGs;
+        // the host with one checklist is copied beside it.
+        [Fact]
+        public void ConsolidateByHost() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(new List<string> { Multi(files[0]), OtherStig(files[0], "Third_STIG"), files[1] });
+            string dir = NewDir();
+            Settings.Default.ucConsolidateCKLSavePath = dir;
+            var page = await Show<ucConsolidateCKL>();
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                Click(page, "ubtnConsolidate_Click");
+                await Until(() => File.Exists(Path.Combine(dir, Cklb)));
+                Assert.StartsWith("There were hosts with only one CKL/CKLB.", dialogs.Texts.Single());
+            }
+            Close(page);
+
+            string multi = Path.Combine(dir, "host1-Multiple_STIGs.ckl");
+            Assert.Equal(new[] { "Other_STIG", "Sample_OS_STIG", "Third_STIG" }, StigIds(multi).OrderBy(s => s));
+            Assert.Equal(new[] { "host1-Multiple_STIGs.ckl", Cklb }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
+        });
+
+        // J14: a save folder that does not exist gets the page's message and nothing is written.
+        [Fact]
+        public void ConsolidateNeedsSaveFolder() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            Settings.Default.ucConsolidateCKLSavePath = Path.Combine(Path.GetTempPath(), "zt-ops-missing-" + Guid.NewGuid().ToString("N"));
+            var page = await Show<ucConsolidateCKL>();
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnConsolidate_Click");
+                await Until(() => dialogs.Texts.Count > 0);
+                Assert.Equal("Save path does not exist. Please choose a valid save location", dialogs.Texts.Single());
+            }
+            Close(page);
+        });
+
+        // J15: a checklist of two STIGs is split into one checklist per STIG in the save folder.
+        [Fact]
+        public void SplitMultiStigChecklist() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(new List<string> { Multi(files[0]), files[0] });
+            string dir = NewDir();
+            Settings.Default.ucConsolidateCKLSavePath = dir;
+            var page = await Show<ucConsolidateCKL>();
+
+            Click(page, "ubtnSplit_Click");
+            await Until(() => Directory.GetFiles(dir).Length == 2);
+            Close(page);
+
+            Assert.Equal(new[] { "host1-Other_STIG_V1R2.ckl", "host1-Sample_OS_STIG_V1R2.ckl" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
+            Assert.Equal(new[] { "Other_STIG" }, StigIds(Path.Combine(dir, "host1-Other_STIG_V1R2.ckl")));
+        });
+    }
+}
