@@ -83,6 +83,28 @@ namespace ZentaTia.Tests
 
         static List<string> Loaded() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).Distinct().OrderBy(f => f).ToList();
 
+        /// <summary>Does to the popup of that type, once it is shown, what the user does.</summary>
+        static async Task Answer<T>(Action<T> act) where T : Form
+        {
+            T popup = null;
+            await Until(() => (popup = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            act(popup);
+        }
+
+        /// <summary>The duplicate page with the loaded checklist as template, saving into a new folder.</summary>
+        static async Task<(ucDuplicateCKL page, string dir)> DuplicatePage()
+        {
+            var page = await Show<ucDuplicateCKL>();
+            Get<CheckBox>(page, "chkboxSaveOrig").Checked = false;
+            var grid = Get<UltraGrid>(page, "ugCKLs");
+            grid.ActiveRow = grid.Rows[0];
+            string dir = NewDir();
+            Get<UltraFormattedTextEditor>(page, "ufteDuplicateCKLpath").Text = dir;
+            return (page, dir);
+        }
+
+        static DataTable Hosts(Control page) => Get<DataTable>(page, "dtHostInfo");
+
         #endregion
 
         // J13: every loaded .ckl is written as a .cklb in the chosen folder and loads with the same results.
@@ -170,6 +192,117 @@ namespace ZentaTia.Tests
 
             Assert.Equal(new[] { "host1-Other_STIG_V1R2.ckl", "host1-Sample_OS_STIG_V1R2.ckl" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
             Assert.Equal(new[] { "Other_STIG" }, StigIds(Path.Combine(dir, "host1-Other_STIG_V1R2.ckl")));
+        });
+        // J16: a host list from a CSV (a repeated host dropped with the page's message) gets a copy of the template each.
+        [Fact]
+        public void DuplicateForCsvHosts() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            string csv = Path.Combine(NewDir(), "hosts.csv");
+            File.WriteAllText(csv, "Hostname,IP,MAC,FQDN\r\nweb01,10.1.1.1,aa:bb,web01.example.com\r\nweb02,10.1.1.2,aa:cc,web02.example.com\r\nWEB01,10.1.1.9,aa:dd,web01.example.com\r\n");
+            var (page, dir) = await DuplicatePage();
+
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Paths.Enqueue(csv);
+                Click(page, "ubtnLoadCSV_Click");
+                Assert.Equal(new[] { "web01", "web02" }, Hosts(page).AsEnumerable().Select(r => r.Field<string>("Hostname")));
+                Click(page, "ubtnDuplicateCKL_Click");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.StartsWith("Duplicate hostnames were loaded and will be removed.", dialogs.Texts[0]);
+                Assert.Equal("CKL creation complete", dialogs.Texts[1]);
+            }
+            Close(page);
+
+            XElement asset = XDocument.Load(Path.Combine(dir, "web01_Sample_OS_STIG_V1R2.ckl")).Root.Element("ASSET");
+            Assert.Equal(new[] { "web01", "10.1.1.1", "aa:bb", "web01.example.com" }, new[] { "HOST_NAME", "HOST_IP", "HOST_MAC", "HOST_FQDN" }.Select(n => (string)asset.Element(n)));
+            Assert.Equal(2, Directory.GetFiles(dir).Length);
+        });
+
+        // J16: hosts from the sheet picked in the Excel import popup get a copy of a .cklb template each.
+        [Fact]
+        public void DuplicateCklbForExcelHosts() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Cklb));
+            string xlsx = Path.Combine(NewDir(), "hosts.xlsx");
+            var wb = new Infragistics.Documents.Excel.Workbook();
+            wb.Worksheets.Add("Notes").Rows[0].Cells[0].Value = "not hosts";
+            var ws = wb.Worksheets.Add("Hosts");
+            object[][] rows = { new object[] { "Hostname", "IP", "MAC", "FQDN" }, new object[] { "db01", "10.2.2.1", "bb:01", "db01.example.com" } };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < 4; c++) ws.Rows[r].Cells[c].Value = rows[r][c];
+            wb.Save(xlsx);
+            var (page, dir) = await DuplicatePage();
+
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Paths.Enqueue(xlsx);
+                Task picked = Answer<PopupExcelImport>(p =>
+                {
+                    Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(p, "ucmboSheets").SelectedIndex = 1;
+                    Click(p, "ubtnOK_Click");
+                });
+                Click(page, "ubtnLoadExcel_Click");
+                await picked;
+                await Until(() => Hosts(page).Rows.Count == 1);
+                Click(page, "ubtnDuplicateCKL_Click");
+                await Until(() => dialogs.Texts.Contains("CKL creation complete"));
+            }
+            Close(page);
+
+            JToken target = JObject.Parse(File.ReadAllText(Path.Combine(dir, "db01_Sample_OS_STIG_V1R2.cklb")))["target_data"];
+            Assert.Equal(new[] { "db01", "10.2.2.1", "bb:01", "db01.example.com" }, new[] { "host_name", "ip_address", "mac_address", "fqdn" }.Select(n => (string)target[n]));
+        });
+
+        // J16: the test plan's hosts, each once, are added to the host list.
+        [Fact]
+        public void DuplicateHostsFromTestPlan() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            if (tablesTestPlan._dtTestPlan.Columns.Count == 0) await tablesTestPlan.createDTtestplan();
+            tablesTestPlan._dtTestPlan.Clear();
+            foreach (var (host, stig) in new[] { ("app01", "A"), ("APP01", "B"), ("app02", "A") })
+            {
+                DataRow r = tablesTestPlan._dtTestPlan.NewRow();
+                r["Hostname"] = host; r["ip"] = "10.3.3." + host.Last(); r["STIGID"] = stig;
+                tablesTestPlan._dtTestPlan.Rows.Add(r);
+            }
+            var page = await Show<ucDuplicateCKL>();
+
+            Task added = Answer<PopupDuplicateTestplanInfo>(p => Click(p, "ubtnAddAll_Click"));
+            Click(page, "ubtnLoadTestplan_Click");
+            await added;
+            tablesTestPlan._dtTestPlan.Clear();
+            Close(page);
+
+            Assert.Equal(new[] { "app01:10.3.3.1", "app02:10.3.3.2" }, Hosts(page).AsEnumerable().Select(r => r["Hostname"] + ":" + r["IP"]));
+        });
+
+        // J16: without a template row, or without a save folder, the page says so and writes nothing.
+        [Fact]
+        public void DuplicateNeedsTemplateAndFolder() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            var (page, dir) = await DuplicatePage();
+            Hosts(page).Rows.Add("web01", "10.1.1.1", "", "");
+            var grid = Get<UltraGrid>(page, "ugCKLs");
+
+            using (var dialogs = new Dialogs())
+            {
+                grid.ActiveRow = null;
+                Click(page, "ubtnDuplicateCKL_Click");
+                grid.ActiveRow = grid.Rows[0];
+                Get<UltraFormattedTextEditor>(page, "ufteDuplicateCKLpath").Text = "Save path for duplicate CKLs/CKLBs ...";
+                Click(page, "ubtnDuplicateCKL_Click");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.Equal("Select a CKL/CKLB to duplicate.", dialogs.Texts[0]);
+                Assert.StartsWith("No Save path for CKLs/CKLBs is defined.", dialogs.Texts[1]);
+            }
+            Close(page);
+            Assert.Empty(Directory.GetFiles(dir));
         });
     }
 }

@@ -138,7 +138,11 @@ namespace ZentaTia.Tests
             string path;
             lock (Paths) path = Paths.Count > 0 ? Paths.Dequeue() : null;
             if (dialog is FolderBrowserDialog) typeof(FolderBrowserDialog).GetField("selectedPath", any).SetValue(dialog, path);
-            if (dialog is FileDialog) typeof(FileDialog).GetField("fileNames", any).SetValue(dialog, path?.Split('|'));
+            if (dialog is FileDialog)
+            {
+                typeof(FileDialog).GetField("fileNames", any).SetValue(dialog, path?.Split('|'));
+                typeof(FileDialog).GetField("disable_form_closed_event", any).SetValue(dialog, path != null);
+            }
             f.BeginInvoke(new Action(() => f.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK));
         }
 
