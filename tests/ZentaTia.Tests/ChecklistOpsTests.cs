@@ -81,7 +81,8 @@ namespace ZentaTia.Tests
         static string[] StigIds(string ckl) => XDocument.Load(ckl).Descendants("SI_DATA")
             .Where(d => (string)d.Element("SID_NAME") == "stigid").Select(d => (string)d.Element("SID_DATA")).ToArray();
 
-        static List<string> Loaded() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).Distinct().OrderBy(f => f).ToList();
+        /// <summary>The loaded files, their paths with '/' (the program joins paths with '\\', which Mono maps).</summary>
+        static List<string> Loaded() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path").Replace('\\', '/')).Distinct().OrderBy(f => f).ToList();
 
         /// <summary>Does to the popup of that type, once it is shown, what the user does.</summary>
         static async Task Answer<T>(Action<T> act) where T : Form
@@ -303,6 +304,85 @@ namespace ZentaTia.Tests
             }
             Close(page);
             Assert.Empty(Directory.GetFiles(dir));
+        });
+        // J17: every loaded file is renamed in place by the naming convention typed on the page, and reloaded from its new name.
+        [Fact]
+        public void RenameByConvention() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            string dir = Path.GetDirectoryName(files[0]);
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[1], Multi(files[0]) });
+            var page = await Show<ucRenameFiles>();
+            Get<TextBox>(page, "txtboxSep").Text = "-";
+            Get<TextBox>(page, "txtboxBegin").Text = "SiteA";
+            Get<TextBox>(page, "txtboxEnd").Text = "";
+            Get<CheckBox>(page, "chkboxHostTitle").Checked = false;
+            Assert.Equal("SiteA-HOSTNAME-STIG NAME_V1R1.ckl", Get<Label>(page, "lblSample").Text);
+
+            Click(page, "ubtnRename_Click");
+            string[] expected = { Path.Combine(dir, "SiteA-host1-Multiple_STIGs.ckl"), Path.Combine(dir, "SiteA-host2-Sample_OS_STIG_V1R2.cklb") };
+            await Until(() => Loaded().SequenceEqual(expected));
+            Close(page);
+
+            Assert.Equal(expected.Concat(new[] { files[0] }).OrderBy(f => f), Directory.GetFiles(dir).OrderBy(f => f));
+        });
+
+        // J19: copied by host, a file of two STIGs is copied once into its host's folder, and the copies are loaded.
+        [Fact]
+        public void OrganizeCopyByHost() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[1], Multi(files[0]) });
+            string root = NewDir();
+            var page = await Show<ucOrganizeCKLs>();
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                dialogs.Paths.Enqueue(root);
+                Click(page, "ubtnOrganizeFilesHost_Click");
+                await Until(() => dialogs.Texts.Contains("File action complete."));
+                Assert.Equal(2, dialogs.Texts.Count);
+            }
+            Close(page);
+
+            string[] expected = { Path.Combine(root, "host1", "host1-Multiple_STIGs.ckl"), Path.Combine(root, "host2", Cklb) };
+            Assert.Equal(expected, Directory.GetFiles(root, "*", SearchOption.AllDirectories).OrderBy(f => f));
+            Assert.Equal(expected, Loaded());
+            Assert.True(File.Exists(files[1]));
+        });
+
+        // J19: moved by STIG, each file goes into the folder of its (first) STIG and is loaded from there; nothing
+        // loaded gets the page's message.
+        [Fact]
+        public void OrganizeMoveBySTIG() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var page = await Show<ucOrganizeCKLs>();
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnOrganizebySTIGmove_Click");
+                Assert.Equal("No CKLs/CKLBs loaded", dialogs.Texts.Single());
+            }
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            string multi = Multi(files[0]);
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[1], multi });
+            string root = NewDir();
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                dialogs.Paths.Enqueue(root);
+                Click(page, "ubtnOrganizebySTIGmove_Click");
+                await Until(() => dialogs.Texts.Contains("File action complete."));
+                Assert.Equal(2, dialogs.Texts.Count);
+            }
+            Close(page);
+
+            Assert.Equal(Directory.GetFiles(root, "*", SearchOption.AllDirectories).OrderBy(f => f), Loaded());
+            Assert.Equal(2, Loaded().Count);
+            Assert.False(File.Exists(multi));
+            Assert.False(File.Exists(files[1]));
         });
     }
 }
