@@ -85,11 +85,13 @@ namespace ZentaTia.Tests
         static List<string> Loaded() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path").Replace('\\', '/')).Distinct().OrderBy(f => f).ToList();
 
         /// <summary>Does to the popup of that type, once it is shown, what the user does.</summary>
-        static async Task Answer<T>(Action<T> act) where T : Form
+        static Task Answer<T>(Action<T> act) where T : Form => Answer<T>(p => { act(p); return Task.CompletedTask; });
+
+        static async Task Answer<T>(Func<T, Task> act) where T : Form
         {
             T popup = null;
             await Until(() => (popup = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
-            act(popup);
+            await act(popup);
         }
 
         /// <summary>The duplicate page with the loaded checklist as template, saving into a new folder.</summary>
@@ -105,6 +107,36 @@ namespace ZentaTia.Tests
         }
 
         static DataTable Hosts(Control page) => Get<DataTable>(page, "dtHostInfo");
+
+        /// <summary>The naming convention of the rename page: host, '_', STIG.</summary>
+        static void PlainNames()
+        {
+            Settings.Default.NamingConvSep = "_";
+            Settings.Default.NamingConvBegin = "";
+            Settings.Default.NamingConvEnd = "";
+            Settings.Default.NamingConvStigCheck = false;
+        }
+
+        /// <summary>The sample checklist as of release 1 of its STIG (the library holds release 2).</summary>
+        static string Release1(string ckl)
+        {
+            string old = Path.Combine(Path.GetDirectoryName(ckl), "host1_Sample_OS_STIG_V1R1.ckl");
+            File.WriteAllText(old, File.ReadAllText(ckl).Replace("Release: 2 Benchmark", "Release: 1 Benchmark"));
+            File.Delete(ckl);
+            return old;
+        }
+
+        /// <summary>The options of the update page, as it restores them: in place, the original file type, a backup when a folder is given.</summary>
+        static void UpdateOptions(string backup)
+        {
+            Settings.Default.UpdateCKLSaveBackupCKL = backup != null;
+            Settings.Default.UpdateCKLBackupPath = backup ?? "";
+            Settings.Default.UpdateCKLNewPath = "";
+            Settings.Default.UpdateCKLMatchVulnID = false;
+            Settings.Default.UpdateCKLNonRuleIDMatch = false;
+            Settings.Default.UpdateCKLRemoveOldCKL = false;
+            Settings.Default.ucUpdateCKLverFiletype = "original";
+        }
 
         #endregion
 
@@ -383,6 +415,97 @@ namespace ZentaTia.Tests
             Assert.Equal(2, Loaded().Count);
             Assert.False(File.Exists(multi));
             Assert.False(File.Exists(files[1]));
+        });
+        // J20: a checklist of an older release is rebuilt in place from the newest library STIG, keeping its
+        // host and results, after a backup copy of the old file.
+        [Fact]
+        public void UpdateToNewestRelease() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            PlainNames();
+            string old = Release1(FilesEnv.Copy(Ckl)[0]);
+            string dir = Path.GetDirectoryName(old), backup = NewDir();
+            await new loadCKLs().loadCKLsAsync(new List<string> { old });
+            UpdateOptions(backup);
+            var page = await Show<ucUpdateCKLver>();
+
+            Click(page, "ubtnUpdateCKLs_Click");
+            string updated = dir + "/host1_Sample_OS_STIG_V1R2.ckl";
+            await Until(() => Loaded().SequenceEqual(new[] { updated }));
+            Close(page);
+
+            Assert.Equal(new[] { updated }, Directory.GetFiles(dir));
+            Assert.True(File.Exists(Path.Combine(backup, "host1_Sample_OS_STIG_V1R1.ckl")));
+            XDocument ckl = XDocument.Load(updated);
+            Assert.Contains("Release: 2 Benchmark", ckl.ToString());
+            Assert.Equal("host1", (string)ckl.Root.Element("ASSET").Element("HOST_NAME"));
+            Assert.Equal("Passwords are not required.", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("RuleID") == "SV-1001r2_rule").Field<string>("Finding Details"));
+        });
+
+        // J20: with nothing to update, or a new folder that does not exist, the page says so.
+        [Fact]
+        public void UpdateRefusesBadInput() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(files);
+            UpdateOptions(null);
+            var page = await Show<ucUpdateCKLver>();
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnUpdateCKLs_Click");
+                Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Text = Path.Combine(Path.GetDirectoryName(files[0]), "missing");
+                Click(page, "ubtnCreateNewCKL_Click");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.Equal("There are no CKLs available for update.", dialogs.Texts[0]);
+                Assert.StartsWith("The path you have selected to save the new CKLs does not exist.", dialogs.Texts[1]);
+            }
+            Close(page);
+        });
+        // J21: checklists of one STIG are rebuilt on another library STIG, as new .cklb files in a new folder;
+        // without a STIG chosen the popup says so.
+        [Fact]
+        public void RebaseOntoChosenStig() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            PlainNames();
+            string other = OtherStig(FilesEnv.Copy(Ckl)[0]);
+            await new loadCKLs().loadCKLsAsync(new List<string> { other });
+            string dir = NewDir();
+            UpdateOptions(null);
+            Settings.Default.UpdateCKLNewPath = dir;
+            Settings.Default.ucUpdateCKLverFiletype = ".cklb";
+            var page = await Show<ucUpdateCKLver>();
+            string message = null;
+
+            Task done = Answer<PopupCKLOverride>(async p =>
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    Click(p, "ubtnUpdateCKLs_Click");
+                    await Until(() => dialogs.Texts.Count == 1);
+                    message = dialogs.Texts[0];
+                }
+                Get<UltraCombo>(p, "ucmboCKLs").Value = "Other_STIG_V1R2_Manual-xccdf.xml";
+                Get<UltraCombo>(p, "ucmboSTIGs").Value = "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml";
+                Assert.Equal("100% Match", Get<Infragistics.Win.Misc.UltraLabel>(p, "ulblMatch").Text);
+                Click(p, "ubtnSaveNew_Click");
+                await Until(() => Directory.GetFiles(dir).Length == 1);
+                p.Close();
+            });
+            Click(page, "ubtnOverride_Click");
+            await done;
+            Close(page);
+
+            Assert.StartsWith("No STIG was chosen to use to update CKLs to.", message);
+            JObject cklb = JObject.Parse(File.ReadAllText(Directory.GetFiles(dir).Single()));
+            Assert.Equal("host1", (string)cklb["target_data"]["host_name"]);
+            Assert.Equal("Sample_OS_STIG", (string)cklb["stigs"].Single()["stig_id"]);
+            Assert.Equal(new[] { "open", "not_reviewed" }, cklb["stigs"][0]["rules"].Select(r => (string)r["status"]));
+            Assert.Equal(new[] { other.Replace('\\', '/') }, Loaded());
         });
     }
 }
