@@ -507,5 +507,31 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "open", "not_reviewed" }, cklb["stigs"][0]["rules"].Select(r => (string)r["status"]));
             Assert.Equal(new[] { other.Replace('\\', '/') }, Loaded());
         });
+        // J22: every finding of every loaded file (a file of two STIGs once) is set to Not A Finding, and the
+        // details are copied into the comments; the files are reloaded.
+        [Fact]
+        public void BulkResultsInAllChecklists() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            string multi = Multi(files[0]);
+            await new loadCKLs().loadCKLsAsync(new List<string> { multi, files[1] });
+            var page = await Show<ucUpdateCKLresults>();
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                Click(page, "ubtnNotAFinding_Click");
+                await Until(() => tablesCKL._dtCKL.Rows.Count == 6 && tablesCKL._dtCKL.AsEnumerable().All(r => r.Field<string>("Status") == "NotAFinding"));
+                Click(page, "ubtnDetailsToComments_Click");
+                await Until(() => tablesCKL._dtCKL.Rows.Count == 6 && tablesCKL._dtCKL.AsEnumerable().All(r => r.Field<string>("Finding Comments") == r.Field<string>("Finding Details")));
+                Assert.All(dialogs.Texts, t => Assert.EndsWith("They cannot be undone.", t));
+            }
+            Close(page);
+
+            Assert.All(XDocument.Load(multi).Descendants("VULN"), v => Assert.Equal(new[] { "NotAFinding", (string)v.Element("FINDING_DETAILS") }, new[] { (string)v.Element("STATUS"), (string)v.Element("COMMENTS") }));
+            Assert.Equal(4, XDocument.Load(multi).Descendants("VULN").Count());
+            Assert.All(JObject.Parse(File.ReadAllText(files[1]))["stigs"][0]["rules"], r => Assert.Equal(new[] { "not_a_finding", (string)r["finding_details"] }, new[] { (string)r["status"], (string)r["comments"] }));
+            Assert.Equal(new[] { multi, files[1] }.OrderBy(f => f), Loaded());
+        });
     }
 }
