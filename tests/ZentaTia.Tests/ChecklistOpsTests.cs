@@ -87,6 +87,15 @@ namespace ZentaTia.Tests
         /// <summary>Does to the popup of that type, once it is shown, what the user does.</summary>
         static Task Answer<T>(Action<T> act) where T : Form => Answer<T>(p => { act(p); return Task.CompletedTask; });
 
+        static async Task Answer<T>(Func<T, bool> which, Action<T> act) where T : Form
+        {
+            T popup = null;
+            await Until(() => (popup = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && which(f))) != null);
+            act(popup);
+        }
+
+        static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+
         static async Task Answer<T>(Func<T, Task> act) where T : Form
         {
             T popup = null;
@@ -137,6 +146,25 @@ namespace ZentaTia.Tests
             Settings.Default.UpdateCKLRemoveOldCKL = false;
             Settings.Default.ucUpdateCKLverFiletype = "original";
         }
+
+        /// <summary>The sheet page with the CSV of results loaded through its Load button.</summary>
+        static async Task<ucUpdateCKLwithExcel> SheetPage(string csvText, string mode)
+        {
+            string csv = Path.Combine(NewDir(), "results.csv");
+            File.WriteAllText(csv, csvText);
+            var page = await Show<ucUpdateCKLwithExcel>();
+            Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboMode").Value = mode;
+            Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboHostSource").Value = "Column";
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Paths.Enqueue(csv);
+                Click(page, "ubtnLoadFile_Click");
+                await Until(() => Get<DataTable>(page, "dtSheet") != null);
+            }
+            return page;
+        }
+
+        static DataTable Rows(Control page) => Get<DataTable>(page, "dtSheet");
 
         #endregion
 
@@ -532,6 +560,100 @@ namespace ZentaTia.Tests
             Assert.Equal(4, XDocument.Load(multi).Descendants("VULN").Count());
             Assert.All(JObject.Parse(File.ReadAllText(files[1]))["stigs"][0]["rules"], r => Assert.Equal(new[] { "not_a_finding", (string)r["finding_details"] }, new[] { (string)r["status"], (string)r["comments"] }));
             Assert.Equal(new[] { multi, files[1] }.OrderBy(f => f), Loaded());
+        });
+        // J23: the rows of a results sheet that match a loaded checklist's host and rule update it; the others say why.
+        [Fact]
+        public void UpdateFromResultsSheet() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await SheetPage("Hostname,Vuln ID,Status,Finding Details\r\nhost1,V-1002,Pass,Logging verified.\r\nhost1,V-9999,Fail,none\r\nghost,V-1001,Fail,none\r\n", "Update");
+            foreach (string box in new[] { "chkboxUpdateStatus", "chkboxUpdateDetails", "chkboxUpdateComments" })
+                Get<CheckBox>(page, box).Checked = false;
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                Click(page, "ubtnRun_Click");
+                Assert.Equal("Tick Update Status, Update Finding Details or Update Comments.", dialogs.Texts.Single());
+                Get<CheckBox>(page, "chkboxUpdateStatus").Checked = true;
+                Get<CheckBox>(page, "chkboxUpdateDetails").Checked = true;
+                Click(page, "ubtnRun_Click");
+                await Until(() => dialogs.Texts.Count == 3);
+                Assert.StartsWith("Updated 1 checklists (1 rules).", dialogs.Texts[2]);
+            }
+            string[] match = Rows(page).AsEnumerable().Select(r => r.Field<string>("Match")).ToArray();
+            Close(page);
+
+            Assert.Equal("Yes", match[0]);
+            Assert.All(match.Skip(1), m => Assert.NotEqual("Yes", m));
+            XElement vuln = XDocument.Load(files[0]).Descendants("VULN").Single(v => v.Elements("STIG_DATA").Any(d => (string)d.Element("ATTRIBUTE_DATA") == "V-1002"));
+            Assert.Equal(new[] { "NotAFinding", "Logging verified." }, new[] { (string)vuln.Element("STATUS"), (string)vuln.Element("FINDING_DETAILS") });
+            Assert.Equal("NotAFinding", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("VulnID") == "V-1002").Field<string>("Status"));
+        });
+
+        // J24: rows grouped by host and STIG make a new checklist of the library STIG each, in the output folder, opened after.
+        [Fact]
+        public void CreateFromResultsSheet() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            PlainNames();
+            var page = await SheetPage("Hostname,Rule ID,Status,IP Address\r\nnew01,SV-1001r2_rule,Open,10.9.9.9\r\nnew01,SV-1002r1_rule,NA,10.9.9.9\r\n", "Create");
+            string dir = NewDir();
+            Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboFormat").Value = "CKLB";
+            Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(page, "uteOutputFolder").Text = dir;
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                Click(page, "ubtnRun_Click");
+                await Until(() => tablesCKL._dtFiles.Rows.Count == 1);
+                Assert.StartsWith("Created 1 checklists (2 rules).", dialogs.Texts[1]);
+            }
+            Close(page);
+
+            string cklb = Path.Combine(dir, "new01_Sample_OS_STIG_V1R2.cklb");
+            Assert.Equal(new[] { cklb }, Directory.GetFiles(dir));
+            JObject json = JObject.Parse(File.ReadAllText(cklb));
+            Assert.Equal("10.9.9.9", (string)json["target_data"]["ip_address"]);
+            Assert.Equal(new[] { "open", "not_applicable" }, json["stigs"][0]["rules"].Select(r => (string)r["status"]));
+        });
+
+        // J23: a mapping saved under a name is exported to a file, deleted, and imported back; with none saved, export says so.
+        [Fact]
+        public void MappingSavedExportedAndImported() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var page = await SheetPage("Server,Rule,Result\r\nhost1,SV-1001r2_rule,Pass\r\n", "Update");
+            string export = Path.Combine(NewDir(), "mine.json");
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                Task named = Answer<Form>(f => f.Text == "Save Mapping As", f =>
+                {
+                    var editor = AllControls(f).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single();
+                    editor.Text = "Ops test mapping";
+                    f.DialogResult = DialogResult.OK;
+                });
+                Click(page, "ubtnSaveMappingAs_Click");
+                await named;
+                dialogs.Paths.Enqueue(export);
+                Click(page, "ubtnExportMappings_Click");
+                Click(page, "ubtnDeleteMapping_Click");
+                Click(page, "ubtnExportMappings_Click");
+                dialogs.Paths.Enqueue(export);
+                Click(page, "ubtnImportMappings_Click");
+                Assert.Equal(4, dialogs.Texts.Count);
+                Assert.StartsWith("Exported 1 mapping to", dialogs.Texts[0]);
+                Assert.StartsWith("Delete saved mapping \"Ops test mapping\"?", dialogs.Texts[1]);
+                Assert.Equal("Save a mapping first (Save As), then export it.", dialogs.Texts[2]);
+                Assert.Equal("Imported 1 mapping.", dialogs.Texts[3]);
+            }
+            var saved = Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboSaved");
+            Close(page);
+
+            Assert.Contains("\"Server\"", File.ReadAllText(export));
+            Assert.Contains(saved.Items.Cast<Infragistics.Win.ValueListItem>(), i => (string)i.DataValue == "Ops test mapping");
         });
     }
 }
