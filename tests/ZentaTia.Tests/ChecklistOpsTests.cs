@@ -655,5 +655,41 @@ namespace ZentaTia.Tests
             Assert.Contains("\"Server\"", File.ReadAllText(export));
             Assert.Contains(saved.Items.Cast<Infragistics.Win.ValueListItem>(), i => (string)i.DataValue == "Ops test mapping");
         });
+        // J25: a result file matched to a loaded checklist by STIG and host updates its findings (a differing status
+        // becomes Not Reviewed with both statuses put before the details); with no result files the page says so.
+        [Fact]
+        public void UpdateFromResultXml() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(files);
+            string result = Path.Combine(NewDir(), "host1_results.xml");
+            File.WriteAllText(result, "<CHECKLIST><ASSET><HOST_NAME>host1</HOST_NAME><STIGID>Sample_OS_STIG</STIGID></ASSET><RESULTS>"
+                + "<RESULT vulnid=\"V-1001\"><STATUS>NotAFinding</STATUS><FINDING_DETAILS>Fixed.</FINDING_DETAILS><COMMENTS>By script.</COMMENTS></RESULT>"
+                + "<RESULT vulnid=\"V-1002\"><STATUS>Not_Reviewed</STATUS><FINDING_DETAILS>Not run.</FINDING_DETAILS><COMMENTS></COMMENTS></RESULT></RESULTS></CHECKLIST>");
+            var page = await Show<ucUpdateCKLwithResultXML>();
+            foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", true), ("chkboxUpdateDetails", true), ("chkboxDetails", false), ("chkboxUpdateComments", false) })
+                Get<CheckBox>(page, box).Checked = on;
+            DataTable results = Get<UltraGrid>(page, "ugResults").DataSource as DataTable;
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                Click(page, "ubntRemoveAll_Click");
+                Click(page, "ubtnUpdateCKLs_Click");
+                Assert.Equal(new[] { "Are you sure you want to remove all result XML files?", "No result XML files loaded." }, dialogs.Texts);
+                dialogs.Paths.Enqueue(result);
+                Click(page, "ubtnLoadResults_Click");
+                await Until(() => results.Rows.Count == 1);
+                Assert.Equal("Yes", results.Rows[0]["Found matching CKL?"]);
+                Click(page, "ubtnUpdateCKLs_Click");
+                await Until(() => tablesCKL._dtCKL.AsEnumerable().Any(r => r.Field<string>("Finding Details") == "Not run."));
+            }
+            Close(page);
+
+            var vulns = XDocument.Load(files[0]).Descendants("VULN").ToList();
+            Assert.Equal(new[] { "Not_Reviewed", "*** Status in CKL and result do not match ***\r\nStatus in CKL: Open\r\nStatus in Result XML: NotAFinding\r\nFixed.", "By script." },
+                new[] { "STATUS", "FINDING_DETAILS", "COMMENTS" }.Select(n => ((string)vulns[0].Element(n)).Replace("\n", "\r\n").Replace("\r\r", "\r")));
+            Assert.Equal(new[] { "Not_Reviewed", "Not run." }, new[] { "STATUS", "FINDING_DETAILS" }.Select(n => (string)vulns[1].Element(n)));
+        });
     }
 }
