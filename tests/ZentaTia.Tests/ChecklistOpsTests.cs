@@ -46,10 +46,12 @@ namespace ZentaTia.Tests
         static void Click(Control page, string handler, EventArgs args = null) =>
             page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, args ?? EventArgs.Empty });
 
+        /// <summary>Waits for the condition; the tables it reads may be changing on the loaders' threads meanwhile.</summary>
         static async Task Until(Func<bool> done, int seconds = 60)
         {
-            for (int i = 0; i < seconds * 10 && !done(); i++) await Task.Delay(100);
-            Assert.True(done(), "timed out");
+            bool Now() { try { return done(); } catch (InvalidOperationException) { return false; } }
+            for (int i = 0; i < seconds * 10 && !Now(); i++) await Task.Delay(100);
+            Assert.True(Now(), "timed out");
         }
 
         static string NewDir()
@@ -168,7 +170,7 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        // J13: every loaded .ckl is written as a .cklb in the chosen folder and loads with the same results.
+        // J13: every loaded .ckl (or the ticked ones) is written as a .cklb in the chosen folder and loads with the same results.
         [Fact]
         public void ConvertAllToCklb() => FilesEnv.Ui(async () =>
         {
@@ -184,10 +186,16 @@ namespace ZentaTia.Tests
 
             Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = dir;
             Click(page, "ubtnConvertCKLs_Click");
+            string selectedDir = NewDir();
+            Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = selectedDir;
+            tablesCKL._dtFiles.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host1")["Select"] = true;
+            Click(page, "ubtnConvertSelected_Click");
+            await Until(() => Directory.GetFiles(selectedDir).Length == 1);
             Close(page);
 
             string cklb = Path.Combine(dir, "host1_Sample_OS_STIG_V1R2.cklb");
             Assert.Equal(new[] { cklb }, Directory.GetFiles(dir));
+            Assert.Equal(new[] { Path.Combine(selectedDir, "host1_Sample_OS_STIG_V1R2.cklb") }, Directory.GetFiles(selectedDir));
             JObject json = JObject.Parse(File.ReadAllText(cklb));
             Assert.Equal("host1", (string)json["target_data"]["host_name"]);
             Assert.Equal(new[] { "open", "not_reviewed" }, json["stigs"][0]["rules"].Select(r => (string)r["status"]));
@@ -690,6 +698,43 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "Not_Reviewed", "*** Status in CKL and result do not match ***\r\nStatus in CKL: Open\r\nStatus in Result XML: NotAFinding\r\nFixed.", "By script." },
                 new[] { "STATUS", "FINDING_DETAILS", "COMMENTS" }.Select(n => ((string)vulns[0].Element(n)).Replace("\n", "\r\n").Replace("\r\r", "\r")));
             Assert.Equal(new[] { "Not_Reviewed", "Not run." }, new[] { "STATUS", "FINDING_DETAILS" }.Select(n => (string)vulns[1].Element(n)));
+        });
+        // J19: copied into one folder, a file of two STIGs is copied once; the copies are loaded beside the originals.
+        [Fact]
+        public void CopyAllToOneFolder() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            string multi = Multi(files[0]);
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[1], multi });
+            string dir = NewDir();
+            var page = await Show<ucOrganizeCKLs>();
+
+            using (var dialogs = new Dialogs(t => "Yes"))
+            {
+                dialogs.Paths.Enqueue(dir);
+                Click(page, "ubtnCopytoFolder_Click");
+                await Until(() => dialogs.Texts.Contains("File action complete."));
+                Assert.Equal(2, dialogs.Texts.Count);
+            }
+            Close(page);
+
+            string[] copies = { dir + "/host1-Multiple_STIGs.ckl", dir + "/" + Cklb };
+            Assert.Equal(copies, Directory.GetFiles(dir).OrderBy(f => f));
+            Assert.Equal(copies.Concat(new[] { multi, files[1] }).OrderBy(f => f), Loaded());
+        });
+
+        // The checklist made from a library STIG names the STIG's file, not its path in the library.
+        [Fact]
+        public void LibraryChecklistNamesTheStigFile() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            string ckl = Path.Combine(NewDir(), "blank.ckl");
+
+            CKLfunctions.TransformCKL(Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), ckl, ChecklistActions.CreateCKL.cklXSLT());
+
+            Assert.Equal("U_Sample_OS_STIG_V1R2_Manual-xccdf.xml", XDocument.Load(ckl).Descendants("SI_DATA").Where(d => (string)d.Element("SID_NAME") == "filename").Select(d => (string)d.Element("SID_DATA")).Single());
         });
     }
 }
