@@ -49,6 +49,10 @@ namespace ZentaTia.Tests
 
         static async Task StartOnce()
         {
+            // Pages are built on the test's thread, which runs no message loop; their awaits must
+            // not be sent back to it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "ZentaTia.Tests.ScapNessus." + Process.GetCurrentProcess().Id));
             Settings.Default.ProjectFileUse = false;
             if (tablesCKL._dtCKL.Columns.Count == 0)
