@@ -153,7 +153,7 @@ namespace ZentaTia.DataLoading
                 // checklist of that host) gets Hostname written once per match, and since those
                 // plan rows share a host the last write gives the same result.
                 var results = DataTables.tablesCKL._dtCKL.AsEnumerable()
-                    .Where(w => w.Field<string>("Title") == "Assured Compliance Assessment Solution (ACAS)" &&
+                    .Where(w => w.Field<string>("Source") == "Assured Compliance Assessment Solution (ACAS)" &&
                                 w.Field<string>("Hostname") == "" &&
                                 w.Field<string>("HostMAC") != "") // Get rows with this condition
                     .Join(
@@ -176,7 +176,7 @@ namespace ZentaTia.DataLoading
                 // This pass only sees rows the MAC pass left with an empty Hostname, so a MAC
                 // match takes priority over an IP match.
                 var results = DataTables.tablesCKL._dtCKL.AsEnumerable()
-                    .Where(w => w.Field<string>("Title") == "Assured Compliance Assessment Solution (ACAS)" &&
+                    .Where(w => w.Field<string>("Source") == "Assured Compliance Assessment Solution (ACAS)" &&
                                 w.Field<string>("Hostname") == "" &&
                                 w.Field<string>("HostIP") != "") // Get rows with this condition
                     .Join(

@@ -364,7 +364,40 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
+        public async Task J35_TestPlanNamesUnnamedHostsAndDescribesScannedHosts()
+        {
+            await Start();
+            NessusRules();
+            Settings.Default.ucTestplanUpdateNessusHostname = true;
+            Settings.Default.ucOpenNessusLoadDescriptions = true;
+            await loadNessus.RemoveAllNessusFiles();
+            await new loadNessus().loadNessusAsync(new List<string> { Data("sample.nessus") });
+
+            await loadTestplan.LoadTestplanXMLFile(Data("Sample_Testplan.tpln"));
+
+            // The plan's host fill runs last, after the descriptions, and names only the findings.
+            DataRow finding = Assert.Single(AcasRows("lnx20"));
+            Assert.Equal("10.0.0.20", finding["HostIP"]);
+            Assert.Equal("", finding["Target Comment"]);
+            Assert.Equal("", tablesNessus._dtNessusScanStatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.20")["Hostname"]);
+
+            Settings.Default.NessusAddHostnamesTP = true;
+            await loadNessus.addHostNamesFromTestPlan();
+            await loadNessus.addDescriptionsFromTestPlan();
+
+            Assert.Equal("lnx20", tablesNessus._dtNessusScanStatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.20")["Hostname"]);
+            Assert.Equal("Build server", finding["Target Comment"]);
+            await loadNessus.removeTestplanCommentsNessus();
+            Assert.Equal("", finding["Target Comment"]);
+
+            Settings.Default.ucTestplanUpdateNessusHostname = false;
+            tablesTestPlan._dtTestPlan.Clear();
+            NessusRules();
+        }
+
+        [Fact]
         public async Task J36_ControlMapSetsPluginCcisAndDefaultsCoverTheRest()
+
         {
             await Start();
             NessusRules();
