@@ -704,7 +704,7 @@ namespace ZentaTia
                     // Every extracted file is opened to detect its type, and only files detected
                     // as this type are loaded.
                     var fileType = await FileActions.JSONFileTypeDetector.DetermineFileType(file);
-                    if (fileType == FileActions.JsonFileType.ProjectPlan)
+                    if (fileType == FileActions.JsonFileType.AWSInspector)
                     {
                         awsInspectorFiles.Add(file);
                     }
@@ -747,7 +747,7 @@ namespace ZentaTia
                     foreach (string file in jsonFiles)
                     {
                         var fileType = await FileActions.JSONFileTypeDetector.DetermineFileType(file);
-                        if (fileType == FileActions.JsonFileType.ProjectPlan)
+                        if (fileType == FileActions.JsonFileType.AWSInspector)
                         {
                             awsInspectorFiles.Add(file);
                         }
@@ -955,6 +955,36 @@ namespace ZentaTia
         {
             // Persists the startup choice for the recent export file at once.
             Properties.Settings.Default.APImportLoad = chkboxMRUTRexport.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUChecklists_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucFilesOpenMRUenabled = chkboxMRUChecklists.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUNessus_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucOpenNessusMRUenabled = chkboxMRUNessus.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUSCAP_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucSCAPResultMRUenabled = chkboxMRUSCAP.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRURemediationPlan_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucRemediationPlanMRUenabled = chkboxMRURemediationPlan.Checked;
+            Properties.Settings.Default.Save();
+        }
+
+        private void chkboxMRUAWSInspector_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ucAWSInspectorMRUenabled = chkboxMRUAWSInspector.Checked;
             Properties.Settings.Default.Save();
         }
     }
