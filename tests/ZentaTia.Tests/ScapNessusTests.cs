@@ -26,7 +26,10 @@ namespace ZentaTia.Tests
     /// SCAP results, the STIG, revision and SCAP libraries (issue 10) and Nessus/ACAS scans (issue 11),
     /// through the pages or the services the pages call, after the program's start-up tasks.
     /// </summary>
-    [Collection("ZentaTia program")]
+    // The program's tables are static: these tests share the collection of the other program tests
+    // so none runs beside them.
+    [Collection("Files")]
+
     public class ScapNessusTests
     {
         const string ACAS = "Assured Compliance Assessment Solution (ACAS)";
