@@ -25,7 +25,6 @@ namespace ZentaTia
     using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     public partial class ucSCAPtoCKL : BaseUserControl
-
     {
         public ucSCAPtoCKL()
         {

@@ -472,7 +472,6 @@ namespace ZentaTia
             var p = new loadSCAPresult();
             p.scaploaded += (sender, e) => { progressBarUpdater.PerformStep(); };
             await p.loadSCAPfilesAsync(files);
-
             progressBarUpdater.Reset();
             p.scaploaded -= (sender, e) => { progressBarUpdater.PerformStep(); };
             await postLoadActions();

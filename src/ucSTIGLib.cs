@@ -803,7 +803,6 @@ namespace ZentaTia
                 { "ip", hostInfo.IP },
                 { "mac", hostInfo.MAC },
                 { "fqdn", hostInfo.FQDN }
-
                 // Comments is omitted
             };
         }
@@ -1156,7 +1155,6 @@ namespace ZentaTia
         private async void ubtnDashOutdatedSTIGs_Click(object sender, EventArgs e)
         {
             var popupDash = await UltraPeekPopupDash.popupDashboard("outdatedstigstatus");
-
             popupDash.Show(sender as Infragistics.Win.Misc.UltraButton, Infragistics.Win.Peek.PeekLocation.BelowItem);
         }
 
@@ -1213,7 +1211,6 @@ namespace ZentaTia
                     // Kept for the ViewPrevious menu, which reads this list.
                     new PreviousItemsHandler("ucSTIGLibraryAutoCreatePreviousPaths").SavePreviousFile(chosenPath);
                 }
-
             }
             if (e.Button.Key == "ViewPrevious")
             {

@@ -59,7 +59,6 @@ namespace ZentaTia.DataLoading
 
 
 
-
         public static DataTable loadNessusControlXML(System.Xml.Linq.XDocument xdoc)
         {
             DataTable dataTable = new DataTable("Plugins");

@@ -202,7 +202,6 @@ namespace ZentaTia.DataLoading
             // on this same value.
             return Path.GetFileName(xccdfname);
 
-
         }
 
         private static async Task<string> getDate(XDocument xccdf, string ns)

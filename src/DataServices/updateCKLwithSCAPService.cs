@@ -174,7 +174,6 @@ namespace ZentaTia.DataServices
             // populate host information
             if (config.UpdateHostInformation)
                 editCKL.EditCKLHostValue(xdoc, updateHostValues);
-
             await UpdateSCAPCKLValues(updateValuesList, xdoc, config);
             CKLfunctions.SaveCKL(xdoc, cklToUpdate);
             return cklToUpdate;
@@ -223,7 +222,6 @@ namespace ZentaTia.DataServices
             // populate host information
             if (config.UpdateHostInformation)
                 await UpdateSCAPCKLBHostValues(updateHostValues, jsonObj);
-
 
             await UpdateSCAPCKLBValues(updateValuesList, jsonObj, config);
 

@@ -29,7 +29,6 @@ namespace ZentaTia.Tests
     // The program's tables are static: these tests share the collection of the other program tests
     // so none runs beside them.
     [Collection("Files")]
-
     public class ScapNessusTests
     {
         const string ACAS = "Assured Compliance Assessment Solution (ACAS)";
@@ -55,7 +54,6 @@ namespace ZentaTia.Tests
             // Pages are built on the test's thread, which runs no message loop; their awaits must
             // not be sent back to it.
             WindowsFormsSynchronizationContext.AutoInstall = false;
-
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "ZentaTia.Tests.ScapNessus." + Process.GetCurrentProcess().Id));
             Settings.Default.ProjectFileUse = false;
             if (tablesCKL._dtCKL.Columns.Count == 0)
@@ -392,7 +390,6 @@ namespace ZentaTia.Tests
             Assert.Equal("Build server", finding["Target Comment"]);
             await loadNessus.removeTestplanCommentsNessus();
             Assert.Equal("", finding["Target Comment"]);
-
             Settings.Default.ucTestplanUpdateNessusHostname = false;
             tablesTestPlan._dtTestPlan.Clear();
             NessusRules();

@@ -688,7 +688,6 @@ namespace ZentaTia.Pages.Files
             tableLayoutPanel1.ColumnCount = 2;
             tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 71.29186F));
             tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(SizeType.Percent, 28.70813F));
-
             tableLayoutPanel1.Controls.Add(flowLayoutPanel3, 1, 0);
             tableLayoutPanel1.Controls.Add(flowLayoutPanel4, 0, 0);
             tableLayoutPanel1.Dock = DockStyle.Top;
