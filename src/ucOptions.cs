@@ -61,7 +61,7 @@ namespace ZentaTia
             AddText("eMASS URL", () => Settings.Default.POAMurl, v => Settings.Default.POAMurl = v, false);
             AddText("eMASS API user ID", () => Settings.Default.APIuserid, v => Settings.Default.APIuserid = v, false);
             AddText("eMASS API key", () => Settings.Default.APIkey, v => Settings.Default.APIkey = v, true);
-            AddText("Columns hidden in the eMASS POA&M checklist view (comma separated)",
+            AddText("Columns hidden in the eMASS POA&&M checklist view (comma separated)",
                 () => string.Join(", ", Settings.Default.HiddenColeMASSPOAMChecklist.Cast<string>()),
                 v =>
                 {

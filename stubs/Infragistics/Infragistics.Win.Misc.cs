@@ -25,6 +25,8 @@ namespace Infragistics.Win.Misc
             return a;
         }
         internal static Color Back(AppearanceBase a, Color c) => a != null && !a.BackColor.IsEmpty ? a.BackColor : c;
+        // A text box cannot be see-through; a transparent back colour shows the colour behind the editor instead.
+        internal static Color Solid(Color c, Control behind) => c.A == 255 ? c : behind?.Parent != null ? Solid(behind.Parent.BackColor, behind.Parent) : SystemColors.Window;
         internal static Color Fore(AppearanceBase a, Color c) => a != null && !a.ForeColor.IsEmpty ? a.ForeColor : c;
         internal static Color Border(AppearanceBase a, Color c) => a != null && !a.BorderColor.IsEmpty ? a.BorderColor : c;
         internal static Image Image(AppearanceBase a) => a?.Image as Image;

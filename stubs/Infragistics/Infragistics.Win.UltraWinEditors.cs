@@ -65,7 +65,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected TextEditorControlBase()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             base.BackColor = SystemColors.Window;
             ButtonsLeft = new EditorButtonsCollection(this);
             ButtonsRight = new EditorButtonsCollection(this);
@@ -122,7 +122,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void SyncLooks()
         {
-            Color back = Looks.Back(appearance, BackColor), fore = Looks.Fore(appearance, ForeColor);
+            Color back = Looks.Solid(Looks.Back(appearance, BackColor), this), fore = Looks.Fore(appearance, ForeColor);
             if (Box.BackColor != back) Box.BackColor = nullLabel.BackColor = back;
             if (Box.ForeColor != fore) Box.ForeColor = fore;
             ContentAlignment al = Looks.Align(appearance, ContentAlignment.MiddleLeft);
@@ -368,7 +368,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         void SyncLooks()
         {
-            Color back = Looks.Back(appearance, SystemColors.Window), fore = Looks.Fore(appearance, SystemColors.WindowText);
+            Color back = Looks.Solid(Looks.Back(appearance, SystemColors.Window), this), fore = Looks.Fore(appearance, SystemColors.WindowText);
             if (box.BackColor != back) box.BackColor = back;
             if (box.ForeColor != fore) box.ForeColor = fore;
         }

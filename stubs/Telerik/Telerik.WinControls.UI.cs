@@ -73,11 +73,14 @@ namespace Telerik.WinControls.UI
                 page.Button.Text = nav.IsCollapsed ? page.Text.Substring(0, Math.Min(2, page.Text.Length)) : new string(' ', page.Indent * 3) + page.Text;
                 page.Button.Font = new Font(Font, page == selected ? FontStyle.Bold : FontStyle.Regular);
                 page.Button.ForeColor = ForeColor;
-                page.Button.Width = pane.ClientSize.Width - 4;
+                page.Button.Width = ItemWidth;
             }
             hamburger.ForeColor = ForeColor;
-            hamburger.Width = pane.ClientSize.Width - 4;
+            hamburger.Width = ItemWidth;
         }
+
+        // Room is left for the pane's vertical scroll bar, so the items never need a horizontal one.
+        private int ItemWidth => Math.Max(0, pane.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 6);
 
         private void LayoutPages()
         {
