@@ -520,11 +520,13 @@ namespace Infragistics.Win.Misc
                 int cy = anchor.StartsWith("Top") ? cell.Y : anchor.StartsWith("Bottom") ? cell.Bottom - ch : cell.Y + (cell.Height - ch) / 2;
                 c.SetBounds(cx, cy, cw, ch);
             }
-            if (AutoSize)
+            // A panel docked to fill takes its parent's size whatever it would like, as WinForms docking does.
+            if (AutoSize && Dock != DockStyle.Fill)
             {
                 Size p = GetPreferredSize(Size.Empty);
                 if (AutoSizeMode == AutoSizeMode.GrowOnly) p = new Size(Math.Max(p.Width, Width), Math.Max(p.Height, Height));
                 if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) p.Width = Width;
+                if (Dock == DockStyle.Left || Dock == DockStyle.Right) p.Height = Height;
                 if (p != Size) Size = p;
             }
         }
