@@ -25,6 +25,8 @@ namespace Infragistics.Win.Misc
             return a;
         }
         internal static Color Back(AppearanceBase a, Color c) => a != null && !a.BackColor.IsEmpty ? a.BackColor : c;
+        // A text box cannot be see-through; a transparent back colour shows the colour behind the editor instead.
+        internal static Color Solid(Color c, Control behind) => c.A == 255 ? c : behind?.Parent != null ? Solid(behind.Parent.BackColor, behind.Parent) : SystemColors.Window;
         internal static Color Fore(AppearanceBase a, Color c) => a != null && !a.ForeColor.IsEmpty ? a.ForeColor : c;
         internal static Color Border(AppearanceBase a, Color c) => a != null && !a.BorderColor.IsEmpty ? a.BorderColor : c;
         internal static Image Image(AppearanceBase a) => a?.Image as Image;
@@ -518,11 +520,13 @@ namespace Infragistics.Win.Misc
                 int cy = anchor.StartsWith("Top") ? cell.Y : anchor.StartsWith("Bottom") ? cell.Bottom - ch : cell.Y + (cell.Height - ch) / 2;
                 c.SetBounds(cx, cy, cw, ch);
             }
-            if (AutoSize)
+            // A panel docked to fill takes its parent's size whatever it would like, as WinForms docking does.
+            if (AutoSize && Dock != DockStyle.Fill)
             {
                 Size p = GetPreferredSize(Size.Empty);
                 if (AutoSizeMode == AutoSizeMode.GrowOnly) p = new Size(Math.Max(p.Width, Width), Math.Max(p.Height, Height));
                 if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) p.Width = Width;
+                if (Dock == DockStyle.Left || Dock == DockStyle.Right) p.Height = Height;
                 if (p != Size) Size = p;
             }
         }
