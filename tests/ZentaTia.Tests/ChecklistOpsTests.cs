@@ -149,12 +149,14 @@ namespace ZentaTia.Tests
             Settings.Default.ucUpdateCKLverFiletype = "original";
         }
 
-        /// <summary>The sheet page with the CSV of results loaded through its Load button.</summary>
+        /// <summary>The sheet page with the CSV of results loaded through its Load button (Run is enabled once the rows are
+        /// matched, after the STIG library has been read).</summary>
         static async Task<ucUpdateCKLwithExcel> SheetPage(string csvText, string mode)
         {
             string csv = Path.Combine(NewDir(), "results.csv");
             File.WriteAllText(csv, csvText);
             var page = await Show<ucUpdateCKLwithExcel>();
+            await Until(() => Get<bool>(page, "loaded"));
             Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboMode").Value = mode;
             Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboHostSource").Value = "Column";
             using (var dialogs = new Dialogs())
@@ -587,6 +589,7 @@ namespace ZentaTia.Tests
                 Assert.Equal("Tick Update Status, Update Finding Details or Update Comments.", dialogs.Texts.Single());
                 Get<CheckBox>(page, "chkboxUpdateStatus").Checked = true;
                 Get<CheckBox>(page, "chkboxUpdateDetails").Checked = true;
+                await Until(() => Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnRun").Enabled);
                 Click(page, "ubtnRun_Click");
                 await Until(() => dialogs.Texts.Count == 3);
                 Assert.StartsWith("Updated 1 checklists (1 rules).", dialogs.Texts[2]);
@@ -615,8 +618,10 @@ namespace ZentaTia.Tests
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
+                await Until(() => Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnRun").Enabled);
                 Click(page, "ubtnRun_Click");
                 await Until(() => tablesCKL._dtFiles.Rows.Count == 1);
+                Assert.StartsWith("Create 1 checklists from 2 rows in", dialogs.Texts[0]);
                 Assert.StartsWith("Created 1 checklists (2 rules).", dialogs.Texts[1]);
             }
             Close(page);

@@ -39,8 +39,12 @@ namespace ZentaTia.Tests
         /// <summary>The sample STIG in the STIG library, as the library page adds it (once: the library deletes a second copy).</summary>
         public static async Task LibraryHasSampleStig()
         {
-            if (tablesSTIGLibrary._dtSTIGS.AsEnumerable().Any(r => r.Field<string>("STIGID") == "Sample_OS_STIG")) return;
             string stig = Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml");
+            // Other tests may remove it, or move the library to another data folder, leaving its row behind.
+            var rows = tablesSTIGLibrary._dtSTIGS.AsEnumerable().Where(r => r.Field<string>("Filename") == Path.GetFileName(stig)).ToList();
+            if (rows.Count > 0 && File.Exists(stig)) return;
+            rows.ForEach(r => tablesSTIGLibrary._dtSTIGS.Rows.Remove(r));
+            Directory.CreateDirectory(Path.GetDirectoryName(stig));
             File.Copy(Path.Combine(Here(), "Data", "Checklists", "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), stig, true);
             await new loadSTIGlibrary().LoadLibraryFilesAsync(new[] { stig });
         }
