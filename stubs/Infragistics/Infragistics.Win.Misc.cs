@@ -243,6 +243,25 @@ namespace Infragistics.Win.Misc
     public partial class UltraPanelClientArea : Panel
     {
         internal UltraPanelClientArea() { }
+
+        // Mono's scroll-bar recalculation throws for some sizes of a scrolling panel; the panel then keeps its last scroll bars.
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            try { base.OnLayout(levent); }
+            catch (ArgumentOutOfRangeException) { }
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            try { base.OnSizeChanged(e); }
+            catch (ArgumentOutOfRangeException) { }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            try { base.OnVisibleChanged(e); }
+            catch (ArgumentOutOfRangeException) { }
+        }
     }
 
     /// <summary>A panel whose children live in <see cref="ClientArea"/>, which fills it.</summary>

@@ -152,7 +152,7 @@ namespace Infragistics.Win.UltraWinEditors
             Color back = Looks.Back(appearance, BackColor);
             using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, ClientRectangle);
             if (HasBorder) Looks.Frame(e.Graphics, ClientRectangle, Looks.Border(appearance, SystemColors.ControlDark));
-            if (Box.BackColor != back) BeginInvoke(new MethodInvoker(SyncLooks));
+            if (Box.BackColor != Looks.Solid(back, this)) BeginInvoke(new MethodInvoker(SyncLooks));
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
