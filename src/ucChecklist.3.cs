@@ -61,10 +61,10 @@ namespace ZentaTia
                 .Select(s => new
                 {
                     hostname = s.Field<string>("hostname"),
-                    tcomment = s.Field<string?>("tcomment"),
+                    tcomment = s.Field<string?>("Target Comment"),
                     status = s.Field<string?>("status") == null ? "Not_Reviewed" : s.Field<string>("status"),
-                    details = s.Field<string?>("details"),
-                    comments = s.Field<string?>("comments"),
+                    details = s.Field<string?>("Finding Details"),
+                    comments = s.Field<string?>("Finding Comments"),
                      //these are hidden since they're used for filtering prior to aggregation
                     vulnid = s.Field<string>("VulnID"),
                     filename = s.Field<string>("filename"),
