@@ -360,15 +360,18 @@ namespace ZentaTia
             var ckls = new ConcurrentBag<string>();
             Parallel.ForEach(dtUndo.AsEnumerable(), r =>
             {
-                var source = r.Field<string>("Source");
-                var hostname = r.Field<string>("Hostname");
-                var formattedhostname = r.Field<string>("Web Site or DB Instance") == "" ? hostname : hostname + "(" + r.Field<string>("Web Site or DB Instance") + ")";
                 var filename = r.Field<string>("Filename");
                 ckls.Add(filename);
             });
 
-            // The listed checklists are removed first and then loaded again from their files,
-            // which drops the in-memory status changes.
+            // The values saved before the edit are written back into each file.
+            foreach (DataRow r in dtUndo.Rows)
+            {
+                await new DataEdits.editService().EditCKL(r.Field<string>("Filename"), r.Field<string>("RuleID"), new System.Collections.Generic.Dictionary<string, string>
+                    { { "status", r.Field<string>("Status") }, { "details", r.Field<string>("Finding Details") }, { "comments", r.Field<string>("Comments") } }, DataEdits.editService.UpdateType.Replace);
+            }
+
+            // The listed checklists are removed first and then loaded again from their files.
             await DataLoading.loadCKLs.RemoveMultipleCKLs(ckls);
             
             var loadCKLs = new DataLoading.loadCKLs();
@@ -382,7 +385,7 @@ namespace ZentaTia
 
             // Every row for these files and this RuleID gets one shared status, taken from the
             // first file group. If nothing matched, that status is null.
-            foreach (DataRow row in dtVulns.AsEnumerable().Where(r => ckls.Contains(r.Field<string>("Filename"))).ToList().Where(r => r.Field<string>("RuleID") == arow).ToList())
+            foreach (DataRow row in dtVulns.AsEnumerable().Where(r => r.Field<string>("RuleID") == arow).ToList())
             {
                 row.SetField("Status", stat);
             }
