@@ -36,6 +36,54 @@ namespace ZentaTia.Tests
             await loadCKLs.ClearAllCKLDatatables();
         }
 
+        static Form1 main;
+
+        /// <summary>
+        /// The main window as the program builds it after the start-up tasks (one for the run, as the program has one), shown.
+        /// </summary>
+        public static async Task<Form1> MainWindow()
+        {
+            await Start();
+            if (main == null)
+            {
+                main = new Form1();
+                main.Show();
+            }
+            return main;
+        }
+
+        /// <summary>Shows the page of the route and returns its screen.</summary>
+        public static async Task<T> Page<T>(Form1 form, string route) where T : Control
+        {
+            if (!form.ShowPage(route)) throw new InvalidOperationException("no page " + route);
+            await Task.Delay(200);
+            return Find<T>(form).Single();
+        }
+
+        public static IEnumerable<T> Find<T>(Control root) where T : Control
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is T t) yield return t;
+                foreach (T inner in Find<T>(c)) yield return inner;
+            }
+        }
+
+        /// <summary>A control of the page by its designer name.</summary>
+        public static T Get<T>(Control page, string name) where T : Control => (T)page.Controls.Find(name, true).Single();
+
+        /// <summary>Calls a handler of the page as its control would.</summary>
+        public static object Call(object page, string method, params object[] args) =>
+            page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Invoke(page, args);
+
+        /// <summary>Lets the message loop run until the condition holds (the pages finish their work in async handlers).</summary>
+        public static async Task Until(Func<bool> condition, int seconds = 30)
+        {
+            for (int i = 0; i < seconds * 20 && !condition(); i++)
+                await Task.Delay(50);
+            if (!condition()) throw new TimeoutException("condition not reached");
+        }
+
         /// <summary>The sample STIG in the STIG library, as the library page adds it (once: the library deletes a second copy).</summary>
         public static async Task LibraryHasSampleStig()
         {
@@ -81,6 +129,12 @@ namespace ZentaTia.Tests
                     thread.SetApartmentState(ApartmentState.STA);
                     thread.Start();
                     ready.Wait();
+                    // The windows are closed and the loop ended before the test domain unloads.
+                    AppDomain.CurrentDomain.DomainUnload += (s, e) => ui.Send(_ =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                        Application.ExitThread();
+                    }, null);
                 }
             }
             var done = new TaskCompletionSource<bool>();

@@ -17,7 +17,7 @@ using ZentaTia.Properties;
 
 namespace ZentaTia.Tests
 {
-    [Collection("Files")]
+    [Collection("ZentaTia program")]
     public class FilesTests
     {
         const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
