@@ -66,5 +66,216 @@ namespace ZentaTia.Tests
             await FilesEnv.Until(() => (string)Rule(files[1], "SV-1002r1_rule")["comments"] == "");
             Assert.Equal("open", (string)Rule(files[1], "SV-1002r1_rule")["status"]);
         });
+
+        // J10: the status picked from the rule list's menu is set for the selected rules in every loaded checklist.
+        [Fact]
+        public void StatusOfSelectedRulesInEveryChecklist() => FilesEnv.Ui(async () =>
+        {
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1001r2_rule");
+            foreach (UltraGridRow r in vulns.Rows) r.Selected = true;
+
+            FilesEnv.Call(page, "menuItemClick", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Set Status Not Applicable")));
+
+            await FilesEnv.Until(() => vulns.Rows.Cast<UltraGridRow>().All(r => (string)r.Cells["Status"].Value == "Not_Applicable"));
+            foreach (string rule in new[] { "SV-1001r2_rule", "SV-1002r1_rule" })
+            {
+                Assert.Equal("Not_Applicable", (string)Vuln(files[0], rule).Element("STATUS"));
+                Assert.Equal("not_applicable", (string)Rule(files[1], rule)["status"]);
+            }
+        });
+
+        // J11: with no POA&M loaded the POA&M button gets the program's message.
+        [Fact]
+        public void PoamLookupWithoutPoam() => FilesEnv.Ui(async () =>
+        {
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1001r2_rule");
+            tablesPOAM._dtpoam.Clear();
+            using (var dialogs = new Dialogs())
+            {
+                FilesEnv.Call(page, "ubtnViewPOAM_Click", null, EventArgs.Empty);
+                Assert.StartsWith("No eMASS POA&M loaded.", dialogs.Texts.Single());
+            }
+        });
+
+        static string Loaded(string fileName) => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
+
+        // J26: host information edited in the host grid is written into the checklist and the file is renamed after it.
+        [Fact]
+        public void HostInformationEditRenamesTheFile() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugHostInfo");
+
+            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
+            row.Cells["Hostname"].Value = "web02";
+            row.Cells["Site"].Value = "shop";
+            row.Update();
+
+            string renamed = Path.Combine(Path.GetDirectoryName(files[1]), "web02(shop)_Sample_OS_STIG_V1R2.cklb");
+            await FilesEnv.Until(() => File.Exists(renamed) && Loaded(Path.GetFileName(renamed)) != null);
+            Assert.False(File.Exists(files[1]));
+            JToken target = JObject.Parse(File.ReadAllText(renamed))["target_data"];
+            Assert.Equal("web02", (string)target["host_name"]);
+            Assert.Equal("shop", (string)target["web_db_site"]);
+        });
+
+        // J18: a single checklist is renamed; characters a file name cannot hold are dropped.
+        [Fact]
+        public void RenameOneChecklist() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(files);
+            var popup = new PopupRenameFile(files[0]);
+            popup.Show();
+            FilesEnv.Get<TextBox>(popup, "txtboxFilename").Text = "renamed/host1";
+
+            FilesEnv.Call(popup, "ubtnSave_Click", null, EventArgs.Empty);
+
+            await FilesEnv.Until(() => popup.IsDisposed);
+            Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(files[0]), "renamedhost1.ckl")));
+            Assert.NotNull(Loaded("renamedhost1.ckl"));
+            Assert.Null(Loaded(Ckl));
+        });
+
+        // J27: the bulk clean-ups of the host page: FQDN out of host names, a target comment for all, ticked values removed.
+        [Fact]
+        public void BulkHostInformationCleanUps() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<HOST_NAME>host1</HOST_NAME>", "<HOST_NAME>host1.example.com</HOST_NAME>"));
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
+
+            using (var dialogs = new Dialogs())
+            {
+                FilesEnv.Call(page, "ubtnRemoveFQDN_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Contains("All ckls have FQDN removed from hostname"));
+            }
+            Assert.Equal("host1", (string)XDocument.Load(files[0]).Root.Element("ASSET").Element("HOST_NAME"));
+
+            using (var dialogs = new Dialogs())
+            {
+                var comment = new PopupHostInfoAddComment();
+                comment.Show();
+                FilesEnv.Get<TextBox>(comment, "txtboxComment").Text = "Lab rack 4";
+                FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(comment, "ubtnUpdate").PerformClick();
+                await FilesEnv.Until(() => comment.IsDisposed);
+
+                var remove = new PopupHostInfoRemove();
+                remove.Show();
+                FilesEnv.Get<CheckBox>(remove, "chkboxIP").Checked = true;
+                FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(remove, "ubtnRemove").PerformClick();
+                await FilesEnv.Until(() => remove.IsDisposed);
+            }
+            XElement asset = XDocument.Load(files[0]).Root.Element("ASSET");
+            JToken target = JObject.Parse(File.ReadAllText(files[1]))["target_data"];
+            Assert.Equal(new[] { "Lab rack 4", "Lab rack 4" }, new[] { (string)asset.Element("TARGET_COMMENT"), (string)target["comments"] });
+            Assert.Equal(new[] { "", "" }, new[] { (string)asset.Element("HOST_IP"), (string)target["ip_address"] });
+            Assert.Equal("00:11:22:33:44:55", (string)asset.Element("HOST_MAC"));
+            Assert.All(tablesCKL._dtHostInfo.AsEnumerable(), r => Assert.Equal("Lab rack 4", r.Field<string>("Target Comment")));
+        });
+
+        // J28: the keyword typed on the query page lists the matching findings.
+        [Fact]
+        public void QueryPageFindsKeyword() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var page = await FilesEnv.Page<ucQuery>(form, "Query");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
+
+            page.Controls.Find("ufteFilter", true).Single().Text = "\"not required\"";
+
+            await FilesEnv.Until(() => grid.Rows.Count == 1);
+            Assert.Equal("host1", grid.Rows[0].Cells["Hostname"].Value);
+            Assert.Equal("SV-1001r2_rule", grid.Rows[0].Cells["RuleID"].Value);
+        });
+
+        // J29: Replace All on the findings the query page shows rewrites the text in every checklist.
+        [Fact]
+        public void FindAndReplaceAllFromQueryPage() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucQuery>(form, "Query");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
+            page.Controls.Find("ufteFilter", true).Single().Text = "required";
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
+
+            var dialogs = new Dialogs();
+            async Task Drive()
+            {
+                await FilesEnv.Until(() => Application.OpenForms.OfType<PopupFindReplace>().Any());
+                var popup = Application.OpenForms.OfType<PopupFindReplace>().Single();
+                FilesEnv.Call(popup, "ubtnReplaceAll_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Contains("Choose a CKL field to find and replace on in the drop down."));
+                FilesEnv.Get<UltraCombo>(popup, "ultraCombo1").Value = "Finding Details";
+                FilesEnv.Get<TextBox>(popup, "txtboxFind").Text = "required";
+                FilesEnv.Get<TextBox>(popup, "txtboxReplace").Text = "enforced";
+                FilesEnv.Call(popup, "ubtnReplaceAll_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Contains("All items were updated."));
+                popup.Close();
+            }
+            Task driver = Drive();
+            FilesEnv.Call(page, "ubtnFindReplace_Click", null, EventArgs.Empty);
+            await driver;
+            dialogs.Dispose();
+
+            Assert.Equal("Passwords are not enforced.", (string)Vuln(files[0], "SV-1001r2_rule").Element("FINDING_DETAILS"));
+            Assert.Equal("Passwords are enforced.", (string)Rule(files[1], "SV-1001r2_rule")["finding_details"]);
+            await FilesEnv.Until(() => tablesCKL._dtCKL.AsEnumerable().Count(r => (r.Field<string>("Finding Details") ?? "").Contains("enforced")) == 2);
+        });
+
+        // J30: all findings on the analyze page, grouped by rule, and a saved view brings the grouping back.
+        [Fact]
+        public void AnalyzeGroupsAndSavedViewRestoresIt() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var page = await FilesEnv.Page<ucAnalyze>(form, "Analyze");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugAnalyze");
+            var group = FilesEnv.Get<CheckBox>(page, "chkboxGroup");
+            await FilesEnv.Until(() => grid.Rows.Count == 4);
+
+            group.Checked = true;
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
+
+            // Save View writes the layout and then the two check boxes into it.
+            string view = Path.Combine(Path.GetDirectoryName(FilesEnv.Copy(Ckl)[0]), "view.xml");
+            grid.DisplayLayout.SaveAsXml(view);
+            Grid_Functions.UltraGridViewStateWriter.AnalyzeViewWriteCheckBoxState(view, group.Checked, false);
+            group.Checked = false;
+            await FilesEnv.Until(() => grid.Rows.Count == 4);
+
+            await (Task)FilesEnv.Call(page, "LoadView", view);
+
+            Assert.True(group.Checked);
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(view, Properties.Settings.Default.ucAnalyzeViewPreviousFiles[0]);
+        });
+
+        // J31: the severity overrides are listed and Remove All clears them in the files.
+        [Fact]
+        public void SeverityOverridesListedAndRemoved() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<SEVERITY_OVERRIDE></SEVERITY_OVERRIDE>", "<SEVERITY_OVERRIDE>low</SEVERITY_OVERRIDE>"));
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucSevOverride>(form, "SeverityOverrides");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugSevOverride");
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
+
+            FilesEnv.Call(page, "ubtnRemoveAll_Click", null, EventArgs.Empty);
+
+            await FilesEnv.Until(() => grid.Rows.Count == 0);
+            Assert.All(XDocument.Load(files[0]).Descendants("SEVERITY_OVERRIDE"), e => Assert.Equal("", e.Value));
+        });
     }
 }
