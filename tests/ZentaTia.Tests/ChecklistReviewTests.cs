@@ -277,5 +277,44 @@ namespace ZentaTia.Tests
             await FilesEnv.Until(() => grid.Rows.Count == 0);
             Assert.All(XDocument.Load(files[0]).Descendants("SEVERITY_OVERRIDE"), e => Assert.Equal("", e.Value));
         });
+
+        // J12: the scan output of a plugin traced to the rule is shown for the host and copied into its checklist.
+        [Fact]
+        public void AcasOutputIsCopiedIntoTheChecklist() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, "host1.nessus");
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace(">V-1002<", ">V-220707<"));
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[0] });
+            await new loadNessus().loadNessusAsync(new List<string> { files[1] });
+            try
+            {
+                var page = await FilesEnv.Page<ucChecklist>(form, "Checklist");
+                var vulns = FilesEnv.Get<UltraGrid>(page, "ugVulns");
+                vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1002r1_rule").Activate();
+                await FilesEnv.Until(() => page.Controls.Find("ubtnViewAcas", true).Single().Visible);
+                Properties.Settings.Default.PopupACASdetails = true;
+                Properties.Settings.Default.PopupACASreplace = true;
+
+                async Task Copy()
+                {
+                    await FilesEnv.Until(() => Application.OpenForms.OfType<PopupACAS>().Any());
+                    var popup = Application.OpenForms.OfType<PopupACAS>().Single();
+                    var grid = FilesEnv.Get<UltraGrid>(popup, "ultraGrid1");
+                    UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single();
+                    Assert.Equal("host1", row.Cells["Hostname"].Value);
+                    FilesEnv.Call(popup, "ultraGrid1_ClickCellButton", grid, new CellEventArgs { Cell = row.Cells["Copy"] });
+                    await FilesEnv.Until(() => (string)Vuln(files[0], "SV-1002r1_rule").Element("FINDING_DETAILS") == "Sample AV is installed.");
+                    popup.Close();
+                }
+                Task copy = Copy();
+                FilesEnv.Call(page, "ubtnViewAcas_Click", null, EventArgs.Empty);
+                await copy;
+            }
+            finally
+            {
+                await loadNessus.RemoveAllNessusFiles();
+            }
+        });
     }
 }

@@ -13,6 +13,8 @@ using ZentaTia.DataServices;
 using ZentaTia.DataStatus;
 using ZentaTia.DataTables;
 using ZentaTia.FileActions;
+using ZentaTia.Grid_Functions;
+using Infragistics.Win.UltraWinGrid;
 using ZentaTia.Properties;
 
 namespace ZentaTia.Tests
@@ -97,21 +99,22 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J5: of two versions of the same checklist the older one is unloaded; the file stays on disk.
+        // J5: of two versions of the same checklist the page's Remove Older Versions unloads the older one; the file stays on disk.
         [Fact]
         public void OlderVersionIsRemoved() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFilesOpen>(form, "Files");
             var files = FilesEnv.Copy(Ckl);
             string older = Path.Combine(Path.GetDirectoryName(files[0]), "host1_Sample_OS_STIG_V1R1.ckl");
             File.WriteAllText(older, File.ReadAllText(files[0]).Replace("Release: 2 Benchmark", "Release: 1 Benchmark"));
-            await new loadCKLs().loadCKLsAsync(new List<string> { files[0], older });
+            await page.openCKLs(new List<string> { files[0], older });
+            Assert.True(FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnRemoveDuplicates").Visible);
 
-            var dupes = await new StatusCKL().duplicateCKL();
-            await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(dupes));
+            FilesEnv.Call(page, "ubtnRemoveDuplicates_Click", null, EventArgs.Empty);
 
-            Assert.Equal(new[] { older }, dupes);
-            Assert.Equal(files[0], tablesCKL._dtFiles.AsEnumerable().Single().Field<string>("Filename/Path"));
+            await FilesEnv.Until(() => tablesCKL._dtFiles.Rows.Count == 1);
+            Assert.Equal(files[0], LoadedFiles().Single());
             Assert.True(File.Exists(older));
         });
 
@@ -131,26 +134,151 @@ namespace ZentaTia.Tests
             Assert.True(File.Exists(zip));
         }
 
-        // J6: a checklist whose rule text is blank is rebuilt from the matching library STIG and keeps its results.
+        // J6: a checklist whose rule text is blank is offered for repair after loading; Yes rebuilds it from the library STIG and keeps its results.
         [Fact]
         public void BlankRuleTextIsRepairedFromLibrary() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            Form1 form = await FilesEnv.MainWindow();
             await FilesEnv.LibraryHasSampleStig();
+            var page = await FilesEnv.Page<ucFilesOpen>(form, "Files");
             var files = FilesEnv.Copy(Ckl);
             File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("Passwords keep accounts safe.", ""));
-            var l = new loadCKLs();
-            await l.loadCKLsAsync(files);
+            Settings.Default.BlankCKLFieldShowWarning = true;
 
-            var blank = (await l.GetCKLswithBlankFields()).ToList();
-            object found = blank.Single();
-            Assert.Equal("Yes", found.GetType().GetProperty("STIGAvailableInLibrary").GetValue(found));
-            await l.CleanUpBlankFields(blank);
+            async Task Answer()
+            {
+                await FilesEnv.Until(() => Application.OpenForms.OfType<PopupCKLBlankFields>().Any());
+                var popup = Application.OpenForms.OfType<PopupCKLBlankFields>().Single();
+                Assert.Equal("Yes", ((DataTable)FilesEnv.Get<UltraGrid>(popup, "ultraGrid1").DataSource).Rows[0]["STIG Available In Library"]);
+                FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(popup, "ubtnYes").PerformClick();
+            }
+            Task answer = Answer();
+            await page.openCKLs(files);
+            await answer;
 
             var row = tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("RuleID") == "SV-1001r2_rule");
             Assert.Equal("Passwords keep accounts safe.", row.Field<string>("Discussion"));
             Assert.Equal("Open", row.Field<string>("Status"));
             Assert.Equal("Passwords are not required.", row.Field<string>("Finding Details"));
         });
+
+        static string[] LoadedFiles() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).ToArray();
+
+        static DragEventArgs Drop(params string[] paths) =>
+            new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+
+        // J4: a zip and a broken file dropped on the checklist files page: the zip's checklists load beside it, the broken file is listed,
+        // and the ticked row is removed.
+        [Fact]
+        public void DropAndRemoveOnChecklistFilesPage() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFilesOpen>(form, "Files");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugFiles");
+            string zip = FilesEnv.Copy("checklists.zip")[0];
+            string bad = Path.Combine(Path.GetDirectoryName(zip), "broken.ckl");
+            File.WriteAllText(bad, "this is not a checklist");
+
+            ((DragDropHandler)page.GetType().GetField("dragDropHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page))
+                .UltraGrid_DragDrop(grid, Drop(zip, bad));
+
+            await FilesEnv.Until(() => grid.Rows.Count == 2 && Application.OpenForms.OfType<PopupGrid>().Any());
+            PopupGrid popup = Application.OpenForms.OfType<PopupGrid>().Single();
+            Assert.Equal("Files Could Not Be Loaded", popup.Text);
+            Assert.Equal(bad, ((DataTable)FilesEnv.Get<UltraGrid>(popup, "ultraGrid1").DataSource).Rows[0]["Filename"]);
+            popup.Close();
+            Assert.Equal(new[] { Path.Combine(Path.GetDirectoryName(zip), "checklists", Ckl), Path.Combine(Path.GetDirectoryName(zip), "checklists", "inner", Cklb) }, LoadedFiles().OrderBy(f => f));
+
+            grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host1").Cells["Select"].Value = true;
+            await (Task)FilesEnv.Call(page, "RemoveSelected_Click", null, EventArgs.Empty);
+
+            Assert.Equal("host2", grid.Rows.Cast<UltraGridRow>().Single().Cells["Hostname"].Text);
+            Assert.DoesNotContain(LoadedFiles().Single(), new[] { Path.Combine(Path.GetDirectoryName(zip), "checklists", Ckl) });
+        });
+
+        // J2: a folder dropped on the all-files page loads every checklist under it; Unload All empties the tables.
+        [Fact]
+        public void FolderDropAndUnloadAll() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            string folder = Path.GetDirectoryName(files[0]);
+            Directory.CreateDirectory(Path.Combine(folder, "sub"));
+            File.Move(files[1], Path.Combine(folder, "sub", Cklb));
+            File.WriteAllText(Path.Combine(folder, "notes.txt"), "not a checklist");
+
+            FilesEnv.Call(page, "DragDropEvent", page, Drop(folder));
+
+            await FilesEnv.Until(() => tablesCKL._dtFiles.Rows.Count == 2);
+            Assert.Equal(new[] { "host1", "host2" }, tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Hostname")).OrderBy(h => h));
+            Assert.Equal(folder, Settings.Default.ucFilesPreviousFolders[0]);
+
+            FilesEnv.Call(page, "ubtnUnloadAll_Click", null, EventArgs.Empty);
+            await FilesEnv.Until(() => tablesCKL._dtFiles.Rows.Count == 0);
+            Assert.Empty(tablesCKL._dtCKL.Rows);
+        });
+
+        // J1: turning the project file on with no project file selected asks first; Cancel leaves it off.
+        [Fact]
+        public void ProjectFileNeedsAFile() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
+            var use = FilesEnv.Get<CheckBox>(page, "chkboxUseProjectFile");
+            using (var dialogs = new Dialogs(t => "Cancel"))
+            {
+                use.Checked = true;
+                await FilesEnv.Until(() => dialogs.Texts.Any() && !use.Checked);
+                Assert.StartsWith("There is no project file currently selected.", dialogs.Texts[0]);
+            }
+            Assert.False(Settings.Default.ProjectFileUse);
+        });
+
+        // J7: Yes on the reload popup loads the last session's checklists; No clears the recent lists and the reload flags.
+        [Fact]
+        public void ReloadLastSession() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            Settings.Default.ucFilesOpenMRUenabled = true;
+            Settings.Default.ucFilesOpenMRUlist = new System.Collections.Specialized.StringCollection();
+            Settings.Default.ucFilesOpenMRUlist.AddRange(files.ToArray());
+
+            var yes = new PopupMRU();
+            yes.Show();
+            FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(yes, "ubtnYes").PerformClick();
+            await FilesEnv.Until(() => yes.IsDisposed);
+            Assert.True(yes.UserSelection);
+            Assert.Equal(files.OrderBy(f => f), LoadedFiles().OrderBy(f => f));
+
+            var no = new PopupMRU();
+            no.Show();
+            FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(no, "ubtnNo").PerformClick();
+            await FilesEnv.Until(() => no.IsDisposed);
+            Assert.False(Settings.Default.ucFilesOpenMRUenabled);
+            Assert.Empty(Settings.Default.ucFilesOpenMRUlist);
+        });
+
+        // J8: the protection of a protected workbook is removed in place.
+        [Fact]
+        public void WorkbookProtectionIsRemoved()
+        {
+            string xlsx = Path.Combine(Path.GetDirectoryName(FilesEnv.Copy(Ckl)[0]), "protected.xlsx");
+            using (var wb = new ClosedXML.Excel.XLWorkbook())
+            {
+                wb.AddWorksheet("POAM").Protect();
+                wb.Protect();
+                wb.SaveAs(xlsx);
+            }
+
+            ExcelProtection.RemoveExcelProtection(xlsx);
+
+            using (var wb = new ClosedXML.Excel.XLWorkbook(xlsx))
+            {
+                Assert.False(wb.IsProtected);
+                Assert.False(wb.Worksheet("POAM").IsProtected);
+            }
+        }
     }
 }
