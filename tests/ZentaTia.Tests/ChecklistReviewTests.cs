@@ -4,7 +4,9 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using System.Xml.Linq;
+using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using ZentaTia.DataEdits;
@@ -13,7 +15,7 @@ using ZentaTia.DataTables;
 
 namespace ZentaTia.Tests
 {
-    [Collection("Files")]
+    [Collection("ZentaTia program")]
     public class ChecklistReviewTests
     {
         const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
@@ -24,105 +26,295 @@ namespace ZentaTia.Tests
 
         static JToken Rule(string cklb, string ruleId) => JObject.Parse(File.ReadAllText(cklb))["stigs"][0]["rules"].Single(r => (string)r["rule_id_src"] == ruleId);
 
-        // J9: status, details and comments of a finding are written into the .ckl and the .cklb, and the reload shows them.
-        [Fact]
-        public void FindingEditIsWrittenToBothFormats() => FilesEnv.Ui(async () =>
+        /// <summary>The checklist page with the two sample checklists loaded and the rule's findings shown.</summary>
+        static async Task<(ucChecklist page, UltraGrid vulns, UltraGrid findings, List<string> files)> ChecklistPage(string ruleId)
         {
-            await FilesEnv.Start();
+            Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl, Cklb);
-            var fields = new Dictionary<string, string> { { "status", "NotAFinding" }, { "details", "Logging is on." }, { "comments", "Checked by hand." } };
-
-            await new editService().EditValueAllCKLs(files, "SV-1002r1_rule", fields, editService.UpdateType.Replace);
             await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucChecklist>(form, "Checklist");
+            var vulns = FilesEnv.Get<UltraGrid>(page, "ugVulns");
+            var findings = FilesEnv.Get<UltraGrid>(page, "ugFindings");
+            vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == ruleId).Activate();
+            await FilesEnv.Until(() => findings.Rows.Count == 2 && (string)findings.Rows[0].Cells["RuleID"].Value == ruleId);
+            return (page, vulns, findings, files);
+        }
 
-            XElement vuln = Vuln(files[0], "SV-1002r1_rule");
-            Assert.Equal(new[] { "NotAFinding", "Logging is on.", "Checked by hand." }, new[] { "STATUS", "FINDING_DETAILS", "COMMENTS" }.Select(n => (string)vuln.Element(n)));
-            JToken rule = Rule(files[1], "SV-1002r1_rule");
-            Assert.Equal(new[] { "not_a_finding", "Logging is on.", "Checked by hand." }, new[] { "status", "finding_details", "comments" }.Select(n => (string)rule[n]));
-            Assert.All(tablesCKL._dtCKL.AsEnumerable().Where(r => r.Field<string>("RuleID") == "SV-1002r1_rule"), r => Assert.Equal("NotAFinding", r.Field<string>("Status")));
-            Assert.All(tablesCKL._dtFiles.AsEnumerable(), r => Assert.Equal(100m, r.Field<decimal>("%Complete")));
+        static UltraGridRow Host(UltraGrid findings, string host) => findings.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["Hostname"].Value == host);
+
+        // J9: a status edited in the findings grid is written into the file, the rule's status follows, Copy pushes the row to the other host, and Undo puts an edit back.
+        [Fact]
+        public void ReviewFindingsOnTheChecklistPage() => FilesEnv.Ui(async () =>
+        {
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1002r1_rule");
+
+            Host(findings, "host1").Cells["Status"].Value = "Open";
+            await FilesEnv.Until(() => findings.Enabled && (string)Vuln(files[0], "SV-1002r1_rule").Element("STATUS") == "Open");
+            Assert.Equal("Open", vulns.ActiveRow.Cells["Status"].Value);
+
+            Host(findings, "host1").Cells["Finding Details"].Value = "Audit is off.";
+            await FilesEnv.Until(() => findings.Enabled && (string)Vuln(files[0], "SV-1002r1_rule").Element("FINDING_DETAILS") == "Audit is off.");
+
+            FilesEnv.Call(page, "ugFindings_ClickCellButton", findings, new CellEventArgs { Cell = Host(findings, "host1").Cells["Copy"] });
+            await FilesEnv.Until(() => (string)Rule(files[1], "SV-1002r1_rule")["status"] == "open");
+            Assert.Equal("Audit is off.", (string)Rule(files[1], "SV-1002r1_rule")["finding_details"]);
+
+            await FilesEnv.Until(() => findings.Enabled && findings.Rows.Count == 2 && (string)Host(findings, "host2").Cells["Status"].Value == "Open");
+            Host(findings, "host2").Cells["Comments"].Value = "Ticket 42.";
+            await FilesEnv.Until(() => findings.Enabled && (string)Rule(files[1], "SV-1002r1_rule")["comments"] == "Ticket 42.");
+            FilesEnv.Call(page, "ubtnUndo_Click", null, EventArgs.Empty);
+            await FilesEnv.Until(() => (string)Rule(files[1], "SV-1002r1_rule")["comments"] == "");
+            Assert.Equal("open", (string)Rule(files[1], "SV-1002r1_rule")["status"]);
         });
 
-        // J9: an appended text joins the .cklb text on a new line; the .ckl text is joined as it is.
+        // J10: the status picked from the rule list's menu is set for the selected rules in every loaded checklist.
         [Fact]
-        public async Task AppendKeepsTheOldText()
+        public void StatusOfSelectedRulesInEveryChecklist() => FilesEnv.Ui(async () =>
         {
-            var files = FilesEnv.Copy(Ckl, Cklb);
-            var fields = new Dictionary<string, string> { { "details", " Seen again." } };
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1001r2_rule");
+            foreach (UltraGridRow r in vulns.Rows) r.Selected = true;
 
-            await new editService().EditValueAllCKLs(files, "SV-1001r2_rule", fields, editService.UpdateType.Append);
+            FilesEnv.Call(page, "menuItemClick", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Set Status Not Applicable")));
 
-            Assert.Equal("Passwords are not required. Seen again.", (string)Vuln(files[0], "SV-1001r2_rule").Element("FINDING_DETAILS"));
-            Assert.Equal("Passwords are required.\r\n Seen again.", (string)Rule(files[1], "SV-1001r2_rule")["finding_details"]);
-        }
+            await FilesEnv.Until(() => vulns.Rows.Cast<UltraGridRow>().All(r => (string)r.Cells["Status"].Value == "Not_Applicable"));
+            foreach (string rule in new[] { "SV-1001r2_rule", "SV-1002r1_rule" })
+            {
+                Assert.Equal("Not_Applicable", (string)Vuln(files[0], rule).Element("STATUS"));
+                Assert.Equal("not_applicable", (string)Rule(files[1], rule)["status"]);
+            }
+        });
 
-        // J10: one status for several rules of a checklist.
+        // J11: with no POA&M loaded the POA&M button gets the program's message.
         [Fact]
-        public async Task StatusOfSelectedRules()
+        public void PoamLookupWithoutPoam() => FilesEnv.Ui(async () =>
         {
-            var files = FilesEnv.Copy(Ckl, Cklb);
-            var rules = new List<string> { "SV-1001r2_rule", "SV-1002r1_rule" };
-            var status = new Dictionary<string, string> { { "status", "Not_Applicable" } };
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1001r2_rule");
+            tablesPOAM._dtpoam.Clear();
+            using (var dialogs = new Dialogs())
+            {
+                FilesEnv.Call(page, "ubtnViewPOAM_Click", null, EventArgs.Empty);
+                Assert.StartsWith("No eMASS POA&M loaded.", dialogs.Texts.Single());
+            }
+        });
 
-            foreach (string f in files)
-                await new editService().EditCKLMultipleValues(f, rules, status, editService.UpdateType.Replace);
+        static string Loaded(string fileName) => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
 
-            Assert.All(rules, r => Assert.Equal("Not_Applicable", (string)Vuln(files[0], r).Element("STATUS")));
-            Assert.All(rules, r => Assert.Equal("not_applicable", (string)Rule(files[1], r)["status"]));
-        }
-
-        // J26: host information is written into both formats.
+        // J26: host information edited in the host grid is written into the checklist and the file is renamed after it.
         [Fact]
-        public async Task HostInformationIsWritten()
+        public void HostInformationEditRenamesTheFile() => FilesEnv.Ui(async () =>
         {
+            Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugHostInfo");
 
-            await new editService().EditCKLHostInformation(files, new Dictionary<string, string> { { "hostname", "web01" }, { "ip", "10.1.1.1" }, { "comments", "rack 4" } });
+            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
+            row.Cells["Hostname"].Value = "web02";
+            row.Cells["Site"].Value = "shop";
+            row.Update();
 
-            XElement asset = XDocument.Load(files[0]).Root.Element("ASSET");
-            Assert.Equal(new[] { "web01", "10.1.1.1", "rack 4" }, new[] { "HOST_NAME", "HOST_IP", "TARGET_COMMENT" }.Select(n => (string)asset.Element(n)));
-            JToken target = JObject.Parse(File.ReadAllText(files[1]))["target_data"];
-            Assert.Equal(new[] { "web01", "10.1.1.1", "rack 4" }, new[] { "host_name", "ip_address", "comments" }.Select(n => (string)target[n]));
-        }
+            string renamed = Path.Combine(Path.GetDirectoryName(files[1]), "web02(shop)_Sample_OS_STIG_V1R2.cklb");
+            await FilesEnv.Until(() => File.Exists(renamed) && Loaded(Path.GetFileName(renamed)) != null);
+            Assert.False(File.Exists(files[1]));
+            JToken target = JObject.Parse(File.ReadAllText(renamed))["target_data"];
+            Assert.Equal("web02", (string)target["host_name"]);
+            Assert.Equal("shop", (string)target["web_db_site"]);
+        });
 
-        // J28: a quoted phrase is one keyword; the status filter and the field choice narrow the result.
+        // J18: a single checklist is renamed; characters a file name cannot hold are dropped.
         [Fact]
-        public void QueryFindsKeywordInChosenField() => FilesEnv.Ui(async () =>
+        public void RenameOneChecklist() => FilesEnv.Ui(async () =>
         {
             await FilesEnv.Start();
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(files);
+            var popup = new PopupRenameFile(files[0]);
+            popup.Show();
+            FilesEnv.Get<TextBox>(popup, "txtboxFilename").Text = "renamed/host1";
 
-            DataTable hits = await loadQuery.loadQueryDataTable("\"not required\" nothing", "Open", true, false);
-            DataTable none = await loadQuery.loadQueryDataTable("\"not required\"", "", false, true);
+            FilesEnv.Call(popup, "ubtnSave_Click", null, EventArgs.Empty);
 
-            Assert.Equal("host1", hits.AsEnumerable().Single().Field<string>("Hostname"));
-            Assert.Empty(none.Rows);
+            await FilesEnv.Until(() => popup.IsDisposed);
+            Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(files[0]), "renamedhost1.ckl")));
+            Assert.NotNull(Loaded("renamedhost1.ckl"));
+            Assert.Null(Loaded(Ckl));
         });
 
-        // J29: find and replace in finding details of the matched rules.
+        // J27: the bulk clean-ups of the host page: FQDN out of host names, a target comment for all, ticked values removed.
         [Fact]
-        public async Task FindAndReplaceInDetails()
+        public void BulkHostInformationCleanUps() => FilesEnv.Ui(async () =>
         {
+            Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl, Cklb);
-            var es = new editService();
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<HOST_NAME>host1</HOST_NAME>", "<HOST_NAME>host1.example.com</HOST_NAME>"));
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
 
-            foreach (string f in files)
-                await es.FindReplaceValueMultipleRuleIDs(f, new List<string> { "SV-1001r2_rule" }, "details", "required", "enforced");
+            using (var dialogs = new Dialogs())
+            {
+                FilesEnv.Call(page, "ubtnRemoveFQDN_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Contains("All ckls have FQDN removed from hostname"));
+            }
+            Assert.Equal("host1", (string)XDocument.Load(files[0]).Root.Element("ASSET").Element("HOST_NAME"));
+
+            using (var dialogs = new Dialogs())
+            {
+                var comment = new PopupHostInfoAddComment();
+                comment.Show();
+                FilesEnv.Get<TextBox>(comment, "txtboxComment").Text = "Lab rack 4";
+                FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(comment, "ubtnUpdate").PerformClick();
+                await FilesEnv.Until(() => comment.IsDisposed);
+
+                var remove = new PopupHostInfoRemove();
+                remove.Show();
+                FilesEnv.Get<CheckBox>(remove, "chkboxIP").Checked = true;
+                FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(remove, "ubtnRemove").PerformClick();
+                await FilesEnv.Until(() => remove.IsDisposed);
+            }
+            XElement asset = XDocument.Load(files[0]).Root.Element("ASSET");
+            JToken target = JObject.Parse(File.ReadAllText(files[1]))["target_data"];
+            Assert.Equal(new[] { "Lab rack 4", "Lab rack 4" }, new[] { (string)asset.Element("TARGET_COMMENT"), (string)target["comments"] });
+            Assert.Equal(new[] { "", "" }, new[] { (string)asset.Element("HOST_IP"), (string)target["ip_address"] });
+            Assert.Equal("00:11:22:33:44:55", (string)asset.Element("HOST_MAC"));
+            Assert.All(tablesCKL._dtHostInfo.AsEnumerable(), r => Assert.Equal("Lab rack 4", r.Field<string>("Target Comment")));
+        });
+
+        // J28: the keyword typed on the query page lists the matching findings.
+        [Fact]
+        public void QueryPageFindsKeyword() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var page = await FilesEnv.Page<ucQuery>(form, "Query");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
+
+            page.Controls.Find("ufteFilter", true).Single().Text = "\"not required\"";
+
+            await FilesEnv.Until(() => grid.Rows.Count == 1);
+            Assert.Equal("host1", grid.Rows[0].Cells["Hostname"].Value);
+            Assert.Equal("SV-1001r2_rule", grid.Rows[0].Cells["RuleID"].Value);
+        });
+
+        // J29: Replace All on the findings the query page shows rewrites the text in every checklist.
+        [Fact]
+        public void FindAndReplaceAllFromQueryPage() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucQuery>(form, "Query");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
+            page.Controls.Find("ufteFilter", true).Single().Text = "required";
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
+
+            var dialogs = new Dialogs();
+            async Task Drive()
+            {
+                await FilesEnv.Until(() => Application.OpenForms.OfType<PopupFindReplace>().Any());
+                var popup = Application.OpenForms.OfType<PopupFindReplace>().Single();
+                FilesEnv.Call(popup, "ubtnReplaceAll_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Contains("Choose a CKL field to find and replace on in the drop down."));
+                FilesEnv.Get<UltraCombo>(popup, "ultraCombo1").Value = "Finding Details";
+                FilesEnv.Get<TextBox>(popup, "txtboxFind").Text = "required";
+                FilesEnv.Get<TextBox>(popup, "txtboxReplace").Text = "enforced";
+                FilesEnv.Call(popup, "ubtnReplaceAll_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Contains("All items were updated."));
+                popup.Close();
+            }
+            Task driver = Drive();
+            FilesEnv.Call(page, "ubtnFindReplace_Click", null, EventArgs.Empty);
+            await driver;
+            dialogs.Dispose();
 
             Assert.Equal("Passwords are not enforced.", (string)Vuln(files[0], "SV-1001r2_rule").Element("FINDING_DETAILS"));
             Assert.Equal("Passwords are enforced.", (string)Rule(files[1], "SV-1001r2_rule")["finding_details"]);
-        }
+            await FilesEnv.Until(() => tablesCKL._dtCKL.AsEnumerable().Count(r => (r.Field<string>("Finding Details") ?? "").Contains("enforced")) == 2);
+        });
 
-        // J31: all severity overrides are cleared.
+        // J30: all findings on the analyze page, grouped by rule, and a saved view brings the grouping back.
         [Fact]
-        public async Task SeverityOverridesAreRemoved()
+        public void AnalyzeGroupsAndSavedViewRestoresIt() => FilesEnv.Ui(async () =>
         {
+            Form1 form = await FilesEnv.MainWindow();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var page = await FilesEnv.Page<ucAnalyze>(form, "Analyze");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugAnalyze");
+            var group = FilesEnv.Get<CheckBox>(page, "chkboxGroup");
+            await FilesEnv.Until(() => grid.Rows.Count == 4);
+
+            group.Checked = true;
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
+
+            // Save View writes the layout and then the two check boxes into it.
+            string view = Path.Combine(Path.GetDirectoryName(FilesEnv.Copy(Ckl)[0]), "view.xml");
+            grid.DisplayLayout.SaveAsXml(view);
+            Grid_Functions.UltraGridViewStateWriter.AnalyzeViewWriteCheckBoxState(view, group.Checked, false);
+            group.Checked = false;
+            await FilesEnv.Until(() => grid.Rows.Count == 4);
+
+            await (Task)FilesEnv.Call(page, "LoadView", view);
+
+            Assert.True(group.Checked);
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(view, Properties.Settings.Default.ucAnalyzeViewPreviousFiles[0]);
+        });
+
+        // J31: the severity overrides are listed and Remove All clears them in the files.
+        [Fact]
+        public void SeverityOverridesListedAndRemoved() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl);
             File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<SEVERITY_OVERRIDE></SEVERITY_OVERRIDE>", "<SEVERITY_OVERRIDE>low</SEVERITY_OVERRIDE>"));
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucSevOverride>(form, "SeverityOverrides");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugSevOverride");
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
 
-            await new editService().RemoveAllCKLSeverityOverrideAsync(files);
+            FilesEnv.Call(page, "ubtnRemoveAll_Click", null, EventArgs.Empty);
 
+            await FilesEnv.Until(() => grid.Rows.Count == 0);
             Assert.All(XDocument.Load(files[0]).Descendants("SEVERITY_OVERRIDE"), e => Assert.Equal("", e.Value));
-        }
+        });
+
+        // J12: the scan output of a plugin traced to the rule is shown for the host and copied into its checklist.
+        [Fact]
+        public void AcasOutputIsCopiedIntoTheChecklist() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, "host1.nessus");
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace(">V-1002<", ">V-220707<"));
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[0] });
+            await new loadNessus().loadNessusAsync(new List<string> { files[1] });
+            try
+            {
+                var page = await FilesEnv.Page<ucChecklist>(form, "Checklist");
+                var vulns = FilesEnv.Get<UltraGrid>(page, "ugVulns");
+                vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1002r1_rule").Activate();
+                await FilesEnv.Until(() => page.Controls.Find("ubtnViewAcas", true).Single().Visible);
+                Properties.Settings.Default.PopupACASdetails = true;
+                Properties.Settings.Default.PopupACASreplace = true;
+
+                async Task Copy()
+                {
+                    await FilesEnv.Until(() => Application.OpenForms.OfType<PopupACAS>().Any());
+                    var popup = Application.OpenForms.OfType<PopupACAS>().Single();
+                    var grid = FilesEnv.Get<UltraGrid>(popup, "ultraGrid1");
+                    UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single();
+                    Assert.Equal("host1", row.Cells["Hostname"].Value);
+                    FilesEnv.Call(popup, "ultraGrid1_ClickCellButton", grid, new CellEventArgs { Cell = row.Cells["Copy"] });
+                    await FilesEnv.Until(() => (string)Vuln(files[0], "SV-1002r1_rule").Element("FINDING_DETAILS") == "Sample AV is installed.");
+                    popup.Close();
+                }
+                Task copy = Copy();
+                FilesEnv.Call(page, "ubtnViewAcas_Click", null, EventArgs.Empty);
+                await copy;
+            }
+            finally
+            {
+                await loadNessus.RemoveAllNessusFiles();
+            }
+        });
     }
 }
