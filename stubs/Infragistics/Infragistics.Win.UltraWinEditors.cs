@@ -374,6 +374,8 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); SyncLooks(); if (AutoSize && Height != box.Height) Height = box.Height; }
+        // AutoSize fits the height to the box; the width stays as set.
+        public override Size GetPreferredSize(Size proposedSize) { return new Size(Width, box.Height); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Sync(); SyncLooks(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SyncLooks(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
