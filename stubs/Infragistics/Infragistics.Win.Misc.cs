@@ -241,6 +241,17 @@ namespace Infragistics.Win.Misc
     public partial class UltraPanelClientArea : Panel
     {
         internal UltraPanelClientArea() { }
+
+        // Mono's auto-scroll sets a scroll range below zero while the area is narrower (or lower) than a scroll bar,
+        // and then fails resetting the hidden bar to 0; the ranges are kept at zero or above.
+        void KeepScrollRanges()
+        {
+            if (HorizontalScroll.Maximum < 0) HorizontalScroll.Maximum = 0;
+            if (VerticalScroll.Maximum < 0) VerticalScroll.Maximum = 0;
+        }
+        protected override void OnLayout(LayoutEventArgs levent) { KeepScrollRanges(); base.OnLayout(levent); }
+        protected override void OnSizeChanged(EventArgs e) { KeepScrollRanges(); base.OnSizeChanged(e); }
+        protected override void OnVisibleChanged(EventArgs e) { KeepScrollRanges(); base.OnVisibleChanged(e); }
     }
 
     /// <summary>A panel whose children live in <see cref="ClientArea"/>, which fills it.</summary>

@@ -65,7 +65,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected TextEditorControlBase()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             base.BackColor = SystemColors.Window;
             ButtonsLeft = new EditorButtonsCollection(this);
             ButtonsRight = new EditorButtonsCollection(this);
@@ -122,7 +122,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         internal void SyncLooks()
         {
-            Color back = Looks.Back(appearance, BackColor), fore = Looks.Fore(appearance, ForeColor);
+            Color back = BoxBack(), fore = Looks.Fore(appearance, ForeColor);
             if (Box.BackColor != back) Box.BackColor = nullLabel.BackColor = back;
             if (Box.ForeColor != fore) Box.ForeColor = fore;
             ContentAlignment al = Looks.Align(appearance, ContentAlignment.MiddleLeft);
@@ -149,10 +149,18 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Color back = Looks.Back(appearance, BackColor);
+            Color back = BoxBack();
             using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, ClientRectangle);
             if (HasBorder) Looks.Frame(e.Graphics, ClientRectangle, Looks.Border(appearance, SystemColors.ControlDark));
             if (Box.BackColor != back) BeginInvoke(new MethodInvoker(SyncLooks));
+        }
+
+        /// <summary>The appearance's back colour; a see-through one, which a text box cannot show, shows the nearest solid parent colour.</summary>
+        Color BoxBack()
+        {
+            Color back = Looks.Back(appearance, BackColor);
+            for (Control p = Parent; back.A < 255 && p != null; p = p.Parent) back = p.BackColor;
+            return back.A < 255 ? SystemColors.Window : back;
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
