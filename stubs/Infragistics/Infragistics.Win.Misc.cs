@@ -351,6 +351,17 @@ namespace Infragistics.Win.Misc
             if (expanded && !resizing) expandedSize = Size;
         }
 
+        // While collapsed the box keeps its header height; a height set then is the height it expands to.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!expanded && !resizing && init == 0 && (specified & BoundsSpecified.Height) != 0 && height != HeaderHeight)
+            {
+                expandedSize = new Size(width, height);
+                height = HeaderHeight;
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (!expanded) Height = HeaderHeight; PerformLayout(); }
 
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
