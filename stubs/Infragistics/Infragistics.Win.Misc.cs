@@ -244,24 +244,16 @@ namespace Infragistics.Win.Misc
     {
         internal UltraPanelClientArea() { }
 
-        // Mono's scroll-bar recalculation throws for some sizes of a scrolling panel; the panel then keeps its last scroll bars.
-        protected override void OnLayout(LayoutEventArgs levent)
+        // Mono's auto-scroll sets a scroll range below zero while the area is narrower (or lower) than a scroll bar,
+        // and then fails resetting the hidden bar to 0; the ranges are kept at zero or above.
+        void KeepScrollRanges()
         {
-            try { base.OnLayout(levent); }
-            catch (ArgumentOutOfRangeException) { }
+            if (HorizontalScroll.Maximum < 0) HorizontalScroll.Maximum = 0;
+            if (VerticalScroll.Maximum < 0) VerticalScroll.Maximum = 0;
         }
-
-        protected override void OnSizeChanged(EventArgs e)
-        {
-            try { base.OnSizeChanged(e); }
-            catch (ArgumentOutOfRangeException) { }
-        }
-
-        protected override void OnVisibleChanged(EventArgs e)
-        {
-            try { base.OnVisibleChanged(e); }
-            catch (ArgumentOutOfRangeException) { }
-        }
+        protected override void OnLayout(LayoutEventArgs levent) { KeepScrollRanges(); base.OnLayout(levent); }
+        protected override void OnSizeChanged(EventArgs e) { KeepScrollRanges(); base.OnSizeChanged(e); }
+        protected override void OnVisibleChanged(EventArgs e) { KeepScrollRanges(); base.OnVisibleChanged(e); }
     }
 
     /// <summary>A panel whose children live in <see cref="ClientArea"/>, which fills it.</summary>
@@ -359,6 +351,17 @@ namespace Infragistics.Win.Misc
         {
             base.OnSizeChanged(e);
             if (expanded && !resizing) expandedSize = Size;
+        }
+
+        // While collapsed the box keeps its header height; a height set then is the height it expands to.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!expanded && !resizing && init == 0 && (specified & BoundsSpecified.Height) != 0 && height != HeaderHeight)
+            {
+                expandedSize = new Size(width, height);
+                height = HeaderHeight;
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (!expanded) Height = HeaderHeight; PerformLayout(); }
