@@ -15,7 +15,7 @@ namespace ZentaTia.DataLoading
             // Order matters: the plan table and exceptions must be filled before the scan
             // hostname, description and status steps that read them, and the MAC/IP hostname fill
             // runs last so it only fills names still empty.
-            await loadTestPlanDT(filepath);
+            if (!await loadTestPlanDT(filepath)) return false;
             await loadExceptions(filepath);
             await loadNessus.addHostNamesFromTestPlan();
             await loadNessus.addDescriptionsFromTestPlan();
@@ -23,10 +23,10 @@ namespace ZentaTia.DataLoading
             await updateNessusHostnames();
             return true;
         }
-        public static async Task loadTestPlanDT(string testplan)
+        public static async Task<bool> loadTestPlanDT(string testplan)
         {
             // Start of function
-            if (testplan == "") { return; }
+            if (testplan == "") { return false; }
             // The table schema is built once on first use; later loads reuse the columns and only
             // drop the rows.
             if (DataTables.tablesTestPlan._dtTestPlan.Columns.Count == 0) { await DataTables.tablesTestPlan.createDTtestplan(); } // Check if the template table exists, if not create it
@@ -42,7 +42,7 @@ namespace ZentaTia.DataLoading
                 // the next start.
                 Properties.Settings.Default.ucTestPlanCurrPlan = string.Empty;                                      // Clear the saved test plan path
                 Properties.Settings.Default.Save();
-                return;
+                return false;
             }
             var results = (from c in doc.Descendants("host").Elements("stig").AsEnumerable()
                            select new
@@ -142,6 +142,7 @@ namespace ZentaTia.DataLoading
             await loadTestplanstatus.cklLoaded();
             await loadTestplanstatus.updatedSTIG();
             await loadTestplanstatus.updatedSCAP();
+            return true;
         }
         public static async Task updateNessusHostnames()
         {

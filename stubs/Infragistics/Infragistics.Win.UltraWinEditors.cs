@@ -65,7 +65,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected TextEditorControlBase()
         {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             base.BackColor = SystemColors.Window;
             ButtonsLeft = new EditorButtonsCollection(this);
             ButtonsRight = new EditorButtonsCollection(this);
@@ -123,6 +123,9 @@ namespace Infragistics.Win.UltraWinEditors
         internal void SyncLooks()
         {
             Color back = Looks.Back(appearance, BackColor), fore = Looks.Fore(appearance, ForeColor);
+            // A text box cannot be see-through: it takes the colour of the first opaque control behind it.
+            for (Control p = Parent; back.A < 255 && p != null; p = p.Parent) back = p.BackColor;
+            if (back.A < 255) back = SystemColors.Window;
             if (Box.BackColor != back) Box.BackColor = nullLabel.BackColor = back;
             if (Box.ForeColor != fore) Box.ForeColor = fore;
             ContentAlignment al = Looks.Align(appearance, ContentAlignment.MiddleLeft);

@@ -100,6 +100,8 @@ namespace ZentaTia.Tests
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
+        /// <summary>The path a file dialog is given (by its title); null cancels it.</summary>
+        public Func<string, string> FileAnswer = title => null;
         readonly Func<string, string> answer;
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly System.Threading.Timer timer;
@@ -116,6 +118,7 @@ namespace ZentaTia.Tests
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
             {
+                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { AnswerFile(f); continue; }
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
                 string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -125,6 +128,17 @@ namespace ZentaTia.Tests
                 Button b = buttons.Where(x => x != null).FirstOrDefault(x => button == null || x.Text == button) ?? buttons.First(x => x != null);
                 f.BeginInvoke(new Action(() => b.PerformClick()));
             }
+        }
+
+        void AnswerFile(Form f)
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            if (!(f.GetType().GetField("owner", any).GetValue(f) is FileDialog dialog) || !f.Visible) return;
+            lock (seen) { if (!seen.Add(f)) return; }
+            string path = FileAnswer(dialog.Title);
+            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog);
+            var button = (Button)typeof(FileDialog).GetField(path == null ? "cancelButton" : "openSaveButton", any).GetValue(dialog);
+            f.BeginInvoke(new Action(() => { if (path != null) name.Text = path; button.PerformClick(); }));
         }
 
         public void Dispose() => timer.Dispose();
