@@ -51,8 +51,8 @@ namespace ZentaTia.Tests
             T form = null;
             await Until(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
             await Task.Delay(100);
-            await act(form);
-            if (!form.IsDisposed && form.Visible) form.Close();
+            try { await act(form); }
+            finally { if (!form.IsDisposed && form.Visible) form.Close(); }
         }
 
         internal static UltraGridRow Row(UltraGrid grid, string column, string value) =>
@@ -113,6 +113,21 @@ namespace ZentaTia.Tests
         static string HostValue(string plan, string host, string field) =>
             XDocument.Load(plan).Root.Element("hosts").Elements("host").Single(h => (string)h.Attribute("name") == host).Element("hostinfo").Element(field).Value;
 
+        internal static string Data(string area, string name) => Path.Combine(Path.GetDirectoryName(FilesEnv.DataFile("x")), "..", area, name);
+
+        /// <summary>The sample SCAP benchmark in the SCAP library, as the start-up loads it.</summary>
+        static async Task ScapLibraryHasSample()
+        {
+            if (tablesSCAP.dtSCAPlib.AsEnumerable().Any(r => r.Field<int>("ID") == 9001)) return;
+            Directory.CreateDirectory(loadSCAPlibrary.scapLibraryFilepath());
+            File.Copy(Data("ScapNessus", "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), loadSCAPlibrary.scapLibraryFilepath() + "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml", true);
+            tablesSCAP.dtSCAPlib.Clear();
+            await loadSCAPlibrary.importSCAPlibraryAsync();
+        }
+
+        static string[] Entries(string host) => tablesTestPlan._dtTestPlan.AsEnumerable()
+            .Where(r => r.Field<string>("Hostname") == host).Select(r => r.Field<string>("STIGID")).OrderBy(s => s).ToArray();
+
         #endregion
 
         // J58: New asks for a file and starts an empty plan; Save As copies it and goes on with the copy; Clear empties the page; Browse loads a plan.
@@ -150,6 +165,152 @@ namespace ZentaTia.Tests
                 Assert.Contains(copy, Settings.Default.ucTestPlanpreviousFiles.Cast<string>());
                 Assert.Empty(dialogs.Texts);
             }
+        });
+
+        // J59: ACAS for one host and for all hosts, SCAP for all hosts, and a clone of a host.
+        [Fact]
+        public void AddAcasScapAndClone() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await FilesEnv.LibraryHasSampleStig();
+            await ScapLibraryHasSample();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("db01", "Sample_OS_STIG"));
+            var page = await Page();
+            string scapId = tablesSCAP.dtSCAPlib.AsEnumerable().Single(r => r.Field<int>("ID") == 9001).Field<string>("SCAPID");
+            using (var dialogs = new Dialogs(text => text.StartsWith("The STIGID") ? "No" : null))
+            {
+                var hostname = Get<UltraFormattedTextEditor>(page, "ufteHostname");
+                hostname.Text = "web01";
+                Click(page, "ubtnAddACAS_Click");
+                await Until(() => Entries("web01").Contains(ucTestPlanCreate.AcasId));
+
+                Click(page, "ubtnAddACAS_Click");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.Equal("ACAS is already a part of the test plan for this host.", dialogs.Texts[1]);
+
+                var acas = Modal<PopupTestPlanAddACAS>(async popup =>
+                {
+                    Assert.Equal(new[] { "db01" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
+                    Click(popup, "ubtnAddAll_Click");
+                });
+                Click(page, "ubtnAddACASAll_Click");
+                await acas;
+                await Until(() => Entries("db01").Contains(ucTestPlanCreate.AcasId));
+
+                var scap = Modal<PopupTestPlanAddSCAP>(async popup =>
+                {
+                    Assert.Equal(new[] { "db01", "web01" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text).OrderBy(h => h));
+                    Click(popup, "ubtnAddAll_Click");
+                });
+                Click(page, "ubtnAddSCAPall_Click");
+                await scap;
+                await Until(() => Entries("web01").Contains(scapId) && Entries("db01").Contains(scapId));
+
+                hostname.Text = "web01";
+                var clone = Modal<PopupGetHostname>(async popup =>
+                {
+                    Get<TextBox>(popup, "txtboxHostname").Text = "web02";
+                    Click(popup, "ubtnOK_Click");
+                });
+                Click(page, "ubtnClone_Click");
+                await clone;
+                await Until(() => Entries("web02").Length == 3);
+                Assert.Equal(Entries("web01"), Entries("web02"));
+                Assert.Equal(" (SCAP)", tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title").Substring(tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title").Length - 7));
+            }
+        });
+
+        // J59: adding to a plan with no host name gets the page's message.
+        [Fact]
+        public void AddWithoutHostname() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await Plan(("web01", "Sample_OS_STIG"));
+            var page = await Page();
+            using (var dialogs = new Dialogs())
+            {
+                Get<UltraFormattedTextEditor>(page, "ufteHostname").Text = "";
+                Click(page, "ubtnAddACAS_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No hostname specified. Please enter a hostname and try again.", dialogs.Texts[0]);
+            }
+        });
+
+        // J60: a host value edited in the grid, pasted into several hosts or set in the host window goes into the plan file; wrong values get the page's messages.
+        [Fact]
+        public void EditPasteAndEditHost() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"));
+            var page = await Page();
+            UltraGrid grid = PlanGrid(page);
+            using (var dialogs = new Dialogs())
+            {
+                async Task Edit(string host, string column, string value)
+                {
+                    UltraGridCell cell = Row(grid, "Hostname", host).Cells[column];
+                    grid.ActiveCell = cell;
+                    cell.Value = value;
+                    await Task.Delay(300);
+                }
+                await Edit("web01", "ip", "10.0.0.5");
+                await Until(() => HostValue(plan, "web01", "ip") == "10.0.0.5");
+                await Edit("web01", "virtual", "Maybe");
+                await Edit("web01", "Title", "Other");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.Equal(new[] { "Value for this field can only be Yes or No.", "This field cannot be edited." }, dialogs.Texts);
+                Assert.Equal("", HostValue(plan, "web01", "virtual"));
+
+                foreach (UltraGridRow r in grid.Rows) foreach (UltraGridCell c in r.Cells) c.Selected = false;
+                Row(grid, "Hostname", "web01").Cells["os"].Selected = true;
+                Row(grid, "Hostname", "web02").Cells["os"].Selected = true;
+                grid.ActiveCell = Row(grid, "Hostname", "web02").Cells["os"];
+                Clipboard.SetText("Linux");
+                Click(page, "PasteItem_Click");
+                await Until(() => HostValue(plan, "web01", "os") == "Linux" && HostValue(plan, "web02", "os") == "Linux");
+
+                foreach (UltraGridRow r in grid.Rows) foreach (UltraGridCell c in r.Cells) c.Selected = false;
+                Row(grid, "Hostname", "web01").Cells["assettype"].Selected = true;
+                Click(page, "PasteItem_Click");
+                await Until(() => dialogs.Texts.Count == 3);
+                Assert.Equal("Invalid value for this field, values must be Computing or Non-Computing.", dialogs.Texts[2]);
+
+                var popup = Modal<PopupTestPlanHost>(async form =>
+                {
+                    Assert.Equal("10.0.0.5", Get<TextBox>(form, "txtboxIP").Text);
+                    var model = Get<TextBox>(form, "txtboxModel");
+                    model.Text = "R640";
+                    Call(form, "txtboxModel_Leave", model, EventArgs.Empty);
+                });
+                ClickCell(grid, Row(grid, "Hostname", "web01"), "Edit Host", "ugTestPlan_ClickCellButton", page);
+                await popup;
+                await Until(() => Row(grid, "Hostname", "web01").Cells["model"].Text == "R640");
+                Assert.Equal("R640", HostValue(plan, "web01", "model"));
+            }
+        });
+
+        // J60: the Remove button, the selected rows and the selected hosts leave the plan file.
+        [Fact]
+        public void RemoveEntriesAndHosts() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web01", ucTestPlanCreate.AcasId), ("web02", "Sample_OS_STIG"), ("web03", "Sample_OS_STIG"), ("web04", "Sample_OS_STIG"));
+            var page = await Page();
+            UltraGrid grid = PlanGrid(page);
+            string[] Hosts() => XDocument.Load(plan).Root.Element("hosts").Elements("host").Select(h => (string)h.Attribute("name")).ToArray();
+
+            ClickCell(grid, Row(grid, "Hostname", "web02"), "Remove", "ugTestPlan_ClickCellButton", page);
+            await Until(() => !Hosts().Contains("web02"));
+
+            Row(grid, "STIGID", ucTestPlanCreate.AcasId).Cells["Select"].Value = true;
+            Click(page, "ubtnRemoveSelected_Click");
+            await Until(() => Entries("web01").Length == 1);
+            Assert.Equal(new[] { "Sample_OS_STIG" }, XDocument.Load(plan).Root.Element("hosts").Elements("host").First().Elements("stig").Select(s => (string)s.Attribute("id")));
+
+            Row(grid, "Hostname", "web03").Cells["Select"].Value = true;
+            Click(page, "ubtnRemoveHost_Click");
+            await Until(() => !Hosts().Contains("web03"));
+            Assert.Equal(new[] { "web01", "web04" }, Hosts());
         });
 
         // J58: a file that is not a test plan gets the page's message.

@@ -614,6 +614,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
         internal List<UltraGridCell> SelectedCellList()
         {
+            // Cells the program marks Selected; else the active cell, the one the view selects.
+            var marked = layout.Rows.GetAllNonGroupByRows().SelectMany(r => r.Cells).Where(x => x.Selected).ToList();
+            if (marked.Count > 0) return marked;
             var c = ActiveCell;
             return c == null ? new List<UltraGridCell>() : new List<UltraGridCell> { c };
         }
@@ -687,6 +690,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null || r == null || c.IsButton) return;
             UltraGridCell cell = r.Cells[c];
             object value = e.Value;
+            // An edit that leaves the value as it was updates nothing, as the grid does.
+            if (Convert.ToString(cell.Value) == Convert.ToString(value)) return;
             UpdateCell(cell, value, true);
         }
 
