@@ -313,6 +313,93 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "web01", "web04" }, Hosts());
         });
 
+        static void Option(ucTestPlanCreate page, int option) => Get<UltraCombo>(page, "ucmboUpdate").Value = option;
+
+        // J61: the checklist STIGs missing from the plan are added, and the plan hosts take the checklists' host information.
+        [Fact]
+        public void SyncFromChecklists() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var page = await Page();
+
+            var stigs = Modal<PopupTestplanSyncfromCKL>(async popup =>
+            {
+                Assert.Equal(new[] { "host2" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
+                Click(popup, "ubtnAddAll_Click");
+            });
+            Option(page, 1);
+            Click(page, "ubtnUpdate_Click");
+            await stigs;
+            await Until(() => Entries("host2").SequenceEqual(new[] { "Sample_OS_STIG" }));
+
+            var hostinfo = Modal<Testplan.PopupTestPlanSyncHostInfofromCKL>(async popup =>
+            {
+                Assert.Equal(2, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => HostValue(plan, "host2", "mac") == "00:11:22:33:44:66");
+            });
+            Option(page, 2);
+            Click(page, "ubtnUpdate_Click");
+            await hostinfo;
+            Assert.Equal(new[] { "10.0.0.1", "host1.example.com" }, new[] { HostValue(plan, "host1", "ip"), HostValue(plan, "host1", "fqdn") });
+        });
+
+        // J61: syncing with no checklist loaded gets the page's message.
+        [Fact]
+        public void SyncWithoutChecklists() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await Plan(("host1", "Sample_OS_STIG"));
+            var page = await Page();
+            using (var dialogs = new Dialogs())
+            {
+                Option(page, 2);
+                Click(page, "ubtnUpdate_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No CKLs loaded. Go to Open CKLs and load some CKLs", dialogs.Texts[0]);
+            }
+        });
+
+        // J62: the plan hosts take IP, MAC and FQDN from the loaded scan, scanned hosts not in the plan come in with ACAS, and a mapped host property updates a host field.
+        [Fact]
+        public void SyncFromNessus() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await loadNessus.RemoveAllNessusFiles();
+            string plan = await Plan(("ws01", "Sample_OS_STIG"));
+            string scan = Path.Combine(NewFolder(), "sample.nessus");
+            File.Copy(Data("ScapNessus", "sample.nessus"), scan);
+            Settings.Default.NessusRemoveFQDN = true;
+            await new loadNessus().loadNessusAsync(new List<string> { scan });
+            var page = await Page();
+
+            var sync = Modal<PopupTestplanSyncfromACAS>(async popup =>
+            {
+                UltraGrid grid = Get<UltraGrid>(popup, "ultraGrid1");
+                Assert.Equal("No - IP MAC FQDN ", Row(grid, "Hostname", "ws01").Cells["Host Info Matches?"].Text);
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => HostValue(plan, "ws01", "ip") == "10.0.0.10");
+
+                var map = Modal<PopupNessusUpdateHost>(async mapping =>
+                {
+                    Row(Get<UltraGrid>(mapping, "ultraGrid1"), "Field", "netbios-name").Cells["Host Field to Update"].Value = "os";
+                    var update = Modal<PopupNessusUpdateHostData>(async data => Click(data, "ubtnUpdateAll_Click"));
+                    Click(mapping, "ubtnCompare_Click");
+                    await update;
+                });
+                Click(popup, "ubtnAddFromHostInfo_Click");
+                await map;
+            });
+            Option(page, 3);
+            Click(page, "ubtnUpdate_Click");
+            await sync;
+            await Until(() => HostValue(plan, "ws01", "os") == "WS01");
+            Assert.Equal("ws01.example.mil", HostValue(plan, "ws01", "fqdn"));
+            await loadNessus.RemoveAllNessusFiles();
+        });
+
         // J58: a file that is not a test plan gets the page's message.
         [Fact]
         public void BrokenPlanIsRefused() => FilesEnv.Ui(async () =>
