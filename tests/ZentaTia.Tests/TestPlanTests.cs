@@ -400,6 +400,101 @@ namespace ZentaTia.Tests
             await loadNessus.RemoveAllNessusFiles();
         });
 
+        // J63: a plan entry older than the library's STIG takes the library's version and release.
+        [Fact]
+        public void UpdateStigVersions() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await FilesEnv.LibraryHasSampleStig();
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            var page = await Page();
+            var update = Modal<PopupTestplanUpdateSTIG>(async popup =>
+            {
+                UltraGridRow row = Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Single();
+                Assert.Equal(new[] { "1", "1", "1", "2" }, new[] { "Version (Old)", "Release (Old)", "Version (New)", "Release (New)" }.Select(c => row.Cells[c].Text));
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => (string)XDocument.Load(plan).Descendants("stig").Single().Attribute("release") == "2");
+            });
+            Option(page, 4);
+            Click(page, "ubtnUpdate_Click");
+            await update;
+            await Until(() => tablesTestPlan._dtTestPlan.Rows[0]["Release"].ToString() == "2");
+        });
+
+        /// <summary>A workbook with one sheet of the given rows (the first is the header) saved in a new folder.</summary>
+        internal static string Workbook(string sheet, params string[][] rows)
+        {
+            var wb = new Infragistics.Documents.Excel.Workbook(Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
+            var ws = wb.Worksheets.Add(sheet);
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    ws.Rows[r].Cells[c].Value = rows[r][c];
+            string path = Path.Combine(NewFolder(), sheet + ".xlsx");
+            wb.Save(path);
+            return path;
+        }
+
+        // J64: the sheet's host columns go into the plan hosts of the same name; the missing columns are listed first.
+        [Fact]
+        public void ImportAssetData() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"), ("host2", "Sample_OS_STIG"));
+            string sheet = Workbook("Assets", new[] { "Hostname", "HostIP", "OS", "Model Number" }, new[] { "host2", "10.9.9.2", "RHEL 9", "R650" });
+            var page = await Page();
+            using (var dialogs = new Dialogs(text => text.StartsWith("The following columns were not found") ? "Yes" : null) { FileAnswer = title => sheet })
+            {
+                var pick = Modal<PopupExcelImport>(async popup => Click(popup, "ubtnOK_Click"));
+                Option(page, 5);
+                Click(page, "ubtnUpdate_Click");
+                await pick;
+                await Until(() => HostValue(plan, "host2", "model") == "R650");
+                Assert.Equal(new[] { "10.9.9.2", "RHEL 9", "" }, new[] { HostValue(plan, "host2", "ip"), HostValue(plan, "host2", "os"), HostValue(plan, "host1", "ip") });
+                Assert.Contains("HostMAC\r\nHostFQDN\r\nTarget Comment\r\nManufacturer\r\nFirmware Version", dialogs.Texts.Single());
+            }
+        });
+
+        // J65: the plan's host information is written into the loaded .ckl and .cklb files of those hosts.
+        [Fact]
+        public void PushHostInfoToChecklists() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"), ("host2", "Sample_OS_STIG"));
+            var doc = XDocument.Load(plan);
+            ucTestPlanCreate.updateHostValue(doc, "host1", "ip", "10.1.1.1");
+            ucTestPlanCreate.updateHostValue(doc, "host2", "fqdn", "host2.plan.mil");
+            await TestplanLoadService.LoadTestplanFile(plan);
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await Page();
+
+            var push = Modal<PopupTestplanSynctoCKL>(async popup =>
+            {
+                Assert.Equal(2, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => Get<UltraGrid>(popup, "ultraGrid1").Rows.Count == 0);
+            });
+            Click(page, "ubtnTPHostInfoToCKL_Click");
+            await push;
+            Assert.Equal("10.1.1.1", XDocument.Load(files[0]).Root.Element("ASSET").Element("HOST_IP").Value);
+            Assert.Equal("host2.plan.mil", (string)Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(files[1]))["target_data"]["fqdn"]);
+            Assert.Equal("10.1.1.1", tablesCKL._dtHostInfo.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host1").Field<string>("HostIP"));
+        });
+
+        // J65: with no plan loaded the page says so.
+        [Fact]
+        public void PushWithoutPlan() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            var page = await Page();
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnTPHostInfoToCKL_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No testplan specified. Please load an existing testplan or create a new one", dialogs.Texts[0]);
+            }
+        });
+
         // J58: a file that is not a test plan gets the page's message.
         [Fact]
         public void BrokenPlanIsRefused() => FilesEnv.Ui(async () =>
