@@ -495,6 +495,93 @@ namespace ZentaTia.Tests
             }
         });
 
+        static string ExceptionType(string vuln) => tablesCKL._dtCKL.AsEnumerable().First(r => r.Field<string>("VulnID") == vuln).Field<string>("Exception Type");
+
+        // J66: exceptions from a sheet (ids translated through the loaded checklists) reach the plan and the findings; the Exceptions grid removes one.
+        [Fact]
+        public void ImportAndRemoveExceptions() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            string sheet = Workbook("Exceptions", new[] { "VulnID", "Type", "Exception" },
+                new[] { "V-1001", "False Positive", "Passwords are enforced elsewhere." }, new[] { "SV-1002r1_rule", "Documented", "Logged centrally." });
+            var page = await Page();
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                var import = Modal<PopupTestPlanImportExceptions>(async popup =>
+                {
+                    var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                    Click(popup, "ubtnImportExcel_Click");
+                    await pick;
+                    Assert.Equal(new[] { "V-1001", "V-1002" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["VulnID"].Text));
+                    Click(popup, "ubtnImportAll_Click");
+                    await Until(() => tablesTestPlan._dtExceptions.Rows.Count == 2);
+                });
+                Click(page, "ubtnImportExceptions_Click");
+                await import;
+            }
+            Assert.Equal(new[] { "falsepositive", "documented" }, XDocument.Load(plan).Descendants("exception").Select(x => (string)x.Attribute("type")));
+            await Until(() => ExceptionType("V-1001") == "falsepositive");
+            Assert.Equal("Logged centrally.", tablesCKL._dtCKL.AsEnumerable().First(r => r.Field<string>("VulnID") == "V-1002").Field<string>("Exception Comment"));
+
+            UltraGrid exceptions = Get<UltraGrid>(page, "ugExceptions");
+            Call(page, "loadExceptionsGrid");
+            ClickCell(exceptions, Row(exceptions, "VulnID", "V-1001"), "Remove", "ugExceptions_ClickCellButton", page);
+            await Until(() => ExceptionType("V-1001") == "" && exceptions.Rows.Count == 1);
+            Assert.Equal(new[] { "V-1002" }, XDocument.Load(plan).Descendants("exception").Select(x => (string)x.Attribute("id")));
+        });
+
+        // J66: a sheet without the three columns is refused with the popup's message.
+        [Fact]
+        public void ExceptionSheetWithoutColumns() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await Plan(("host1", "Sample_OS_STIG"));
+            string sheet = Workbook("Sheet1", new[] { "Rule", "Type", "Comment" }, new[] { "V-1001", "Documented", "x" });
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                var popup = new PopupTestPlanImportExceptions(ucTestPlanCreate.currtestplan);
+                popup.Show();
+                var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                Click(popup, "ubtnImportExcel_Click");
+                await pick;
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.EndsWith("The import cannot continue without the correct columns. \r\n\r\nVulnID\r\nException", dialogs.Texts[0]);
+                Assert.Equal(0, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                popup.Close();
+            }
+        });
+
+        // J66: the exception type chosen on the checklist page goes into the plan; with no plan the page says so.
+        [Fact]
+        public void ExceptionFromChecklistPage() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            var form = new Form { Size = new Size(1400, 900) };
+            var checklist = new ucChecklist { Dock = DockStyle.Fill };
+            form.Controls.Add(checklist);
+            form.Show();
+            await Task.Delay(300);
+            UltraGrid vulns = Get<UltraGrid>(checklist, "ugVulns");
+            vulns.ActiveRow = Row(vulns, "VulnID", "V-1001");
+            var type = Get<UltraCombo>(checklist, "ucmboExceptionType");
+            using (var dialogs = new Dialogs())
+            {
+                type.Value = "Misleading";
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No testplan loaded. Go to the testplan tab and either load an existing test plan or create a new one.", dialogs.Texts[0]);
+            }
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            type.Value = "Documented";
+            await Until(() => ExceptionType("V-1001") == "documented");
+            Assert.Equal("documented", (string)XDocument.Load(plan).Descendants("exception").Single().Attribute("type"));
+            Click(checklist, "ubtnRemoveException_Click");
+            await Until(() => ExceptionType("V-1001") == "");
+            form.Close();
+        });
+
         // J58: a file that is not a test plan gets the page's message.
         [Fact]
         public void BrokenPlanIsRefused() => FilesEnv.Ui(async () =>
