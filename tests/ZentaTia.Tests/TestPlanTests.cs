@@ -89,7 +89,7 @@ namespace ZentaTia.Tests
             ucTestPlanCreate.currtestplan = plan;
             XDocument doc = XDocument.Load(plan);
             foreach (var (host, stig) in entries)
-                ucTestPlanCreate.testplanADD(doc, host, stig + " title", stig, "1", "1", "false", "", "");
+                ucTestPlanCreate.testplanADD(doc, host, stig == ucTestPlanCreate.AcasId ? stig : stig + " title", stig, "1", "1", "false", "", "");
             Assert.True(await TestplanLoadService.LoadTestplanFile(plan));
             return plan;
         }
@@ -580,6 +580,41 @@ namespace ZentaTia.Tests
             Click(checklist, "ubtnRemoveException_Click");
             await Until(() => ExceptionType("V-1001") == "");
             form.Close();
+        });
+
+        internal static string[][] Sheet(string workbook, string sheet)
+        {
+            var ws = Infragistics.Documents.Excel.Workbook.Load(workbook).Worksheets[sheet];
+            int columns = ws.Rows[0].Cells.Cast<object>().Count();
+            return Enumerable.Range(0, ws.Rows.Count()).Select(r => Enumerable.Range(0, columns).Select(c => ws.Rows[r].Cells[c].GetText()).ToArray()).ToArray();
+        }
+
+        // J67: the workbook holds the raw data and the sheets the options choose.
+        [Fact]
+        public void ExportWorkbook() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            Settings.Default.ExcelOpenOnExport = false;
+            await Plan(("host1", "Sample_OS_STIG"), ("host1", ucTestPlanCreate.AcasId), ("host2", "Sample_OS_STIG"));
+            ucTestPlanCreate.updateException(XDocument.Load(ucTestPlanCreate.currtestplan), "V-1001", "type", "documented");
+            await Until(() => tablesTestPlan._dtExceptions.Rows.Count == 1);
+            var page = await Page();
+            foreach (string box in new[] { "chkboxTestPlan", "chkboxMatrix", "chkboxHosts", "chkboxSTIGlist", "chkboxExceptions" })
+                Get<CheckBox>(page, box).Checked = true;
+            string xlsx = Path.Combine(NewFolder(), "plan.xlsx");
+            using (var dialogs = new Dialogs { FileAnswer = title => xlsx })
+            {
+                Click(page, "ubtnExportToExcel_Click");
+                await Until(() => File.Exists(xlsx));
+            }
+            Assert.Equal(new[] { "Raw Data", "Test Plan", "STIG Matrix", "Host List", "STIG List", "Exceptions" },
+                Infragistics.Documents.Excel.Workbook.Load(xlsx).Worksheets.Cast<Infragistics.Documents.Excel.Worksheet>().Select(w => w.Name));
+            Assert.Equal("host1, host2", Sheet(xlsx, "Test Plan").Single(r => r[1] == "Sample_OS_STIG title")[4]);
+            string[][] matrix = Sheet(xlsx, "STIG Matrix");
+            int acas = Array.IndexOf(matrix[0], ucTestPlanCreate.AcasId);
+            Assert.Equal(new[] { "X", "" }, matrix.Skip(1).Select(r => r[acas]));
+            Assert.Equal(new[] { "V-1001", "Documented" }, new[] { Sheet(xlsx, "Exceptions")[1][0], Sheet(xlsx, "Exceptions")[1][3] });
+            Assert.True(Settings.Default.ucTestplanExportExceptions);
         });
 
         // J58: a file that is not a test plan gets the page's message.
