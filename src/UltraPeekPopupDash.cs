@@ -106,8 +106,8 @@ namespace ZentaTia
         #region String functions
         /// <summary>
         /// Ids are matched as exact, case-sensitive strings and must equal the keys used in
-        /// getBody. Any unmatched id falls to "No Caption"; this includes "truncatedpoamstatus" and
-        /// "webordbinfo", which have bodies in getBody but no case here.
+        /// getBody. Any unmatched id falls to "No Caption"; this includes "truncatedpoamstatus",
+        /// which has a body in getBody but no case here.
         /// </summary>
         static string getCaption(string id)
         {
@@ -155,6 +155,8 @@ namespace ZentaTia
                     return "POA&M Entries with Blank Fields";
                 case "poamentrydevicesaffected":
                     return "POA&M Entries with Incorrect Devices Affected";
+                case "webordbinfo":
+                    return "Web or DB Information";
                 case "ckltampering":
                     return "CKLs/CKLBs with Missing RuleIDs";
                 case "inconsistentEvaluateSTIGresults":

@@ -187,6 +187,9 @@ namespace ZentaTia.DataLoading
                     row.CKLHOST["In Testplan?"] = "Yes";
                 }
             });
+
+            // The plan rows' "Test Result Loaded" follows the loaded files as well, for the test plan dashboards.
+            await loadTestplanstatus.cklLoaded();
         }
     }
 }

@@ -582,10 +582,10 @@ namespace ZentaTia.Tests
             form.Close();
         });
 
-        internal static string[][] Sheet(string workbook, string sheet)
+        internal static string[][] Sheet(string workbook, string sheet, int columns = 0)
         {
             var ws = Infragistics.Documents.Excel.Workbook.Load(workbook).Worksheets[sheet];
-            int columns = ws.Rows[0].Cells.Cast<object>().Count();
+            if (columns == 0) columns = ws.Rows[0].Cells.Cast<object>().Count();
             return Enumerable.Range(0, ws.Rows.Count()).Select(r => Enumerable.Range(0, columns).Select(c => ws.Rows[r].Cells[c].GetText()).ToArray()).ToArray();
         }
 
@@ -615,6 +615,73 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "X", "" }, matrix.Skip(1).Select(r => r[acas]));
             Assert.Equal(new[] { "V-1001", "Documented" }, new[] { Sheet(xlsx, "Exceptions")[1][0], Sheet(xlsx, "Exceptions")[1][3] });
             Assert.True(Settings.Default.ucTestplanExportExceptions);
+        });
+
+        // J68: the hardware list has one row per computing host of the plan, in the eMASS columns.
+        [Fact]
+        public void ExportHardwareList() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"), ("host1", ucTestPlanCreate.AcasId), ("switch1", "Sample_OS_STIG"));
+            var doc = XDocument.Load(plan);
+            ucTestPlanCreate.updateHostValue(doc, "host1", "ip", "10.0.0.1");
+            ucTestPlanCreate.updateHostValue(doc, "host1", "model", "R640");
+            ucTestPlanCreate.updateHostValue(doc, "switch1", "assettype", "Non-Computing");
+            await TestplanLoadService.LoadTestplanFile(plan);
+            var page = await Page();
+            string xlsx = Path.Combine(NewFolder(), "hardware.xlsx");
+            using (var dialogs = new Dialogs { FileAnswer = title => xlsx })
+            {
+                Click(page, "ubtneMASSHardware_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("Excel Workbook saved as " + xlsx, dialogs.Texts[0]);
+            }
+            string[][] rows = Sheet(xlsx, "Hardware", 21);
+            Assert.Equal(new[] { "Asset Name", "Asset IP Address", "Model Number" }, new[] { rows[6][2], rows[6][5], rows[6][12] });
+            Assert.Equal(new[] { "host1", "10.0.0.1", "R640" }, new[] { rows[7][2], rows[7][5], rows[7][12] });
+            Assert.Equal(8, rows.Length);
+        });
+
+        internal static async Task<string> Dashboard(string id)
+        {
+            var popup = await UltraPeekPopupDash.popupDashboard(id);
+            return popup.Caption + ": " + ((Control)popup.Content).Controls[0].Text;
+        }
+
+        // J69: checklists and scanned hosts missing from the plan are listed, and the page's dashboards count what is missing.
+        [Fact]
+        public void CoverageChecksAndDashboards() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await loadNessus.RemoveAllNessusFiles();
+            await FilesEnv.LibraryHasSampleStig();
+            await Plan(("host1", "Sample_OS_STIG"), ("host3", "Sample_OS_STIG"), ("ws01", ucTestPlanCreate.AcasId));
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            string scan = Path.Combine(NewFolder(), "sample.nessus");
+            File.Copy(Data("ScapNessus", "sample.nessus"), scan);
+            Settings.Default.NessusRemoveFQDN = true;
+            await new loadNessus().loadNessusAsync(new List<string> { scan });
+            Assert.Contains("There are 1 CKLs/CKLBs listed on the Testplan that have not been loaded.", await Dashboard("testplanstatusckl"));
+            var page = await Page();
+
+            foreach (var (button, caption, column, value) in new[] { ("ubtnNotInTestPlan_Click", "Loaded CKLs not in Test Plan", "Hostname", "host2"), ("ubtnNessusNotInTP_Click", "Nessus Hosts in Scan not in Test Plan", "HostIP", "10.0.0.20") })
+            {
+                var popup = Modal<PopupGrid>(async grid =>
+                {
+                    Assert.Equal(caption, grid.Text);
+                    var rows = (DataTable)grid.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single().DataSource;
+                    Assert.Equal(new[] { value }, rows.AsEnumerable().Select(r => r.Field<string>(column)));
+                });
+                Click(page, button);
+                await popup;
+            }
+
+            Assert.Contains("There are 1 CKLs/CKLBs loaded that are not listed in the testplan.", await Dashboard("testplanstatusckl"));
+            Assert.Contains("There are 1 hosts in the scans that are not listed on the testplan.", await Dashboard("nessustestplanstatus"));
+            Assert.Contains("2 STIGs listed in the testplan are out of date.", await Dashboard("testplanstigversion"));
+            Assert.Contains("every STIG used in the testplan has been loaded to the library", await Dashboard("testplanstiglibrary"));
+            Assert.Equal(Settings.Default.ColorStatusBad, Get<Control>(page, "ubtnDashCKL").BackColor);
+            await loadNessus.RemoveAllNessusFiles();
         });
 
         // J58: a file that is not a test plan gets the page's message.
