@@ -684,6 +684,93 @@ namespace ZentaTia.Tests
             await loadNessus.RemoveAllNessusFiles();
         });
 
+        /// <summary>Maps the labels to plan fields in a mapping grid (Label, Host Field to Compare).</summary>
+        static void Map(UltraGrid grid, params (string label, string field)[] map)
+        {
+            foreach (var (label, field) in map) Row(grid, "Label", label).Cells["Host Field to Compare"].Value = field;
+        }
+
+        // J70: the diagram's page is chosen, its shape data is mapped and compared with the plan, a host takes the diagram's IP, and the assets not in the plan are listed.
+        [Fact]
+        public void CompareWithVisioDiagram() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("db01", "Sample_OS_STIG"));
+            string vsdx = Data("TestPlans", "network.vsdx");
+            var page = await Page();
+            using (var dialogs = new Dialogs { FileAnswer = title => vsdx })
+            {
+                var visio = Modal<PopupVisio>(async popup =>
+                {
+                    var choose = Modal<PopupVisioImport>(async pages =>
+                    {
+                        UltraGrid list = Get<UltraGrid>(pages, "ultraGrid1");
+                        list.ActiveRow = Row(list, "Page", "Network");
+                        Click(pages, "ubtnOK_Click");
+                    });
+                    Call(popup, "ufteLoadVisio_EditorButtonClick", null, new EditorButtonEventArgs(new EditorButton("Browse"), null));
+                    await choose;
+                    UltraGrid labels = Get<UltraGrid>(popup, "ultraGrid1");
+                    await Until(() => labels.Rows.Count == 2);
+
+                    Click(popup, "ubtnCompare_Click");
+                    await Until(() => dialogs.Texts.Count == 1);
+                    Assert.StartsWith("You have not created a mapping to a Hostname field.", dialogs.Texts[0]);
+
+                    Map(labels, ("Hostname", "Hostname"), ("IP", "ip"));
+                    var compare = Modal<Testplan.PopupVisioCompare>(async form =>
+                    {
+                        UltraGrid rows = Get<UltraGrid>(form, "ultraGrid1");
+                        Assert.Equal(new[] { "Asset Not Found in Diagram", "No - ip" }, new[] { "db01", "web01" }.Select(h => Row(rows, "Hostname", h).Cells["All fields match?"].Text));
+                        ClickCell(rows, Row(rows, "Hostname", "web01"), "Update", "ultraGrid1_ClickCellButton", form);
+                        await Until(() => HostValue(plan, "web01", "ip") == "10.0.0.9");
+
+                        var missing = Modal<PopupGrid>(async grid =>
+                            Assert.Equal(new[] { "newhost" }, ((DataTable)grid.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single().DataSource).AsEnumerable().Select(r => r.Field<string>("Hostname"))));
+                        Click(form, "ubtnNotInTestplan_Click");
+                        await missing;
+                    });
+                    Click(popup, "ubtnCompare_Click");
+                    await compare;
+                });
+                Click(page, "ubtnVisioDiagram_Click");
+                await visio;
+            }
+            Assert.Equal("", HostValue(plan, "db01", "ip"));
+        });
+
+        // J70: a hardware spreadsheet is compared the same way: its columns are the labels, its rows the assets.
+        [Fact]
+        public void CompareWithHardwareSpreadsheet() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"));
+            string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" });
+            var page = await Page();
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                Click(page, "ubtnCompareSpreadsheet_Click");
+                PopupTestplanHardwareMap map = null;
+                await Until(() => (map = Application.OpenForms.OfType<PopupTestplanHardwareMap>().FirstOrDefault()) != null);
+                var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                Click(map, "ubtnLoad_Click");
+                await pick;
+                UltraGrid labels = Get<UltraGrid>(map, "ultraGrid1");
+                await Until(() => labels.Rows.Count == 2);
+                Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
+                var compare = Modal<Testplan.PopupVisioCompare>(async form =>
+                {
+                    UltraGrid rows = Get<UltraGrid>(form, "ultraGrid1");
+                    Row(rows, "Hostname", "web01").Cells["Select"].Value = true;
+                    Click(form, "ubtnUpdateSelected_Click");
+                    await Until(() => HostValue(plan, "web01", "model") == "R740");
+                });
+                Click(map, "ubtnCompare_Click");
+                await compare;
+                map.Close();
+            }
+        });
+
         // J58: a file that is not a test plan gets the page's message.
         [Fact]
         public void BrokenPlanIsRefused() => FilesEnv.Ui(async () =>
