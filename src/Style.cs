@@ -407,9 +407,7 @@ namespace ZentaTia
             }
             foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn col in grid.Rows.Band.Columns)
             {
-                // The column is looked up again by its header caption, so a caption that differs
-                // from the column key throws or matches another column.
-                if (col.Hidden == true && grid.DisplayLayout.Bands[0].Columns[col.Header.Caption].ExcludeFromColumnChooser != Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.True)
+                if (col.Hidden == true && col.ExcludeFromColumnChooser != Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.True)
                 {
                     if (colchoosebutton is not null)
                     { 

@@ -1367,7 +1367,7 @@ namespace ZentaTia.DataLoading
                         string legacyvuln = rule.legacy_ids?.FirstOrDefault(id => id.StartsWith("V-")) ?? "";
                         string legacyrule = rule.legacy_ids?.FirstOrDefault(id => id.StartsWith("SV-")) ?? "";
                         string classification = rule.classification ?? "";
-                        string stigfile = stig.stig_id + "_V" + stig.version.ToString() + "_R" + releasenum.ToString() + "_Manual-xccdf.xml";
+                        string stigfile = stig.stig_id + "_V" + stig.version.ToString() + "R" + releasenum.ToString() + "_Manual-xccdf.xml";
                         // The reference identifier is stored as the target key for every rule in
                         // this stig.
                         float tkey = stig.reference_identifier;
