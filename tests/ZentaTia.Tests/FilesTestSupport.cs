@@ -156,6 +156,8 @@ namespace ZentaTia.Tests
         public readonly List<string> Texts = new List<string>();
         /// <summary>The paths the file and folder dialogs choose, in turn ('|' between several files); with none left a dialog is cancelled.</summary>
         public readonly Queue<string> Paths = new Queue<string>();
+        /// <summary>The path a file dialog is given by its title, typed and confirmed as a user would; null leaves it to Paths.</summary>
+        public Func<string, string> FileAnswer = title => null;
         readonly Func<string, string> answer;
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly System.Threading.Timer timer;
@@ -172,7 +174,7 @@ namespace ZentaTia.Tests
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
             {
-                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { Choose(f); continue; }
+                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { if (!AnswerFile(f)) Choose(f); continue; }
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
                 string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -198,6 +200,19 @@ namespace ZentaTia.Tests
                 typeof(FileDialog).GetField("disable_form_closed_event", any).SetValue(dialog, path != null);
             }
             f.BeginInvoke(new Action(() => f.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK));
+        }
+
+        bool AnswerFile(Form f)
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            if (!(f.GetType().GetField("owner", any).GetValue(f) is FileDialog dialog) || !f.Visible) return false;
+            string path = FileAnswer(dialog.Title);
+            if (path == null) return false;
+            lock (seen) { if (!seen.Add(f)) return true; }
+            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog);
+            var button = (Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog);
+            f.BeginInvoke(new Action(() => { name.Text = path; button.PerformClick(); }));
+            return true;
         }
 
         public void Dispose() => timer.Dispose();
