@@ -169,6 +169,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { scaleX *= factor.Width; base.ScaleControl(factor, specified); MakeButtons(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SyncLooks(); PerformLayout(); }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); SyncLooks(); }
+        protected override void OnParentBackColorChanged(EventArgs e) { base.OnParentBackColorChanged(e); SyncLooks(); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); SyncLooks(); }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); SyncLooks(); }
         protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); SyncLooks(); }
 
