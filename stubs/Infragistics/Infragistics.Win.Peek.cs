@@ -56,6 +56,8 @@ namespace Infragistics.Win.Peek
             body.Paint += (s, e) => Looks.Frame(e.Graphics, body.ClientRectangle, border);
 
             var host = new ToolStripControlHost(body) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = body.Size };
+            // Mono's host disposes its control even from the finalizer, which fails on the finalizer thread; the drop-down disposes it.
+            System.GC.SuppressFinalize(host);
             var d = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             d.Items.Add(host);
             d.Closed += (s, e) =>
