@@ -1,0 +1,791 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Infragistics.Win.FormattedLinkLabel;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using ZentaTia.DataLoading;
+using ZentaTia.DataServices;
+using ZentaTia.DataTables;
+using ZentaTia.Properties;
+
+namespace ZentaTia.Tests
+{
+    /// <summary>
+    /// Test plans (issue 14) through the Test Plan page and the popups it opens.
+    /// </summary>
+    [Collection("Files")]
+    public class TestPlanTests
+    {
+        #region helpers
+
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+        internal const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
+        internal const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
+
+        internal static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, Any).GetValue(o);
+        internal static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
+        internal static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+
+        /// <summary>Lets the message loop run until the condition holds (the page's handlers are async void).</summary>
+        internal static async Task Until(Func<bool> done, int ms = 15000)
+        {
+            for (int waited = 0; !done(); waited += 50)
+            {
+                if (waited > ms) throw new TimeoutException("condition not met");
+                await Task.Delay(50);
+            }
+        }
+
+        /// <summary>Acts on the modal window of type T once it shows, then closes it.</summary>
+        internal static async Task Modal<T>(Func<T, Task> act) where T : Form
+        {
+            T form = null;
+            await Until(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            await Task.Delay(100);
+            try { await act(form); }
+            finally { if (!form.IsDisposed && form.Visible) form.Close(); }
+        }
+
+        internal static UltraGridRow Row(UltraGrid grid, string column, string value) =>
+            grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[column].Text == value);
+
+        internal static void ClickCell(UltraGrid grid, UltraGridRow row, string column, string handler, object page)
+        {
+            grid.ActiveRow = row;
+            Call(page, handler, grid, new CellEventArgs { Cell = row.Cells[column] });
+        }
+
+        internal static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zt-tp-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>The start-up tasks, no checklist and no test plan loaded.</summary>
+        internal static async Task Start()
+        {
+            await FilesEnv.Start();
+            Settings.Default.ucTestPlanLoadCurrPlan = false;
+            if (tablesTestPlan._dtTestPlan.Columns.Count == 0) await tablesTestPlan.createDTtestplan();
+            if (tablesTestPlan._dtExceptions.Columns.Count == 0) await tablesTestPlan.createDTexceptions();
+            await TestplanLoadService.TestplanFileDialogClear();
+        }
+
+        /// <summary>A new plan file with the given hosts, each with the given STIG ids (version 1, release 1), loaded.</summary>
+        internal static async Task<string> Plan(params (string host, string stig)[] entries)
+        {
+            string plan = Path.Combine(NewFolder(), "plan.tpln");
+            Services.TestplanFile.CreateTestplanFile(plan);
+            ucTestPlanCreate.currtestplan = plan;
+            XDocument doc = XDocument.Load(plan);
+            foreach (var (host, stig) in entries)
+                ucTestPlanCreate.testplanADD(doc, host, stig == ucTestPlanCreate.AcasId ? stig : stig + " title", stig, "1", "1", "false", "", "");
+            Assert.True(await TestplanLoadService.LoadTestplanFile(plan));
+            return plan;
+        }
+
+        static Form host;
+
+        /// <summary>The Test Plan page in a window, as the main window shows it.</summary>
+        internal static async Task<ucTestPlanCreate> Page()
+        {
+            host?.Close();
+            host = new Form { Size = new Size(1400, 900) };
+            var page = new ucTestPlanCreate { Dock = DockStyle.Fill };
+            host.Controls.Add(page);
+            host.Show();
+            await Task.Delay(300);
+            return page;
+        }
+
+        static UltraGrid PlanGrid(ucTestPlanCreate page) => Get<UltraGrid>(page, "ugTestPlan");
+
+        static string HostValue(string plan, string host, string field) =>
+            XDocument.Load(plan).Root.Element("hosts").Elements("host").Single(h => (string)h.Attribute("name") == host).Element("hostinfo").Element(field).Value;
+
+        internal static string Data(string area, string name) => Path.Combine(Path.GetDirectoryName(FilesEnv.DataFile("x")), "..", area, name);
+
+        /// <summary>The sample SCAP benchmark in the SCAP library, as the start-up loads it.</summary>
+        static async Task ScapLibraryHasSample()
+        {
+            if (tablesSCAP.dtSCAPlib.AsEnumerable().Any(r => r.Field<int>("ID") == 9001)) return;
+            Directory.CreateDirectory(loadSCAPlibrary.scapLibraryFilepath());
+            File.Copy(Data("ScapNessus", "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), loadSCAPlibrary.scapLibraryFilepath() + "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml", true);
+            tablesSCAP.dtSCAPlib.Clear();
+            await loadSCAPlibrary.importSCAPlibraryAsync();
+        }
+
+        static string[] Entries(string host) => tablesTestPlan._dtTestPlan.AsEnumerable()
+            .Where(r => r.Field<string>("Hostname") == host).Select(r => r.Field<string>("STIGID")).OrderBy(s => s).ToArray();
+
+        #endregion
+
+        // J58: New asks for a file and starts an empty plan; Save As copies it and goes on with the copy; Clear empties the page; Browse loads a plan.
+        [Fact]
+        public void NewSaveAsClearAndLoad() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await FilesEnv.LibraryHasSampleStig();
+            var page = await Page();
+            string dir = NewFolder(), plan = Path.Combine(dir, "new.tpln"), copy = Path.Combine(dir, "copy.tpln");
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.FileAnswer = title => plan;
+                Click(page, "ubtnTestPlanNew_Click");
+                await Until(() => ucTestPlanCreate.currtestplan == plan);
+                Assert.Equal("testplan", XDocument.Load(plan).Root.Name.LocalName);
+
+                Get<UltraFormattedTextEditor>(page, "ufteHostname").Text = "web01";
+                UltraGrid library = Get<UltraGrid>(page, "ugSTIGLibrary");
+                ClickCell(library, Row(library, "STIGID", "Sample_OS_STIG"), "Add", "ugSTIGLibrary_ClickCellButton", page);
+                await Until(() => PlanGrid(page).Rows.Count == 1);
+
+                dialogs.FileAnswer = title => copy;
+                Click(page, "ubtnTestPlanSaveAs_Click");
+                await Until(() => ucTestPlanCreate.currtestplan == copy);
+                Assert.Equal(File.ReadAllText(plan), File.ReadAllText(copy));
+
+                Call(page, "ufteLoadTestPlan_EditorButtonClick", null, new EditorButtonEventArgs(new EditorButton("Clear"), null));
+                await Until(() => PlanGrid(page).Rows.Count == 0 && ucTestPlanCreate.currtestplan == "");
+
+                dialogs.FileAnswer = title => plan;
+                Call(page, "ufteLoadTestPlan_EditorButtonClick", null, new EditorButtonEventArgs(new EditorButton("Browse"), null));
+                await Until(() => ucTestPlanCreate.currtestplan == plan && PlanGrid(page).Rows.Count == 1);
+                Assert.Equal("web01", Row(PlanGrid(page), "STIGID", "Sample_OS_STIG").Cells["Hostname"].Text);
+                Assert.Contains(copy, Settings.Default.ucTestPlanpreviousFiles.Cast<string>());
+                Assert.Empty(dialogs.Texts);
+            }
+        });
+
+        // J59: ACAS for one host and for all hosts, SCAP for all hosts, and a clone of a host.
+        [Fact]
+        public void AddAcasScapAndClone() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await FilesEnv.LibraryHasSampleStig();
+            await ScapLibraryHasSample();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("db01", "Sample_OS_STIG"));
+            var page = await Page();
+            string scapId = tablesSCAP.dtSCAPlib.AsEnumerable().Single(r => r.Field<int>("ID") == 9001).Field<string>("SCAPID");
+            using (var dialogs = new Dialogs(text => text.StartsWith("The STIGID") ? "No" : null))
+            {
+                var hostname = Get<UltraFormattedTextEditor>(page, "ufteHostname");
+                hostname.Text = "web01";
+                Click(page, "ubtnAddACAS_Click");
+                await Until(() => Entries("web01").Contains(ucTestPlanCreate.AcasId));
+
+                Click(page, "ubtnAddACAS_Click");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.Equal("ACAS is already a part of the test plan for this host.", dialogs.Texts[1]);
+
+                var acas = Modal<PopupTestPlanAddACAS>(async popup =>
+                {
+                    Assert.Equal(new[] { "db01" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
+                    Click(popup, "ubtnAddAll_Click");
+                });
+                Click(page, "ubtnAddACASAll_Click");
+                await acas;
+                await Until(() => Entries("db01").Contains(ucTestPlanCreate.AcasId));
+
+                var scap = Modal<PopupTestPlanAddSCAP>(async popup =>
+                {
+                    Assert.Equal(new[] { "db01", "web01" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text).OrderBy(h => h));
+                    Click(popup, "ubtnAddAll_Click");
+                });
+                Click(page, "ubtnAddSCAPall_Click");
+                await scap;
+                await Until(() => Entries("web01").Contains(scapId) && Entries("db01").Contains(scapId));
+
+                hostname.Text = "web01";
+                var clone = Modal<PopupGetHostname>(async popup =>
+                {
+                    Get<TextBox>(popup, "txtboxHostname").Text = "web02";
+                    Click(popup, "ubtnOK_Click");
+                });
+                Click(page, "ubtnClone_Click");
+                await clone;
+                await Until(() => Entries("web02").Length == 3);
+                Assert.Equal(Entries("web01"), Entries("web02"));
+                Assert.Equal(" (SCAP)", tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title").Substring(tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title").Length - 7));
+            }
+        });
+
+        // J59: adding to a plan with no host name gets the page's message.
+        [Fact]
+        public void AddWithoutHostname() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await Plan(("web01", "Sample_OS_STIG"));
+            var page = await Page();
+            using (var dialogs = new Dialogs())
+            {
+                Get<UltraFormattedTextEditor>(page, "ufteHostname").Text = "";
+                Click(page, "ubtnAddACAS_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No hostname specified. Please enter a hostname and try again.", dialogs.Texts[0]);
+            }
+        });
+
+        // J60: a host value edited in the grid, pasted into several hosts or set in the host window goes into the plan file; wrong values get the page's messages.
+        [Fact]
+        public void EditPasteAndEditHost() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"));
+            var page = await Page();
+            UltraGrid grid = PlanGrid(page);
+            using (var dialogs = new Dialogs())
+            {
+                async Task Edit(string host, string column, string value)
+                {
+                    UltraGridCell cell = Row(grid, "Hostname", host).Cells[column];
+                    grid.ActiveCell = cell;
+                    cell.Value = value;
+                    await Task.Delay(300);
+                }
+                await Edit("web01", "ip", "10.0.0.5");
+                await Until(() => HostValue(plan, "web01", "ip") == "10.0.0.5");
+                await Edit("web01", "virtual", "Maybe");
+                await Edit("web01", "Title", "Other");
+                await Until(() => dialogs.Texts.Count == 2);
+                Assert.Equal(new[] { "Value for this field can only be Yes or No.", "This field cannot be edited." }, dialogs.Texts);
+                Assert.Equal("", HostValue(plan, "web01", "virtual"));
+
+                foreach (UltraGridRow r in grid.Rows) foreach (UltraGridCell c in r.Cells) c.Selected = false;
+                Row(grid, "Hostname", "web01").Cells["os"].Selected = true;
+                Row(grid, "Hostname", "web02").Cells["os"].Selected = true;
+                grid.ActiveCell = Row(grid, "Hostname", "web02").Cells["os"];
+                Clipboard.SetText("Linux");
+                Click(page, "PasteItem_Click");
+                await Until(() => HostValue(plan, "web01", "os") == "Linux" && HostValue(plan, "web02", "os") == "Linux");
+
+                foreach (UltraGridRow r in grid.Rows) foreach (UltraGridCell c in r.Cells) c.Selected = false;
+                Row(grid, "Hostname", "web01").Cells["assettype"].Selected = true;
+                Click(page, "PasteItem_Click");
+                await Until(() => dialogs.Texts.Count == 3);
+                Assert.Equal("Invalid value for this field, values must be Computing or Non-Computing.", dialogs.Texts[2]);
+
+                var popup = Modal<PopupTestPlanHost>(async form =>
+                {
+                    Assert.Equal("10.0.0.5", Get<TextBox>(form, "txtboxIP").Text);
+                    var model = Get<TextBox>(form, "txtboxModel");
+                    model.Text = "R640";
+                    Call(form, "txtboxModel_Leave", model, EventArgs.Empty);
+                });
+                ClickCell(grid, Row(grid, "Hostname", "web01"), "Edit Host", "ugTestPlan_ClickCellButton", page);
+                await popup;
+                await Until(() => Row(grid, "Hostname", "web01").Cells["model"].Text == "R640");
+                Assert.Equal("R640", HostValue(plan, "web01", "model"));
+            }
+        });
+
+        // J60: the Remove button, the selected rows and the selected hosts leave the plan file.
+        [Fact]
+        public void RemoveEntriesAndHosts() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web01", ucTestPlanCreate.AcasId), ("web02", "Sample_OS_STIG"), ("web03", "Sample_OS_STIG"), ("web04", "Sample_OS_STIG"));
+            var page = await Page();
+            UltraGrid grid = PlanGrid(page);
+            string[] Hosts() => XDocument.Load(plan).Root.Element("hosts").Elements("host").Select(h => (string)h.Attribute("name")).ToArray();
+
+            ClickCell(grid, Row(grid, "Hostname", "web02"), "Remove", "ugTestPlan_ClickCellButton", page);
+            await Until(() => !Hosts().Contains("web02"));
+
+            Row(grid, "STIGID", ucTestPlanCreate.AcasId).Cells["Select"].Value = true;
+            Click(page, "ubtnRemoveSelected_Click");
+            await Until(() => Entries("web01").Length == 1);
+            Assert.Equal(new[] { "Sample_OS_STIG" }, XDocument.Load(plan).Root.Element("hosts").Elements("host").First().Elements("stig").Select(s => (string)s.Attribute("id")));
+
+            Row(grid, "Hostname", "web03").Cells["Select"].Value = true;
+            Click(page, "ubtnRemoveHost_Click");
+            await Until(() => !Hosts().Contains("web03"));
+            Assert.Equal(new[] { "web01", "web04" }, Hosts());
+        });
+
+        static void Option(ucTestPlanCreate page, int option) => Get<UltraCombo>(page, "ucmboUpdate").Value = option;
+
+        // J61: the checklist STIGs missing from the plan are added, and the plan hosts take the checklists' host information.
+        [Fact]
+        public void SyncFromChecklists() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            var page = await Page();
+
+            var stigs = Modal<PopupTestplanSyncfromCKL>(async popup =>
+            {
+                Assert.Equal(new[] { "host2" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
+                Click(popup, "ubtnAddAll_Click");
+            });
+            Option(page, 1);
+            Click(page, "ubtnUpdate_Click");
+            await stigs;
+            await Until(() => Entries("host2").SequenceEqual(new[] { "Sample_OS_STIG" }));
+
+            var hostinfo = Modal<Testplan.PopupTestPlanSyncHostInfofromCKL>(async popup =>
+            {
+                Assert.Equal(2, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => HostValue(plan, "host2", "mac") == "00:11:22:33:44:66");
+            });
+            Option(page, 2);
+            Click(page, "ubtnUpdate_Click");
+            await hostinfo;
+            Assert.Equal(new[] { "10.0.0.1", "host1.example.com" }, new[] { HostValue(plan, "host1", "ip"), HostValue(plan, "host1", "fqdn") });
+        });
+
+        // J61: syncing with no checklist loaded gets the page's message.
+        [Fact]
+        public void SyncWithoutChecklists() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await Plan(("host1", "Sample_OS_STIG"));
+            var page = await Page();
+            using (var dialogs = new Dialogs())
+            {
+                Option(page, 2);
+                Click(page, "ubtnUpdate_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No CKLs loaded. Go to Open CKLs and load some CKLs", dialogs.Texts[0]);
+            }
+        });
+
+        // J62: the plan hosts take IP, MAC and FQDN from the loaded scan, scanned hosts not in the plan come in with ACAS, and a mapped host property updates a host field.
+        [Fact]
+        public void SyncFromNessus() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await loadNessus.RemoveAllNessusFiles();
+            string plan = await Plan(("ws01", "Sample_OS_STIG"));
+            string scan = Path.Combine(NewFolder(), "sample.nessus");
+            File.Copy(Data("ScapNessus", "sample.nessus"), scan);
+            Settings.Default.NessusRemoveFQDN = true;
+            await new loadNessus().loadNessusAsync(new List<string> { scan });
+            var page = await Page();
+
+            var sync = Modal<PopupTestplanSyncfromACAS>(async popup =>
+            {
+                UltraGrid grid = Get<UltraGrid>(popup, "ultraGrid1");
+                Assert.Equal("No - IP MAC FQDN ", Row(grid, "Hostname", "ws01").Cells["Host Info Matches?"].Text);
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => HostValue(plan, "ws01", "ip") == "10.0.0.10");
+
+                var map = Modal<PopupNessusUpdateHost>(async mapping =>
+                {
+                    Row(Get<UltraGrid>(mapping, "ultraGrid1"), "Field", "netbios-name").Cells["Host Field to Update"].Value = "os";
+                    var update = Modal<PopupNessusUpdateHostData>(async data => Click(data, "ubtnUpdateAll_Click"));
+                    Click(mapping, "ubtnCompare_Click");
+                    await update;
+                });
+                Click(popup, "ubtnAddFromHostInfo_Click");
+                await map;
+            });
+            Option(page, 3);
+            Click(page, "ubtnUpdate_Click");
+            await sync;
+            await Until(() => HostValue(plan, "ws01", "os") == "WS01");
+            Assert.Equal("ws01.example.mil", HostValue(plan, "ws01", "fqdn"));
+            await loadNessus.RemoveAllNessusFiles();
+        });
+
+        // J63: a plan entry older than the library's STIG takes the library's version and release.
+        [Fact]
+        public void UpdateStigVersions() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await FilesEnv.LibraryHasSampleStig();
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            var page = await Page();
+            var update = Modal<PopupTestplanUpdateSTIG>(async popup =>
+            {
+                UltraGridRow row = Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Single();
+                Assert.Equal(new[] { "1", "1", "1", "2" }, new[] { "Version (Old)", "Release (Old)", "Version (New)", "Release (New)" }.Select(c => row.Cells[c].Text));
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => (string)XDocument.Load(plan).Descendants("stig").Single().Attribute("release") == "2");
+            });
+            Option(page, 4);
+            Click(page, "ubtnUpdate_Click");
+            await update;
+            await Until(() => tablesTestPlan._dtTestPlan.Rows[0]["Release"].ToString() == "2");
+        });
+
+        /// <summary>A workbook with one sheet of the given rows (the first is the header) saved in a new folder.</summary>
+        internal static string Workbook(string sheet, params string[][] rows)
+        {
+            var wb = new Infragistics.Documents.Excel.Workbook(Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
+            var ws = wb.Worksheets.Add(sheet);
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    ws.Rows[r].Cells[c].Value = rows[r][c];
+            string path = Path.Combine(NewFolder(), sheet + ".xlsx");
+            wb.Save(path);
+            return path;
+        }
+
+        // J64: the sheet's host columns go into the plan hosts of the same name; the missing columns are listed first.
+        [Fact]
+        public void ImportAssetData() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"), ("host2", "Sample_OS_STIG"));
+            string sheet = Workbook("Assets", new[] { "Hostname", "HostIP", "OS", "Model Number" }, new[] { "host2", "10.9.9.2", "RHEL 9", "R650" });
+            var page = await Page();
+            using (var dialogs = new Dialogs(text => text.StartsWith("The following columns were not found") ? "Yes" : null) { FileAnswer = title => sheet })
+            {
+                var pick = Modal<PopupExcelImport>(async popup => Click(popup, "ubtnOK_Click"));
+                Option(page, 5);
+                Click(page, "ubtnUpdate_Click");
+                await pick;
+                await Until(() => HostValue(plan, "host2", "model") == "R650");
+                Assert.Equal(new[] { "10.9.9.2", "RHEL 9", "" }, new[] { HostValue(plan, "host2", "ip"), HostValue(plan, "host2", "os"), HostValue(plan, "host1", "ip") });
+                Assert.Contains("HostMAC\r\nHostFQDN\r\nTarget Comment\r\nManufacturer\r\nFirmware Version", dialogs.Texts.Single());
+            }
+        });
+
+        // J65: the plan's host information is written into the loaded .ckl and .cklb files of those hosts.
+        [Fact]
+        public void PushHostInfoToChecklists() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"), ("host2", "Sample_OS_STIG"));
+            var doc = XDocument.Load(plan);
+            ucTestPlanCreate.updateHostValue(doc, "host1", "ip", "10.1.1.1");
+            ucTestPlanCreate.updateHostValue(doc, "host2", "fqdn", "host2.plan.mil");
+            await TestplanLoadService.LoadTestplanFile(plan);
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await Page();
+
+            var push = Modal<PopupTestplanSynctoCKL>(async popup =>
+            {
+                Assert.Equal(2, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Click(popup, "ubtnUpdateAll_Click");
+                await Until(() => Get<UltraGrid>(popup, "ultraGrid1").Rows.Count == 0);
+            });
+            Click(page, "ubtnTPHostInfoToCKL_Click");
+            await push;
+            Assert.Equal("10.1.1.1", XDocument.Load(files[0]).Root.Element("ASSET").Element("HOST_IP").Value);
+            Assert.Equal("host2.plan.mil", (string)Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(files[1]))["target_data"]["fqdn"]);
+            Assert.Equal("10.1.1.1", tablesCKL._dtHostInfo.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host1").Field<string>("HostIP"));
+        });
+
+        // J65: with no plan loaded the page says so.
+        [Fact]
+        public void PushWithoutPlan() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            var page = await Page();
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnTPHostInfoToCKL_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No testplan specified. Please load an existing testplan or create a new one", dialogs.Texts[0]);
+            }
+        });
+
+        static string ExceptionType(string vuln) => tablesCKL._dtCKL.AsEnumerable().First(r => r.Field<string>("VulnID") == vuln).Field<string>("Exception Type");
+
+        // J66: exceptions from a sheet (ids translated through the loaded checklists) reach the plan and the findings; the Exceptions grid removes one.
+        [Fact]
+        public void ImportAndRemoveExceptions() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            string sheet = Workbook("Exceptions", new[] { "VulnID", "Type", "Exception" },
+                new[] { "V-1001", "False Positive", "Passwords are enforced elsewhere." }, new[] { "SV-1002r1_rule", "Documented", "Logged centrally." });
+            var page = await Page();
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                var import = Modal<PopupTestPlanImportExceptions>(async popup =>
+                {
+                    var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                    Click(popup, "ubtnImportExcel_Click");
+                    await pick;
+                    Assert.Equal(new[] { "V-1001", "V-1002" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["VulnID"].Text));
+                    Click(popup, "ubtnImportAll_Click");
+                    await Until(() => tablesTestPlan._dtExceptions.Rows.Count == 2);
+                });
+                Click(page, "ubtnImportExceptions_Click");
+                await import;
+            }
+            Assert.Equal(new[] { "falsepositive", "documented" }, XDocument.Load(plan).Descendants("exception").Select(x => (string)x.Attribute("type")));
+            await Until(() => ExceptionType("V-1001") == "falsepositive");
+            Assert.Equal("Logged centrally.", tablesCKL._dtCKL.AsEnumerable().First(r => r.Field<string>("VulnID") == "V-1002").Field<string>("Exception Comment"));
+
+            UltraGrid exceptions = Get<UltraGrid>(page, "ugExceptions");
+            Call(page, "loadExceptionsGrid");
+            ClickCell(exceptions, Row(exceptions, "VulnID", "V-1001"), "Remove", "ugExceptions_ClickCellButton", page);
+            await Until(() => ExceptionType("V-1001") == "" && exceptions.Rows.Count == 1);
+            Assert.Equal(new[] { "V-1002" }, XDocument.Load(plan).Descendants("exception").Select(x => (string)x.Attribute("id")));
+        });
+
+        // J66: a sheet without the three columns is refused with the popup's message.
+        [Fact]
+        public void ExceptionSheetWithoutColumns() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await Plan(("host1", "Sample_OS_STIG"));
+            string sheet = Workbook("Sheet1", new[] { "Rule", "Type", "Comment" }, new[] { "V-1001", "Documented", "x" });
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                var popup = new PopupTestPlanImportExceptions(ucTestPlanCreate.currtestplan);
+                popup.Show();
+                var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                Click(popup, "ubtnImportExcel_Click");
+                await pick;
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.EndsWith("The import cannot continue without the correct columns. \r\n\r\nVulnID\r\nException", dialogs.Texts[0]);
+                Assert.Equal(0, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                popup.Close();
+            }
+        });
+
+        // J66: the exception type chosen on the checklist page goes into the plan; with no plan the page says so.
+        [Fact]
+        public void ExceptionFromChecklistPage() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            var form = new Form { Size = new Size(1400, 900) };
+            var checklist = new ucChecklist { Dock = DockStyle.Fill };
+            form.Controls.Add(checklist);
+            form.Show();
+            await Task.Delay(300);
+            UltraGrid vulns = Get<UltraGrid>(checklist, "ugVulns");
+            vulns.ActiveRow = Row(vulns, "VulnID", "V-1001");
+            var type = Get<UltraCombo>(checklist, "ucmboExceptionType");
+            using (var dialogs = new Dialogs())
+            {
+                type.Value = "Misleading";
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("No testplan loaded. Go to the testplan tab and either load an existing test plan or create a new one.", dialogs.Texts[0]);
+            }
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            type.Value = "Documented";
+            await Until(() => ExceptionType("V-1001") == "documented");
+            Assert.Equal("documented", (string)XDocument.Load(plan).Descendants("exception").Single().Attribute("type"));
+            Click(checklist, "ubtnRemoveException_Click");
+            await Until(() => ExceptionType("V-1001") == "");
+            form.Close();
+        });
+
+        internal static string[][] Sheet(string workbook, string sheet, int columns = 0)
+        {
+            var ws = Infragistics.Documents.Excel.Workbook.Load(workbook).Worksheets[sheet];
+            if (columns == 0) columns = ws.Rows[0].Cells.Cast<object>().Count();
+            return Enumerable.Range(0, ws.Rows.Count()).Select(r => Enumerable.Range(0, columns).Select(c => ws.Rows[r].Cells[c].GetText()).ToArray()).ToArray();
+        }
+
+        // J67: the workbook holds the raw data and the sheets the options choose.
+        [Fact]
+        public void ExportWorkbook() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            Settings.Default.ExcelOpenOnExport = false;
+            await Plan(("host1", "Sample_OS_STIG"), ("host1", ucTestPlanCreate.AcasId), ("host2", "Sample_OS_STIG"));
+            ucTestPlanCreate.updateException(XDocument.Load(ucTestPlanCreate.currtestplan), "V-1001", "type", "documented");
+            await Until(() => tablesTestPlan._dtExceptions.Rows.Count == 1);
+            var page = await Page();
+            foreach (string box in new[] { "chkboxTestPlan", "chkboxMatrix", "chkboxHosts", "chkboxSTIGlist", "chkboxExceptions" })
+                Get<CheckBox>(page, box).Checked = true;
+            string xlsx = Path.Combine(NewFolder(), "plan.xlsx");
+            using (var dialogs = new Dialogs { FileAnswer = title => xlsx })
+            {
+                Click(page, "ubtnExportToExcel_Click");
+                await Until(() => File.Exists(xlsx));
+            }
+            Assert.Equal(new[] { "Raw Data", "Test Plan", "STIG Matrix", "Host List", "STIG List", "Exceptions" },
+                Infragistics.Documents.Excel.Workbook.Load(xlsx).Worksheets.Cast<Infragistics.Documents.Excel.Worksheet>().Select(w => w.Name));
+            Assert.Equal("host1, host2", Sheet(xlsx, "Test Plan").Single(r => r[1] == "Sample_OS_STIG title")[4]);
+            string[][] matrix = Sheet(xlsx, "STIG Matrix");
+            int acas = Array.IndexOf(matrix[0], ucTestPlanCreate.AcasId);
+            Assert.Equal(new[] { "X", "" }, matrix.Skip(1).Select(r => r[acas]));
+            Assert.Equal(new[] { "V-1001", "Documented" }, new[] { Sheet(xlsx, "Exceptions")[1][0], Sheet(xlsx, "Exceptions")[1][3] });
+            Assert.True(Settings.Default.ucTestplanExportExceptions);
+        });
+
+        // J68: the hardware list has one row per computing host of the plan, in the eMASS columns.
+        [Fact]
+        public void ExportHardwareList() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("host1", "Sample_OS_STIG"), ("host1", ucTestPlanCreate.AcasId), ("switch1", "Sample_OS_STIG"));
+            var doc = XDocument.Load(plan);
+            ucTestPlanCreate.updateHostValue(doc, "host1", "ip", "10.0.0.1");
+            ucTestPlanCreate.updateHostValue(doc, "host1", "model", "R640");
+            ucTestPlanCreate.updateHostValue(doc, "switch1", "assettype", "Non-Computing");
+            await TestplanLoadService.LoadTestplanFile(plan);
+            var page = await Page();
+            string xlsx = Path.Combine(NewFolder(), "hardware.xlsx");
+            using (var dialogs = new Dialogs { FileAnswer = title => xlsx })
+            {
+                Click(page, "ubtneMASSHardware_Click");
+                await Until(() => dialogs.Texts.Count == 1);
+                Assert.Equal("Excel Workbook saved as " + xlsx, dialogs.Texts[0]);
+            }
+            string[][] rows = Sheet(xlsx, "Hardware", 21);
+            Assert.Equal(new[] { "Asset Name", "Asset IP Address", "Model Number" }, new[] { rows[6][2], rows[6][5], rows[6][12] });
+            Assert.Equal(new[] { "host1", "10.0.0.1", "R640" }, new[] { rows[7][2], rows[7][5], rows[7][12] });
+            Assert.Equal(8, rows.Length);
+        });
+
+        internal static async Task<string> Dashboard(string id)
+        {
+            var popup = await UltraPeekPopupDash.popupDashboard(id);
+            return popup.Caption + ": " + ((Control)popup.Content).Controls[0].Text;
+        }
+
+        // J69: checklists and scanned hosts missing from the plan are listed, and the page's dashboards count what is missing.
+        [Fact]
+        public void CoverageChecksAndDashboards() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            await loadNessus.RemoveAllNessusFiles();
+            await FilesEnv.LibraryHasSampleStig();
+            await Plan(("host1", "Sample_OS_STIG"), ("host3", "Sample_OS_STIG"), ("ws01", ucTestPlanCreate.AcasId));
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            string scan = Path.Combine(NewFolder(), "sample.nessus");
+            File.Copy(Data("ScapNessus", "sample.nessus"), scan);
+            Settings.Default.NessusRemoveFQDN = true;
+            await new loadNessus().loadNessusAsync(new List<string> { scan });
+            Assert.Contains("There are 1 CKLs/CKLBs listed on the Testplan that have not been loaded.", await Dashboard("testplanstatusckl"));
+            var page = await Page();
+
+            foreach (var (button, caption, column, value) in new[] { ("ubtnNotInTestPlan_Click", "Loaded CKLs not in Test Plan", "Hostname", "host2"), ("ubtnNessusNotInTP_Click", "Nessus Hosts in Scan not in Test Plan", "HostIP", "10.0.0.20") })
+            {
+                var popup = Modal<PopupGrid>(async grid =>
+                {
+                    Assert.Equal(caption, grid.Text);
+                    var rows = (DataTable)grid.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single().DataSource;
+                    Assert.Equal(new[] { value }, rows.AsEnumerable().Select(r => r.Field<string>(column)));
+                });
+                Click(page, button);
+                await popup;
+            }
+
+            Assert.Contains("There are 1 CKLs/CKLBs loaded that are not listed in the testplan.", await Dashboard("testplanstatusckl"));
+            Assert.Contains("There are 1 hosts in the scans that are not listed on the testplan.", await Dashboard("nessustestplanstatus"));
+            Assert.Contains("2 STIGs listed in the testplan are out of date.", await Dashboard("testplanstigversion"));
+            Assert.Contains("every STIG used in the testplan has been loaded to the library", await Dashboard("testplanstiglibrary"));
+            Assert.Equal(Settings.Default.ColorStatusBad, Get<Control>(page, "ubtnDashCKL").BackColor);
+            await loadNessus.RemoveAllNessusFiles();
+        });
+
+        /// <summary>Maps the labels to plan fields in a mapping grid (Label, Host Field to Compare).</summary>
+        static void Map(UltraGrid grid, params (string label, string field)[] map)
+        {
+            foreach (var (label, field) in map) Row(grid, "Label", label).Cells["Host Field to Compare"].Value = field;
+        }
+
+        // J70: the diagram's page is chosen, its shape data is mapped and compared with the plan, a host takes the diagram's IP, and the assets not in the plan are listed.
+        [Fact]
+        public void CompareWithVisioDiagram() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("db01", "Sample_OS_STIG"));
+            string vsdx = Data("TestPlans", "network.vsdx");
+            var page = await Page();
+            using (var dialogs = new Dialogs { FileAnswer = title => vsdx })
+            {
+                var visio = Modal<PopupVisio>(async popup =>
+                {
+                    var choose = Modal<PopupVisioImport>(async pages =>
+                    {
+                        UltraGrid list = Get<UltraGrid>(pages, "ultraGrid1");
+                        list.ActiveRow = Row(list, "Page", "Network");
+                        Click(pages, "ubtnOK_Click");
+                    });
+                    Call(popup, "ufteLoadVisio_EditorButtonClick", null, new EditorButtonEventArgs(new EditorButton("Browse"), null));
+                    await choose;
+                    UltraGrid labels = Get<UltraGrid>(popup, "ultraGrid1");
+                    await Until(() => labels.Rows.Count == 2);
+
+                    Click(popup, "ubtnCompare_Click");
+                    await Until(() => dialogs.Texts.Count == 1);
+                    Assert.StartsWith("You have not created a mapping to a Hostname field.", dialogs.Texts[0]);
+
+                    Map(labels, ("Hostname", "Hostname"), ("IP", "ip"));
+                    var compare = Modal<Testplan.PopupVisioCompare>(async form =>
+                    {
+                        UltraGrid rows = Get<UltraGrid>(form, "ultraGrid1");
+                        Assert.Equal(new[] { "Asset Not Found in Diagram", "No - ip" }, new[] { "db01", "web01" }.Select(h => Row(rows, "Hostname", h).Cells["All fields match?"].Text));
+                        ClickCell(rows, Row(rows, "Hostname", "web01"), "Update", "ultraGrid1_ClickCellButton", form);
+                        await Until(() => HostValue(plan, "web01", "ip") == "10.0.0.9");
+
+                        var missing = Modal<PopupGrid>(async grid =>
+                            Assert.Equal(new[] { "newhost" }, ((DataTable)grid.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single().DataSource).AsEnumerable().Select(r => r.Field<string>("Hostname"))));
+                        Click(form, "ubtnNotInTestplan_Click");
+                        await missing;
+                    });
+                    Click(popup, "ubtnCompare_Click");
+                    await compare;
+                });
+                Click(page, "ubtnVisioDiagram_Click");
+                await visio;
+            }
+            Assert.Equal("", HostValue(plan, "db01", "ip"));
+        });
+
+        // J70: a hardware spreadsheet is compared the same way: its columns are the labels, its rows the assets.
+        [Fact]
+        public void CompareWithHardwareSpreadsheet() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"));
+            string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" });
+            var page = await Page();
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                Click(page, "ubtnCompareSpreadsheet_Click");
+                PopupTestplanHardwareMap map = null;
+                await Until(() => (map = Application.OpenForms.OfType<PopupTestplanHardwareMap>().FirstOrDefault()) != null);
+                var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                Click(map, "ubtnLoad_Click");
+                await pick;
+                UltraGrid labels = Get<UltraGrid>(map, "ultraGrid1");
+                await Until(() => labels.Rows.Count == 2);
+                Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
+                var compare = Modal<Testplan.PopupVisioCompare>(async form =>
+                {
+                    UltraGrid rows = Get<UltraGrid>(form, "ultraGrid1");
+                    Row(rows, "Hostname", "web01").Cells["Select"].Value = true;
+                    Click(form, "ubtnUpdateSelected_Click");
+                    await Until(() => HostValue(plan, "web01", "model") == "R740");
+                });
+                Click(map, "ubtnCompare_Click");
+                await compare;
+                map.Close();
+            }
+        });
+
+        // J58: a file that is not a test plan gets the page's message.
+        [Fact]
+        public void BrokenPlanIsRefused() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            var page = await Page();
+            string bad = Path.Combine(NewFolder(), "bad.tpln");
+            File.WriteAllText(bad, "not xml");
+            using (var dialogs = new Dialogs())
+            {
+                Assert.False(await page.ImportTestplan(bad));
+                Assert.Equal(new[] { "Unable to load test plan " + bad, "Failed to load the Testplan XML file. Please check the file path and try again." }, dialogs.Texts);
+                Assert.Equal("", ucTestPlanCreate.currtestplan);
+                Assert.Equal("", Settings.Default.ucTestPlanCurrPlan);
+            }
+        });
+    }
+}
