@@ -29,56 +29,20 @@ namespace ZentaTia.Tests
     /// on the main window as the program builds it after the start-up tasks.
     /// </summary>
     [Collection("Files")]
-    public class ToursTests : IClassFixture<ToursTests.MainWindow>
+    public class ToursTests
     {
         #region helpers
 
         static Form1 main;
 
-        /// <summary>
-        /// Hides the main window after these tests. It stays built: its pages keep listening to the program's
-        /// shared tables and events, as in the program, and need their windows for that.
-        /// </summary>
-        public sealed class MainWindow : IDisposable
-        {
-            public void Dispose() => FilesEnv.Ui(async () => main?.Hide());
-        }
+        static async Task<Form1> Main() => main = await FilesEnv.MainWindow();
 
-        /// <summary>The main window, built once and shown, as Program builds it after the start-up tasks.</summary>
-        static async Task<Form1> Main()
-        {
-            await FilesEnv.Start();
-            if (main == null)
-            {
-                main = new Form1 { StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(0, 0, 1200, 900) };
-                // The Files table is built by the loaded-files page when it first shows.
-                main.ShowPage("LoadedFiles");
-            }
-            main.Show();
-            await Until(() => tablesCKL._dtFiles.Columns.Count > 0);
-            return main;
-        }
-
-        static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
+        static IEnumerable<Control> All(Control root) => FilesEnv.Find<Control>(root);
 
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        static async Task Until(Func<bool> done, int ms = 30000)
-        {
-            for (int waited = 0; !done(); waited += 100)
-            {
-                if (waited > ms) throw new TimeoutException();
-                await Task.Delay(100);
-            }
-        }
+        static Task Until(Func<bool> done, int seconds = 30) => FilesEnv.Until(done, seconds);
 
         static string SelectedPage() => All(main).OfType<RadPageView>().Single().SelectedPage?.Name;
 
@@ -155,7 +119,7 @@ namespace ZentaTia.Tests
             TourService tours = TourService.Instance;
 
             (await CardButton("Keep the STIG library current", "Watch")).PerformClick();
-            await Until(() => tours.IsRunning && tours.StepIndex == 1 && !tours.Busy, 40000);
+            await Until(() => tours.IsRunning && tours.StepIndex == 1 && !tours.Busy, 40);
             Assert.Equal("STIGLibrary", SelectedPage());
             string sample = Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "Tour_Sample_Application_V1R2_Manual-xccdf.xml");
             Assert.True(File.Exists(sample));
