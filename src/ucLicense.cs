@@ -102,7 +102,7 @@ namespace ZentaTia
             {
                 // Call deactivation service
                 var deactivationResult = await LicensingClient.LicensingServiceExtensions.DeactivateAsync(
-                    "https://licensing.vendor.example/",
+                    LicenseDialog.LicensingAddress,
                     "STIGrevolution");
 
                 if (!deactivationResult.Success)

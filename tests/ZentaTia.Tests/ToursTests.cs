@@ -280,15 +280,27 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J95: with no licence the page says so; with a stored key, Cancel keeps it, and OK with no licence
-        // state on this machine ends in the licensing code's own message, the key kept.
+        static int ClosedPort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        // J95: with no licence the page says so; with a stored key, Cancel keeps it; OK with no licence state on
+        // this machine, or with one whose licensing server cannot be reached, ends in the licensing code's own
+        // message, the key and the licence kept.
         [Fact]
-        public void ReturnLicenseKeepsKeyUnlessReturned() => FilesEnv.Ui(async () =>
+        public void ReturnLicenseKeepsKeyAndLicenceWhenNotReturned() => FilesEnv.Ui(async () =>
         {
             await Main();
-            Assert.False(File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "STIGrevolution", "license.dat")));
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "STIGrevolution", "license.dat");
+            Assert.False(File.Exists(file));
             ucLicense license = All(main).OfType<ucLicense>().Single();
             UltraButton returnButton = Field<UltraButton>(license, "ubtnReturnLicense");
+            string address = LicenseDialog.LicensingAddress;
             string answer = "Cancel";
             try
             {
@@ -310,41 +322,41 @@ namespace ZentaTia.Tests
                     returnButton.PerformClick();
                     await Until(() => dialogs.Texts.Count == 4);
 
+                    await new LicenseStorageService(file).SaveAsync(new LocalLicenseState { ProductId = "STIGrevolution", ActivationId = "A1", MachineId = "M1" });
+                    LicenseDialog.LicensingAddress = "http://127.0.0.1:" + ClosedPort() + "/";
+                    returnButton.PerformClick();
+                    await Until(() => dialogs.Texts.Count == 6);
+
                     Assert.Equal("Application is not currently licensed. A valid license code is required to return the license.", dialogs.Texts[0]);
                     Assert.StartsWith("Are you sure you want to return this license?", dialogs.Texts[1]);
                     Assert.Equal("No local license state was found.", dialogs.Texts[3]);
+                    Assert.StartsWith("Unable to reach the licensing server.", dialogs.Texts[5]);
                     Assert.Equal("TEST-KEY", Settings.Default.LicenseCode);
+                    Assert.True(File.Exists(file));
                 }
             }
             finally
             {
+                LicenseDialog.LicensingAddress = address;
                 Settings.Default.LicenseCode = "";
+                File.Delete(file);
             }
         });
 
-        // J95: a stored licence whose server cannot be reached, or answers with a page that is not JSON,
-        // stays on the machine, with the licensing code's messages.
+        // J95: a licensing server that answers with a page that is not JSON (a proxy's block page) leaves the
+        // licence on the machine, with the licensing code's message quoting the page.
         [Fact]
-        public void DeactivateKeepsLicenceWhenServerFails() => FilesEnv.Ui(async () =>
+        public void DeactivateKeepsLicenceWhenServerAnswersNotJson() => FilesEnv.Ui(async () =>
         {
             const string product = "ZentaTiaTests";
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), product, "license.dat");
             await new LicenseStorageService(file).SaveAsync(new LocalLicenseState { ProductId = product, ActivationId = "A1", MachineId = "M1" });
-
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            string address = "http://127.0.0.1:" + ClosedPort() + "/";
             try
             {
-                LicenseOperationResult closed = await LicensingServiceExtensions.DeactivateAsync("http://127.0.0.1:" + port + "/", product);
-                Assert.Equal("NETWORK_ERROR", closed.Code);
-                Assert.StartsWith("Unable to reach the licensing server.", closed.Message);
-                Assert.True(File.Exists(file));
-
                 using (var listener = new HttpListener())
                 {
-                    listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                    listener.Prefixes.Add(address);
                     listener.Start();
                     Task served = listener.GetContextAsync().ContinueWith(t =>
                     {
@@ -355,7 +367,7 @@ namespace ZentaTia.Tests
                         response.OutputStream.Write(body, 0, body.Length);
                         response.Close();
                     });
-                    LicenseOperationResult blocked = await LicensingServiceExtensions.DeactivateAsync("http://127.0.0.1:" + port + "/", product);
+                    LicenseOperationResult blocked = await LicensingServiceExtensions.DeactivateAsync(address, product);
                     await served;
                     Assert.Equal("UNEXPECTED_CONTENT_TYPE", blocked.Code);
                     Assert.Contains("(HTTP 403)", blocked.Message);
