@@ -52,7 +52,7 @@ namespace ZentaTia.Tests
 
         // J71: open findings are counted per host (and per STIG with the option), and the tiles count distinct rules / rows.
         [Fact]
-        public void OpenFindingTotals() => FilesEnv.Ui(async () =>
+        public void OpenFindingTotals() => Run(async () =>
         {
             await LoadSampleChecklists();
             var assets = await Show(new ucAssetTotals());
@@ -71,7 +71,7 @@ namespace ZentaTia.Tests
 
         // J72: one hardware row per host with its addresses.
         [Fact]
-        public void HardwareList() => FilesEnv.Ui(async () =>
+        public void HardwareList() => Run(async () =>
         {
             await LoadSampleChecklists();
             var page = await Show(new ucHardware());
@@ -81,7 +81,7 @@ namespace ZentaTia.Tests
 
         // J73: the loaded checklists by STIG with their hosts, or by host with their STIGs.
         [Fact]
-        public void TestPlanView() => FilesEnv.Ui(async () =>
+        public void TestPlanView() => Run(async () =>
         {
             await LoadSampleChecklists();
             var page = await Show(new ucTestPlan());
@@ -93,7 +93,7 @@ namespace ZentaTia.Tests
 
         // J74: a finding whose details name another loaded host is listed.
         [Fact]
-        public void DetailsNamingAnotherHost() => FilesEnv.Ui(async () =>
+        public void DetailsNamingAnotherHost() => Run(async () =>
         {
             await LoadSampleChecklists();
             var page = await Show(new ucIncorrectHostname());
@@ -104,11 +104,115 @@ namespace ZentaTia.Tests
 
         // J75: the findings with empty finding details.
         [Fact]
-        public void EmptyFindingDetails() => FilesEnv.Ui(async () =>
+        public void EmptyFindingDetails() => Run(async () =>
         {
             await LoadSampleChecklists();
             var page = await Show(new ucNoFindingDetails());
             Assert.Equal(new[] { "host1", "host2", "host3" }, Rows(Get<UltraGrid>(page, "ugNoFindingDetails"), "Hostname", "VulnID").Select(r => r[0] + (r[1] == "V-1002" ? "" : r[1])).OrderBy(h => h));
+        });
+
+        // J77: a grid goes to a workbook with long cells cut at Excel's limit and marked; a hidden column is kept in the saved layout until Reset; Clear Filters drops the filters.
+        [Fact]
+        public void GridExportAndLayouts() => Run(async () =>
+        {
+            await Start();
+            Settings.Default.ExcelOpenOnExport = false;
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("Passwords are not required.", "See host2. " + new string('x', 40000)));
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await Show(new ucIncorrectHostname());
+            UltraGrid grid = Get<UltraGrid>(page, "ugIncorrectHost");
+            await Until(() => grid.Rows.Count == 1);
+
+            string xlsx = Path.Combine(NewFolder(), "incorrect.xlsx");
+            using (new Dialogs { FileAnswer = title => xlsx })
+            {
+                Click(page, "ubtnExportExcel_Click");
+                await Until(() => File.Exists(xlsx));
+            }
+            string[][] sheet = Sheet(xlsx, Infragistics.Documents.Excel.Workbook.Load(xlsx).Worksheets[0].Name);
+            string details = sheet[1][Array.IndexOf(sheet[0], "Finding Details")];
+            Assert.Equal(("See host2. " + new string('x', 32664)) + "***OUTPUT EXCEEDED 32,767 CHARACTER LIMIT OF EXCEL AND HAD BEEN TRUNCATED***", details);
+
+            string layout = filePathFunctions.gridlayoutXMLpath(grid, page.Name);
+            File.Delete(layout);
+            grid.DisplayLayout.Bands[0].Columns["Filename"].Hidden = true;
+            Call(page, "ColumnChoose_FormClosing", null, null);
+            Assert.True(File.Exists(layout));
+            Assert.Equal(Color.Yellow, Get<UltraButton>(page, "ubtnColumnChoose").BackColor);
+            var again = await Show(new ucIncorrectHostname());
+            UltraGrid grid2 = Get<UltraGrid>(again, "ugIncorrectHost");
+            await Until(() => grid2.Rows.Count == 1);
+            Assert.True(grid2.DisplayLayout.Bands[0].Columns["Filename"].Hidden);
+            Click(again, "ubtnReset_Click");
+            await Until(() => !File.Exists(layout) && grid2.Rows.Count == 1);
+            Assert.False(grid2.DisplayLayout.Bands[0].Columns["Filename"].Hidden);
+
+            grid2.DisplayLayout.Bands[0].ColumnFilters["Hostname"].FilterConditions.Add(FilterComparisionOperator.Equals, "nohost");
+            Assert.Equal(0, grid2.Rows.FilteredInNonGroupByRowCount);
+            Click(again, "ubtnClrFilters_Click");
+            Assert.False(Style.filterState(grid2));
+            Assert.Equal(1, grid2.Rows.FilteredInNonGroupByRowCount);
+        });
+
+        const string Summary = "<Summary><Computer><Name>host1</Name><OSName>Sample OS</OSName><ScanDate>03/04/2024</ScanDate><EvalSTIGVer>1.2404.0</EvalSTIGVer></Computer>"
+            + "<Results><Result STIG=\"Sample_OS\"><Vuln ID=\"V-1001\" Status=\"Open\" /><Vuln ID=\"V-1002\" Status=\"NotAFinding\" /></Result></Results></Summary>";
+
+        static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+
+        // J86: summary files and a zip of them load into the summary grid; a file that is no summary is listed; the dashboard counts the results that differ from the checklists.
+        [Fact]
+        public void EvaluateStigSummaries() => Run(async () =>
+        {
+            await Start();
+            await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            string dir = NewFolder(), summary = Path.Combine(dir, "host1_Summary.xml"), bad = Path.Combine(dir, "other.xml");
+            File.WriteAllText(summary, Summary);
+            File.WriteAllText(bad, "<Summary><Computer /></Summary>");
+            var page = await Show(new ucEvaluateSTIGsummaryFiles());
+            UltraGrid grid = Get<UltraGrid>(page, "ultraGrid1");
+
+            await page.openSummaries(new List<string> { summary, bad });
+            PopupGrid errors = Open<PopupGrid>();
+            Assert.Equal("Files Could Not Be Loaded", errors.Text);
+            Assert.Equal("Invalid summary XML structure.", ((DataTable)errors.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single().DataSource).Rows[0]["Exception"]);
+            errors.Close();
+
+            string zip = Path.Combine(dir, "host2_summary.zip");
+            File.Copy(Data("Reports", "host2_summary.zip"), zip);
+            using (new Dialogs { FileAnswer = title => zip })
+            {
+                Click(page, "ubtnOpenZip_Click");
+                await Until(() => grid.Rows.Count == 2);
+            }
+            Assert.Equal(new[] { new[] { "host1", "Sample_OS" }, new[] { "host2", "Sample_OS" } }, Rows(grid, "Hostname", "STIGs Tested").OrderBy(r => r[0]));
+            Assert.Contains("There are 1 CKLs/CKLBs that have a status that does not match the Evaluate STIG summary file.", await Dashboard("inconsistentEvaluateSTIGresults"));
+            await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
+        });
+
+        // J87: each summary result is compared with the checklist, and the selected ones open in a checklist window.
+        [Fact]
+        public void EvaluateStigResultStatus() => Run(async () =>
+        {
+            await Start();
+            await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
+            string summary = Path.Combine(NewFolder(), "host1_Summary.xml");
+            File.WriteAllText(summary, Summary);
+            await new loadEvaluateSTIG().loadEvaluateSTIGsummaryAsync(new List<string> { summary });
+            var page = await Show(new ucEvaluateSTIGresultStatus());
+            UltraGrid grid = Get<UltraGrid>(page, "ultraGrid1");
+            Assert.Equal(new[] { new[] { "V-1001", "Yes" }, new[] { "V-1002", "No" } }, Rows(grid, "VulnID", "Result Matches CKL?").OrderBy(r => r[0]));
+            Assert.Equal(Settings.Default.ColorStatusBad, Get<UltraButton>(page, "ubtnDashResultMatch").BackColor);
+
+            Row(grid, "VulnID", "V-1002").Cells["Select"].Value = true;
+            Click(page, "ubtnAddSelected_Click");
+            Form window = null;
+            await Until(() => (window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<ucChecklist>().Any())) != null);
+            Assert.Equal(new[] { "V-1002" }, window.Controls.OfType<ucChecklist>().Single().currVulnIDs);
+            window.Close();
+            await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
         });
     }
 }

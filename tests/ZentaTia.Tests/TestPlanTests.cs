@@ -35,6 +35,14 @@ namespace ZentaTia.Tests
         internal static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
         internal static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
 
+        /// <summary>Runs the body on the UI thread and closes the windows it left open, so later tests start with none.</summary>
+        internal static void Run(Func<Task> body) => FilesEnv.Ui(async () =>
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            try { await body(); }
+            finally { foreach (Form f in Application.OpenForms.Cast<Form>().Except(before).ToList()) f.Close(); }
+        });
+
         /// <summary>Lets the message loop run until the condition holds (the page's handlers are async void).</summary>
         internal static async Task Until(Func<bool> done, int ms = 15000)
         {
@@ -132,7 +140,7 @@ namespace ZentaTia.Tests
 
         // J58: New asks for a file and starts an empty plan; Save As copies it and goes on with the copy; Clear empties the page; Browse loads a plan.
         [Fact]
-        public void NewSaveAsClearAndLoad() => FilesEnv.Ui(async () =>
+        public void NewSaveAsClearAndLoad() => Run(async () =>
         {
             await Start();
             await FilesEnv.LibraryHasSampleStig();
@@ -169,7 +177,7 @@ namespace ZentaTia.Tests
 
         // J59: ACAS for one host and for all hosts, SCAP for all hosts, and a clone of a host.
         [Fact]
-        public void AddAcasScapAndClone() => FilesEnv.Ui(async () =>
+        public void AddAcasScapAndClone() => Run(async () =>
         {
             await Start();
             await FilesEnv.LibraryHasSampleStig();
@@ -222,7 +230,7 @@ namespace ZentaTia.Tests
 
         // J59: adding to a plan with no host name gets the page's message.
         [Fact]
-        public void AddWithoutHostname() => FilesEnv.Ui(async () =>
+        public void AddWithoutHostname() => Run(async () =>
         {
             await Start();
             await Plan(("web01", "Sample_OS_STIG"));
@@ -238,7 +246,7 @@ namespace ZentaTia.Tests
 
         // J60: a host value edited in the grid, pasted into several hosts or set in the host window goes into the plan file; wrong values get the page's messages.
         [Fact]
-        public void EditPasteAndEditHost() => FilesEnv.Ui(async () =>
+        public void EditPasteAndEditHost() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"));
@@ -291,7 +299,7 @@ namespace ZentaTia.Tests
 
         // J60: the Remove button, the selected rows and the selected hosts leave the plan file.
         [Fact]
-        public void RemoveEntriesAndHosts() => FilesEnv.Ui(async () =>
+        public void RemoveEntriesAndHosts() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("web01", "Sample_OS_STIG"), ("web01", ucTestPlanCreate.AcasId), ("web02", "Sample_OS_STIG"), ("web03", "Sample_OS_STIG"), ("web04", "Sample_OS_STIG"));
@@ -317,7 +325,7 @@ namespace ZentaTia.Tests
 
         // J61: the checklist STIGs missing from the plan are added, and the plan hosts take the checklists' host information.
         [Fact]
-        public void SyncFromChecklists() => FilesEnv.Ui(async () =>
+        public void SyncFromChecklists() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("host1", "Sample_OS_STIG"));
@@ -348,7 +356,7 @@ namespace ZentaTia.Tests
 
         // J61: syncing with no checklist loaded gets the page's message.
         [Fact]
-        public void SyncWithoutChecklists() => FilesEnv.Ui(async () =>
+        public void SyncWithoutChecklists() => Run(async () =>
         {
             await Start();
             await Plan(("host1", "Sample_OS_STIG"));
@@ -364,7 +372,7 @@ namespace ZentaTia.Tests
 
         // J62: the plan hosts take IP, MAC and FQDN from the loaded scan, scanned hosts not in the plan come in with ACAS, and a mapped host property updates a host field.
         [Fact]
-        public void SyncFromNessus() => FilesEnv.Ui(async () =>
+        public void SyncFromNessus() => Run(async () =>
         {
             await Start();
             await loadNessus.RemoveAllNessusFiles();
@@ -402,7 +410,7 @@ namespace ZentaTia.Tests
 
         // J63: a plan entry older than the library's STIG takes the library's version and release.
         [Fact]
-        public void UpdateStigVersions() => FilesEnv.Ui(async () =>
+        public void UpdateStigVersions() => Run(async () =>
         {
             await Start();
             await FilesEnv.LibraryHasSampleStig();
@@ -436,7 +444,7 @@ namespace ZentaTia.Tests
 
         // J64: the sheet's host columns go into the plan hosts of the same name; the missing columns are listed first.
         [Fact]
-        public void ImportAssetData() => FilesEnv.Ui(async () =>
+        public void ImportAssetData() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("host1", "Sample_OS_STIG"), ("host2", "Sample_OS_STIG"));
@@ -456,7 +464,7 @@ namespace ZentaTia.Tests
 
         // J65: the plan's host information is written into the loaded .ckl and .cklb files of those hosts.
         [Fact]
-        public void PushHostInfoToChecklists() => FilesEnv.Ui(async () =>
+        public void PushHostInfoToChecklists() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("host1", "Sample_OS_STIG"), ("host2", "Sample_OS_STIG"));
@@ -483,7 +491,7 @@ namespace ZentaTia.Tests
 
         // J65: with no plan loaded the page says so.
         [Fact]
-        public void PushWithoutPlan() => FilesEnv.Ui(async () =>
+        public void PushWithoutPlan() => Run(async () =>
         {
             await Start();
             var page = await Page();
@@ -499,7 +507,7 @@ namespace ZentaTia.Tests
 
         // J66: exceptions from a sheet (ids translated through the loaded checklists) reach the plan and the findings; the Exceptions grid removes one.
         [Fact]
-        public void ImportAndRemoveExceptions() => FilesEnv.Ui(async () =>
+        public void ImportAndRemoveExceptions() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("host1", "Sample_OS_STIG"));
@@ -534,7 +542,7 @@ namespace ZentaTia.Tests
 
         // J66: a sheet without the three columns is refused with the popup's message.
         [Fact]
-        public void ExceptionSheetWithoutColumns() => FilesEnv.Ui(async () =>
+        public void ExceptionSheetWithoutColumns() => Run(async () =>
         {
             await Start();
             await Plan(("host1", "Sample_OS_STIG"));
@@ -555,7 +563,7 @@ namespace ZentaTia.Tests
 
         // J66: the exception type chosen on the checklist page goes into the plan; with no plan the page says so.
         [Fact]
-        public void ExceptionFromChecklistPage() => FilesEnv.Ui(async () =>
+        public void ExceptionFromChecklistPage() => Run(async () =>
         {
             await Start();
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
@@ -591,7 +599,7 @@ namespace ZentaTia.Tests
 
         // J67: the workbook holds the raw data and the sheets the options choose.
         [Fact]
-        public void ExportWorkbook() => FilesEnv.Ui(async () =>
+        public void ExportWorkbook() => Run(async () =>
         {
             await Start();
             Settings.Default.ExcelOpenOnExport = false;
@@ -619,7 +627,7 @@ namespace ZentaTia.Tests
 
         // J68: the hardware list has one row per computing host of the plan, in the eMASS columns.
         [Fact]
-        public void ExportHardwareList() => FilesEnv.Ui(async () =>
+        public void ExportHardwareList() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("host1", "Sample_OS_STIG"), ("host1", ucTestPlanCreate.AcasId), ("switch1", "Sample_OS_STIG"));
@@ -650,7 +658,7 @@ namespace ZentaTia.Tests
 
         // J69: checklists and scanned hosts missing from the plan are listed, and the page's dashboards count what is missing.
         [Fact]
-        public void CoverageChecksAndDashboards() => FilesEnv.Ui(async () =>
+        public void CoverageChecksAndDashboards() => Run(async () =>
         {
             await Start();
             await loadNessus.RemoveAllNessusFiles();
@@ -692,7 +700,7 @@ namespace ZentaTia.Tests
 
         // J70: the diagram's page is chosen, its shape data is mapped and compared with the plan, a host takes the diagram's IP, and the assets not in the plan are listed.
         [Fact]
-        public void CompareWithVisioDiagram() => FilesEnv.Ui(async () =>
+        public void CompareWithVisioDiagram() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("web01", "Sample_OS_STIG"), ("db01", "Sample_OS_STIG"));
@@ -741,7 +749,7 @@ namespace ZentaTia.Tests
 
         // J70: a hardware spreadsheet is compared the same way: its columns are the labels, its rows the assets.
         [Fact]
-        public void CompareWithHardwareSpreadsheet() => FilesEnv.Ui(async () =>
+        public void CompareWithHardwareSpreadsheet() => Run(async () =>
         {
             await Start();
             string plan = await Plan(("web01", "Sample_OS_STIG"));
@@ -773,7 +781,7 @@ namespace ZentaTia.Tests
 
         // J58: a file that is not a test plan gets the page's message.
         [Fact]
-        public void BrokenPlanIsRefused() => FilesEnv.Ui(async () =>
+        public void BrokenPlanIsRefused() => Run(async () =>
         {
             await Start();
             var page = await Page();

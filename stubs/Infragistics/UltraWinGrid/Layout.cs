@@ -179,7 +179,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (index == 0)
             {
                 UltraGridBand band0 = layout.Bands[0];
-                foreach (UltraGridColumn c in p0.Columns.ToList()) band0.Columns.Add(c);
+                foreach (UltraGridColumn c in p0.Columns.ToList()) { c.Declared = true; band0.Columns.Add(c); }
                 layout.Changed(true);
             }
             else layout.Bands.Set(layout.Bands.Count, p0);
@@ -318,6 +318,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridBand Band;
         /// <summary>The field of the bound list behind this column; null for a column the data lacks.</summary>
         internal System.ComponentModel.PropertyDescriptor Descriptor;
+        /// <summary>Declared by a designer, so the column stays while the grid has no data.</summary>
+        internal bool Declared;
         internal Type DataType { get { return Descriptor == null ? typeof(object) : (Nullable.GetUnderlyingType(Descriptor.PropertyType) ?? Descriptor.PropertyType); } }
         private void Changed() { Band?.Layout?.Changed(true); }
 

@@ -201,7 +201,12 @@ namespace Infragistics.Win.UltraWinGrid
             PropertyDescriptorCollection props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             if (props == null)
             {
-                foreach (UltraGridColumn c in band.Columns) c.Descriptor = null;
+                // Without data the bound columns and their settings go, as the grid drops them; the designer's and the program's own columns stay.
+                foreach (UltraGridColumn c in band.Columns.ToList())
+                {
+                    if (c.Descriptor != null && !c.Declared) band.Columns.Remove(c);
+                    else c.Descriptor = null;
+                }
                 return;
             }
             var wanted = props.Cast<PropertyDescriptor>().Where(p => !typeof(IList).IsAssignableFrom(p.PropertyType)).ToList();
