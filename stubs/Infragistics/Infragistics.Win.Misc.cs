@@ -25,6 +25,8 @@ namespace Infragistics.Win.Misc
             return a;
         }
         internal static Color Back(AppearanceBase a, Color c) => a != null && !a.BackColor.IsEmpty ? a.BackColor : c;
+        // A text box cannot be see-through; a transparent back colour shows the colour behind the editor instead.
+        internal static Color Solid(Color c, Control behind) => c.A == 255 ? c : behind?.Parent != null ? Solid(behind.Parent.BackColor, behind.Parent) : SystemColors.Window;
         internal static Color Fore(AppearanceBase a, Color c) => a != null && !a.ForeColor.IsEmpty ? a.ForeColor : c;
         internal static Color Border(AppearanceBase a, Color c) => a != null && !a.BorderColor.IsEmpty ? a.BorderColor : c;
         internal static Image Image(AppearanceBase a) => a?.Image as Image;
@@ -241,6 +243,17 @@ namespace Infragistics.Win.Misc
     public partial class UltraPanelClientArea : Panel
     {
         internal UltraPanelClientArea() { }
+
+        // Mono's auto-scroll sets a scroll range below zero while the area is narrower (or lower) than a scroll bar,
+        // and then fails resetting the hidden bar to 0; the ranges are kept at zero or above.
+        void KeepScrollRanges()
+        {
+            if (HorizontalScroll.Maximum < 0) HorizontalScroll.Maximum = 0;
+            if (VerticalScroll.Maximum < 0) VerticalScroll.Maximum = 0;
+        }
+        protected override void OnLayout(LayoutEventArgs levent) { KeepScrollRanges(); base.OnLayout(levent); }
+        protected override void OnSizeChanged(EventArgs e) { KeepScrollRanges(); base.OnSizeChanged(e); }
+        protected override void OnVisibleChanged(EventArgs e) { KeepScrollRanges(); base.OnVisibleChanged(e); }
     }
 
     /// <summary>A panel whose children live in <see cref="ClientArea"/>, which fills it.</summary>
@@ -338,6 +351,17 @@ namespace Infragistics.Win.Misc
         {
             base.OnSizeChanged(e);
             if (expanded && !resizing) expandedSize = Size;
+        }
+
+        // While collapsed the box keeps its header height; a height set then is the height it expands to.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!expanded && !resizing && init == 0 && (specified & BoundsSpecified.Height) != 0 && height != HeaderHeight)
+            {
+                expandedSize = new Size(width, height);
+                height = HeaderHeight;
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (!expanded) Height = HeaderHeight; PerformLayout(); }
@@ -518,11 +542,13 @@ namespace Infragistics.Win.Misc
                 int cy = anchor.StartsWith("Top") ? cell.Y : anchor.StartsWith("Bottom") ? cell.Bottom - ch : cell.Y + (cell.Height - ch) / 2;
                 c.SetBounds(cx, cy, cw, ch);
             }
-            if (AutoSize)
+            // A panel docked to fill takes its parent's size whatever it would like, as WinForms docking does.
+            if (AutoSize && Dock != DockStyle.Fill)
             {
                 Size p = GetPreferredSize(Size.Empty);
                 if (AutoSizeMode == AutoSizeMode.GrowOnly) p = new Size(Math.Max(p.Width, Width), Math.Max(p.Height, Height));
                 if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) p.Width = Width;
+                if (Dock == DockStyle.Left || Dock == DockStyle.Right) p.Height = Height;
                 if (p != Size) Size = p;
             }
         }
