@@ -214,5 +214,62 @@ namespace ZentaTia.Tests
             window.Close();
             await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
         });
+
+        static DataRow[] Findings(string source) => tablesCKL._dtCKL.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted && r.Field<string>("Source") == source).ToArray();
+
+        // J88: each Fortify vulnerability of an .fpr becomes an open finding of its build, with the severity mapped from its score; Remove takes them out.
+        [Fact]
+        public void FortifyResults() => Run(async () =>
+        {
+            await Start();
+            var page = await Show(new ucFortifyResults());
+            string fpr = Path.Combine(NewFolder(), "webapp.fpr");
+            File.Copy(Data("Reports", "webapp.fpr"), fpr);
+            await page.openFPRs(new List<string> { fpr });
+            UltraGrid grid = Get<UltraGrid>(page, "ugFortify");
+            Assert.Equal(new[] { new[] { "webapp", "23.1.0" } }, Rows(grid, "Asset Name", "Engine Version"));
+            Assert.Equal(new[] { "I-0001 High SQL Injection", "I-0002 Low Log Forging" },
+                Findings("HPE Fortify").Select(r => r["VulnID"] + " " + r["Severity"] + " " + r["Title"]).OrderBy(s => s));
+            Assert.All(Findings("HPE Fortify"), r => Assert.Equal("webapp", r["Hostname"]));
+
+            ClickCell(grid, grid.Rows[0], "Remove", "ugFortify_ClickCellButton", page);
+            await Until(() => Findings("HPE Fortify").Length == 0 && grid.Rows.Count == 0);
+        });
+
+        // J89: the Inspector findings load on their page with host and IP; Remove takes them out.
+        [Fact]
+        public void AwsInspectorResults() => Run(async () =>
+        {
+            await Start();
+            var page = await Show(new ucAWSInspectorResults());
+            string json = Path.Combine(NewFolder(), "inspector.json");
+            File.Copy(Data("Reports", "inspector.json"), json);
+            await page.openAWSJSONs(new List<string> { json });
+            UltraGrid grid = Get<UltraGrid>(page, "ugAWSInspector");
+            Assert.Equal(new[] { json }, Rows(grid, "Filename/Path").Select(r => r[0]));
+            DataRow finding = Findings("AWS Inspector").Single();
+            Assert.Equal(new object[] { "app01", "10.2.0.5", "CVE-2023-0001", "High", "openssl-1.1.1k" }, new[] { "Hostname", "HostIP", "VulnID", "Severity", "Finding Details" }.Select(c => finding[c]));
+
+            ClickCell(grid, grid.Rows[0], "Remove", "ugAWSInspector_ClickCellButton", page);
+            await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
+        });
+
+        // J90: container-scan rows become open findings under CCI-000366, severities mapped, and the CVE descriptions fill their discussion.
+        [Fact]
+        public void ContainerScans() => Run(async () =>
+        {
+            await Start();
+            var page = await Show(new ucContainerScans());
+            using (new Dialogs { FileAnswer = title => title == "Load CVE Database XML" ? Data("Reports", "cve.xml") : Data("Reports", "container.csv") })
+            {
+                Click(page, "ubtnLoadCSV_Click");
+                await Until(() => Findings("Container Scan").Length == 2);
+                Click(page, "ubtnLoadCVE_Click");
+                await Until(() => Findings("Container Scan").Any(r => r["Discussion"] as string == "A buffer overflow in OpenSSL."));
+            }
+            DataRow[] rows = Findings("Container Scan").OrderBy(r => r.Field<string>("VulnID")).ToArray();
+            Assert.Equal(new[] { "CVE-2023-0002 CAT II web-api", "No CVE provided CAT III web-api" }, rows.Select(r => r["VulnID"] + " " + r["Severity"] + " " + r["Hostname"]));
+            Assert.Equal("CCI-000366", rows[0]["CCI"]);
+        });
     }
 }
