@@ -215,6 +215,22 @@ namespace ZentaTia.Tests
             await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
         });
 
+        // J76: every dashboard a page opens has its caption and a body built from the loaded data.
+        [Fact]
+        public void StatusDashboards() => Run(async () =>
+        {
+            await LoadSampleChecklists();
+            foreach (string id in new[] { "stigversion", "hostinfo", "stiglib", "testplanstatusckl", "poamsecuritycheck", "poamentrynotopeninckl", "pluginstatus", "cklstatus",
+                "nessustestplanstatus", "nessuspoamstatus", "testplanstigversion", "testplanstiglibrary", "scaptestplanstatus", "testplanhostinfo", "nessusscanstatus", "outdatedstigstatus",
+                "poamentrywrongseverity", "poamentrywrongcontrol", "poamentryblankfield", "poamentrydevicesaffected", "ckltampering", "inconsistentEvaluateSTIGresults", "TRstatuscheck", "TRpoamcheck", "webordbinfo" })
+            {
+                string text = await Dashboard(id);
+                Assert.DoesNotContain("No Caption", text);
+                Assert.True(text.Length > text.IndexOf(": ") + 2, id);
+            }
+            Assert.Contains("There are 3 items marked Not Reviewed.", await Dashboard("cklstatus"));
+        });
+
         static DataRow[] Findings(string source) => tablesCKL._dtCKL.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted && r.Field<string>("Source") == source).ToArray();
 
         // J88: each Fortify vulnerability of an .fpr becomes an open finding of its build, with the severity mapped from its score; Remove takes them out.
