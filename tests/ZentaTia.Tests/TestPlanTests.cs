@@ -224,7 +224,7 @@ namespace ZentaTia.Tests
                 await clone;
                 await Until(() => Entries("web02").Length == 3);
                 Assert.Equal(Entries("web01"), Entries("web02"));
-                Assert.Equal(" (SCAP)", tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title").Substring(tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title").Length - 7));
+                Assert.EndsWith(" (SCAP)", tablesTestPlan._dtTestPlan.AsEnumerable().First(r => r.Field<string>("STIGID") == scapId).Field<string>("Title"));
             }
         });
 
