@@ -20,7 +20,8 @@ namespace ZentaTia
             ucMainWindow.mainwindow = this;
 
             RadPageViewPage files = AddPage("Files", "Checklists", new ucFilesOpen());
-            AddPage("LoadedFiles", "All Loaded Files", new ucFiles(), files);
+            // The window opens on the loaded-files page: its Load builds the file tables the other pages fill.
+            radPageView1.SelectedPage = AddPage("LoadedFiles", "All Loaded Files", new ucFiles(), files);
             AddPage("Nessus", "Nessus Scans", new ucOpenNessus(), files);
             AddPage("SCAPResults", "SCAP Results", new ucSCAPresult(), files);
             AddPage("EvaluateSTIG", "Evaluate-STIG", new ucEvaluateSTIGsummaryFiles(), files);
