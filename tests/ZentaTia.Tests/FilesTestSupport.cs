@@ -138,34 +138,44 @@ namespace ZentaTia.Tests
                 }
             }
             var done = new TaskCompletionSource<bool>();
+            var unexpected = new Dialogs(safety: true);
             ui.Post(async _ =>
             {
                 try { await body(); done.SetResult(true); }
                 catch (Exception e) { done.SetException(e); }
             }, null);
-            if (Task.WhenAny(done.Task, Task.Delay(TimeSpan.FromMinutes(3))).Result != done.Task) throw new TimeoutException("UI body did not finish");
+            bool finished = Task.WhenAny(done.Task, Task.Delay(TimeSpan.FromMinutes(3))).Result == done.Task;
+            unexpected.Dispose();
+            if (!finished) throw new TimeoutException("UI body did not finish");
             done.Task.GetAwaiter().GetResult();
+            if (unexpected.Texts.Any()) throw new InvalidOperationException("Unexpected message: " + string.Join(" | ", unexpected.Texts));
         }
     }
 
     /// <summary>
     /// Answers the message boxes the program shows (by the button text chosen from the message) and records their texts.
+    /// While a test has none open, a safety one answers any message box, so that the test fails instead of hanging.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
+        static int active;
         public readonly List<string> Texts = new List<string>();
         readonly Func<string, string> answer;
+        readonly bool safety;
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly System.Threading.Timer timer;
 
-        public Dialogs(Func<string, string> answer = null)
+        public Dialogs(Func<string, string> answer = null, bool safety = false)
         {
             this.answer = answer ?? (t => null);
+            this.safety = safety;
+            if (!safety) Interlocked.Increment(ref active);
             timer = new System.Threading.Timer(Tick, null, 100, 100);
         }
 
         void Tick(object state)
         {
+            if (safety && active > 0) return;
             Form[] forms;
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
@@ -181,6 +191,10 @@ namespace ZentaTia.Tests
             }
         }
 
-        public void Dispose() => timer.Dispose();
+        public void Dispose()
+        {
+            timer.Dispose();
+            if (!safety) Interlocked.Decrement(ref active);
+        }
     }
 }

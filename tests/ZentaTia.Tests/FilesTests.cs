@@ -65,11 +65,12 @@ namespace ZentaTia.Tests
             popup.Close();
         });
 
-        // J1: loads and removals are written into the project file.
+        // J1: loads and removals are written into the project file, and opening the project on the all-files page loads what it lists.
         [Fact]
         public void ProjectFileFollowsLoadsAndRemovals() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
             var files = FilesEnv.Copy(Ckl, Cklb);
             string project = Path.Combine(Path.GetDirectoryName(files[0]), "project.json");
             await ProjectFileManager.CreateInitialProjectFileAsync(project);
@@ -81,6 +82,12 @@ namespace ZentaTia.Tests
 
             await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string> { files[0] });
             Assert.Equal(new[] { files[1] }, (await ProjectFileManager.LoadProjectFileAsync()).CKLs);
+
+            Settings.Default.ProjectFileUse = false;
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[0] });
+            Settings.Default.ProjectFileUse = true;
+            await page.LoadProjectFile();
+            Assert.Equal(new[] { files[1] }, LoadedFiles());
             Settings.Default.ProjectFileUse = false;
         });
 
