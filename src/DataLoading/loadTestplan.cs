@@ -15,7 +15,7 @@ namespace ZentaTia.DataLoading
             // Order matters: the plan table and exceptions must be filled before the scan
             // hostname, description and status steps that read them, and the MAC/IP hostname fill
             // runs last so it only fills names still empty.
-            await loadTestPlanDT(filepath);
+            if (!await loadTestPlanDT(filepath)) return false;
             await loadExceptions(filepath);
             await loadNessus.addHostNamesFromTestPlan();
             await loadNessus.addDescriptionsFromTestPlan();
@@ -23,10 +23,10 @@ namespace ZentaTia.DataLoading
             await updateNessusHostnames();
             return true;
         }
-        public static async Task loadTestPlanDT(string testplan)
+        public static async Task<bool> loadTestPlanDT(string testplan)
         {
             // Start of function
-            if (testplan == "") { return; }
+            if (testplan == "") { return false; }
             // The table schema is built once on first use; later loads reuse the columns and only
             // drop the rows.
             if (DataTables.tablesTestPlan._dtTestPlan.Columns.Count == 0) { await DataTables.tablesTestPlan.createDTtestplan(); } // Check if the template table exists, if not create it
@@ -42,7 +42,7 @@ namespace ZentaTia.DataLoading
                 // the next start.
                 Properties.Settings.Default.ucTestPlanCurrPlan = string.Empty;                                      // Clear the saved test plan path
                 Properties.Settings.Default.Save();
-                return;
+                return false;
             }
             var results = (from c in doc.Descendants("host").Elements("stig").AsEnumerable()
                            select new
@@ -142,6 +142,7 @@ namespace ZentaTia.DataLoading
             await loadTestplanstatus.cklLoaded();
             await loadTestplanstatus.updatedSTIG();
             await loadTestplanstatus.updatedSCAP();
+            return true;
         }
         public static async Task updateNessusHostnames()
         {
@@ -153,7 +154,7 @@ namespace ZentaTia.DataLoading
                 // checklist of that host) gets Hostname written once per match, and since those
                 // plan rows share a host the last write gives the same result.
                 var results = DataTables.tablesCKL._dtCKL.AsEnumerable()
-                    .Where(w => w.Field<string>("Title") == "Assured Compliance Assessment Solution (ACAS)" &&
+                    .Where(w => w.Field<string>("Source") == "Assured Compliance Assessment Solution (ACAS)" &&
                                 w.Field<string>("Hostname") == "" &&
                                 w.Field<string>("HostMAC") != "") // Get rows with this condition
                     .Join(
@@ -176,7 +177,7 @@ namespace ZentaTia.DataLoading
                 // This pass only sees rows the MAC pass left with an empty Hostname, so a MAC
                 // match takes priority over an IP match.
                 var results = DataTables.tablesCKL._dtCKL.AsEnumerable()
-                    .Where(w => w.Field<string>("Title") == "Assured Compliance Assessment Solution (ACAS)" &&
+                    .Where(w => w.Field<string>("Source") == "Assured Compliance Assessment Solution (ACAS)" &&
                                 w.Field<string>("Hostname") == "" &&
                                 w.Field<string>("HostIP") != "") // Get rows with this condition
                     .Join(

@@ -87,8 +87,12 @@ namespace ZentaTia.Tests
         /// <summary>The sample STIG in the STIG library, as the library page adds it (once: the library deletes a second copy).</summary>
         public static async Task LibraryHasSampleStig()
         {
-            if (tablesSTIGLibrary._dtSTIGS.AsEnumerable().Any(r => r.Field<string>("STIGID") == "Sample_OS_STIG")) return;
             string stig = Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml");
+            // Other tests may remove it, or move the library to another data folder, leaving its row behind.
+            var rows = tablesSTIGLibrary._dtSTIGS.AsEnumerable().Where(r => r.Field<string>("Filename") == Path.GetFileName(stig)).ToList();
+            if (rows.Count > 0 && File.Exists(stig)) return;
+            rows.ForEach(r => tablesSTIGLibrary._dtSTIGS.Rows.Remove(r));
+            Directory.CreateDirectory(Path.GetDirectoryName(stig));
             File.Copy(Path.Combine(Here(), "Data", "Checklists", "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), stig, true);
             await new loadSTIGlibrary().LoadLibraryFilesAsync(new[] { stig });
         }
@@ -120,6 +124,9 @@ namespace ZentaTia.Tests
                     var ready = new ManualResetEventSlim();
                     var thread = new Thread(() =>
                     {
+                        // As the program's own loop does, an exception on the UI thread is reported and the loop goes on.
+                        Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                        Application.ThreadException += (s, e) => Console.WriteLine("UI thread exception: " + e.Exception);
                         ui = new WindowsFormsSynchronizationContext();
                         SynchronizationContext.SetSynchronizationContext(ui);
                         ready.Set();
@@ -160,6 +167,10 @@ namespace ZentaTia.Tests
     {
         static int active;
         public readonly List<string> Texts = new List<string>();
+        /// <summary>The paths the file and folder dialogs choose, in turn ('|' between several files); with none left a dialog is cancelled.</summary>
+        public readonly Queue<string> Paths = new Queue<string>();
+        /// <summary>The path a file dialog is given by its title, typed and confirmed as a user would; null leaves it to Paths.</summary>
+        public Func<string, string> FileAnswer = title => null;
         readonly Func<string, string> answer;
         readonly bool safety;
         readonly HashSet<Form> seen = new HashSet<Form>();
@@ -180,6 +191,7 @@ namespace ZentaTia.Tests
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
             {
+                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { if (!AnswerFile(f)) Choose(f); continue; }
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
                 string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -189,6 +201,35 @@ namespace ZentaTia.Tests
                 Button b = buttons.Where(x => x != null).FirstOrDefault(x => button == null || x.Text == button) ?? buttons.First(x => x != null);
                 f.BeginInvoke(new Action(() => b.PerformClick()));
             }
+        }
+
+        void Choose(Form f)
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            lock (seen) { if (!f.Visible || !seen.Add(f)) return; }
+            object dialog = f.GetType().GetField("owner", any).GetValue(f);
+            string path;
+            lock (Paths) path = Paths.Count > 0 ? Paths.Dequeue() : null;
+            if (dialog is FolderBrowserDialog) typeof(FolderBrowserDialog).GetField("selectedPath", any).SetValue(dialog, path);
+            if (dialog is FileDialog)
+            {
+                typeof(FileDialog).GetField("fileNames", any).SetValue(dialog, path?.Split('|'));
+                typeof(FileDialog).GetField("disable_form_closed_event", any).SetValue(dialog, path != null);
+            }
+            f.BeginInvoke(new Action(() => f.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK));
+        }
+
+        bool AnswerFile(Form f)
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            if (!(f.GetType().GetField("owner", any).GetValue(f) is FileDialog dialog) || !f.Visible) return false;
+            string path = FileAnswer(dialog.Title);
+            if (path == null) return false;
+            lock (seen) { if (!seen.Add(f)) return true; }
+            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog);
+            var button = (Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog);
+            f.BeginInvoke(new Action(() => { name.Text = path; button.PerformClick(); }));
+            return true;
         }
 
         public void Dispose()

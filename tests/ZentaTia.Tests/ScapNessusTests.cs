@@ -26,7 +26,9 @@ namespace ZentaTia.Tests
     /// SCAP results, the STIG, revision and SCAP libraries (issue 10) and Nessus/ACAS scans (issue 11),
     /// through the pages or the services the pages call, after the program's start-up tasks.
     /// </summary>
-    [Collection("ZentaTia program")]
+    // The program's tables are static: these tests share the collection of the other program tests
+    // so none runs beside them.
+    [Collection("Files")]
     public class ScapNessusTests
     {
         const string ACAS = "Assured Compliance Assessment Solution (ACAS)";
@@ -49,6 +51,9 @@ namespace ZentaTia.Tests
 
         static async Task StartOnce()
         {
+            // Pages are built on the test's thread, which runs no message loop; their awaits must
+            // not be sent back to it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "ZentaTia.Tests.ScapNessus." + Process.GetCurrentProcess().Id));
             Settings.Default.ProjectFileUse = false;
             if (tablesCKL._dtCKL.Columns.Count == 0)
@@ -360,7 +365,39 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
+        public async Task J35_TestPlanNamesUnnamedHostsAndDescribesScannedHosts()
+        {
+            await Start();
+            NessusRules();
+            Settings.Default.ucTestplanUpdateNessusHostname = true;
+            Settings.Default.ucOpenNessusLoadDescriptions = true;
+            await loadNessus.RemoveAllNessusFiles();
+            await new loadNessus().loadNessusAsync(new List<string> { Data("sample.nessus") });
+
+            await loadTestplan.LoadTestplanXMLFile(Data("Sample_Testplan.tpln"));
+
+            // The plan's host fill runs last, after the descriptions, and names only the findings.
+            DataRow finding = Assert.Single(AcasRows("lnx20"));
+            Assert.Equal("10.0.0.20", finding["HostIP"]);
+            Assert.Equal("", finding["Target Comment"]);
+            Assert.Equal("", tablesNessus._dtNessusScanStatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.20")["Hostname"]);
+
+            Settings.Default.NessusAddHostnamesTP = true;
+            await loadNessus.addHostNamesFromTestPlan();
+            await loadNessus.addDescriptionsFromTestPlan();
+
+            Assert.Equal("lnx20", tablesNessus._dtNessusScanStatus.AsEnumerable().Single(r => r.Field<string>("HostIP") == "10.0.0.20")["Hostname"]);
+            Assert.Equal("Build server", finding["Target Comment"]);
+            await loadNessus.removeTestplanCommentsNessus();
+            Assert.Equal("", finding["Target Comment"]);
+            Settings.Default.ucTestplanUpdateNessusHostname = false;
+            tablesTestPlan._dtTestPlan.Clear();
+            NessusRules();
+        }
+
+        [Fact]
         public async Task J36_ControlMapSetsPluginCcisAndDefaultsCoverTheRest()
+
         {
             await Start();
             NessusRules();
