@@ -113,37 +113,40 @@ namespace ZentaTia.Tests
         static SynchronizationContext ui;
 
         /// <summary>
-        /// Runs the body on the one UI thread of the test run, with a message loop, as the pages run (Mono's forms keep to one UI thread).
+        /// The UI thread starts when the test assembly is first used, before any test makes a form: Mono's forms keep to the
+        /// first thread that makes one, and a loop started later leaves posted work waiting.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void StartUi()
+        {
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                // As the program's own loop does, an exception on the UI thread is reported and the loop goes on.
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (s, e) => Console.WriteLine("UI thread exception: " + e.Exception);
+                ui = new WindowsFormsSynchronizationContext();
+                SynchronizationContext.SetSynchronizationContext(ui);
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            // The windows are closed and the loop ended before the test domain unloads.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => ui.Send(_ =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                Application.ExitThread();
+            }, null);
+        }
+
+        /// <summary>
+        /// Runs the body on the one UI thread of the test run, with a message loop, as the pages run.
         /// </summary>
         public static void Ui(Func<Task> body)
         {
-            lock (typeof(FilesEnv))
-            {
-                if (ui == null)
-                {
-                    var ready = new ManualResetEventSlim();
-                    var thread = new Thread(() =>
-                    {
-                        // As the program's own loop does, an exception on the UI thread is reported and the loop goes on.
-                        Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
-                        Application.ThreadException += (s, e) => Console.WriteLine("UI thread exception: " + e.Exception);
-                        ui = new WindowsFormsSynchronizationContext();
-                        SynchronizationContext.SetSynchronizationContext(ui);
-                        ready.Set();
-                        Application.Run();
-                    });
-                    thread.IsBackground = true;
-                    thread.SetApartmentState(ApartmentState.STA);
-                    thread.Start();
-                    ready.Wait();
-                    // The windows are closed and the loop ended before the test domain unloads.
-                    AppDomain.CurrentDomain.DomainUnload += (s, e) => ui.Send(_ =>
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-                        Application.ExitThread();
-                    }, null);
-                }
-            }
             var done = new TaskCompletionSource<bool>();
             var unexpected = new Dialogs(safety: true);
             ui.Post(async _ =>
@@ -238,4 +241,11 @@ namespace ZentaTia.Tests
             if (!safety) Interlocked.Decrement(ref active);
         }
     }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    // The compiler runs a method marked with this when the module loads; net48 lacks the attribute.
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
 }

@@ -55,6 +55,7 @@ namespace ZentaTia.Tests
             string bad = Path.Combine(Path.GetDirectoryName(files[0]), "broken.ckl");
             File.WriteAllText(bad, "this is not a checklist");
 
+            foreach (PopupGrid left in Application.OpenForms.OfType<PopupGrid>().ToList()) left.Close();
             await new loadCKLs().loadCKLsAsync(new List<string> { files[0], bad });
 
             Assert.Single(tablesCKL._dtFiles.Rows);
@@ -186,6 +187,7 @@ namespace ZentaTia.Tests
             string bad = Path.Combine(Path.GetDirectoryName(zip), "broken.ckl");
             File.WriteAllText(bad, "this is not a checklist");
 
+            foreach (PopupGrid left in Application.OpenForms.OfType<PopupGrid>().ToList()) left.Close();
             ((DragDropHandler)page.GetType().GetField("dragDropHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page))
                 .UltraGrid_DragDrop(grid, Drop(zip, bad));
 
