@@ -113,67 +113,83 @@ namespace ZentaTia.Tests
         static SynchronizationContext ui;
 
         /// <summary>
-        /// Runs the body on the one UI thread of the test run, with a message loop, as the pages run (Mono's forms keep to one UI thread).
+        /// The UI thread starts when the test assembly is first used, before any test makes a form: Mono's forms keep to the
+        /// first thread that makes one, and a loop started later leaves posted work waiting.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void StartUi()
+        {
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                // As the program's own loop does, an exception on the UI thread is reported and the loop goes on.
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (s, e) => Console.WriteLine("UI thread exception: " + e.Exception);
+                ui = new WindowsFormsSynchronizationContext();
+                SynchronizationContext.SetSynchronizationContext(ui);
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            // The windows are closed and the loop ended before the test domain unloads.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => ui.Send(_ =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                Application.ExitThread();
+            }, null);
+        }
+
+        /// <summary>
+        /// Runs the body on the one UI thread of the test run, with a message loop, as the pages run.
         /// </summary>
         public static void Ui(Func<Task> body)
         {
-            lock (typeof(FilesEnv))
-            {
-                if (ui == null)
-                {
-                    var ready = new ManualResetEventSlim();
-                    var thread = new Thread(() =>
-                    {
-                        ui = new WindowsFormsSynchronizationContext();
-                        SynchronizationContext.SetSynchronizationContext(ui);
-                        ready.Set();
-                        Application.Run();
-                    });
-                    thread.IsBackground = true;
-                    thread.SetApartmentState(ApartmentState.STA);
-                    thread.Start();
-                    ready.Wait();
-                    // The windows are closed and the loop ended before the test domain unloads.
-                    AppDomain.CurrentDomain.DomainUnload += (s, e) => ui.Send(_ =>
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-                        Application.ExitThread();
-                    }, null);
-                }
-            }
             var done = new TaskCompletionSource<bool>();
+            var unexpected = new Dialogs(safety: true);
             ui.Post(async _ =>
             {
                 try { await body(); done.SetResult(true); }
                 catch (Exception e) { done.SetException(e); }
             }, null);
-            if (Task.WhenAny(done.Task, Task.Delay(TimeSpan.FromMinutes(3))).Result != done.Task) throw new TimeoutException("UI body did not finish");
+            bool finished = Task.WhenAny(done.Task, Task.Delay(TimeSpan.FromMinutes(3))).Result == done.Task;
+            unexpected.Dispose();
+            if (!finished) throw new TimeoutException("UI body did not finish");
             done.Task.GetAwaiter().GetResult();
+            if (unexpected.Texts.Any()) throw new InvalidOperationException("Unexpected message: " + string.Join(" | ", unexpected.Texts));
         }
     }
 
     /// <summary>
     /// Answers the message boxes the program shows (by the button text chosen from the message) and records their texts.
+    /// While a test has none open, a safety one answers any message box, so that the test fails instead of hanging.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
+        static int active;
         public readonly List<string> Texts = new List<string>();
         /// <summary>The paths the file and folder dialogs choose, in turn ('|' between several files); with none left a dialog is cancelled.</summary>
         public readonly Queue<string> Paths = new Queue<string>();
         /// <summary>The path a file dialog is given by its title, typed and confirmed as a user would; null leaves it to Paths.</summary>
         public Func<string, string> FileAnswer = title => null;
         readonly Func<string, string> answer;
+        readonly bool safety;
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly System.Threading.Timer timer;
 
-        public Dialogs(Func<string, string> answer = null)
+        public Dialogs(Func<string, string> answer = null, bool safety = false)
         {
             this.answer = answer ?? (t => null);
+            this.safety = safety;
+            if (!safety) Interlocked.Increment(ref active);
             timer = new System.Threading.Timer(Tick, null, 100, 100);
         }
 
         void Tick(object state)
         {
+            if (safety && active > 0) return;
             Form[] forms;
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
@@ -219,6 +235,17 @@ namespace ZentaTia.Tests
             return true;
         }
 
-        public void Dispose() => timer.Dispose();
+        public void Dispose()
+        {
+            timer.Dispose();
+            if (!safety) Interlocked.Decrement(ref active);
+        }
     }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    // The compiler runs a method marked with this when the module loads; net48 lacks the attribute.
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
 }

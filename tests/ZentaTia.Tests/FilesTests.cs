@@ -55,6 +55,7 @@ namespace ZentaTia.Tests
             string bad = Path.Combine(Path.GetDirectoryName(files[0]), "broken.ckl");
             File.WriteAllText(bad, "this is not a checklist");
 
+            foreach (PopupGrid left in Application.OpenForms.OfType<PopupGrid>().ToList()) left.Close();
             await new loadCKLs().loadCKLsAsync(new List<string> { files[0], bad });
 
             Assert.Single(tablesCKL._dtFiles.Rows);
@@ -65,11 +66,12 @@ namespace ZentaTia.Tests
             popup.Close();
         });
 
-        // J1: loads and removals are written into the project file.
+        // J1: loads and removals are written into the project file, and opening the project on the all-files page loads what it lists.
         [Fact]
         public void ProjectFileFollowsLoadsAndRemovals() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
             var files = FilesEnv.Copy(Ckl, Cklb);
             string project = Path.Combine(Path.GetDirectoryName(files[0]), "project.json");
             await ProjectFileManager.CreateInitialProjectFileAsync(project);
@@ -81,6 +83,12 @@ namespace ZentaTia.Tests
 
             await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string> { files[0] });
             Assert.Equal(new[] { files[1] }, (await ProjectFileManager.LoadProjectFileAsync()).CKLs);
+
+            Settings.Default.ProjectFileUse = false;
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[0] });
+            Settings.Default.ProjectFileUse = true;
+            await page.LoadProjectFile();
+            Assert.Equal(new[] { files[1] }, LoadedFiles());
             Settings.Default.ProjectFileUse = false;
         });
 
@@ -179,6 +187,7 @@ namespace ZentaTia.Tests
             string bad = Path.Combine(Path.GetDirectoryName(zip), "broken.ckl");
             File.WriteAllText(bad, "this is not a checklist");
 
+            foreach (PopupGrid left in Application.OpenForms.OfType<PopupGrid>().ToList()) left.Close();
             ((DragDropHandler)page.GetType().GetField("dragDropHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page))
                 .UltraGrid_DragDrop(grid, Drop(zip, bad));
 
