@@ -1,4 +1,9 @@
+using System.Data;
+using System.IO;
+using System.Linq;
 using Xunit;
+using ZentaTia.DataLoading;
+using ZentaTia.DataTables;
 using ZentaTia.Properties;
 
 namespace ZentaTia.Tests
@@ -6,6 +11,23 @@ namespace ZentaTia.Tests
     [Collection("Files")]
     public class StartTests
     {
+        // The start-up tasks run once per test process, so this class runs in a process of its own (tests/run-tests.sh).
+        [Fact]
+        public void StartUpTasksFillTheLibrariesFromTheirFolders() => FilesEnv.Ui(async () =>
+        {
+            string data = Path.Combine(Path.GetDirectoryName(FilesEnv.DataFile("x")), "..");
+            Directory.CreateDirectory(loadSTIGlibrary.stigLibraryFilePath());
+            File.Copy(Path.Combine(data, "Checklists", "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), true);
+            Directory.CreateDirectory(loadSCAPlibrary.scapLibraryFilepath());
+            File.Copy(Path.Combine(data, "ScapNessus", "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), Path.Combine(loadSCAPlibrary.scapLibraryFilepath(), "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), true);
+
+            await FilesEnv.Start();
+
+            Assert.Contains(tablesControls._dtCCI.AsEnumerable(), r => r.Field<string>("cci") == "CCI-000366");
+            Assert.Contains(tablesSTIGLibrary._dtSTIGS.AsEnumerable(), r => r.Field<string>("STIGID") == "Sample_OS_STIG");
+            Assert.Contains(tablesSCAP.dtSCAPlib.AsEnumerable(), r => r.Field<string>("Filename") == "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml");
+        });
+
         [Fact]
         public void LicenceCheckWithNoCachedLicenceIsNotValid() => FilesEnv.Ui(async () =>
         {
