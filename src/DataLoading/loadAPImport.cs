@@ -72,7 +72,7 @@ namespace ZentaTia.DataLoading
             // Zero-based row 5 (the sixth sheet row) is the header, so data starts at index 6.
             int firstRow = 6;
 
-            // Background task: Load workbook and worksheet
+            // Background task: Load workbook; the worksheet lookup may ask the user for a sheet, so it stays on this thread
             Workbook? workbook = await Task.Run(() => excelFunctions.loadExcelWorkbook(filePath));
             if (workbook == null)
             {
@@ -80,7 +80,7 @@ namespace ZentaTia.DataLoading
                 return success;
             }
 
-            Worksheet? worksheet = await Task.Run(() => excelFunctions.loadExcelWorksheet(workbook, wksname, filePath));
+            Worksheet? worksheet = await excelFunctions.loadExcelWorksheet(workbook, wksname, filePath);
             if (worksheet == null)
             {
                 MessageBox.Show($"Worksheet '{wksname}' not found in the workbook. No other sheet was selected for import.", "Error in loading TRexport", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -36,7 +36,7 @@ namespace ZentaTia.DataLoading
 
             // The worksheet is only looked up here to confirm it exists. The read below looks it
             // up again by name.
-            wks = await Task.Run(() => excelFunctions.loadExcelWorksheet(workbook, wksname, filePath));
+            wks = await excelFunctions.loadExcelWorksheet(workbook, wksname, filePath);
 
             if (wks == null)
             { 

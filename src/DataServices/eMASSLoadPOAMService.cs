@@ -115,7 +115,7 @@ namespace ZentaTia.DataServices
             //Find the worksheet that is titled POA&M and if it isn't there, then return false
             //this signifies it isn't a POA&M page
             string wksname = "POA&M";
-            Worksheet worksheet = await Task.Run(() => excelFunctions.loadExcelWorksheet(workbook, wksname, excelFile));
+            Worksheet worksheet = await excelFunctions.loadExcelWorksheet(workbook, wksname, excelFile);
             if (worksheet == null)
             {
                 MessageBox.Show($"Worksheet '{wksname}' not found in the workbook. This indicates the Excel file is not" +

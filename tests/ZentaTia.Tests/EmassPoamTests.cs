@@ -58,23 +58,11 @@ namespace ZentaTia.Tests
         /// An eMASS test-result export: banner rows, the column heads in row 6 (with Control Set in B),
         /// the new results in N-Q and the latest results in R-U.
         /// </summary>
-        static string TrExport(string dir, params object[][] rows)
-        {
-            var wb = new Workbook(WorkbookFormat.Excel2007);
-            Worksheet ws = wb.Worksheets.Add("Template");
-            string[] banner = { "*****CONTROLLED UNCLASSIFIED INFORMATION *****", "Exported on 15-Jan-2024", "Test Result Import Template: ", "(System Type: )", "Control / AP Information (read-only)" };
-            for (int r = 0; r < banner.Length; r++) ws.Rows[r].Cells[0].Value = banner[r];
-            string[] heads = { "Control Acronym", "Control Set", "Control Information", "Control Implementation Status", "Security Control Designation",
+        static string TrExport(string dir, params object[][] rows) => TemplateSheet(Path.Combine(dir, "TRExport.xlsx"),
+            new[] { "Control Acronym", "Control Set", "Control Information", "Control Implementation Status", "Security Control Designation",
                 "Control Implementation Narrative", "AP Acronym", "CCI", "CCI Definition", "Implementation Guidance", "Assessment Procedures", "Inherited",
-                "Remote Inheritance Instance", "Compliance Status", "Date Tested", "Tested By", "Test Results", "Compliance Status", "Date Tested", "Tested By", "Test Results" };
-            for (int c = 0; c < heads.Length; c++) ws.Rows[5].Cells[c].Value = heads[c];
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                    if (rows[r][c] != null) ws.Rows[6 + r].Cells[c].Value = rows[r][c];
-            string path = Path.Combine(dir, "TRExport.xlsx");
-            wb.Save(path);
-            return path;
-        }
+                "Remote Inheritance Instance", "Compliance Status", "Date Tested", "Tested By", "Test Results", "Compliance Status", "Date Tested", "Tested By", "Test Results" },
+            rows);
 
         /// <summary>A TR export row: control, AP, CCI, inheritance and the latest result.</summary>
         static object[] TrRow(string control, string ap, string cci, string inherited, string previous) =>
@@ -87,16 +75,16 @@ namespace ZentaTia.Tests
             TrRow("AC-1", "AC-1.1", "000001", "Inherited", null));
 
         /// <summary>
-        /// Runs act on the dialog of type T once the code under test shows it (modally) and its Load
-        /// handler has run; the task ends when act does.
+        /// Runs act on the first visible form that matches, once the code under test shows it (modally)
+        /// and its Load handler has run; the task ends when act does.
         /// </summary>
-        static Task OnShown<T>(Func<T, Task> act) where T : Form
+        static Task OnShown(Func<Form, bool> match, Func<Form, Task> act)
         {
             var done = new TaskCompletionSource<bool>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += async (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
@@ -112,6 +100,25 @@ namespace ZentaTia.Tests
             return done.Task;
         }
 
+        static Task OnShown<T>(Func<T, Task> act) where T : Form => OnShown(f => f is T, f => act((T)f));
+
+        /// <summary>
+        /// Answers the next open or save file dialog as a user does: types the path and presses Open or Save;
+        /// with no path, presses Cancel.
+        /// </summary>
+        static Task AnswerFileDialog(string path) => OnShown(f => f.GetType().Name == "DialogForm", async form =>
+        {
+            object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            object Part(string name) => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            if (path == null)
+            {
+                ((Button)Part("cancelButton")).PerformClick();
+                return;
+            }
+            ((ComboBox)Part("fileNameComboBox")).Text = path;
+            ((Button)Part("openSaveButton")).PerformClick();
+        });
+
         /// <summary>A page showing a loaded TR export, and the TR export's folder.</summary>
         static async Task<(uceMASSTRexport page, Form form, string dir)> TrPageWithExport()
         {
@@ -123,6 +130,23 @@ namespace ZentaTia.Tests
             Form form = await Host(page);
             await (Task)Call(page, "HandleDroppedFile", SampleTrExport(dir));
             return (page, form, dir);
+        }
+
+        static Infragistics.Win.UltraWinEditors.EditorButtonEventArgs EditorButton(string key) =>
+            new Infragistics.Win.UltraWinEditors.EditorButtonEventArgs(new Infragistics.Win.UltraWinEditors.EditorButton(key), null);
+
+        /// <summary>An eMASS export sheet "Template" with banner rows, the heads in row 6 and the rows below.</summary>
+        static string TemplateSheet(string path, string[] heads, params object[][] rows)
+        {
+            var wb = new Workbook(WorkbookFormat.Excel2007);
+            Worksheet ws = wb.Worksheets.Add("Template");
+            for (int r = 0; r < 5; r++) ws.Rows[r].Cells[0].Value = r == 0 ? "*****CONTROLLED UNCLASSIFIED INFORMATION *****" : "Banner " + r;
+            for (int c = 0; c < heads.Length; c++) ws.Rows[5].Cells[c].Value = heads[c];
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    if (rows[r][c] != null) ws.Rows[6 + r].Cells[c].Value = rows[r][c];
+            wb.Save(path);
+            return path;
         }
 
         static DataRow ApRow(string ap) => tablesAPResults._dtAP.AsEnumerable().Single(r => r.Field<string>("AP Acronym") == ap);
@@ -140,7 +164,7 @@ namespace ZentaTia.Tests
             Settings.Default.APImportOfflinePath = string.Empty;
             string tr = SampleTrExport(NewDir());
             var page = new uceMASSTRexport();
-            using (var dialogs = new Dialogs(t => { Console.WriteLine("DIALOG " + t); return null; }))
+            using (var dialogs = new Dialogs())
             using (Form form = await Host(page))
             {
                 await (Task)Call(page, "HandleDroppedFile", tr);
@@ -157,7 +181,38 @@ namespace ZentaTia.Tests
                 Assert.Equal(new DateTime(2024, 1, 15), cm6["(Previous) Date Tested"]);
                 Assert.Equal(tr, Settings.Default.APImportPath);
                 Assert.Equal(tr, Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadTRexport").Text);
+                Assert.Empty(dialogs.Texts);
+
+                Task cancelled = AnswerFileDialog(null);
+                Call(page, "ufteLoadTRexport_EditorButtonClick", page, EditorButton("Browse"));
+                await cancelled;
+                await Task.Delay(300);
+                Assert.Equal("Failed to load the Excel file. Please check the file path and try again.", dialogs.Texts.Single());
+                Assert.Empty(tablesAPResults._dtAP.Rows);
+                Assert.Equal(string.Empty, Settings.Default.APImportPath);
             }
+        });
+
+        // J40: a workbook without the "Template" sheet gets the page's message and loads nothing.
+        [Fact]
+        public void J40_WorkbookWithoutTemplateSheetIsRefused() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var wb = new Workbook(WorkbookFormat.Excel2007);
+            wb.Worksheets.Add("Controls").Rows[0].Cells[0].Value = "Control Acronym";
+            string file = Path.Combine(NewDir(), "controls.xlsx");
+            wb.Save(file);
+            var page = new uceMASSTRexport();
+            using (var dialogs = new Dialogs())
+            using (await Host(page))
+            {
+                Task noSheet = OnShown<PopupExcelImport>(async popup => Call(popup, "ubtnCancel_Click", popup, EventArgs.Empty));
+                await (Task)Call(page, "HandleDroppedFile", file);
+                await noSheet;
+                Assert.Equal("Worksheet 'Template' not found in the workbook. No other sheet was selected for import.", dialogs.Texts.Single());
+            }
+            Assert.Empty(tablesAPResults._dtAP.Rows);
+            Assert.DoesNotContain(file, Settings.Default.APImportPreviousFiles.Cast<string>());
         });
 
         // J41: an offline file made by the page's service is laid over the TR grid when dropped; before a TR export it is refused.
@@ -167,27 +222,33 @@ namespace ZentaTia.Tests
             await FilesEnv.Start();
             await loadAPImport.UnloadAPData();
             Settings.Default.APImportOfflinePath = string.Empty;
-            string offline = Path.Combine(NewDir(), "offline.json");
-            var service = new APOfflineService();
-            service.CreateNewAPOfflineFile(offline, "SystemName", "eMASSID");
-            service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "CM-6.5", frequency = "Annually", status = "compliant", defaultresult = "Checked offline", comments = "By hand" });
+            string earlier = Path.Combine(NewDir(), "earlier.json");
+            new APOfflineService().CreateNewAPOfflineFile(earlier, "SystemName", "eMASSID");
             using (var dialogs = new Dialogs())
             {
                 var early = new uceMASSTRexport();
                 using (await Host(early))
                 {
-                    await (Task)Call(early, "HandleDroppedFile", offline);
+                    await (Task)Call(early, "HandleDroppedFile", earlier);
                 }
                 Assert.StartsWith("Load an eMASS TR Export (Excel) file before loading an Offline file.", dialogs.Texts.Single());
                 Assert.Equal(string.Empty, Settings.Default.APImportOfflinePath);
 
                 var (page, form, dir) = await TrPageWithExport();
+                string made = Path.Combine(dir, "offline.json");
                 using (form)
                 {
-                    await (Task)Call(page, "HandleDroppedFile", offline);
+                    Task saved = AnswerFileDialog(made);
+                    Call(page, "ubtnNewOfflineFile_Click", page, EventArgs.Empty);
+                    await saved;
+                    Assert.Equal(made, Settings.Default.APImportOfflinePath);
+                    Assert.Equal(made, Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadAPOffline").Text);
+                    new APOfflineService().AddOrUpdateTestResult(made, new APOfflineService.TestResult { AP = "CM-6.5", frequency = "Annually", status = "compliant", defaultresult = "Checked offline", comments = "By hand" });
+                    await (Task)Call(page, "HandleDroppedFile", made);
                 }
                 Assert.Single(dialogs.Texts);
             }
+            string offline = Settings.Default.APImportOfflinePath;
 
             DataRow cm6 = ApRow("CM-6.5");
             Assert.Equal(new object[] { "Annually", "Compliant", "Checked offline", "By hand", "Due" },
@@ -241,6 +302,84 @@ namespace ZentaTia.Tests
                 Assert.Equal(string.Empty, saved.Single(r => r.AP == "AU-12.3").defaultresult);
                 Assert.Equal("Non-Compliant", ApRow("CM-6.5")["*Offline Status"]);
             }
+        });
+
+        // J42: SLCM frequencies picked from an eMASS control export are written to the offline file's APs.
+        [Fact]
+        public void J42_SlcmFrequenciesReachTheOfflineFile() => FilesEnv.Ui(async () =>
+        {
+            var (page, form, dir) = await TrPageWithExport();
+            string offline = Path.Combine(dir, "offline.json");
+            var service = new APOfflineService();
+            service.CreateNewAPOfflineFile(offline, "SystemName", "eMASSID");
+            service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "CM-6.5", status = "Compliant" });
+            Settings.Default.APImportOfflinePath = offline;
+            string slcm = TemplateSheet(Path.Combine(dir, "slcm.xlsx"), new[] { "Control Acronym", "Control Title", "SLCM Frequency" },
+                new object[] { "CM-6", "Configuration Settings", "Quarterly" }, new object[] { "AU-12", "Audit Record Generation", "Monthly" });
+            using (form)
+            using (var dialogs = new Dialogs())
+            {
+                Task edited = OnShown<PopupeMASSTRAPOffline>(async popup =>
+                {
+                    Task picked = OnShown<PopupeMASSTRAPOfflineAddSLCM>(async add =>
+                    {
+                        Call(add, "ubtnAddAll_Click", add, EventArgs.Empty);
+                        Task columns = OnShown<PopupeMASSTRAPSLCMExcelImport>(async import => Call(import, "ubtnImport_Click", import, EventArgs.Empty));
+                        Call(add, "OpenExcelImportForm", slcm);
+                        await columns;
+                        var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(add, "ultraGrid1");
+                        Assert.Equal(new[] { "Monthly", "Quarterly" }, grid.Rows.Select(r => r.Cells["*Frequency"].Text).OrderBy(f => f));
+                        Call(add, "ubtnAddAll_Click", add, EventArgs.Empty);
+                    });
+                    Call(popup, "ubtnImportSLCM_Click", popup, EventArgs.Empty);
+                    await picked;
+                    popup.Close();
+                });
+                Call(page, "ubtnEditOfflineFile_Click", page, EventArgs.Empty);
+                await edited;
+                Assert.Equal("Load an eMASS SLCM file first.", dialogs.Texts.Single());
+            }
+            var saved = service.LoadTestResults(offline);
+            Assert.Equal("Quarterly", saved.Single().frequency);
+            Assert.Contains(slcm, Settings.Default.APImportSLCMPreviousFiles.Cast<string>());
+            Assert.Equal("Quarterly", ApRow("CM-6.5")["*Frequency"]);
+        });
+
+        // J43: a Rev 4 offline file is written out keyed by Rev 5 APs, two Rev 4 results that meet in one Rev 5 AP combined.
+        [Fact]
+        public void J43_OfflineFileIsConvertedToRev5() => FilesEnv.Ui(async () =>
+        {
+            var (page, form, dir) = await TrPageWithExport();
+            string offline = Path.Combine(dir, "offline.json");
+            var service = new APOfflineService();
+            service.CreateNewAPOfflineFile(offline, "SystemName", "eMASSID");
+            service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "AC-1.1", status = "Compliant", defaultresult = "Policy seen", comments = "a" });
+            service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "AC-1.2", status = "Open", defaultresult = "Procedure missing", comments = "b" });
+            service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "CM-6.5", status = "Compliant", defaultresult = "Settings applied", comments = "c" });
+            string rev5 = Path.Combine(dir, "offline rev5.json");
+            using (form)
+            using (var dialogs = new Dialogs())
+            {
+                Settings.Default.APImportOfflinePath = string.Empty;
+                var popup = new PopupeMASSTRAPOffline();
+                Call(popup, "ubtnConvertRev5_Click", popup, EventArgs.Empty);
+                Assert.Equal("No AP Offline file is currently loaded.", dialogs.Texts.Single());
+
+                Settings.Default.APImportOfflinePath = offline;
+                Task saved = AnswerFileDialog(rev5);
+                Call(popup, "ubtnConvertRev5_Click", popup, EventArgs.Empty);
+                await saved;
+                await Task.Delay(500);
+                Assert.Equal("Converted 2 Rev 5 assessment procedures.\n\nSaved to:\n" + rev5, dialogs.Texts.Last());
+                popup.Dispose();
+            }
+            var json = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(rev5));
+            Assert.Equal("eMASSID", (string)json[0]["eMASSID"]);
+            var results = service.LoadTestResults(rev5);
+            Assert.Equal(new[] { "AC-1.1", "CM-6.2" }, results.Select(r => r.AP));
+            Assert.Equal("Non-Compliant", results[0].status);
+            Assert.Equal("CCI-000001 - Policy seen; CCI-000002 - Procedure missing", results[0].defaultresult);
+            Assert.Equal("Settings applied", results[1].defaultresult);
         });
 
         #endregion
