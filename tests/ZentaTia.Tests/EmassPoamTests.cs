@@ -40,10 +40,30 @@ namespace ZentaTia.Tests
         static T Field<T>(object target, string name) =>
             (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
 
+        /// <summary>The dialogs the code under test showed and never disposes.</summary>
+        static readonly List<Form> shown = new List<Form>();
+
+        /// <summary>
+        /// The window a page is shown in. The dialogs shown meanwhile go with it, as a form left to the finalizer
+        /// fails under Mono once its owner is gone.
+        /// </summary>
+        sealed class HostForm : Form
+        {
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                {
+                    shown.ForEach(f => f.Dispose());
+                    shown.Clear();
+                }
+                base.Dispose(disposing);
+            }
+        }
+
         /// <summary>Shows the page in a form, as Form1 hosts it, and waits for its Load handler.</summary>
         static async Task<Form> Host(Control page)
         {
-            var form = new Form { Size = new System.Drawing.Size(1200, 800) };
+            var form = new HostForm { Size = new System.Drawing.Size(1200, 800) };
             page.Dock = DockStyle.Fill;
             form.Controls.Add(page);
             form.Show();
@@ -88,6 +108,7 @@ namespace ZentaTia.Tests
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
+                shown.Add(form);
                 try
                 {
                     await Task.Delay(700);
@@ -380,6 +401,59 @@ namespace ZentaTia.Tests
             Assert.Equal("Non-Compliant", results[0].status);
             Assert.Equal("CCI-000001 - Policy seen; CCI-000002 - Procedure missing", results[0].defaultresult);
             Assert.Equal("Settings applied", results[1].defaultresult);
+        });
+
+        // J44: the TR import window gathers technical and CSV results per AP and exports the eMASS import workbook.
+        [Fact]
+        public void J44_TRImportIsBuiltAndExported() => FilesEnv.Ui(async () =>
+        {
+            var (page, form, dir) = await TrPageWithExport();
+            string csv = Path.Combine(dir, "results.csv");
+            File.WriteAllText(csv, "AP Acronym,Compliance Status,Date Tested,Tested By,Test Results\r\nAU-12.3,Compliant,2024-02-01,CSV Tester,Audit records reviewed\r\n");
+            string output = Path.Combine(dir, "TR import.xlsx");
+            using (form)
+            using (var dialogs = new Dialogs())
+            {
+                Task built = OnShown<eMASSCreateTRImport>(async window =>
+                {
+                    Field<TextBox>(window, "txtboxTestResultLimit").Text = "many";
+                    Assert.Equal("Please enter a valid number.", dialogs.Texts.Single());
+                    Field<TextBox>(window, "txtboxTestResultLimit").Text = "4000";
+                    Field<TextBox>(window, "textBox1").Text = "Assessor A";
+
+                    Task technical = OnShown<PopupeMASSTRAdd>(async add => Call(add, "ubtnAddAll_Click", add, EventArgs.Empty));
+                    Call(window, "ubtnAddNonCompliant_Click", window, EventArgs.Empty);
+                    await technical;
+
+                    Task csvRows = OnShown<PopupeMASSTRCSVImport>(async import =>
+                    {
+                        import.LoadCSV(csv);
+                        Call(import, "ubtnImport_Click", import, EventArgs.Empty);
+                    });
+                    Task csvAdded = OnShown<PopupeMASSTRAdd>(async add => Call(add, "ubtnAddAll_Click", add, EventArgs.Empty));
+                    Call(window, "ubtnAddCSV_Click", window, EventArgs.Empty);
+                    await csvRows;
+                    await csvAdded;
+
+                    Task saved = AnswerFileDialog(output);
+                    Call(window, "Export_Click", window, EventArgs.Empty);
+                    await saved;
+                    window.Close();
+                });
+                Call(page, "ubtnCreate_Click", page, EventArgs.Empty);
+                await built;
+                Assert.Equal("Excel Workbook saved as " + output, dialogs.Texts.Last());
+            }
+
+            Worksheet ws = Workbook.Load(output).Worksheets["Template"];
+            Assert.Equal("Enter Test Results Here", ws.Rows[4].Cells[13].Value);
+            Assert.Equal("Test Results", ws.Rows[5].Cells[16].Value);
+            var rows = Enumerable.Range(6, 2).Select(r => ws.Rows[r]).OrderBy(r => (string)r.Cells[6].Value).ToList();
+            Assert.Equal(new object[] { "AU-12", "Baseline", "AU-12.3", "Compliant", "Assessor A", "Audit records reviewed" },
+                new[] { 0, 1, 6, 13, 15, 16 }.Select(c => rows[0].Cells[c].Value));
+            Assert.Equal(new object[] { "CM-6", "CM-6.5", "Non-Compliant", "Assessor A" }, new[] { 0, 6, 13, 15 }.Select(c => rows[1].Cells[c].Value));
+            Assert.Equal("SV-1001r2_rule (Sample OS Security Technical Implementation Guide) 1 of 2 hosts failed this check - The system must require passwords.", rows[1].Cells[16].Value);
+            Assert.Null(ws.Rows[8].Cells[6].Value);
         });
 
         #endregion
