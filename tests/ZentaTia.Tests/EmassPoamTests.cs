@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Infragistics.Documents.Excel;
 using Xunit;
 using ZentaTia.DataLoading;
@@ -454,6 +455,82 @@ namespace ZentaTia.Tests
             Assert.Equal(new object[] { "CM-6", "CM-6.5", "Non-Compliant", "Assessor A" }, new[] { 0, 6, 13, 15 }.Select(c => rows[1].Cells[c].Value));
             Assert.Equal("SV-1001r2_rule (Sample OS Security Technical Implementation Guide) 1 of 2 hosts failed this check - The system must require passwords.", rows[1].Cells[16].Value);
             Assert.Null(ws.Rows[8].Cells[6].Value);
+        });
+
+        #endregion
+
+        #region ARF, upload and the eMASS REST client (J45-J47)
+
+        // J45: the loaded checklists are written as one ASR and one ARF upload file, their results and hosts in them.
+        [Fact]
+        public void J45_ChecklistsAreExportedAsAsrAndArf() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            string dir = NewDir();
+            var page = new uceMASSarf();
+            using (var dialogs = new Dialogs())
+            using (await Host(page))
+            {
+                Field<TextBox>(page, "textBox1").Text = "Upload";
+                Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ultraFormattedTextEditor1").Text = dir;
+                Call(page, "ubtnExportAll_Click", page, EventArgs.Empty);
+                Assert.Equal("No data to export", dialogs.Texts.Single());
+
+                await LoadSampleChecklists();
+                Call(page, "ubtnExportAll_Click", page, EventArgs.Empty);
+                Assert.Single(dialogs.Texts);
+            }
+            Assert.Equal("Upload", Settings.Default.uceMASSarfReportName);
+            XNamespace summRes = "http://metadata.dod.mil/mdr/ns/netops/net_defense/summary_res/0.41";
+            XDocument asr = XDocument.Load(Path.Combine(dir, "Upload_CKL_Upload_Batch1.asr.xml"));
+            string host1 = GuidGenerator.CreateGuidFromHostname("host1").ToString(), host2 = GuidGenerator.CreateGuidFromHostname("host2").ToString();
+            var results = asr.Descendants(summRes + "ruleResult").Select(r => (string)r.Attribute("ruleID") + " " + (string)r.Attribute("ruleResult") + " "
+                + string.Join(",", r.Descendants(summRes + "deviceRecord").Select(d => (string)d.Attribute("record_identifier") == host1 ? "host1" : (string)d.Attribute("record_identifier") == host2 ? "host2" : "?")));
+            Assert.Equal(new[] { "SV-1001r2_rule fail host1", "SV-1001r2_rule pass host2", "SV-1002r1_rule notchecked host1,host2" }, results.OrderBy(r => r));
+            Assert.Equal("Sample_OS_STIG", (string)asr.Descendants(summRes + "benchMarkID").Single().Elements().Last());
+            XNamespace device = "http://metadata.dod.mil/mdr/ns/netops/shared_data/device/0.41";
+            XDocument arf = XDocument.Load(Path.Combine(dir, "Upload_CKL_Upload_Batch1.arf.xml"));
+            Assert.Equal(new[] { "host1", "host2" }, arf.Descendants(device + "host_name").Select(h => (string)h).OrderBy(h => h));
+            Assert.Contains(arf.Descendants(device + "connection_mac_address"), m => (string)m == "00:11:22:33:44:55");
+        });
+
+        // J46: without a URL the login asks for one; with one (this machine) the missing WebView2 runtime is named, and no tab opens.
+        [Fact]
+        public void J46_UploadLoginNamesTheMissingUrlAndBrowser() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var page = new uceMASSUploadCKL();
+            using (var dialogs = new Dialogs())
+            using (await Host(page))
+            {
+                Settings.Default.POAMurl = string.Empty;
+                Call(page, "ubtnLogin_Click", page, EventArgs.Empty);
+                await Task.Delay(300);
+                Assert.Equal("You have not configured the URL for eMASS. Go to the options tab and add a URL for your eMASS instance.", dialogs.Texts.Single());
+
+                Settings.Default.POAMurl = "http://127.0.0.1:9";
+                Call(page, "ubtnLogin_Click", page, EventArgs.Empty);
+                await Task.Delay(500);
+                Assert.StartsWith("Webview2 is not installed and there is not a folder with the STIGrevolution.exe called webview2", dialogs.Texts.Last());
+                Call(page, "ubtnUpload_Click", page, EventArgs.Empty);
+                await Task.Delay(300);
+                Assert.Equal(2, dialogs.Texts.Count);
+                Assert.Equal(0, Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(page, "ultraTabControl1").Tabs.Count);
+            }
+            Settings.Default.POAMurl = string.Empty;
+        });
+
+        // J47: with no client certificate the REST client says so and its calls come back as an exception text, with no request sent.
+        [Fact]
+        public void J47_RestClientWithoutCertificate() => FilesEnv.Ui(async () =>
+        {
+            using (var dialogs = new Dialogs())
+            {
+                var client = new ApiClientNamespace.ApiClient();
+                Assert.Equal("Client certificate not found.", dialogs.Texts.Single());
+                Assert.StartsWith("Exception: ", await client.RetrievePOAMAsync("1234"));
+                Assert.StartsWith("Exception: Connection on  failed", await client.TestApiConnectionAsync());
+            }
         });
 
         #endregion
