@@ -643,11 +643,14 @@ namespace ZentaTia.DataTables
             _dtpoam.Columns.Add("Identification Source Details");
             _dtpoam.Columns.Add("Office/Org");
             _dtpoam.Columns.Add("Resources Required");
+            _dtpoam.Columns.Add("Comments");
             _dtpoam.Columns.Add("Raw Severity");
             _dtpoam.Columns.Add("Devices Affected");
             _dtpoam.Columns.Add("Mitigations");
+            _dtpoam.Columns.Add("Predisposing Conditions");
             _dtpoam.Columns.Add("Severity");
             _dtpoam.Columns.Add("Relevance of Threat");
+            _dtpoam.Columns.Add("Threat Description");
             _dtpoam.Columns.Add("Likelihood");
             _dtpoam.Columns.Add("Impact");
             _dtpoam.Columns.Add("Impact Description");
@@ -696,8 +699,10 @@ namespace ZentaTia.DataTables
             _dtpoam.Columns.Add("Raw Severity");
             _dtpoam.Columns.Add("Devices Affected");
             _dtpoam.Columns.Add("Mitigations");
+            _dtpoam.Columns.Add("Predisposing Conditions");
             _dtpoam.Columns.Add("Severity");
             _dtpoam.Columns.Add("Relevance of Threat");
+            _dtpoam.Columns.Add("Threat Description");
             _dtpoam.Columns.Add("Likelihood");
             _dtpoam.Columns.Add("Impact");
             _dtpoam.Columns.Add("Impact Description");

@@ -21,7 +21,7 @@ namespace ZentaTia.Tests
     /// through the pages or the services the pages call, after the program's start-up tasks.
     /// </summary>
     [Collection("Files")]
-    public partial class EmassPoamTests
+    public partial class EmassPoamTests : IDisposable
     {
         const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
         const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
@@ -45,31 +45,33 @@ namespace ZentaTia.Tests
         static readonly List<Form> shown = new List<Form>();
 
         /// <summary>
-        /// The window a page is shown in. The dialogs shown meanwhile go with it, as a form left to the finalizer
-        /// fails under Mono once its owner is gone.
+        /// After each test the dialogs it showed are disposed: a form left to the finalizer fails under Mono once its
+        /// owner is gone.
         /// </summary>
-        sealed class HostForm : Form
+        public void Dispose() => FilesEnv.Ui(async () =>
         {
-            protected override void Dispose(bool disposing)
-            {
-                if (disposing)
-                {
-                    shown.ForEach(f => f.Dispose());
-                    shown.Clear();
-                }
-                base.Dispose(disposing);
-            }
-        }
+            shown.ForEach(f => f.Dispose());
+            shown.Clear();
+        });
 
-        /// <summary>Shows the page in a form, as Form1 hosts it, and waits for its Load handler.</summary>
-        static async Task<Form> Host(Control page)
+        static readonly Dictionary<Type, Control> pages = new Dictionary<Type, Control>();
+
+        /// <summary>
+        /// The one page of its kind for the test run, shown in a form as Form1 hosts it (pages listen to the program's
+        /// static events for as long as it runs, so none is made twice or disposed).
+        /// </summary>
+        static async Task<T> Page<T>(string name = null) where T : Control, new()
         {
-            var form = new HostForm { Size = new System.Drawing.Size(1200, 800) };
+            if (pages.TryGetValue(typeof(T), out Control existing)) return (T)existing;
+            var page = new T();
+            if (name != null) page.Name = name;
+            var form = new Form { Size = new System.Drawing.Size(1200, 800) };
             page.Dock = DockStyle.Fill;
             form.Controls.Add(page);
             form.Show();
             await Task.Delay(700);
-            return form;
+            pages[typeof(T)] = page;
+            return page;
         }
 
         /// <summary>The two sample checklists loaded, as the Files page loads them.</summary>
@@ -142,16 +144,15 @@ namespace ZentaTia.Tests
         });
 
         /// <summary>A page showing a loaded TR export, and the TR export's folder.</summary>
-        static async Task<(uceMASSTRexport page, Form form, string dir)> TrPageWithExport()
+        static async Task<(uceMASSTRexport page, string dir)> TrPageWithExport()
         {
             await FilesEnv.Start();
             await LoadSampleChecklists();
             Settings.Default.APImportOfflinePath = string.Empty;
             string dir = NewDir();
-            var page = new uceMASSTRexport();
-            Form form = await Host(page);
+            var page = await Page<uceMASSTRexport>();
             await (Task)Call(page, "HandleDroppedFile", SampleTrExport(dir));
-            return (page, form, dir);
+            return (page, dir);
         }
 
         static Infragistics.Win.UltraWinEditors.EditorButtonEventArgs EditorButton(string key) =>
@@ -171,6 +172,58 @@ namespace ZentaTia.Tests
             return path;
         }
 
+        static readonly string[] PoamHeads = { "", "Control Vulnerability Description", "Controls / APs", "Office/Org", "Security Checks", "Resources Required",
+            "POA&M Item ID", "Identification Source", "Identification Source Details", "POA&M Status", "Comments", "POA&M Scheduled Completion Date",
+            "POA&M Requested Risk Accepted Expiration Date", "POA&M Completion Date", "Milestone ID", "Milestone Description", "Milestone Status",
+            "Milestone Status Comments", "Milestone Scheduled Completion Date", "Milestone Completion Date", "Raw Severity", "Devices Affected",
+            "Mitigations (in-house and in conjunction with the Navy CSSP)", "Predisposing Conditions", "Severity", "Relevance of Threat", "Threat Description",
+            "Likelihood", "Impact", "Impact Description", "Residual Risk Level", "Recommendations", "Resulting Residual Risk after Proposed Mitigations" };
+
+        /// <summary>
+        /// An eMASS POA&amp;M export (sheet "POA&amp;M", heads in row 7): item 101 for the open password rule with two
+        /// milestones, item 102 for the logging rule under a control the STIG does not name. The Navy template
+        /// unless other heads replace its mitigations column and drop the last one.
+        /// </summary>
+        static string PoamExport(string dir, string mitigationsHead = null)
+        {
+            string[] heads = (string[])PoamHeads.Clone();
+            if (mitigationsHead != null)
+            {
+                heads[22] = mitigationsHead;
+                heads[2] = "Security Control Number (NC/NA controls only)";
+                heads = heads.Take(heads.Length - 1).ToArray();
+            }
+            object[] item101 = { "1", "Passwords are not required", "CM-6.5", "ISSO", "SV-1001r2_rule", "Staff", "101", "Assessment", "ACAS", "Ongoing", "Tracked",
+                "1/31/2025", null, null, "1", "Configure passwords", "Pending", null, "3/1/2025", null, "II", "host1", "Network isolation", "None", "Moderate",
+                "Moderate", "Insider", "Moderate", "Moderate", "Account misuse", "Moderate", "Require passwords", "Low" };
+            object[] milestone2 = new object[item101.Length];
+            milestone2[14] = "2"; milestone2[15] = "Verify"; milestone2[16] = "Pending"; milestone2[18] = "4/1/2025";
+            object[] item102 = { "2", "Events are not logged", "AC-1.1", "ISSO", "SV-1002r1_rule", "Staff", "102", "Assessment", "ACAS", "Ongoing", "",
+                "2/28/2025", null, null, "1", "Turn on logging", "Pending", null, "3/15/2025", null, "II", "host1; host2", "Log forwarding", "None", "Moderate",
+                "Moderate", "Outsider", "Low", "Moderate", "Missed events", "Low", "Log events", "Low" };
+            var wb = new Workbook(WorkbookFormat.Excel2007);
+            Worksheet ws = wb.Worksheets.Add("POA&M");
+            string[] banner = { "Unclassified", "Date Exported:", "Exported By:", "DoD Component:", "System / Project Name:", "POC Name:" };
+            for (int r = 0; r < banner.Length; r++) ws.Rows[r].Cells[0].Value = banner[r];
+            var rows = new[] { heads.Cast<object>().ToArray(), item101, milestone2, item102 };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < heads.Length; c++)
+                    if (rows[r][c] != null && (r > 0 || c > 0)) ws.Rows[6 + r].Cells[c].Value = rows[r][c];
+            string path = Path.Combine(dir, mitigationsHead == null ? "POAM Navy.xlsx" : "POAM.xlsx");
+            wb.Save(path);
+            return path;
+        }
+
+        /// <summary>The eMASS POA&amp;M page, named as Form1 names it, with a POA&amp;M dropped on it.</summary>
+        static async Task<uceMASSPOAM> PoamPage(string poam)
+        {
+            var page = await Page<uceMASSPOAM>("uceMASSPOAM");
+            await (Task)Call(page, "ImportPOAM", poam);
+            return page;
+        }
+
+        static DataRow PoamRow(string id) => tablesPOAM._dtpoam.AsEnumerable().Single(r => r.Field<string>("POA&M Item ID") == id);
+
         static DataRow ApRow(string ap) => tablesAPResults._dtAP.AsEnumerable().Single(r => r.Field<string>("AP Acronym") == ap);
 
         #endregion
@@ -185,9 +238,8 @@ namespace ZentaTia.Tests
             await LoadSampleChecklists();
             Settings.Default.APImportOfflinePath = string.Empty;
             string tr = SampleTrExport(NewDir());
-            var page = new uceMASSTRexport();
+            var page = await Page<uceMASSTRexport>();
             using (var dialogs = new Dialogs())
-            using (Form form = await Host(page))
             {
                 await (Task)Call(page, "HandleDroppedFile", tr);
 
@@ -224,9 +276,8 @@ namespace ZentaTia.Tests
             wb.Worksheets.Add("Controls").Rows[0].Cells[0].Value = "Control Acronym";
             string file = Path.Combine(NewDir(), "controls.xlsx");
             wb.Save(file);
-            var page = new uceMASSTRexport();
+            var page = await Page<uceMASSTRexport>();
             using (var dialogs = new Dialogs())
-            using (await Host(page))
             {
                 Task noSheet = OnShown<PopupExcelImport>(async popup => Call(popup, "ubtnCancel_Click", popup, EventArgs.Empty));
                 await (Task)Call(page, "HandleDroppedFile", file);
@@ -248,26 +299,19 @@ namespace ZentaTia.Tests
             new APOfflineService().CreateNewAPOfflineFile(earlier, "SystemName", "eMASSID");
             using (var dialogs = new Dialogs())
             {
-                var early = new uceMASSTRexport();
-                using (await Host(early))
-                {
-                    await (Task)Call(early, "HandleDroppedFile", earlier);
-                }
+                await (Task)Call(await Page<uceMASSTRexport>(), "HandleDroppedFile", earlier);
                 Assert.StartsWith("Load an eMASS TR Export (Excel) file before loading an Offline file.", dialogs.Texts.Single());
                 Assert.Equal(string.Empty, Settings.Default.APImportOfflinePath);
 
-                var (page, form, dir) = await TrPageWithExport();
+                var (page, dir) = await TrPageWithExport();
                 string made = Path.Combine(dir, "offline.json");
-                using (form)
-                {
-                    Task saved = AnswerFileDialog(made);
-                    Call(page, "ubtnNewOfflineFile_Click", page, EventArgs.Empty);
-                    await saved;
-                    Assert.Equal(made, Settings.Default.APImportOfflinePath);
-                    Assert.Equal(made, Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadAPOffline").Text);
-                    new APOfflineService().AddOrUpdateTestResult(made, new APOfflineService.TestResult { AP = "CM-6.5", frequency = "Annually", status = "compliant", defaultresult = "Checked offline", comments = "By hand" });
-                    await (Task)Call(page, "HandleDroppedFile", made);
-                }
+                Task saved = AnswerFileDialog(made);
+                Call(page, "ubtnNewOfflineFile_Click", page, EventArgs.Empty);
+                await saved;
+                Assert.Equal(made, Settings.Default.APImportOfflinePath);
+                Assert.Equal(made, Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadAPOffline").Text);
+                new APOfflineService().AddOrUpdateTestResult(made, new APOfflineService.TestResult { AP = "CM-6.5", frequency = "Annually", status = "compliant", defaultresult = "Checked offline", comments = "By hand" });
+                await (Task)Call(page, "HandleDroppedFile", made);
                 Assert.Single(dialogs.Texts);
             }
             string offline = Settings.Default.APImportOfflinePath;
@@ -285,8 +329,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J42_EditWindowAddsAPsAndSavesAStatus() => FilesEnv.Ui(async () =>
         {
-            var (page, form, dir) = await TrPageWithExport();
-            using (form)
+            var (page, dir) = await TrPageWithExport();
             using (var dialogs = new Dialogs())
             {
                 Call(page, "ubtnEditOfflineFile_Click", page, EventArgs.Empty);
@@ -330,7 +373,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J42_SlcmFrequenciesReachTheOfflineFile() => FilesEnv.Ui(async () =>
         {
-            var (page, form, dir) = await TrPageWithExport();
+            var (page, dir) = await TrPageWithExport();
             string offline = Path.Combine(dir, "offline.json");
             var service = new APOfflineService();
             service.CreateNewAPOfflineFile(offline, "SystemName", "eMASSID");
@@ -338,7 +381,6 @@ namespace ZentaTia.Tests
             Settings.Default.APImportOfflinePath = offline;
             string slcm = TemplateSheet(Path.Combine(dir, "slcm.xlsx"), new[] { "Control Acronym", "Control Title", "SLCM Frequency" },
                 new object[] { "CM-6", "Configuration Settings", "Quarterly" }, new object[] { "AU-12", "Audit Record Generation", "Monthly" });
-            using (form)
             using (var dialogs = new Dialogs())
             {
                 Task edited = OnShown<PopupeMASSTRAPOffline>(async popup =>
@@ -371,7 +413,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J43_OfflineFileIsConvertedToRev5() => FilesEnv.Ui(async () =>
         {
-            var (page, form, dir) = await TrPageWithExport();
+            var (page, dir) = await TrPageWithExport();
             string offline = Path.Combine(dir, "offline.json");
             var service = new APOfflineService();
             service.CreateNewAPOfflineFile(offline, "SystemName", "eMASSID");
@@ -379,7 +421,6 @@ namespace ZentaTia.Tests
             service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "AC-1.2", status = "Open", defaultresult = "Procedure missing", comments = "b" });
             service.AddOrUpdateTestResult(offline, new APOfflineService.TestResult { AP = "CM-6.5", status = "Compliant", defaultresult = "Settings applied", comments = "c" });
             string rev5 = Path.Combine(dir, "offline rev5.json");
-            using (form)
             using (var dialogs = new Dialogs())
             {
                 Settings.Default.APImportOfflinePath = string.Empty;
@@ -408,11 +449,10 @@ namespace ZentaTia.Tests
         [Fact]
         public void J44_TRImportIsBuiltAndExported() => FilesEnv.Ui(async () =>
         {
-            var (page, form, dir) = await TrPageWithExport();
+            var (page, dir) = await TrPageWithExport();
             string csv = Path.Combine(dir, "results.csv");
             File.WriteAllText(csv, "AP Acronym,Compliance Status,Date Tested,Tested By,Test Results\r\nAU-12.3,Compliant,2024-02-01,CSV Tester,Audit records reviewed\r\n");
             string output = Path.Combine(dir, "TR import.xlsx");
-            using (form)
             using (var dialogs = new Dialogs())
             {
                 Task built = OnShown<eMASSCreateTRImport>(async window =>
@@ -467,9 +507,8 @@ namespace ZentaTia.Tests
         {
             await FilesEnv.Start();
             string dir = NewDir();
-            var page = new uceMASSarf();
+            var page = await Page<uceMASSarf>();
             using (var dialogs = new Dialogs())
-            using (await Host(page))
             {
                 Field<TextBox>(page, "textBox1").Text = "Upload";
                 Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ultraFormattedTextEditor1").Text = dir;
@@ -485,7 +524,7 @@ namespace ZentaTia.Tests
             XDocument asr = XDocument.Load(Path.Combine(dir, "Upload_CKL_Upload_Batch1.asr.xml"));
             string host1 = GuidGenerator.CreateGuidFromHostname("host1").ToString(), host2 = GuidGenerator.CreateGuidFromHostname("host2").ToString();
             var results = asr.Descendants(summRes + "ruleResult").Select(r => (string)r.Attribute("ruleID") + " " + (string)r.Attribute("ruleResult") + " "
-                + string.Join(",", r.Descendants(summRes + "deviceRecord").Select(d => (string)d.Attribute("record_identifier") == host1 ? "host1" : (string)d.Attribute("record_identifier") == host2 ? "host2" : "?")));
+                + string.Join(",", r.Descendants(summRes + "deviceRecord").Select(d => (string)d.Attribute("record_identifier") == host1 ? "host1" : (string)d.Attribute("record_identifier") == host2 ? "host2" : "?").OrderBy(h => h)));
             Assert.Equal(new[] { "SV-1001r2_rule fail host1", "SV-1001r2_rule pass host2", "SV-1002r1_rule notchecked host1,host2" }, results.OrderBy(r => r));
             Assert.Equal("Sample_OS_STIG", (string)asr.Descendants(summRes + "benchMarkID").Single().Elements().Last());
             XNamespace device = "http://metadata.dod.mil/mdr/ns/netops/shared_data/device/0.41";
@@ -499,9 +538,8 @@ namespace ZentaTia.Tests
         public void J46_UploadLoginNamesTheMissingUrlAndBrowser() => FilesEnv.Ui(async () =>
         {
             await FilesEnv.Start();
-            var page = new uceMASSUploadCKL();
+            var page = await Page<uceMASSUploadCKL>();
             using (var dialogs = new Dialogs())
-            using (await Host(page))
             {
                 Settings.Default.POAMurl = string.Empty;
                 Call(page, "ubtnLogin_Click", page, EventArgs.Empty);
@@ -531,6 +569,73 @@ namespace ZentaTia.Tests
                 Assert.StartsWith("Exception: ", await client.RetrievePOAMAsync("1234"));
                 Assert.StartsWith("Exception: Connection on  failed", await client.TestApiConnectionAsync());
             }
+        });
+
+        #endregion
+
+        #region POA&M and remediation plans (J48-J57)
+
+        // J48: a Navy POA&M dropped on the page is grouped per item, matched to the checklists, coloured and filtered.
+        [Fact]
+        public void J48_PoamLoadsMatchedToChecklists() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await LoadSampleChecklists();
+            string poam = PoamExport(NewDir());
+            var page = await PoamPage(poam);
+            Assert.Equal(2, tablesPOAM._dtpoam.Rows.Count);
+            DataRow first = PoamRow("101");
+            Assert.Equal("ID: 1; Description: Configure passwords; Status: Pending; Scheduled Date: 3/1/2025;\r\nID: 2; Description: Verify; Status: Pending; Scheduled Date: 4/1/2025;", first["Milestone Data"]);
+            Assert.Equal("Verify", first["Last Milestone Text"]);
+            Assert.Equal("CM-6", first["*Control"]);
+            Assert.Equal("Network isolation", first["Mitigations (in-house and in conjunction with the Navy CSSP)"]);
+            Assert.Equal(new object[] { "Yes", "CM-6", "CM-6.5", "No" },
+                new[] { "*Open in Test Results", "*Control from STIGs", "*Assessment Procedure from STIGs", "*Security Check ID Incorrect" }.Select(c => first[c]));
+            Assert.Equal("No", PoamRow("102")["*Open in Test Results"]);
+            Assert.Equal(poam, Settings.Default.eMASSPOAMpath);
+
+            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
+            var wrong = grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "102");
+            Assert.Equal(System.Drawing.Color.Orange, wrong.Cells["Controls / APs"].Appearance.BackColor);
+            Assert.NotEqual(System.Drawing.Color.Orange, grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "101").Cells["Controls / APs"].Appearance.BackColor);
+
+            Field<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboFilter").Value = "Ongoing - Wrong Control";
+            await Task.Delay(300);
+            Assert.Equal(new[] { "102" }, ((DataTable)grid.DataSource).AsEnumerable().Select(r => r.Field<string>("POA&M Item ID")));
+
+            Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteFilterGrid").Text = "isolation";
+            await Task.Delay(300);
+            Assert.Equal(new[] { "101" }, tablesPOAM._dtpoam.DefaultView.Cast<DataRowView>().Select(r => r["POA&M Item ID"]));
+            tablesPOAM._dtpoam.DefaultView.RowFilter = null;
+        });
+
+        // J48: the Air Force template (plain "Mitigations", the NC/NA control column) keeps each field in its own column.
+        [Fact]
+        public void J48_AirForceTemplateKeepsItsFields() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await PoamPage(PoamExport(NewDir(), "Mitigations"));
+            DataRow second = PoamRow("102");
+            Assert.Equal(new object[] { "AC-1.1", "", "Log forwarding", "None", "Outsider", "Low", "Log events", "2" },
+                new[] { "Security Control Number (NC/NA controls only)", "Comments", "Mitigations", "Predisposing Conditions", "Threat Description", "Likelihood", "Recommendations", "ID" }.Select(c => second[c]));
+            Assert.Equal(new DateTime(2025, 3, 15), second["Last Milestone Date"]);
+        });
+
+        // J48: a workbook without the "POA&M" sheet is refused with the page's message.
+        [Fact]
+        public void J48_WorkbookWithoutPoamSheetIsRefused() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            string tr = SampleTrExport(NewDir());
+            using (var dialogs = new Dialogs())
+            {
+                Task noSheet = OnShown<PopupExcelImport>(async popup => Call(popup, "ubtnCancel_Click", popup, EventArgs.Empty));
+                await PoamPage(tr);
+                await noSheet;
+                Assert.Equal("Worksheet 'POA&M' not found in the workbook. This indicates the Excel file is not a POA&M exported from eMASS.", dialogs.Texts.Single());
+            }
+            Assert.Empty(tablesPOAM._dtpoam.Rows);
+            Assert.Equal(string.Empty, Settings.Default.eMASSPOAMpath);
         });
 
         #endregion

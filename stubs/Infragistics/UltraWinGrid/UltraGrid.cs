@@ -174,6 +174,8 @@ namespace Infragistics.Win.UltraWinGrid
             get { return dataSource; }
             set
             {
+                // The source already bound is no rebind (rows keep their appearances); DataBind rebinds.
+                if (value != null && ReferenceEquals(value, dataSource)) return;
                 dataSource = value;
                 if (initializing) { bindPending = true; return; }
                 Bind();
