@@ -181,7 +181,7 @@ namespace ZentaTia.Tests
 
         /// <summary>
         /// An eMASS POA&amp;M export (sheet "POA&amp;M", heads in row 7): item 101 for the open password rule with two
-        /// milestones, item 102 for the logging rule under a control the STIG does not name. The Navy template
+        /// milestones, item 102 for the logging rule (its previous revision) under a control and severity the STIG does not name. The Navy template
         /// unless other heads replace its mitigations column and drop the last one.
         /// </summary>
         static string PoamExport(string dir, string mitigationsHead = null)
@@ -194,11 +194,11 @@ namespace ZentaTia.Tests
                 heads = heads.Take(heads.Length - 1).ToArray();
             }
             object[] item101 = { "1", "Passwords are not required", "CM-6.5", "ISSO", "SV-1001r2_rule", "Staff", "101", "Assessment", "ACAS", "Ongoing", "Tracked",
-                "1/31/2025", null, null, "1", "Configure passwords", "Pending", null, "3/1/2025", null, "II", "host1", "Network isolation", "None", "Moderate",
+                "1/31/2025", null, null, "1", "Configure passwords", "Pending", null, "3/1/2025", null, "High", "host1", "Network isolation", "None", "Moderate",
                 "Moderate", "Insider", "Moderate", "Moderate", "Account misuse", "Moderate", "Require passwords", "Low" };
             object[] milestone2 = new object[item101.Length];
             milestone2[14] = "2"; milestone2[15] = "Verify"; milestone2[16] = "Pending"; milestone2[18] = "4/1/2025";
-            object[] item102 = { "2", "Events are not logged", "AC-1.1", "ISSO", "SV-1002r1_rule", "Staff", "102", "Assessment", "ACAS", "Ongoing", "",
+            object[] item102 = { "2", "Events are not logged", "AC-1.1", "ISSO", "SV-1002r0_rule", "Staff", "102", "Assessment", "ACAS", "Ongoing", "",
                 "2/28/2025", null, null, "1", "Turn on logging", "Pending", null, "3/15/2025", null, "II", "host1; host2", "Log forwarding", "None", "Moderate",
                 "Moderate", "Outsider", "Low", "Moderate", "Missed events", "Low", "Log events", "Low" };
             var wb = new Workbook(WorkbookFormat.Excel2007);
@@ -591,7 +591,7 @@ namespace ZentaTia.Tests
             Assert.Equal("Network isolation", first["Mitigations (in-house and in conjunction with the Navy CSSP)"]);
             Assert.Equal(new object[] { "Yes", "CM-6", "CM-6.5", "No" },
                 new[] { "*Open in Test Results", "*Control from STIGs", "*Assessment Procedure from STIGs", "*Security Check ID Incorrect" }.Select(c => first[c]));
-            Assert.Equal("No", PoamRow("102")["*Open in Test Results"]);
+            Assert.Equal(new object[] { "No", "Yes - RuleID from previous STIG" }, new[] { "*Open in Test Results", "*Security Check ID Incorrect" }.Select(c => PoamRow("102")[c]));
             Assert.Equal(poam, Settings.Default.eMASSPOAMpath);
 
             var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
@@ -636,6 +636,59 @@ namespace ZentaTia.Tests
             }
             Assert.Empty(tablesPOAM._dtpoam.Rows);
             Assert.Equal(string.Empty, Settings.Default.eMASSPOAMpath);
+        });
+
+        // J49: "import by eMASS ID" asks for an ID, then loads the stored API result into the Navy layout.
+        [Fact]
+        public void J49_ImportByEmassIdLoadsTheStoredResult() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var page = await Page<uceMASSPOAM>("uceMASSPOAM");
+            using (var dialogs = new Dialogs())
+            {
+                Settings.Default.emassPOAMID = string.Empty;
+                Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
+                await Task.Delay(300);
+                Assert.Equal("No eMASS ID defined. Please enter an ID for the package to pull a POA&M from and try again.", dialogs.Texts.Single());
+
+                Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteeMASSID").Text = "1234";
+                Call(page, "ufteeMASSID_Validated", page, EventArgs.Empty);
+                Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
+                await Task.Delay(500);
+                Assert.Single(dialogs.Texts);
+            }
+            Assert.Equal("1234", Settings.Default.emassPOAMID);
+            Assert.Contains("1234", Settings.Default.emassPOAMpreviousIDs.Cast<string>());
+            Assert.Equal(new[] { "45001", "45002" }, tablesPOAM._dtpoam.AsEnumerable().Select(r => r.Field<string>("POA&M Item ID")));
+            DataRow first = PoamRow("45001");
+            Assert.Equal(new object[] { "AC-7.1", "AC-7", "AC", "V-220739", "1001", "Accounts are monitored daily." },
+                new[] { "Controls / APs", "*Control", "*Control Family", "Security Checks", "ID", "Mitigations (in-house and in conjunction with the Navy CSSP)" }.Select(c => first[c]));
+            Assert.Equal("AU-12", PoamRow("45002")["Controls / APs"]);
+            Assert.Equal(DateTimeOffset.FromUnixTimeSeconds(1767139200).DateTime, first["Last Milestone Date"]);
+        });
+
+        // J50: the POA&M dashboards compare the loaded POA&M with the checklists; the TR dashboards compare the TR export with both.
+        [Fact]
+        public void J50_DashboardsCompareThePoamWithTheChecklists() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await LoadSampleChecklists();
+            await PoamPage(PoamExport(NewDir()));
+            await TrPageWithExport();
+            var bodies = new Dictionary<string, string>();
+            foreach (string id in new[] { "poamsecuritycheck", "poamentrynotopeninckl", "poamentrywrongseverity", "poamentrywrongcontrol", "poamentryblankfield", "poamentrydevicesaffected", "TRstatuscheck", "TRpoamcheck" })
+            {
+                var popup = await UltraPeekPopupDash.popupDashboard(id);
+                bodies[id] = ((Control)popup.Content).Controls[0].Text;
+            }
+            Assert.EndsWith("There are 1 Security Checks that are in a status of Ongoing and using an ID number from an older STIG or are using a legacy ID number.", bodies["poamsecuritycheck"]);
+            Assert.EndsWith("There are 1 POA&M line items marked as Ongoing that are not marked Open in the test results.", bodies["poamentrynotopeninckl"]);
+            Assert.Contains("1 POA&M entries have a Raw Severity that does not match", bodies["poamentrywrongseverity"]);
+            Assert.Contains("1 POA&M entries have a control that does not match", bodies["poamentrywrongcontrol"]);
+            Assert.StartsWith("STIGrevolution reviewed the following fields and found that none of them were blank", bodies["poamentryblankfield"]);
+            Assert.EndsWith("in 1 entries.", bodies["poamentrydevicesaffected"]);
+            Assert.EndsWith("There are 1 test results in the TR Export that do not match with the currently loaded CKLs/CKLBs and ACAS scans.", bodies["TRstatuscheck"]);
+            Assert.EndsWith("There are 1 test results in the TR Export that do not match the currently loaded eMASS POA&M.", bodies["TRpoamcheck"]);
         });
 
         #endregion
