@@ -691,6 +691,79 @@ namespace ZentaTia.Tests
             Assert.EndsWith("There are 1 test results in the TR Export that do not match the currently loaded eMASS POA&M.", bodies["TRpoamcheck"]);
         });
 
+        /// <summary>Closes the checklist window a view opened and returns the rules it shows.</summary>
+        static List<string> CloseChecklistWindow()
+        {
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.OfType<ucChecklist>().Any());
+            List<string> shownRules = window.Controls.OfType<ucChecklist>().Single().currVulnIDs;
+            window.Close();
+            window.Dispose();
+            return shownRules;
+        }
+
+        // J51: a POA&M item opens in the checklist view, and in eMASS at the address the code builds from the options' URL.
+        [Fact]
+        public void J51_PoamItemOpensInChecklistAndEmass() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await LoadSampleChecklists();
+            var page = await PoamPage(PoamExport(NewDir()));
+            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
+            var row = grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "101");
+            Task Click(string column) => (Task)typeof(uceMASSPOAM).GetMethod("ugeMASSPOAM_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(page, new object[] { grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = row.Cells[column] } }) as Task ?? Task.Delay(500);
+            using (var dialogs = new Dialogs())
+            {
+                await Click("View CKL");
+                await Task.Delay(500);
+                Assert.Equal(new List<string> { "SV-1001r2_rule" }, CloseChecklistWindow());
+
+                Settings.Default.POAMurl = string.Empty;
+                await Click("View in eMASS");
+                Assert.Equal("No eMASS POA&M URL defined. Please enter a URL by going to the Options > eMASS tab and entering the URL for your eMASS instance.", dialogs.Texts.Single());
+
+                // This machine has no browser: the code names the address it could not open.
+                Settings.Default.POAMurl = "http://127.0.0.1:9";
+                await Click("View in eMASS");
+                await Click("Edit in eMASS");
+                Assert.Equal(new[] { "Unable to open http://127.0.0.1:9/App/CA/ViewVulnerability/1", "Unable to open http://127.0.0.1:9/App/CA/ManageWeakness/1" }, dialogs.Texts.Skip(1));
+            }
+            Settings.Default.POAMurl = string.Empty;
+        });
+
+        // J52: the checklist view lists the loaded POA&M, shows an item's details and milestones and opens its checklist.
+        [Fact]
+        public void J52_ChecklistViewShowsTheLoadedPoam() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await PoamPage(PoamExport(NewDir()));
+            var page = await Page<uceMASSChecklist>();
+            page.Visible = false;
+            page.Visible = true;
+            await Task.Delay(300);
+            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugVulns");
+            Assert.Equal(new[] { "SV-1001r2_rule", "SV-1002r0_rule" }, grid.Rows.Select(r => r.Cells["Security Checks"].Text).OrderBy(c => c));
+            grid.Rows.Single(r => r.Cells["ID"].Text == "1").Activate();
+            await Task.Delay(300);
+            Assert.Equal("Network isolation", Field<RichTextBox>(page, "rtbMitigations").Text);
+            Assert.Equal(new[] { "Configure passwords", "Verify" }, ((DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugMilestones").DataSource).AsEnumerable().Select(r => r.Field<string>("Milestone Description")));
+            using (var dialogs = new Dialogs())
+            {
+                Call(page, "ubtnViewCKL_Click", page, EventArgs.Empty);
+                await Task.Delay(300);
+                Assert.Equal("No STIG checklists are loaded.", dialogs.Texts.Single());
+                Settings.Default.POAMurl = string.Empty;
+                Call(page, "ubtnView_Click", page, EventArgs.Empty);
+                Assert.Equal("No URL defined. Please enter an URL by going to the options tab.", dialogs.Texts.Last());
+
+                await LoadSampleChecklists();
+                Call(page, "ubtnViewCKL_Click", page, EventArgs.Empty);
+                await Task.Delay(500);
+                Assert.Equal(new List<string> { "SV-1001r2_rule" }, CloseChecklistWindow());
+                Assert.Equal(2, dialogs.Texts.Count);
+            }
+        });
+
         #endregion
     }
 }
