@@ -409,7 +409,8 @@ namespace ZentaTia
 
         private async System.Threading.Tasks.Task<bool> CheckSessionActive()
         {
-            string activekey = ultraTabControl1.ActiveTab.Key;
+            string activekey = ultraTabControl1.ActiveTab?.Key;
+            if (!ultraTabControl1.Tabs.Exists("Login")) return false;
             foreach (Control cin in ultraTabControl1.Tabs["Login"].TabPage.Controls)
             {
                 if (cin is WebView2 wv)

@@ -208,7 +208,11 @@ namespace ZentaTia.Tests
             var rows = new[] { heads.Cast<object>().ToArray(), item101, milestone2, item102 };
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < heads.Length; c++)
+                {
+                    // The export borders every cell of its table, the empty ones too.
+                    ws.Rows[6 + r].Cells[c].CellFormat.BottomBorderStyle = CellBorderLineStyle.Thin;
                     if (rows[r][c] != null && (r > 0 || c > 0)) ws.Rows[6 + r].Cells[c].Value = rows[r][c];
+                }
             string path = Path.Combine(dir, mitigationsHead == null ? "POAM Navy.xlsx" : "POAM.xlsx");
             wb.Save(path);
             return path;
@@ -762,6 +766,46 @@ namespace ZentaTia.Tests
                 Assert.Equal(new List<string> { "SV-1001r2_rule" }, CloseChecklistWindow());
                 Assert.Equal(2, dialogs.Texts.Count);
             }
+        });
+
+        // J53: the bulk-update page loads the current POA&M and, with no eMASS session or browser here, answers with its own messages.
+        [Fact]
+        public void J53_BulkUpdateLoadsThePoamAndNamesWhatIsMissing() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            string poam = PoamExport(NewDir());
+            var page = await Page<uceMASSAddMilestone>();
+            using (var dialogs = new Dialogs())
+            {
+                Settings.Default.eMASSPOAMpath = string.Empty;
+                Call(page, "ubtnLoadCurrentPOAM_Click", page, EventArgs.Empty);
+                Assert.Equal("No current POA&M is loaded.", dialogs.Texts.Single());
+
+                Settings.Default.eMASSPOAMpath = poam;
+                Call(page, "ubtnLoadCurrentPOAM_Click", page, EventArgs.Empty);
+                await Task.Delay(1000);
+                var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM");
+                Assert.Equal(new[] { "1", "2" }, grid.Rows.Select(r => r.Cells["ID"].Text).OrderBy(i => i));
+
+                Call(page, "ubtnUpdateField_Click", page, EventArgs.Empty);
+                Assert.Equal("You have not logged in. Click the Login button to login to eMASS before running updates.", dialogs.Texts.Last());
+
+                Settings.Default.POAMurl = string.Empty;
+                var row = grid.Rows.Single(r => r.Cells["ID"].Text == "1");
+                row.Activate();
+                Call(page, "ugPOAM_ClickCellButton", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = row.Cells["Edit in eMASS"] });
+                Assert.Equal("You have not configured the URL for eMASS. Go to the options tab and add a URL for eMASS.", dialogs.Texts.Last());
+
+                Settings.Default.POAMurl = "http://127.0.0.1:9";
+                Call(page, "ugPOAM_ClickCellButton", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = row.Cells["Edit in eMASS"] });
+                await Task.Delay(300);
+                Assert.Equal("Login session to eMASS has timed out. Please close the Login tab if it is open and Login again.", dialogs.Texts.Last());
+                Call(page, "ubtnLogin_Click", page, EventArgs.Empty);
+                await Task.Delay(500);
+                Assert.StartsWith("Webview2 is not installed", dialogs.Texts.Last());
+                Assert.Equal(5, dialogs.Texts.Count);
+            }
+            Settings.Default.POAMurl = string.Empty;
         });
 
         #endregion
