@@ -808,6 +808,47 @@ namespace ZentaTia.Tests
             Settings.Default.POAMurl = string.Empty;
         });
 
+        // J54: the POA&M report page builds a POA&M of the open findings in the chosen template, with the defaults, and exports it.
+        [Fact]
+        public void J54_PoamReportIsBuiltAndExported() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await LoadSampleChecklists();
+            Settings.Default.RepPOAMvalOfficeOrg = "ISSO Office";
+            Settings.Default.RepPOAMExpBy = "Assessor A";
+            var page = await Page<ucPOAM>();
+            var template = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboPOAMtemplate");
+            string output = Path.Combine(NewDir(), "POAM report.xlsx");
+            using (var dialogs = new Dialogs())
+            {
+                template.Value = null;
+                await Task.Delay(300);
+                Assert.Equal("Please select a POAM template to use. There is not POA&M template type selected.", dialogs.Texts.Single());
+
+                template.Value = "Air Force";
+                await Task.Delay(1000);
+                Assert.Equal("Air Force", Settings.Default.ucPOAMtemplate);
+                DataRow item = tablesReportPOAM._dtpoamreport.AsEnumerable().Single();
+                Assert.Equal(new object[] { "Ongoing", "V-1001", "CM-6", "host1", "High", "ISSO Office", "None", "No" },
+                    new[] { "POA&M Status", "Security Checks", "Security Control Number (NC/NA controls only)", "Devices Affected", "Raw Severity", "Office/Org", "Mitigations", "In eMASS POA&M?" }.Select(c => item[c]));
+
+                Task saved = AnswerFileDialog(output);
+                Call(page, "ubtnExportExcel_Click", page, EventArgs.Empty);
+                await saved;
+                Assert.Single(dialogs.Texts);
+            }
+            Workbook wb = Workbook.Load(output);
+            Worksheet ws = wb.Worksheets["POA&M"];
+            Assert.Equal(new object[] { "Exported By:", "Assessor A" }, new[] { 0, 5 }.Select(c => ws.Rows[2].Cells[c].Value));
+            var heads = ws.Rows[6].Cells.Where(c => c.Value != null).ToDictionary(c => (string)c.Value, c => c.ColumnIndex);
+            Assert.Equal(1, heads["POA&M Item ID"]);
+            Assert.Equal(new object[] { "1", "V-1001", "host1", "CM-6" },
+                new[] { "POA&M Item ID", "Security Checks", "Devices Affected", "Security Control Number (NC/NA controls only)" }.Select(h => ws.Rows[7].Cells[heads[h]].Value));
+            Assert.Null(ws.Rows[8].Cells[1].Value);
+            Assert.Equal("Navy_Standard", wb.Worksheets["Sheet1"].Rows[11].Cells[3].Value);
+            Assert.Equal(WorksheetVisibility.Hidden, wb.Worksheets["Sheet1"].DisplayOptions.Visibility);
+        });
+
         #endregion
     }
 }

@@ -122,7 +122,7 @@ namespace Infragistics.Win.UltraWinGrid
         public object Value
         {
             get { return value; }
-            set { SetValue(value); ShowValue(); }
+            set { SetValue(value, true); }
         }
         public event EventHandler ValueChanged;
         public string ValueMember { get { return valueMember; } set { valueMember = value; Refill(); } }
@@ -139,11 +139,13 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ApplyLook(); Refill(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
 
-        private void SetValue(object v)
+        // A value set in code shows in the box before ValueChanged, so handlers read its Text.
+        private void SetValue(object v, bool show = false)
         {
-            if (ComboItems.SameValue(v, value) && (v == null) == (value == null)) return;
+            bool same = ComboItems.SameValue(v, value) && (v == null) == (value == null);
             value = v;
-            ValueChanged?.Invoke(this, EventArgs.Empty);
+            if (show) ShowValue();
+            if (!same) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void ShowValue()
