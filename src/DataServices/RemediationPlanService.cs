@@ -117,15 +117,17 @@ namespace ZentaTia.DataServices
         }
 
         /// <summary>
-        /// A cancelled save dialog gives a null filepath. That null is still passed on and, when a
-        /// project file is in use, added to RemediationPlanFiles.
+        /// A cancelled save dialog creates nothing. The new plan is loaded, so it is in the MRU
+        /// list and takes the new remediation items.
         /// </summary>
         public static async Task CreateNewRemediationPlan()
         {
             // prompt user for filepath for new remediation plan
             string filepath = await RemediationPlanFileDialogNew();
+            if (filepath == null) return;
 
             await editRemediationPlan.createNewRemediationPlan(filepath);
+            await loadRemediationPlan.ImportRemediationPlanFile(filepath);
 
             // mru
             MRUmanager oMRUmanager = new MRUmanager();

@@ -849,6 +849,125 @@ namespace ZentaTia.Tests
             Assert.Equal(WorksheetVisibility.Hidden, wb.Worksheets["Sheet1"].DisplayOptions.Visibility);
         });
 
+        /// <summary>The remediation page with no plan loaded, and a new plan made by its New button.</summary>
+        static async Task<(ucRemediationPlan page, string plan)> NewRemediationPlan()
+        {
+            var page = await Page<ucRemediationPlan>();
+            Call(page, "ubtnRemoveAll_Click", page, EventArgs.Empty);
+            string plan = Path.Combine(NewDir(), "plan.xml");
+            Task saved = AnswerFileDialog(plan);
+            Call(page, "ubtnNew_Click", page, EventArgs.Empty);
+            await saved;
+            await Task.Delay(300);
+            return (page, plan);
+        }
+
+        static XElement PlanItem(string plan, string id) => XDocument.Load(plan).Descendants("remediationitem").SingleOrDefault(i => (string)i.Attribute("id") == id);
+
+        static DataTable PlanGrid(ucRemediationPlan page) => (DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan").DataSource;
+
+        // J55: a new plan is made and loaded, an item from the checklists is edited in the grid, and removed; a cancelled New makes nothing.
+        [Fact]
+        public void J55_RemediationPlanIsMadeEditedAndRemoved() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await LoadSampleChecklists();
+            var (page, plan) = await NewRemediationPlan();
+            Assert.Equal("remediationplan", XDocument.Load(plan).Root.Name.LocalName);
+            DataRow file = tablesRemediationPlan._dtRemediationPlanFiles.AsEnumerable().Single();
+            Assert.Equal(plan, file["Filename"]);
+            Assert.True(file.Field<bool>("Save New Remediation Items"));
+            Assert.Contains(plan, Settings.Default.ucRemediationPlanMRUlist.Cast<string>());
+
+            await ZentaTia.DataEdits.editRemediationPlan.editRemediationItem(null, "V-1001", "action", "Require passwords");
+            Call(page, "ucRemediationPlan_VisibleChanged", page, EventArgs.Empty);
+            await Task.Delay(300);
+            DataRow item = PlanGrid(page).AsEnumerable().Single();
+            Assert.Equal(new object[] { "V-1001", "SV-1001r2_rule", "Open, NotAFinding", "Require passwords" }, new[] { "VulnID", "RuleID", "CKL Status", "Action" }.Select(c => item[c]));
+            Assert.All(tablesCKL._dtCKL.AsEnumerable().Where(r => r.Field<string>("VulnID") == "V-1001"), r => Assert.Equal("Require passwords", r["Remediation Action"]));
+
+            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan");
+            // A cell's new value raises the grid's AfterCellUpdate, as an edit in the grid does.
+            void Edit(string column, string value) => grid.Rows.Single(r => r.Cells["VulnID"].Text == "V-1001").Cells[column].Value = value;
+            using (var dialogs = new Dialogs())
+            {
+                Edit("Mitigation", "Network isolation");
+                await Task.Delay(500);
+                Assert.Equal("Network isolation", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
+                Edit("Title", "Another title");
+                await Task.Delay(500);
+                Assert.Equal("This field cannot be edited.", dialogs.Texts.Single());
+
+                var remove = grid.Rows.Single(r => r.Cells["VulnID"].Text == "V-1001").Cells["Remove"];
+                Call(page, "ugRemediationPlan_ClickCellButton", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = remove });
+                await Task.Delay(500);
+                XElement kept = PlanItem(plan, "V-1001").Element("planinfo");
+                Assert.Equal(new[] { "", "Network isolation" }, new[] { "action", "mitigation" }.Select(n => (string)kept.Element(n)));
+
+                Task cancelled = AnswerFileDialog(null);
+                Call(page, "ubtnNew_Click", page, EventArgs.Empty);
+                await cancelled;
+                await Task.Delay(300);
+                Assert.Single(dialogs.Texts);
+                Assert.Single(tablesRemediationPlan._dtRemediationPlanFiles.Rows);
+            }
+        });
+
+        // J56: mitigation statements from an XML file go into the current remediation plan.
+        [Fact]
+        public void J56_MitigationStatementsAreImported() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var (page, plan) = await NewRemediationPlan();
+            string statements = Path.Combine(Path.GetDirectoryName(plan), "statements.xml");
+            new XDocument(new XElement("statements",
+                new XElement("statement", new XAttribute("vulnid", "V-1002"), new XAttribute("ruleid", "SV-1002r1_rule"), new XElement("mitigation", "Logs are forwarded")),
+                new XElement("statement", new XAttribute("vulnid", "V-1001"), new XAttribute("ruleid", "SV-1001r2_rule"), new XElement("mitigation", "Accounts are monitored")))).Save(statements);
+            Task opened = AnswerFileDialog(statements);
+            Call(page, "ubtnImportXML_Click", page, EventArgs.Empty);
+            await opened;
+            await Task.Delay(500);
+            Assert.Equal("Logs are forwarded", (string)PlanItem(plan, "V-1002").Element("planinfo").Element("mitigation"));
+            Assert.Equal("Accounts are monitored", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
+            Assert.Equal(2, tablesRemediationPlan._dtremediationplan.Rows.Count);
+        });
+
+        // J57: the loaded POA&M's mitigations are written into the plan, each under the checklist VulnID of its security check.
+        [Fact]
+        public void J57_PoamMitigationsGoIntoThePlan() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await LoadSampleChecklists();
+            var page = await Page<ucRemediationPlan>();
+            using (var dialogs = new Dialogs())
+            {
+                await eMASSLoadPOAMService.unloadPOAM();
+                Call(page, "ubtnImportPOAM_Click", page, EventArgs.Empty);
+                Assert.Equal("No POA&M loaded. Go to the eMASS tab and load an eMASS POA&M.", dialogs.Texts.Single());
+
+                await PoamPage(PoamExport(NewDir()));
+                Call(page, "ubtnRemoveAll_Click", page, EventArgs.Empty);
+                Call(page, "ubtnImportPOAM_Click", page, EventArgs.Empty);
+                Assert.Equal("No Remediation Plan loaded. Please load a Remediation Plan or create a new one", dialogs.Texts.Last());
+
+                string plan = (await NewRemediationPlan()).plan;
+                Task added = OnShown<PopupRemediationPlanImportMitigation>(async popup =>
+                {
+                    var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(popup, "ultraGrid1");
+                    Assert.Equal(new[] { "ADD V-1001 Network isolation", "ADD V-1002 Log forwarding" },
+                        grid.Rows.Select(r => r.Cells["Update/Add"].Text + " " + r.Cells["ID"].Text + " " + r.Cells["New Mitigation"].Text).OrderBy(t => t));
+                    Call(popup, "ubtnAddAll_Click", popup, EventArgs.Empty);
+                    await Task.Delay(500);
+                    popup.Close();
+                });
+                Call(page, "ubtnImportPOAM_Click", page, EventArgs.Empty);
+                await added;
+                Assert.Equal(2, dialogs.Texts.Count);
+                Assert.Equal("Network isolation", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
+                Assert.Equal("Log forwarding", (string)PlanItem(plan, "V-1002").Element("planinfo").Element("mitigation"));
+            }
+        });
+
         #endregion
     }
 }
