@@ -6,11 +6,19 @@ cd "$(dirname "$0")/.."
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 dll=tests/ZentaTia.Tests/bin/Debug/net48/ZentaTia.Tests.dll
 status=0
-for class in $(grep -ho 'public class [A-Za-z]*Tests\b' tests/ZentaTia.Tests/*.cs | awk '{print $3}' | sort); do
+# One X server for the run: a server started per class by xvfb-run -a at times is not ready when the class opens it.
+display=99
+while [ -e /tmp/.X11-unix/X$display ] || [ -e /tmp/.X$display-lock ]; do display=$((display + 1)); done
+Xvfb :$display -screen 0 1600x1000x24 -nolisten tcp >/dev/null 2>&1 &
+xvfb=$!
+trap 'kill $xvfb' EXIT
+while [ ! -e /tmp/.X11-unix/X$display ]; do sleep 0.2; done
+export DISPLAY=:$display
+for class in $(grep -hoE 'public (partial )?class [A-Za-z]*Tests\b' tests/ZentaTia.Tests/*.cs | awk '{print $NF}' | sort -u); do
   scratch=$(mktemp -d)
   mkdir -p "$scratch/data" "$scratch/config" "$scratch/tmp"
   MONO_IOMAP=all XDG_DATA_HOME="$scratch/data" XDG_CONFIG_HOME="$scratch/config" TMPDIR="$scratch/tmp" \
-    xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" "$dll" \
+    mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" "$dll" \
     -noshadow -parallel none -class "ZentaTia.Tests.$class" || status=1
   rm -rf "$scratch"
 done
