@@ -13,6 +13,7 @@ using ZentaTia.DataLoading;
 using ZentaTia.DataServices;
 using ZentaTia.DataTables;
 using ZentaTia.Properties;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
@@ -35,12 +36,6 @@ namespace ZentaTia.Tests
             return dir;
         }
 
-        static object Call(object target, string method, params object[] args) =>
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).Invoke(target, args);
-
-        static T Field<T>(object target, string name) =>
-            (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-
         /// <summary>The dialogs the code under test showed and never disposes.</summary>
         static readonly List<Form> shown = new List<Form>();
 
@@ -54,25 +49,8 @@ namespace ZentaTia.Tests
             shown.Clear();
         });
 
-        static readonly Dictionary<Type, Control> pages = new Dictionary<Type, Control>();
-
-        /// <summary>
-        /// The one page of its kind for the test run, shown in a form as Form1 hosts it (pages listen to the program's
-        /// static events for as long as it runs, so none is made twice or disposed).
-        /// </summary>
-        static async Task<T> Page<T>(string name = null) where T : Control, new()
-        {
-            if (pages.TryGetValue(typeof(T), out Control existing)) return (T)existing;
-            var page = new T();
-            if (name != null) page.Name = name;
-            var form = new Form { Size = new System.Drawing.Size(1200, 800) };
-            page.Dock = DockStyle.Fill;
-            form.Controls.Add(page);
-            form.Show();
-            await Task.Delay(700);
-            pages[typeof(T)] = page;
-            return page;
-        }
+        /// <summary>The page of the screen in the main window (made, with the start-up tasks, by MainWindow()), shown.</summary>
+        static Task<T> Page<T>() where T : Control => FilesEnv.Page<T>(Application.OpenForms.OfType<Form1>().Single(), typeof(T).Name);
 
         /// <summary>The two sample checklists loaded, as the Files page loads them.</summary>
         static async Task LoadSampleChecklists() => await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
@@ -126,27 +104,10 @@ namespace ZentaTia.Tests
 
         static Task OnShown<T>(Func<T, Task> act) where T : Form => OnShown(f => f is T, f => act((T)f));
 
-        /// <summary>
-        /// Answers the next open or save file dialog as a user does: types the path and presses Open or Save;
-        /// with no path, presses Cancel.
-        /// </summary>
-        static Task AnswerFileDialog(string path) => OnShown(f => f.GetType().Name == "DialogForm", async form =>
-        {
-            object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            object Part(string name) => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-            if (path == null)
-            {
-                ((Button)Part("cancelButton")).PerformClick();
-                return;
-            }
-            ((ComboBox)Part("fileNameComboBox")).Text = path;
-            ((Button)Part("openSaveButton")).PerformClick();
-        });
-
         /// <summary>A page showing a loaded TR export, and the TR export's folder.</summary>
         static async Task<(uceMASSTRexport page, string dir)> TrPageWithExport()
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             Settings.Default.APImportOfflinePath = string.Empty;
             string dir = NewDir();
@@ -218,10 +179,11 @@ namespace ZentaTia.Tests
             return path;
         }
 
-        /// <summary>The eMASS POA&amp;M page, named as Form1 names it, with a POA&amp;M dropped on it.</summary>
+        /// <summary>The eMASS POA&amp;M page with a POA&amp;M dropped on it, its filter preset (which a load keeps) on All.</summary>
         static async Task<uceMASSPOAM> PoamPage(string poam)
         {
-            var page = await Page<uceMASSPOAM>("uceMASSPOAM");
+            var page = await Page<uceMASSPOAM>();
+            Get<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboFilter").Value = "All";
             await (Task)Call(page, "ImportPOAM", poam);
             return page;
         }
@@ -238,7 +200,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J40_TRExportLoadsWithComplianceFromChecklists() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             Settings.Default.APImportOfflinePath = string.Empty;
             string tr = SampleTrExport(NewDir());
@@ -258,12 +220,10 @@ namespace ZentaTia.Tests
                 Assert.Equal("Yes", ApRow("AU-12.3")["*Current Compliance Matches Previous?"]);
                 Assert.Equal(new DateTime(2024, 1, 15), cm6["(Previous) Date Tested"]);
                 Assert.Equal(tr, Settings.Default.APImportPath);
-                Assert.Equal(tr, Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadTRexport").Text);
+                Assert.Equal(tr, Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadTRexport").Text);
                 Assert.Empty(dialogs.Texts);
 
-                Task cancelled = AnswerFileDialog(null);
                 Call(page, "ufteLoadTRexport_EditorButtonClick", page, EditorButton("Browse"));
-                await cancelled;
                 await Task.Delay(300);
                 Assert.Equal("Failed to load the Excel file. Please check the file path and try again.", dialogs.Texts.Single());
                 Assert.Empty(tablesAPResults._dtAP.Rows);
@@ -275,7 +235,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J40_WorkbookWithoutTemplateSheetIsRefused() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             var wb = new Workbook(WorkbookFormat.Excel2007);
             wb.Worksheets.Add("Controls").Rows[0].Cells[0].Value = "Control Acronym";
             string file = Path.Combine(NewDir(), "controls.xlsx");
@@ -296,7 +256,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J41_OfflineFileOverlaysTheTRGrid() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await loadAPImport.UnloadAPData();
             Settings.Default.APImportOfflinePath = string.Empty;
             string earlier = Path.Combine(NewDir(), "earlier.json");
@@ -309,11 +269,10 @@ namespace ZentaTia.Tests
 
                 var (page, dir) = await TrPageWithExport();
                 string made = Path.Combine(dir, "offline.json");
-                Task saved = AnswerFileDialog(made);
+                dialogs.Paths.Enqueue(made);
                 Call(page, "ubtnNewOfflineFile_Click", page, EventArgs.Empty);
-                await saved;
                 Assert.Equal(made, Settings.Default.APImportOfflinePath);
-                Assert.Equal(made, Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadAPOffline").Text);
+                Assert.Equal(made, Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteLoadAPOffline").Text);
                 new APOfflineService().AddOrUpdateTestResult(made, new APOfflineService.TestResult { AP = "CM-6.5", frequency = "Annually", status = "compliant", defaultresult = "Checked offline", comments = "By hand" });
                 await (Task)Call(page, "HandleDroppedFile", made);
                 Assert.Single(dialogs.Texts);
@@ -348,16 +307,16 @@ namespace ZentaTia.Tests
                 {
                     Task added = OnShown<PopupeMASSTRAPOfflineAddAP>(async add =>
                     {
-                        Field<CheckBox>(add, "chkboxExcludeInherited").Checked = true;
+                        Get<CheckBox>(add, "chkboxExcludeInherited").Checked = true;
                         Call(add, "ubtnAddAll_Click", add, EventArgs.Empty);
                     });
                     Call(popup, "ubtnAddAPs_Click", popup, EventArgs.Empty);
                     await added;
                     await Task.Delay(300);
-                    var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(popup, "ultraGrid1");
+                    var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(popup, "ultraGrid1");
                     Assert.Equal(2, grid.Rows.Count);
                     grid.Rows.Single(r => r.Cells["AP Acronym"].Text == "CM-6.5").Activate();
-                    Field<Infragistics.Win.UltraWinGrid.UltraCombo>(popup, "ucmboStatus").Value = "Non-Compliant";
+                    Get<Infragistics.Win.UltraWinGrid.UltraCombo>(popup, "ucmboStatus").Value = "Non-Compliant";
                     popup.Close();
                 });
                 Call(page, "ubtnEditOfflineFile_Click", page, EventArgs.Empty);
@@ -395,7 +354,7 @@ namespace ZentaTia.Tests
                         Task columns = OnShown<PopupeMASSTRAPSLCMExcelImport>(async import => Call(import, "ubtnImport_Click", import, EventArgs.Empty));
                         Call(add, "OpenExcelImportForm", slcm);
                         await columns;
-                        var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(add, "ultraGrid1");
+                        var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(add, "ultraGrid1");
                         Assert.Equal(new[] { "Monthly", "Quarterly" }, grid.Rows.Select(r => r.Cells["*Frequency"].Text).OrderBy(f => f));
                         Call(add, "ubtnAddAll_Click", add, EventArgs.Empty);
                     });
@@ -433,9 +392,8 @@ namespace ZentaTia.Tests
                 Assert.Equal("No AP Offline file is currently loaded.", dialogs.Texts.Single());
 
                 Settings.Default.APImportOfflinePath = offline;
-                Task saved = AnswerFileDialog(rev5);
+                dialogs.Paths.Enqueue(rev5);
                 Call(popup, "ubtnConvertRev5_Click", popup, EventArgs.Empty);
-                await saved;
                 await Task.Delay(500);
                 Assert.Equal("Converted 2 Rev 5 assessment procedures.\n\nSaved to:\n" + rev5, dialogs.Texts.Last());
                 popup.Dispose();
@@ -461,10 +419,10 @@ namespace ZentaTia.Tests
             {
                 Task built = OnShown<eMASSCreateTRImport>(async window =>
                 {
-                    Field<TextBox>(window, "txtboxTestResultLimit").Text = "many";
+                    Get<TextBox>(window, "txtboxTestResultLimit").Text = "many";
                     Assert.Equal("Please enter a valid number.", dialogs.Texts.Single());
-                    Field<TextBox>(window, "txtboxTestResultLimit").Text = "4000";
-                    Field<TextBox>(window, "textBox1").Text = "Assessor A";
+                    Get<TextBox>(window, "txtboxTestResultLimit").Text = "4000";
+                    Get<TextBox>(window, "textBox1").Text = "Assessor A";
 
                     Task technical = OnShown<PopupeMASSTRAdd>(async add => Call(add, "ubtnAddAll_Click", add, EventArgs.Empty));
                     Call(window, "ubtnAddNonCompliant_Click", window, EventArgs.Empty);
@@ -480,9 +438,8 @@ namespace ZentaTia.Tests
                     await csvRows;
                     await csvAdded;
 
-                    Task saved = AnswerFileDialog(output);
+                    dialogs.Paths.Enqueue(output);
                     Call(window, "Export_Click", window, EventArgs.Empty);
-                    await saved;
                     window.Close();
                 });
                 Call(page, "ubtnCreate_Click", page, EventArgs.Empty);
@@ -509,13 +466,13 @@ namespace ZentaTia.Tests
         [Fact]
         public void J45_ChecklistsAreExportedAsAsrAndArf() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             string dir = NewDir();
             var page = await Page<uceMASSarf>();
             using (var dialogs = new Dialogs())
             {
-                Field<TextBox>(page, "textBox1").Text = "Upload";
-                Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ultraFormattedTextEditor1").Text = dir;
+                Get<TextBox>(page, "textBox1").Text = "Upload";
+                Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ultraFormattedTextEditor1").Text = dir;
                 Call(page, "ubtnExportAll_Click", page, EventArgs.Empty);
                 Assert.Equal("No data to export", dialogs.Texts.Single());
 
@@ -541,7 +498,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J46_UploadLoginNamesTheMissingUrlAndBrowser() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             var page = await Page<uceMASSUploadCKL>();
             using (var dialogs = new Dialogs())
             {
@@ -557,7 +514,7 @@ namespace ZentaTia.Tests
                 Call(page, "ubtnUpload_Click", page, EventArgs.Empty);
                 await Task.Delay(300);
                 Assert.Equal(2, dialogs.Texts.Count);
-                Assert.Equal(0, Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(page, "ultraTabControl1").Tabs.Count);
+                Assert.Equal(0, Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(page, "ultraTabControl1").Tabs.Count);
             }
             Settings.Default.POAMurl = string.Empty;
         });
@@ -583,7 +540,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J48_PoamLoadsMatchedToChecklists() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             string poam = PoamExport(NewDir());
             var page = await PoamPage(poam);
@@ -598,16 +555,16 @@ namespace ZentaTia.Tests
             Assert.Equal(new object[] { "No", "Yes - RuleID from previous STIG" }, new[] { "*Open in Test Results", "*Security Check ID Incorrect" }.Select(c => PoamRow("102")[c]));
             Assert.Equal(poam, Settings.Default.eMASSPOAMpath);
 
-            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
+            var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
             var wrong = grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "102");
             Assert.Equal(System.Drawing.Color.Orange, wrong.Cells["Controls / APs"].Appearance.BackColor);
             Assert.NotEqual(System.Drawing.Color.Orange, grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "101").Cells["Controls / APs"].Appearance.BackColor);
 
-            Field<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboFilter").Value = "Ongoing - Wrong Control";
+            Get<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboFilter").Value = "Ongoing - Wrong Control";
             await Task.Delay(300);
             Assert.Equal(new[] { "102" }, ((DataTable)grid.DataSource).AsEnumerable().Select(r => r.Field<string>("POA&M Item ID")));
 
-            Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteFilterGrid").Text = "isolation";
+            Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteFilterGrid").Text = "isolation";
             await Task.Delay(300);
             Assert.Equal(new[] { "101" }, tablesPOAM._dtpoam.DefaultView.Cast<DataRowView>().Select(r => r["POA&M Item ID"]));
             tablesPOAM._dtpoam.DefaultView.RowFilter = null;
@@ -617,7 +574,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J48_AirForceTemplateKeepsItsFields() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await PoamPage(PoamExport(NewDir(), "Mitigations"));
             DataRow second = PoamRow("102");
             Assert.Equal(new object[] { "AC-1.1", "", "Log forwarding", "None", "Outsider", "Low", "Log events", "2" },
@@ -629,7 +586,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J48_WorkbookWithoutPoamSheetIsRefused() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             string tr = SampleTrExport(NewDir());
             using (var dialogs = new Dialogs())
             {
@@ -646,8 +603,8 @@ namespace ZentaTia.Tests
         [Fact]
         public void J49_ImportByEmassIdLoadsTheStoredResult() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
-            var page = await Page<uceMASSPOAM>("uceMASSPOAM");
+            await MainWindow();
+            var page = await Page<uceMASSPOAM>();
             using (var dialogs = new Dialogs())
             {
                 Settings.Default.emassPOAMID = string.Empty;
@@ -655,7 +612,7 @@ namespace ZentaTia.Tests
                 await Task.Delay(300);
                 Assert.Equal("No eMASS ID defined. Please enter an ID for the package to pull a POA&M from and try again.", dialogs.Texts.Single());
 
-                Field<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteeMASSID").Text = "1234";
+                Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteeMASSID").Text = "1234";
                 Call(page, "ufteeMASSID_Validated", page, EventArgs.Empty);
                 Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
                 await Task.Delay(500);
@@ -675,7 +632,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J50_DashboardsCompareThePoamWithTheChecklists() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             await PoamPage(PoamExport(NewDir()));
             await TrPageWithExport();
@@ -709,10 +666,10 @@ namespace ZentaTia.Tests
         [Fact]
         public void J51_PoamItemOpensInChecklistAndEmass() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             var page = await PoamPage(PoamExport(NewDir()));
-            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
+            var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
             var row = grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "101");
             Task Click(string column) => (Task)typeof(uceMASSPOAM).GetMethod("ugeMASSPOAM_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(page, new object[] { grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = row.Cells[column] } }) as Task ?? Task.Delay(500);
@@ -739,18 +696,15 @@ namespace ZentaTia.Tests
         [Fact]
         public void J52_ChecklistViewShowsTheLoadedPoam() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await PoamPage(PoamExport(NewDir()));
             var page = await Page<uceMASSChecklist>();
-            page.Visible = false;
-            page.Visible = true;
-            await Task.Delay(300);
-            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugVulns");
+            var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugVulns");
             Assert.Equal(new[] { "SV-1001r2_rule", "SV-1002r0_rule" }, grid.Rows.Select(r => r.Cells["Security Checks"].Text).OrderBy(c => c));
             grid.Rows.Single(r => r.Cells["ID"].Text == "1").Activate();
             await Task.Delay(300);
-            Assert.Equal("Network isolation", Field<RichTextBox>(page, "rtbMitigations").Text);
-            Assert.Equal(new[] { "Configure passwords", "Verify" }, ((DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugMilestones").DataSource).AsEnumerable().Select(r => r.Field<string>("Milestone Description")));
+            Assert.Equal("Network isolation", Get<RichTextBox>(page, "rtbMitigations").Text);
+            Assert.Equal(new[] { "Configure passwords", "Verify" }, ((DataTable)Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugMilestones").DataSource).AsEnumerable().Select(r => r.Field<string>("Milestone Description")));
             using (var dialogs = new Dialogs())
             {
                 Call(page, "ubtnViewCKL_Click", page, EventArgs.Empty);
@@ -772,7 +726,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void J53_BulkUpdateLoadsThePoamAndNamesWhatIsMissing() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             string poam = PoamExport(NewDir());
             var page = await Page<uceMASSAddMilestone>();
             using (var dialogs = new Dialogs())
@@ -784,7 +738,7 @@ namespace ZentaTia.Tests
                 Settings.Default.eMASSPOAMpath = poam;
                 Call(page, "ubtnLoadCurrentPOAM_Click", page, EventArgs.Empty);
                 await Task.Delay(1000);
-                var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM");
+                var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM");
                 Assert.Equal(new[] { "1", "2" }, grid.Rows.Select(r => r.Cells["ID"].Text).OrderBy(i => i));
 
                 Call(page, "ubtnUpdateField_Click", page, EventArgs.Empty);
@@ -812,12 +766,12 @@ namespace ZentaTia.Tests
         [Fact]
         public void J54_PoamReportIsBuiltAndExported() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             Settings.Default.RepPOAMvalOfficeOrg = "ISSO Office";
             Settings.Default.RepPOAMExpBy = "Assessor A";
             var page = await Page<ucPOAM>();
-            var template = Field<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboPOAMtemplate");
+            var template = Get<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboPOAMtemplate");
             string output = Path.Combine(NewDir(), "POAM report.xlsx");
             using (var dialogs = new Dialogs())
             {
@@ -832,9 +786,8 @@ namespace ZentaTia.Tests
                 Assert.Equal(new object[] { "Ongoing", "V-1001", "CM-6", "host1", "High", "ISSO Office", "None", "No" },
                     new[] { "POA&M Status", "Security Checks", "Security Control Number (NC/NA controls only)", "Devices Affected", "Raw Severity", "Office/Org", "Mitigations", "In eMASS POA&M?" }.Select(c => item[c]));
 
-                Task saved = AnswerFileDialog(output);
+                dialogs.Paths.Enqueue(output);
                 Call(page, "ubtnExportExcel_Click", page, EventArgs.Empty);
-                await saved;
                 Assert.Single(dialogs.Texts);
             }
             Workbook wb = Workbook.Load(output);
@@ -849,48 +802,47 @@ namespace ZentaTia.Tests
             Assert.Equal(WorksheetVisibility.Hidden, wb.Worksheets["Sheet1"].DisplayOptions.Visibility);
         });
 
-        /// <summary>The remediation page with no plan loaded, and a new plan made by its New button.</summary>
-        static async Task<(ucRemediationPlan page, string plan)> NewRemediationPlan()
+        /// <summary>The remediation page with no plan loaded, and a new plan made by its New button, saved where the dialogs choose.</summary>
+        static async Task<(ucRemediationPlan page, string plan)> NewRemediationPlan(Dialogs dialogs)
         {
             var page = await Page<ucRemediationPlan>();
             Call(page, "ubtnRemoveAll_Click", page, EventArgs.Empty);
             string plan = Path.Combine(NewDir(), "plan.xml");
-            Task saved = AnswerFileDialog(plan);
+            dialogs.Paths.Enqueue(plan);
             Call(page, "ubtnNew_Click", page, EventArgs.Empty);
-            await saved;
             await Task.Delay(300);
             return (page, plan);
         }
 
         static XElement PlanItem(string plan, string id) => XDocument.Load(plan).Descendants("remediationitem").SingleOrDefault(i => (string)i.Attribute("id") == id);
 
-        static DataTable PlanGrid(ucRemediationPlan page) => (DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan").DataSource;
+        static DataTable PlanGrid(ucRemediationPlan page) => (DataTable)Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan").DataSource;
 
         // J55: a new plan is made and loaded, an item from the checklists is edited in the grid, and removed; a cancelled New makes nothing.
         [Fact]
         public void J55_RemediationPlanIsMadeEditedAndRemoved() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
-            var (page, plan) = await NewRemediationPlan();
-            Assert.Equal("remediationplan", XDocument.Load(plan).Root.Name.LocalName);
-            DataRow file = tablesRemediationPlan._dtRemediationPlanFiles.AsEnumerable().Single();
-            Assert.Equal(plan, file["Filename"]);
-            Assert.True(file.Field<bool>("Save New Remediation Items"));
-            Assert.Contains(plan, Settings.Default.ucRemediationPlanMRUlist.Cast<string>());
-
-            await ZentaTia.DataEdits.editRemediationPlan.editRemediationItem(null, "V-1001", "action", "Require passwords");
-            Call(page, "ucRemediationPlan_VisibleChanged", page, EventArgs.Empty);
-            await Task.Delay(300);
-            DataRow item = PlanGrid(page).AsEnumerable().Single();
-            Assert.Equal(new object[] { "V-1001", "SV-1001r2_rule", "Open, NotAFinding", "Require passwords" }, new[] { "VulnID", "RuleID", "CKL Status", "Action" }.Select(c => item[c]));
-            Assert.All(tablesCKL._dtCKL.AsEnumerable().Where(r => r.Field<string>("VulnID") == "V-1001"), r => Assert.Equal("Require passwords", r["Remediation Action"]));
-
-            var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan");
-            // A cell's new value raises the grid's AfterCellUpdate, as an edit in the grid does.
-            void Edit(string column, string value) => grid.Rows.Single(r => r.Cells["VulnID"].Text == "V-1001").Cells[column].Value = value;
             using (var dialogs = new Dialogs())
             {
+                var (page, plan) = await NewRemediationPlan(dialogs);
+                Assert.Equal("remediationplan", XDocument.Load(plan).Root.Name.LocalName);
+                DataRow file = tablesRemediationPlan._dtRemediationPlanFiles.AsEnumerable().Single();
+                Assert.Equal(plan, file["Filename"]);
+                Assert.True(file.Field<bool>("Save New Remediation Items"));
+                Assert.Contains(plan, Settings.Default.ucRemediationPlanMRUlist.Cast<string>());
+
+                await ZentaTia.DataEdits.editRemediationPlan.editRemediationItem(null, "V-1001", "action", "Require passwords");
+                Call(page, "ucRemediationPlan_VisibleChanged", page, EventArgs.Empty);
+                await Task.Delay(300);
+                DataRow item = PlanGrid(page).AsEnumerable().Single();
+                Assert.Equal(new object[] { "V-1001", "SV-1001r2_rule", "Open, NotAFinding", "Require passwords" }, new[] { "VulnID", "RuleID", "CKL Status", "Action" }.Select(c => item[c]));
+                Assert.All(tablesCKL._dtCKL.AsEnumerable().Where(r => r.Field<string>("VulnID") == "V-1001"), r => Assert.Equal("Require passwords", r["Remediation Action"]));
+
+                var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan");
+                // A cell's new value raises the grid's AfterCellUpdate, as an edit in the grid does.
+                void Edit(string column, string value) => grid.Rows.Single(r => r.Cells["VulnID"].Text == "V-1001").Cells[column].Value = value;
                 Edit("Mitigation", "Network isolation");
                 await Task.Delay(500);
                 Assert.Equal("Network isolation", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
@@ -904,9 +856,7 @@ namespace ZentaTia.Tests
                 XElement kept = PlanItem(plan, "V-1001").Element("planinfo");
                 Assert.Equal(new[] { "", "Network isolation" }, new[] { "action", "mitigation" }.Select(n => (string)kept.Element(n)));
 
-                Task cancelled = AnswerFileDialog(null);
                 Call(page, "ubtnNew_Click", page, EventArgs.Empty);
-                await cancelled;
                 await Task.Delay(300);
                 Assert.Single(dialogs.Texts);
                 Assert.Single(tablesRemediationPlan._dtRemediationPlanFiles.Rows);
@@ -917,26 +867,28 @@ namespace ZentaTia.Tests
         [Fact]
         public void J56_MitigationStatementsAreImported() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
-            var (page, plan) = await NewRemediationPlan();
-            string statements = Path.Combine(Path.GetDirectoryName(plan), "statements.xml");
-            new XDocument(new XElement("statements",
-                new XElement("statement", new XAttribute("vulnid", "V-1002"), new XAttribute("ruleid", "SV-1002r1_rule"), new XElement("mitigation", "Logs are forwarded")),
-                new XElement("statement", new XAttribute("vulnid", "V-1001"), new XAttribute("ruleid", "SV-1001r2_rule"), new XElement("mitigation", "Accounts are monitored")))).Save(statements);
-            Task opened = AnswerFileDialog(statements);
-            Call(page, "ubtnImportXML_Click", page, EventArgs.Empty);
-            await opened;
-            await Task.Delay(500);
-            Assert.Equal("Logs are forwarded", (string)PlanItem(plan, "V-1002").Element("planinfo").Element("mitigation"));
-            Assert.Equal("Accounts are monitored", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
-            Assert.Equal(2, tablesRemediationPlan._dtremediationplan.Rows.Count);
+            await MainWindow();
+            using (var dialogs = new Dialogs())
+            {
+                var (page, plan) = await NewRemediationPlan(dialogs);
+                string statements = Path.Combine(Path.GetDirectoryName(plan), "statements.xml");
+                new XDocument(new XElement("statements",
+                    new XElement("statement", new XAttribute("vulnid", "V-1002"), new XAttribute("ruleid", "SV-1002r1_rule"), new XElement("mitigation", "Logs are forwarded")),
+                    new XElement("statement", new XAttribute("vulnid", "V-1001"), new XAttribute("ruleid", "SV-1001r2_rule"), new XElement("mitigation", "Accounts are monitored")))).Save(statements);
+                dialogs.Paths.Enqueue(statements);
+                Call(page, "ubtnImportXML_Click", page, EventArgs.Empty);
+                await Task.Delay(500);
+                Assert.Equal("Logs are forwarded", (string)PlanItem(plan, "V-1002").Element("planinfo").Element("mitigation"));
+                Assert.Equal("Accounts are monitored", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
+                Assert.Equal(2, tablesRemediationPlan._dtremediationplan.Rows.Count);
+            }
         });
 
         // J57: the loaded POA&M's mitigations are written into the plan, each under the checklist VulnID of its security check.
         [Fact]
         public void J57_PoamMitigationsGoIntoThePlan() => FilesEnv.Ui(async () =>
         {
-            await FilesEnv.Start();
+            await MainWindow();
             await LoadSampleChecklists();
             var page = await Page<ucRemediationPlan>();
             using (var dialogs = new Dialogs())
@@ -950,10 +902,10 @@ namespace ZentaTia.Tests
                 Call(page, "ubtnImportPOAM_Click", page, EventArgs.Empty);
                 Assert.Equal("No Remediation Plan loaded. Please load a Remediation Plan or create a new one", dialogs.Texts.Last());
 
-                string plan = (await NewRemediationPlan()).plan;
+                string plan = (await NewRemediationPlan(dialogs)).plan;
                 Task added = OnShown<PopupRemediationPlanImportMitigation>(async popup =>
                 {
-                    var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(popup, "ultraGrid1");
+                    var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(popup, "ultraGrid1");
                     Assert.Equal(new[] { "ADD V-1001 Network isolation", "ADD V-1002 Log forwarding" },
                         grid.Rows.Select(r => r.Cells["Update/Add"].Text + " " + r.Cells["ID"].Text + " " + r.Cells["New Mitigation"].Text).OrderBy(t => t));
                     Call(popup, "ubtnAddAll_Click", popup, EventArgs.Empty);
