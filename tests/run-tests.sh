@@ -17,9 +17,16 @@ export DISPLAY=:$display
 for class in $(grep -hoE 'public (partial )?class [A-Za-z]*Tests\b' tests/ZentaTia.Tests/*.cs | awk '{print $NF}' | sort -u); do
   scratch=$(mktemp -d)
   mkdir -p "$scratch/data" "$scratch/config" "$scratch/tmp"
-  MONO_IOMAP=all XDG_DATA_HOME="$scratch/data" XDG_CONFIG_HOME="$scratch/config" TMPDIR="$scratch/tmp" \
-    mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" "$dll" \
-    -noshadow -parallel none -class "ZentaTia.Tests.$class" || status=1
+  # Mono at times fails to open a display that is up; such a class is run once more.
+  for try in 1 2; do
+    MONO_IOMAP=all XDG_DATA_HOME="$scratch/data" XDG_CONFIG_HOME="$scratch/config" TMPDIR="$scratch/tmp" \
+      mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" "$dll" \
+      -noshadow -parallel none -class "ZentaTia.Tests.$class" > "$scratch/out" 2>&1
+    result=$?
+    cat "$scratch/out"
+    grep -q "Could not open display" "$scratch/out" || break
+  done
+  [ $result -eq 0 ] || status=1
   rm -rf "$scratch"
 done
 exit $status
