@@ -11,7 +11,7 @@ namespace ZentaTia
     public class PopupGrid : Popup
     {
         private readonly UltraLabel ulblMessage;
-        private readonly UltraGrid ultraGrid1;
+        protected readonly UltraGrid ultraGrid1;
 
         public PopupGrid(DataTable data, string title, string message)
         {

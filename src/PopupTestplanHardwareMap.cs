@@ -2,9 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
-using Infragistics.Documents.Excel;
+using ZentaTia.DataServices;
 using ZentaTia.FileActions;
 using ZentaTia.Properties;
 using ZentaTia.Testplan;
@@ -55,45 +54,21 @@ namespace ZentaTia
                 return;
             }
             Cursor.Current = Cursors.WaitCursor;
-            await importSpreadsheet(fname);
+            DataTable sheet = await SpreadsheetReader.ReadExcelAsync(fname);
+            if (sheet != null)
+            {
+                loadShapes(sheet);
+                ultraGrid1.DataSource = columnSummary();
+                ulblFile.Text = fname;
+            }
             Cursor.Current = Cursors.Default;
-        }
-
-        internal async Task importSpreadsheet(string fname)
-        {
-            Workbook workbook = await excelFunctions.loadExcelWorkbook(fname);
-            if (workbook == null)
-            {
-                return;
-            }
-
-            // let the user pick the sheet and, if it is not the first row, the header row
-            int headerRow = 0;
-            string selectedSheet;
-            using (PopupExcelImport excelSheets = new PopupExcelImport(workbook, fname))
-            {
-                if (excelSheets.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-                selectedSheet = excelSheets.SelSheet;
-                if (excelSheets.UseCustomHeaderRow)
-                {
-                    headerRow = excelSheets.HeaderRow - 1;
-                }
-            }
-            Worksheet activeSheet = workbook.Worksheets[selectedSheet];
-
-            loadShapes(activeSheet, headerRow);
-            ultraGrid1.DataSource = columnSummary();
-            ulblFile.Text = fname;
         }
 
         /// <summary>
         /// Fills the shared shape table: Shape = the sheet row, Label = the column header, Value =
-        /// the cell text. Columns with an empty header are skipped.
+        /// the cell text.
         /// </summary>
-        private static void loadShapes(Worksheet sheet, int headerRow)
+        private static void loadShapes(DataTable sheet)
         {
             DataTable shapes = VisioDocumentReaderXML._dtShapes;
             if (shapes.Columns.Count == 0)
@@ -104,17 +79,11 @@ namespace ZentaTia
             }
             shapes.Clear();
 
-            var headers = sheet.Rows[headerRow].Cells.Select(c => c.GetText()).ToList();
-            int rowCount = sheet.Rows.Count();
-            for (int irow = headerRow + 1; irow < rowCount; irow++)
+            for (int irow = 0; irow < sheet.Rows.Count; irow++)
             {
-                var cells = sheet.Rows[irow].Cells.Take(headers.Count).ToList();
-                for (int icol = 0; icol < cells.Count; icol++)
+                foreach (DataColumn col in sheet.Columns)
                 {
-                    if (headers[icol] != "")
-                    {
-                        shapes.Rows.Add("Row " + (irow + 1), headers[icol], cells[icol].GetText());
-                    }
+                    shapes.Rows.Add("Row " + (irow + 1), col.ColumnName, sheet.Rows[irow][col]);
                 }
             }
         }

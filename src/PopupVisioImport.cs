@@ -67,7 +67,6 @@ namespace ZentaTia
 
         private void ubtnCancel_Click(object sender, EventArgs e)
         {
-            SelPage = null;
             DialogResult = DialogResult.Cancel;
             Close();
         }

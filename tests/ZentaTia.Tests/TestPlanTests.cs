@@ -760,9 +760,7 @@ namespace ZentaTia.Tests
                 Click(page, "ubtnCompareSpreadsheet_Click");
                 PopupTestplanHardwareMap map = null;
                 await Until(() => (map = Application.OpenForms.OfType<PopupTestplanHardwareMap>().FirstOrDefault()) != null);
-                var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
                 Click(map, "ubtnLoad_Click");
-                await pick;
                 UltraGrid labels = Get<UltraGrid>(map, "ultraGrid1");
                 await Until(() => labels.Rows.Count == 2);
                 Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
