@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using Microsoft.VisualBasic.FileIO;
 using ZentaTia.ChecklistActions;
 using ZentaTia.DataServices;
 using ZentaTia.DataTables;
@@ -29,11 +27,10 @@ namespace ZentaTia.DataLoading
         // Raised once per file, after its rows are added or its failure is recorded.
         public event EventHandler nessusLoaded;
 
-        private ConcurrentBag<loadCKLs.FileExceptionPair> nessuserrors = new ConcurrentBag<loadCKLs.FileExceptionPair>();
-
         public async Task loadNessusAsync(List<string> files)
         {
             await createNessusTables();
+            var nessuserrors = new List<loadCKLs.FileExceptionPair>();
 
             // A file loaded again replaces the rows it added before.
             foreach (string file in files)
@@ -93,8 +90,6 @@ namespace ZentaTia.DataLoading
 
                 PopupGrid popup = new PopupGrid(dtErrors, "Files Could Not Be Loaded", "The following files could not be loaded.");
                 popup.Show();
-
-                nessuserrors = new ConcurrentBag<loadCKLs.FileExceptionPair>();
             }
         }
 
@@ -210,22 +205,7 @@ namespace ZentaTia.DataLoading
         /// </summary>
         private static NessusFile readDVL(string file)
         {
-            DataTable dt = new DataTable();
-            using (TextFieldParser csvParser = new TextFieldParser(file))
-            {
-                csvParser.TextFieldType = FieldType.Delimited;
-                csvParser.SetDelimiters(",");
-                csvParser.HasFieldsEnclosedInQuotes = true;
-
-                foreach (string field in csvParser.ReadFields())
-                {
-                    dt.Columns.Add(field);
-                }
-                while (!csvParser.EndOfData)
-                {
-                    dt.Rows.Add(csvParser.ReadFields());
-                }
-            }
+            DataTable dt = SpreadsheetReader.ReadCsv(file);
 
             string col(DataRow r, string name) => dt.Columns.Contains(name) && r.Field<string>(name) != "" ? r.Field<string>(name) : null;
             string severity(string s) => s == "Critical" ? "4" : s == "High" ? "3" : s == "Medium" ? "2" : s == "Low" ? "1" : "0";
