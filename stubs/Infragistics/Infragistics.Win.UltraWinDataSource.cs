@@ -20,7 +20,6 @@ namespace Infragistics.Win.UltraWinDataSource
     public partial class UltraDataColumn
     {
         public UltraDataColumn(string p0) { Key = p0; }
-        public UltraDataColumn() { }
         internal string Key;
         internal DataColumn Column;
         private string defaultValue;
@@ -28,7 +27,7 @@ namespace Infragistics.Win.UltraWinDataSource
         public string DefaultValue { get { return defaultValue; } set { defaultValue = value; if (Column != null) Column.DefaultValue = (object)value ?? DBNull.Value; } }
     }
 
-    public partial class UltraDataColumnsCollection : IEnumerable<UltraDataColumn>
+    public partial class UltraDataColumnsCollection
     {
         private readonly UltraDataSource source;
         private readonly List<UltraDataColumn> items = new List<UltraDataColumn>();
@@ -42,26 +41,21 @@ namespace Infragistics.Win.UltraWinDataSource
             if (c.DefaultValue != null) c.Column.DefaultValue = c.DefaultValue;
             items.Add(c);
         }
-        public IEnumerator<UltraDataColumn> GetEnumerator() { return items.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     /// <summary>A row as the designer writes it: column keys and values in turn ("Level", "Low"), or just the values in column order.</summary>
     public partial class UltraDataRow
     {
         public UltraDataRow(object[] p0) { Data = p0 ?? new object[0]; }
-        public UltraDataRow() { Data = new object[0]; }
         internal object[] Data;
     }
 
-    public partial class UltraDataRowsCollection : IEnumerable<UltraDataRow>
+    public partial class UltraDataRowsCollection
     {
         private readonly UltraDataSource source;
-        private readonly List<UltraDataRow> items = new List<UltraDataRow>();
         internal UltraDataRowsCollection(UltraDataSource source) { this.source = source; }
         /// <summary>Adds a row of values in column order.</summary>
         public void Add(object[] p0) { AddRow(new UltraDataRow(p0), false); }
-        public void Add(string p0, string p1) { Add(new object[] { p0, p1 }); }
         public void AddRange(UltraDataRow[] p0) { foreach (var r in p0) AddRow(r, true); }
         public void AddRange(object[] p0) { AddRange(p0.OfType<UltraDataRow>().ToArray()); }
 
@@ -74,21 +68,18 @@ namespace Infragistics.Win.UltraWinDataSource
             if (keyed) for (int i = 0; i < d.Length; i += 2) dr[(string)d[i]] = d[i + 1] ?? DBNull.Value;
             else for (int i = 0; i < d.Length && i < t.Columns.Count; i++) dr[i] = d[i] ?? DBNull.Value;
             t.Rows.Add(dr);
-            items.Add(r);
         }
-        public IEnumerator<UltraDataRow> GetEnumerator() { return items.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     /// <summary>Holds the designer's schema and rows in a DataTable and hands that table's view out as its list.</summary>
     public partial class UltraDataSource : Component, ISupportInitialize, IListSource
     {
         internal readonly DataTable Table = new DataTable("Band 0");
-        public UltraDataSource(IContainer p0) : this() { p0?.Add(this); }
-        public UltraDataSource()
+        public UltraDataSource(IContainer p0)
         {
             Band = new UltraDataBand(this);
             Rows = new UltraDataRowsCollection(this);
+            p0?.Add(this);
         }
         public bool AllowAdd { get; set; } = true;
         public bool AllowDelete { get; set; } = true;

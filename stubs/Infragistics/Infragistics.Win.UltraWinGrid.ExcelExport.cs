@@ -47,7 +47,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         {
             var wb = new Workbook(WorkbookFormat.Excel2007);
             Worksheet ws = wb.Worksheets.Add("Sheet1");
-            if (wb.WindowOptions != null) wb.WindowOptions.SelectedWorksheet = ws;
+            wb.WindowOptions.SelectedWorksheet = ws;
             Write(p0, wb, ws, 0, 0);
             wb.Save(p1);
             return wb;

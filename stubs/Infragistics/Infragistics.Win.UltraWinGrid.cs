@@ -119,22 +119,14 @@ namespace Infragistics.Win.UltraWinGrid
         public string Prompt { get { return prompt; } set { prompt = value; PromptChanged?.Invoke(this, EventArgs.Empty); } }
         public AppearanceBase PromptAppearance { get { return promptAppearance ?? (promptAppearance = new Appearance()); } set { promptAppearance = value; } }
     }
-    public partial class BandHeader { }
     public partial class UltraGridChildBand
     {
         private RowsCollection rows;
-        public RowsCollection Rows { get { return rows ?? (rows = new RowsCollection(null)); } set { rows = value; } }
+        public RowsCollection Rows { get { return rows ?? (rows = new RowsCollection(null)); } }
     }
-    public partial class ChildBandsCollection : System.Collections.Generic.IEnumerable<UltraGridChildBand>
+    public partial class ChildBandsCollection
     {
         private readonly System.Collections.Generic.List<UltraGridChildBand> items = new System.Collections.Generic.List<UltraGridChildBand>();
-        public UltraGridChildBand this[int p0] { get { return items[p0]; } set { items[p0] = value; } }
-        public System.Collections.Generic.IEnumerator<UltraGridChildBand> GetEnumerator() { return items.GetEnumerator(); }
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
-    /// <summary>Rows are never grouped here, so no group-by row is ever made.</summary>
-    public partial class UltraGridGroupByRow : UltraGridRow
-    {
-        public object Value { get; set; }
+        public UltraGridChildBand this[int p0] { get { return items[p0]; } }
     }
 }

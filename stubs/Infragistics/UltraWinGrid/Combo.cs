@@ -187,8 +187,6 @@ namespace Infragistics.Win.UltraWinGrid
             if (!appearance.ForeColor.IsEmpty) box.ForeColor = appearance.ForeColor;
         }
 
-        Control IGridOwner.Control { get { return this; } }
-        bool IGridOwner.EventsEnabled { get { return true; } }
         void IGridOwner.RaiseInitializeLayout(InitializeLayoutEventArgs e) { InitializeLayout?.Invoke(this, e); }
         void IGridOwner.RaiseInitializeRow(InitializeRowEventArgs e) { InitializeRow?.Invoke(this, e); }
         void IGridOwner.SetCellValue(UltraGridCell cell, object v) { cell.Write(v); }
@@ -248,8 +246,6 @@ namespace Infragistics.Win.UltraWinGrid
                 .ToList();
         }
 
-        Control IGridOwner.Control { get { return this; } }
-        bool IGridOwner.EventsEnabled { get { return true; } }
         void IGridOwner.RaiseInitializeLayout(InitializeLayoutEventArgs e) { }
         void IGridOwner.RaiseInitializeRow(InitializeRowEventArgs e) { }
         void IGridOwner.SetCellValue(UltraGridCell cell, object v) { cell.Write(v); }

@@ -12,8 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>What a grid, combo or drop-down does for the layout it shows.</summary>
     internal interface IGridOwner
     {
-        Control Control { get; }
-        bool EventsEnabled { get; }
         void RaiseInitializeLayout(InitializeLayoutEventArgs e);
         void RaiseInitializeRow(InitializeRowEventArgs e);
         /// <summary>Writes a cell value the way the owner does (the grid raises BeforeCellUpdate and AfterCellUpdate).</summary>
@@ -102,7 +100,6 @@ namespace Infragistics.Win.UltraWinGrid
         private DefaultableBoolean allowRowFiltering, allowUpdate, cellMultiLine, rowSelectors;
         private HeaderClickAction headerClickAction;
 
-        public UltraGridOverride() { }
         internal UltraGridOverride(UltraGridLayout layout) { this.layout = layout; }
         private void Changed() { layout?.Changed(true); }
 
@@ -170,11 +167,10 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class BandsSerializer
     {
         private readonly UltraGridLayout layout;
-        public BandsSerializer() { }
         internal BandsSerializer(UltraGridLayout layout) { this.layout = layout; }
         public void Add(UltraGridBand p0)
         {
-            if (layout == null || p0 == null) return;
+            if (p0 == null) return;
             int index = Math.Max(0, p0.ParentIndex + 1);
             if (index == 0)
             {
@@ -196,7 +192,6 @@ namespace Infragistics.Win.UltraWinGrid
         private bool colHeadersVisible = true;
 
         public UltraGridBand(string p0, int p1) { Key = p0; ParentIndex = p1; }
-        public UltraGridBand() { }
         internal string Key;
         internal int ParentIndex = -1;
 
@@ -211,7 +206,6 @@ namespace Infragistics.Win.UltraWinGrid
                 return columns;
             }
         }
-        public object GetGroupByRows() { return new UltraGridRow[0]; }
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType p0)
         {
             if (Layout == null || Layout.Bands.Count == 0 || Layout.Bands[0] != this) return new UltraGridRow[0];
@@ -227,7 +221,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand band;
         private readonly List<UltraGridColumn> items = new List<UltraGridColumn>();
-        public ColumnsCollection() { }
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
         /// <summary>Adds a column, or takes its settings into the column of the same key already there.</summary>
@@ -270,23 +263,7 @@ namespace Infragistics.Win.UltraWinGrid
             band?.Layout?.Changed(true);
         }
         public int Count { get { return items.Count; } }
-        public bool Exists(object p0)
-        {
-            var col = p0 as UltraGridColumn;
-            if (col != null) return items.Contains(col);
-            return p0 != null && Find(p0.ToString()) != null;
-        }
         public bool Exists(string p0) { return Find(p0) != null; }
-        public UltraGridColumn this[object p0]
-        {
-            get
-            {
-                if (p0 is int) return this[(int)p0];
-                var col = p0 as UltraGridColumn;
-                if (col != null) return col;
-                return this[p0 == null ? null : p0.ToString()];
-            }
-        }
         public UltraGridColumn this[int p0] { get { return items[p0]; } }
         public UltraGridColumn this[string p0]
         {
@@ -314,7 +291,6 @@ namespace Infragistics.Win.UltraWinGrid
         private IValueAppearance valueBasedAppearance;
 
         public UltraGridColumn(string p0) { Key = p0; }
-        public UltraGridColumn() { }
         internal UltraGridBand Band;
         /// <summary>The field of the bound list behind this column; null for a column the data lacks.</summary>
         internal System.ComponentModel.PropertyDescriptor Descriptor;
@@ -395,7 +371,6 @@ namespace Infragistics.Win.UltraWinGrid
         private string caption;
         private int visiblePosition;
         private HeaderCheckBoxVisibility checkBoxVisibility;
-        public ColumnHeader() { }
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
         internal bool PositionSet, CaptionSet;
 
@@ -435,7 +410,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand band;
         private readonly Dictionary<string, ColumnFilter> filters = new Dictionary<string, ColumnFilter>(StringComparer.OrdinalIgnoreCase);
-        public ColumnFiltersCollection() { }
         internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
         internal void Changed() { band?.Layout?.Rows.FiltersChanged(); }
 
@@ -451,8 +425,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (band != null && !band.Columns.Exists(p0)) throw new ArgumentException("Key not found: " + p0, "key");
-                return Get(band == null ? p0 : band.Columns[p0].Key);
+                if (!band.Columns.Exists(p0)) throw new ArgumentException("Key not found: " + p0, "key");
+                return Get(band.Columns[p0].Key);
             }
         }
         internal ColumnFilter Get(string key)
@@ -464,7 +438,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The filters of the band's columns that have conditions.</summary>
         internal List<ColumnFilter> Active()
         {
-            return filters.Values.Where(f => f.FilterConditions.Count > 0 && (band == null || band.Columns.Exists(f.Key))).ToList();
+            return filters.Values.Where(f => f.FilterConditions.Count > 0 && band.Columns.Exists(f.Key)).ToList();
         }
         public IEnumerator<ColumnFilter> GetEnumerator() { return filters.Values.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -475,7 +449,6 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly ColumnFiltersCollection owner;
         private FilterConditionsCollection conditions;
         private FilterLogicalOperator logicalOperator;
-        public ColumnFilter() { }
         internal ColumnFilter(ColumnFiltersCollection owner, string key) { this.owner = owner; Key = key; }
         internal string Key;
         internal void Changed() { owner?.Changed(); }
@@ -500,7 +473,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly ColumnFilter owner;
         private readonly List<FilterCondition> items = new List<FilterCondition>();
-        public FilterConditionsCollection() { }
         internal FilterConditionsCollection(ColumnFilter owner) { this.owner = owner; }
         public FilterCondition Add(FilterComparisionOperator p0, string p1)
         {
@@ -518,7 +490,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public partial class FilterCondition
     {
-        public FilterCondition() { }
         public FilterCondition(FilterComparisionOperator op, object compareValue) { ComparisionOperator = op; CompareValue = compareValue; }
         public FilterComparisionOperator ComparisionOperator { get; private set; }
         public object CompareValue { get; private set; }
@@ -537,7 +508,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand band;
         private readonly List<KeyValuePair<string, bool>> keys = new List<KeyValuePair<string, bool>>();
-        public SortedColumnsCollection() { }
         internal SortedColumnsCollection(UltraGridBand band) { this.band = band; }
 
         /// <summary>The sort keys: column key and whether descending.</summary>
@@ -552,7 +522,7 @@ namespace Infragistics.Win.UltraWinGrid
         public IEnumerator<UltraGridColumn> GetEnumerator()
         {
             var cols = new List<UltraGridColumn>();
-            if (band != null) foreach (var k in keys) { var c = band.Columns.Find(k.Key); if (c != null) cols.Add(c); }
+            foreach (var k in keys) { var c = band.Columns.Find(k.Key); if (c != null) cols.Add(c); }
             return cols.GetEnumerator();
         }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -562,7 +532,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly Func<int> get;
         private readonly Action<int> set;
-        public ColScrollRegion() { }
         internal ColScrollRegion(Func<int> get, Action<int> set) { this.get = get; this.set = set; }
         /// <summary>The horizontal scroll offset.</summary>
         public int Position { get { return get == null ? 0 : get(); } set { set?.Invoke(value); } }
@@ -571,7 +540,6 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class RowScrollRegion
     {
         private readonly Action<UltraGridRow> scroll;
-        public RowScrollRegion() { }
         internal RowScrollRegion(Action<UltraGridRow> scroll) { this.scroll = scroll; }
         public void ScrollRowIntoView(UltraGridRow p0) { scroll?.Invoke(p0); }
     }

@@ -276,8 +276,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void FiltersChanged()
         {
-            filtersStale = true;
-            visible = null;
+            Invalidate();
             layout?.Owner?.LayoutChanged(false);
         }
 
@@ -309,7 +308,7 @@ namespace Infragistics.Win.UltraWinGrid
                     foreach (var r in rows)
                     {
                         r.visibleIndex = -1;
-                        if (r.HiddenFlag || r.filteredOut) continue;
+                        if (r.Hidden || r.filteredOut) continue;
                         r.visibleIndex = visible.Count;
                         visible.Add(r);
                     }
@@ -322,16 +321,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal int VisibleIndexOf(UltraGridRow row) { var v = Visible; return row.visibleIndex; }
         internal int IndexOf(UltraGridRow row) { Sync(); return rows.IndexOf(row); }
         internal void Remove(UltraGridRow row) { rows.Remove(row); byItem.Remove(KeyOf(row.ListObject)); Invalidate(); }
-        /// <summary>Adds a row for an item just added to the list (the template row's new item).</summary>
-        internal UltraGridRow Append(object item)
-        {
-            Sync();
-            UltraGridRow r = AddRow(item, null);
-            Invalidate();
-            return r;
-        }
-        internal void BeginSilent() { syncing = true; }
-        internal void EndSilent() { syncing = false; }
 
         // ---- the public face ----
 
@@ -370,12 +359,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Detached;
         internal bool Dirty;
 
-        internal UltraGridRow() { }
         internal UltraGridRow(RowsCollection owner, object listObject) { this.owner = owner; ListObject = listObject; }
-        internal RowsCollection Owner { get { return owner; } }
         internal UltraGridLayout Layout { get { return owner?.Layout; } }
         internal void Detach() { Detached = true; }
-        internal bool HiddenFlag { get { return hidden; } }
 
         public void Activate() { if (Layout?.Owner != null) Layout.Owner.ActiveRow = this; }
         public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; Layout?.Changed(false); } }
@@ -591,7 +577,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly SelectedRowsCollection rows;
         private readonly SelectedCellsCollection cells;
-        public Selected() { rows = new SelectedRowsCollection(null); cells = new SelectedCellsCollection(null); }
         internal Selected(UltraGrid grid) { rows = new SelectedRowsCollection(grid); cells = new SelectedCellsCollection(grid); }
         public SelectedCellsCollection Cells { get { return cells; } }
         public SelectedRowsCollection Rows { get { return rows; } }
@@ -601,15 +586,9 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGrid grid;
         internal SelectedCellsCollection(UltraGrid grid) { this.grid = grid; }
-        private List<UltraGridCell> Items { get { return grid == null ? new List<UltraGridCell>() : grid.SelectedCellList(); } }
+        private List<UltraGridCell> Items { get { return grid.SelectedCellList(); } }
         public int Count { get { return Items.Count; } }
         public IEnumerator<UltraGridCell> GetEnumerator() { return Items.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
-
-    public partial class SelectedColsCollection : IEnumerable<ColumnHeader>
-    {
-        public IEnumerator<ColumnHeader> GetEnumerator() { return new List<ColumnHeader>().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
@@ -617,8 +596,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGrid grid;
         internal SelectedRowsCollection(UltraGrid grid) { this.grid = grid; }
-        private List<UltraGridRow> Items { get { return grid == null ? new List<UltraGridRow>() : grid.SelectedRowList(); } }
-        public void Clear() { grid?.ClearSelectedRows(); }
+        private List<UltraGridRow> Items { get { return grid.SelectedRowList(); } }
+        public void Clear() { grid.ClearSelectedRows(); }
         public void CopyTo(UltraGridRow[] p0, int p1) { Items.CopyTo(p0, p1); }
         public int Count { get { return Items.Count; } }
         public IEnumerator<UltraGridRow> GetEnumerator() { return Items.GetEnumerator(); }

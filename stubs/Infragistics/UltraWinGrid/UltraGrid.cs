@@ -276,8 +276,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         // ---- IGridOwner ----
 
-        Control IGridOwner.Control { get { return this; } }
-        bool IGridOwner.EventsEnabled { get { return On; } }
         void IGridOwner.RaiseInitializeLayout(InitializeLayoutEventArgs e) { if (On) InitializeLayout?.Invoke(this, e); }
         void IGridOwner.RaiseInitializeRow(InitializeRowEventArgs e) { if (On) InitializeRow?.Invoke(this, e); }
         void IGridOwner.SetCellValue(UltraGridCell cell, object value) { UpdateCell(cell, value); }
