@@ -213,7 +213,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>A bound value list for grid columns: its rows give the items, ValueMember the value and DisplayMember the text. It never shows itself.</summary>
-    public partial class UltraDropDown : Control, ISupportInitialize, IValueList, IGridOwner
+    public partial class UltraDropDown : Control, ISupportInitialize, IValueList
     {
         private readonly UltraGridLayout layout;
         private object dataSource;
@@ -221,7 +221,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraDropDown()
         {
-            layout = new UltraGridLayout { Owner = this };
+            layout = new UltraGridLayout();
             Visible = false;
         }
         public object DataSource { get { return dataSource; } set { SetDataBinding(value, dataMember); } }
@@ -245,19 +245,5 @@ namespace Infragistics.Win.UltraWinGrid
                 .Select(r => new ValueListItem(ComboItems.ItemValue(r, ValueMember ?? DisplayMember), ComboItems.ItemText(r, DisplayMember ?? ValueMember)))
                 .ToList();
         }
-
-        void IGridOwner.RaiseInitializeLayout(InitializeLayoutEventArgs e) { }
-        void IGridOwner.RaiseInitializeRow(InitializeRowEventArgs e) { }
-        void IGridOwner.SetCellValue(UltraGridCell cell, object v) { cell.Write(v); }
-        void IGridOwner.LayoutChanged(bool columns) { }
-        UltraGridRow IGridOwner.ActiveRow { get { return null; } set { } }
-        bool IGridOwner.IsSelected(UltraGridRow row) { return false; }
-        void IGridOwner.SetSelected(UltraGridRow row, bool selected) { }
-        UIElement IGridOwner.ElementOf(object part) { return null; }
-        UIElement IGridOwner.LayoutElement { get { return new UIElement(); } }
-        int IGridOwner.ShownWidth(UltraGridColumn column) { return 0; }
-        bool IGridOwner.IsInEditMode(UltraGridCell cell) { return false; }
-        void IGridOwner.SetEditMode(UltraGridCell cell, bool edit) { }
-        void IGridOwner.AutoResizeColumns() { }
     }
 }

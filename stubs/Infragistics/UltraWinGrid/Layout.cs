@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    /// <summary>What a grid, combo or drop-down does for the layout it shows.</summary>
+    /// <summary>What a grid or combo does for the layout it shows (a drop-down's layout has no owner).</summary>
     internal interface IGridOwner
     {
         void RaiseInitializeLayout(InitializeLayoutEventArgs e);
