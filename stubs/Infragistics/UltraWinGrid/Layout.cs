@@ -254,13 +254,13 @@ namespace Infragistics.Win.UltraWinGrid
             return items.Select((c, i) => new { c, i }).OrderBy(x => x.c.Header.VisiblePosition).ThenBy(x => x.i).Select(x => x.c).ToList();
         }
 
-        public void AddRange(UltraGridColumn[] p0) { foreach (var c in p0) Add(c); band?.Layout?.Changed(true); }
+        public void AddRange(UltraGridColumn[] p0) { foreach (var c in p0) Add(c); band.Layout?.Changed(true); }
         public void AddRange(object[] p0) { AddRange(p0.OfType<UltraGridColumn>().ToArray()); }
         /// <summary>Drops the columns that no field of the bound data stands behind.</summary>
         public void ClearUnbound()
         {
             items.RemoveAll(c => c.Descriptor == null);
-            band?.Layout?.Changed(true);
+            band.Layout?.Changed(true);
         }
         public int Count { get { return items.Count; } }
         public bool Exists(string p0) { return Find(p0) != null; }
@@ -379,18 +379,18 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The header text; the column key until code sets one.</summary>
         public string Caption
         {
-            get { return caption ?? column?.Key; }
-            set { caption = value; CaptionSet = true; column?.Band?.Layout?.Changed(true); }
+            get { return caption ?? column.Key; }
+            set { caption = value; CaptionSet = true; column.Band?.Layout?.Changed(true); }
         }
-        public HeaderCheckBoxVisibility CheckBoxVisibility { get { return checkBoxVisibility; } set { checkBoxVisibility = value; column?.Band?.Layout?.Changed(true); } }
-        public UIElement GetUIElement() { return column?.Band?.Layout?.Owner?.ElementOf(this); }
+        public HeaderCheckBoxVisibility CheckBoxVisibility { get { return checkBoxVisibility; } set { checkBoxVisibility = value; column.Band?.Layout?.Changed(true); } }
+        public UIElement GetUIElement() { return column.Band?.Layout?.Owner?.ElementOf(this); }
         /// <summary>The column's place among the columns shown; setting it moves the other columns along.</summary>
         public int VisiblePosition
         {
             get { return visiblePosition; }
             set
             {
-                ColumnsCollection cols = column?.Band?.Columns;
+                ColumnsCollection cols = column.Band?.Columns;
                 if (cols != null && cols.IndexOf(column) >= 0)
                 {
                     var order = cols.InDisplayOrder();
@@ -411,7 +411,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly UltraGridBand band;
         private readonly Dictionary<string, ColumnFilter> filters = new Dictionary<string, ColumnFilter>(StringComparer.OrdinalIgnoreCase);
         internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
-        internal void Changed() { band?.Layout?.Rows.FiltersChanged(); }
+        internal void Changed() { band.Layout?.Rows.FiltersChanged(); }
 
         public void ClearAllFilters()
         {
@@ -451,7 +451,7 @@ namespace Infragistics.Win.UltraWinGrid
         private FilterLogicalOperator logicalOperator;
         internal ColumnFilter(ColumnFiltersCollection owner, string key) { this.owner = owner; Key = key; }
         internal string Key;
-        internal void Changed() { owner?.Changed(); }
+        internal void Changed() { owner.Changed(); }
 
         public FilterConditionsCollection FilterConditions { get { return conditions ?? (conditions = new FilterConditionsCollection(this)); } }
         public FilterLogicalOperator LogicalOperator { get { return logicalOperator; } set { logicalOperator = value; Changed(); } }
@@ -478,10 +478,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = new FilterCondition(p0, p1);
             items.Add(c);
-            owner?.Changed();
+            owner.Changed();
             return c;
         }
-        public void Clear() { items.Clear(); owner?.Changed(); }
+        public void Clear() { items.Clear(); owner.Changed(); }
         internal void ClearQuiet() { items.Clear(); }
         public int Count { get { return items.Count; } }
         public IEnumerator<FilterCondition> GetEnumerator() { return items.GetEnumerator(); }
@@ -534,13 +534,13 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Action<int> set;
         internal ColScrollRegion(Func<int> get, Action<int> set) { this.get = get; this.set = set; }
         /// <summary>The horizontal scroll offset.</summary>
-        public int Position { get { return get == null ? 0 : get(); } set { set?.Invoke(value); } }
+        public int Position { get { return get(); } set { set(value); } }
     }
 
     public partial class RowScrollRegion
     {
         private readonly Action<UltraGridRow> scroll;
         internal RowScrollRegion(Action<UltraGridRow> scroll) { this.scroll = scroll; }
-        public void ScrollRowIntoView(UltraGridRow p0) { scroll?.Invoke(p0); }
+        public void ScrollRowIntoView(UltraGridRow p0) { scroll(p0); }
     }
 }

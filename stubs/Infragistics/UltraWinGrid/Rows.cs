@@ -360,13 +360,13 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Dirty;
 
         internal UltraGridRow(RowsCollection owner, object listObject) { this.owner = owner; ListObject = listObject; }
-        internal UltraGridLayout Layout { get { return owner?.Layout; } }
+        internal UltraGridLayout Layout { get { return owner.Layout; } }
         internal void Detach() { Detached = true; }
 
         public void Activate() { if (Layout?.Owner != null) Layout.Owner.ActiveRow = this; }
         public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; Layout?.Changed(false); } }
         internal AppearanceBase AppearanceOrNull { get { return appearance; } }
-        public UltraGridBand Band { get { return owner?.Band; } }
+        public UltraGridBand Band { get { return owner.Band; } }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
         public ChildBandsCollection ChildBands { get { return childBands ?? (childBands = new ChildBandsCollection()); } }
         /// <summary>Deletes the item from the bound data.</summary>
@@ -376,10 +376,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (drv != null) { if (drv.Row.RowState != DataRowState.Deleted && drv.Row.RowState != DataRowState.Detached) drv.Row.Delete(); }
             else
             {
-                var l = owner?.List;
+                var l = owner.List;
                 if (l != null && !l.IsFixedSize && !l.IsReadOnly) l.Remove(ListObject);
             }
-            if (owner != null && !Detached)
+            if (!Detached)
             {
                 owner.Remove(this);
                 Detach();
@@ -391,18 +391,17 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The row after or before this one among the rows of its collection; null past the end.</summary>
         public UltraGridRow GetSibling(SiblingRow p0, bool p1, bool p2)
         {
-            if (owner == null) return null;
             int i = owner.IndexOf(this) + (p0 == SiblingRow.Next ? 1 : -1);
             return i >= 0 && i < owner.Count ? owner[i] : null;
         }
         public UIElement GetUIElement() { return Layout?.Owner?.ElementOf(this); }
         public bool HasParent() { return false; }
-        public bool Hidden { get { return hidden; } set { if (hidden != value) { hidden = value; owner?.Invalidate(); Layout?.Changed(false); } } }
-        public int Index { get { return owner == null ? -1 : owner.IndexOf(this); } }
+        public bool Hidden { get { return hidden; } set { if (hidden != value) { hidden = value; owner.Invalidate(); Layout?.Changed(false); } } }
+        public int Index { get { return owner.IndexOf(this); } }
         public bool IsActiveItem { get { return IsActiveRow; } }
         public bool IsActiveRow { get { return Layout?.Owner != null && Layout.Owner.ActiveRow == this; } }
         public bool IsAlternate { get { return VisibleIndex % 2 == 1; } }
-        public bool IsFilteredOut { get { return owner != null && owner.IsFilteredOut(this); } }
+        public bool IsFilteredOut { get { return owner.IsFilteredOut(this); } }
         public bool IsGroupByRow { get { return false; } }
         public object ListObject { get; internal set; }
         public UltraGridRow ParentRow { get { return null; } }
@@ -420,7 +419,7 @@ namespace Infragistics.Win.UltraWinGrid
             Dirty = false;
             (Layout?.Owner as UltraGrid)?.RaiseAfterRowUpdate(this);
         }
-        public int VisibleIndex { get { return owner == null ? -1 : owner.VisibleIndexOf(this); } }
+        public int VisibleIndex { get { return owner.VisibleIndexOf(this); } }
 
         // ---- values ----
 
