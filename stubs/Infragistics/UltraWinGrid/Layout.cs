@@ -9,11 +9,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    /// <summary>What a grid, combo or drop-down does for the layout it shows.</summary>
+    /// <summary>What a grid or combo does for the layout it shows (a drop-down's layout has no owner).</summary>
     internal interface IGridOwner
     {
-        Control Control { get; }
-        bool EventsEnabled { get; }
         void RaiseInitializeLayout(InitializeLayoutEventArgs e);
         void RaiseInitializeRow(InitializeRowEventArgs e);
         /// <summary>Writes a cell value the way the owner does (the grid raises BeforeCellUpdate and AfterCellUpdate).</summary>
@@ -102,7 +100,6 @@ namespace Infragistics.Win.UltraWinGrid
         private DefaultableBoolean allowRowFiltering, allowUpdate, cellMultiLine, rowSelectors;
         private HeaderClickAction headerClickAction;
 
-        public UltraGridOverride() { }
         internal UltraGridOverride(UltraGridLayout layout) { this.layout = layout; }
         private void Changed() { layout?.Changed(true); }
 
@@ -170,11 +167,10 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class BandsSerializer
     {
         private readonly UltraGridLayout layout;
-        public BandsSerializer() { }
         internal BandsSerializer(UltraGridLayout layout) { this.layout = layout; }
         public void Add(UltraGridBand p0)
         {
-            if (layout == null || p0 == null) return;
+            if (p0 == null) return;
             int index = Math.Max(0, p0.ParentIndex + 1);
             if (index == 0)
             {
@@ -196,7 +192,6 @@ namespace Infragistics.Win.UltraWinGrid
         private bool colHeadersVisible = true;
 
         public UltraGridBand(string p0, int p1) { Key = p0; ParentIndex = p1; }
-        public UltraGridBand() { }
         internal string Key;
         internal int ParentIndex = -1;
 
@@ -211,7 +206,6 @@ namespace Infragistics.Win.UltraWinGrid
                 return columns;
             }
         }
-        public object GetGroupByRows() { return new UltraGridRow[0]; }
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType p0)
         {
             if (Layout == null || Layout.Bands.Count == 0 || Layout.Bands[0] != this) return new UltraGridRow[0];
@@ -227,7 +221,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand band;
         private readonly List<UltraGridColumn> items = new List<UltraGridColumn>();
-        public ColumnsCollection() { }
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
         /// <summary>Adds a column, or takes its settings into the column of the same key already there.</summary>
@@ -261,32 +254,16 @@ namespace Infragistics.Win.UltraWinGrid
             return items.Select((c, i) => new { c, i }).OrderBy(x => x.c.Header.VisiblePosition).ThenBy(x => x.i).Select(x => x.c).ToList();
         }
 
-        public void AddRange(UltraGridColumn[] p0) { foreach (var c in p0) Add(c); band?.Layout?.Changed(true); }
+        public void AddRange(UltraGridColumn[] p0) { foreach (var c in p0) Add(c); band.Layout?.Changed(true); }
         public void AddRange(object[] p0) { AddRange(p0.OfType<UltraGridColumn>().ToArray()); }
         /// <summary>Drops the columns that no field of the bound data stands behind.</summary>
         public void ClearUnbound()
         {
             items.RemoveAll(c => c.Descriptor == null);
-            band?.Layout?.Changed(true);
+            band.Layout?.Changed(true);
         }
         public int Count { get { return items.Count; } }
-        public bool Exists(object p0)
-        {
-            var col = p0 as UltraGridColumn;
-            if (col != null) return items.Contains(col);
-            return p0 != null && Find(p0.ToString()) != null;
-        }
         public bool Exists(string p0) { return Find(p0) != null; }
-        public UltraGridColumn this[object p0]
-        {
-            get
-            {
-                if (p0 is int) return this[(int)p0];
-                var col = p0 as UltraGridColumn;
-                if (col != null) return col;
-                return this[p0 == null ? null : p0.ToString()];
-            }
-        }
         public UltraGridColumn this[int p0] { get { return items[p0]; } }
         public UltraGridColumn this[string p0]
         {
@@ -314,7 +291,6 @@ namespace Infragistics.Win.UltraWinGrid
         private IValueAppearance valueBasedAppearance;
 
         public UltraGridColumn(string p0) { Key = p0; }
-        public UltraGridColumn() { }
         internal UltraGridBand Band;
         /// <summary>The field of the bound list behind this column; null for a column the data lacks.</summary>
         internal System.ComponentModel.PropertyDescriptor Descriptor;
@@ -395,7 +371,6 @@ namespace Infragistics.Win.UltraWinGrid
         private string caption;
         private int visiblePosition;
         private HeaderCheckBoxVisibility checkBoxVisibility;
-        public ColumnHeader() { }
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
         internal bool PositionSet, CaptionSet;
 
@@ -404,18 +379,18 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The header text; the column key until code sets one.</summary>
         public string Caption
         {
-            get { return caption ?? column?.Key; }
-            set { caption = value; CaptionSet = true; column?.Band?.Layout?.Changed(true); }
+            get { return caption ?? column.Key; }
+            set { caption = value; CaptionSet = true; column.Band?.Layout?.Changed(true); }
         }
-        public HeaderCheckBoxVisibility CheckBoxVisibility { get { return checkBoxVisibility; } set { checkBoxVisibility = value; column?.Band?.Layout?.Changed(true); } }
-        public UIElement GetUIElement() { return column?.Band?.Layout?.Owner?.ElementOf(this); }
+        public HeaderCheckBoxVisibility CheckBoxVisibility { get { return checkBoxVisibility; } set { checkBoxVisibility = value; column.Band?.Layout?.Changed(true); } }
+        public UIElement GetUIElement() { return column.Band?.Layout?.Owner?.ElementOf(this); }
         /// <summary>The column's place among the columns shown; setting it moves the other columns along.</summary>
         public int VisiblePosition
         {
             get { return visiblePosition; }
             set
             {
-                ColumnsCollection cols = column?.Band?.Columns;
+                ColumnsCollection cols = column.Band?.Columns;
                 if (cols != null && cols.IndexOf(column) >= 0)
                 {
                     var order = cols.InDisplayOrder();
@@ -435,9 +410,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand band;
         private readonly Dictionary<string, ColumnFilter> filters = new Dictionary<string, ColumnFilter>(StringComparer.OrdinalIgnoreCase);
-        public ColumnFiltersCollection() { }
         internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
-        internal void Changed() { band?.Layout?.Rows.FiltersChanged(); }
+        internal void Changed() { band.Layout?.Rows.FiltersChanged(); }
 
         public void ClearAllFilters()
         {
@@ -451,8 +425,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (band != null && !band.Columns.Exists(p0)) throw new ArgumentException("Key not found: " + p0, "key");
-                return Get(band == null ? p0 : band.Columns[p0].Key);
+                if (!band.Columns.Exists(p0)) throw new ArgumentException("Key not found: " + p0, "key");
+                return Get(band.Columns[p0].Key);
             }
         }
         internal ColumnFilter Get(string key)
@@ -464,7 +438,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The filters of the band's columns that have conditions.</summary>
         internal List<ColumnFilter> Active()
         {
-            return filters.Values.Where(f => f.FilterConditions.Count > 0 && (band == null || band.Columns.Exists(f.Key))).ToList();
+            return filters.Values.Where(f => f.FilterConditions.Count > 0 && band.Columns.Exists(f.Key)).ToList();
         }
         public IEnumerator<ColumnFilter> GetEnumerator() { return filters.Values.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -475,10 +449,9 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly ColumnFiltersCollection owner;
         private FilterConditionsCollection conditions;
         private FilterLogicalOperator logicalOperator;
-        public ColumnFilter() { }
         internal ColumnFilter(ColumnFiltersCollection owner, string key) { this.owner = owner; Key = key; }
         internal string Key;
-        internal void Changed() { owner?.Changed(); }
+        internal void Changed() { owner.Changed(); }
 
         public FilterConditionsCollection FilterConditions { get { return conditions ?? (conditions = new FilterConditionsCollection(this)); } }
         public FilterLogicalOperator LogicalOperator { get { return logicalOperator; } set { logicalOperator = value; Changed(); } }
@@ -500,16 +473,15 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly ColumnFilter owner;
         private readonly List<FilterCondition> items = new List<FilterCondition>();
-        public FilterConditionsCollection() { }
         internal FilterConditionsCollection(ColumnFilter owner) { this.owner = owner; }
         public FilterCondition Add(FilterComparisionOperator p0, string p1)
         {
             var c = new FilterCondition(p0, p1);
             items.Add(c);
-            owner?.Changed();
+            owner.Changed();
             return c;
         }
-        public void Clear() { items.Clear(); owner?.Changed(); }
+        public void Clear() { items.Clear(); owner.Changed(); }
         internal void ClearQuiet() { items.Clear(); }
         public int Count { get { return items.Count; } }
         public IEnumerator<FilterCondition> GetEnumerator() { return items.GetEnumerator(); }
@@ -518,7 +490,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public partial class FilterCondition
     {
-        public FilterCondition() { }
         public FilterCondition(FilterComparisionOperator op, object compareValue) { ComparisionOperator = op; CompareValue = compareValue; }
         public FilterComparisionOperator ComparisionOperator { get; private set; }
         public object CompareValue { get; private set; }
@@ -537,7 +508,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBand band;
         private readonly List<KeyValuePair<string, bool>> keys = new List<KeyValuePair<string, bool>>();
-        public SortedColumnsCollection() { }
         internal SortedColumnsCollection(UltraGridBand band) { this.band = band; }
 
         /// <summary>The sort keys: column key and whether descending.</summary>
@@ -552,7 +522,7 @@ namespace Infragistics.Win.UltraWinGrid
         public IEnumerator<UltraGridColumn> GetEnumerator()
         {
             var cols = new List<UltraGridColumn>();
-            if (band != null) foreach (var k in keys) { var c = band.Columns.Find(k.Key); if (c != null) cols.Add(c); }
+            foreach (var k in keys) { var c = band.Columns.Find(k.Key); if (c != null) cols.Add(c); }
             return cols.GetEnumerator();
         }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -562,17 +532,15 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly Func<int> get;
         private readonly Action<int> set;
-        public ColScrollRegion() { }
         internal ColScrollRegion(Func<int> get, Action<int> set) { this.get = get; this.set = set; }
         /// <summary>The horizontal scroll offset.</summary>
-        public int Position { get { return get == null ? 0 : get(); } set { set?.Invoke(value); } }
+        public int Position { get { return get(); } set { set(value); } }
     }
 
     public partial class RowScrollRegion
     {
         private readonly Action<UltraGridRow> scroll;
-        public RowScrollRegion() { }
         internal RowScrollRegion(Action<UltraGridRow> scroll) { this.scroll = scroll; }
-        public void ScrollRowIntoView(UltraGridRow p0) { scroll?.Invoke(p0); }
+        public void ScrollRowIntoView(UltraGridRow p0) { scroll(p0); }
     }
 }

@@ -276,8 +276,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void FiltersChanged()
         {
-            filtersStale = true;
-            visible = null;
+            Invalidate();
             layout?.Owner?.LayoutChanged(false);
         }
 
@@ -309,7 +308,7 @@ namespace Infragistics.Win.UltraWinGrid
                     foreach (var r in rows)
                     {
                         r.visibleIndex = -1;
-                        if (r.HiddenFlag || r.filteredOut) continue;
+                        if (r.Hidden || r.filteredOut) continue;
                         r.visibleIndex = visible.Count;
                         visible.Add(r);
                     }
@@ -322,16 +321,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal int VisibleIndexOf(UltraGridRow row) { var v = Visible; return row.visibleIndex; }
         internal int IndexOf(UltraGridRow row) { Sync(); return rows.IndexOf(row); }
         internal void Remove(UltraGridRow row) { rows.Remove(row); byItem.Remove(KeyOf(row.ListObject)); Invalidate(); }
-        /// <summary>Adds a row for an item just added to the list (the template row's new item).</summary>
-        internal UltraGridRow Append(object item)
-        {
-            Sync();
-            UltraGridRow r = AddRow(item, null);
-            Invalidate();
-            return r;
-        }
-        internal void BeginSilent() { syncing = true; }
-        internal void EndSilent() { syncing = false; }
 
         // ---- the public face ----
 
@@ -370,17 +359,14 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Detached;
         internal bool Dirty;
 
-        internal UltraGridRow() { }
         internal UltraGridRow(RowsCollection owner, object listObject) { this.owner = owner; ListObject = listObject; }
-        internal RowsCollection Owner { get { return owner; } }
-        internal UltraGridLayout Layout { get { return owner?.Layout; } }
+        internal UltraGridLayout Layout { get { return owner.Layout; } }
         internal void Detach() { Detached = true; }
-        internal bool HiddenFlag { get { return hidden; } }
 
         public void Activate() { if (Layout?.Owner != null) Layout.Owner.ActiveRow = this; }
         public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; Layout?.Changed(false); } }
         internal AppearanceBase AppearanceOrNull { get { return appearance; } }
-        public UltraGridBand Band { get { return owner?.Band; } }
+        public UltraGridBand Band { get { return owner.Band; } }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
         public ChildBandsCollection ChildBands { get { return childBands ?? (childBands = new ChildBandsCollection()); } }
         /// <summary>Deletes the item from the bound data.</summary>
@@ -390,10 +376,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (drv != null) { if (drv.Row.RowState != DataRowState.Deleted && drv.Row.RowState != DataRowState.Detached) drv.Row.Delete(); }
             else
             {
-                var l = owner?.List;
+                var l = owner.List;
                 if (l != null && !l.IsFixedSize && !l.IsReadOnly) l.Remove(ListObject);
             }
-            if (owner != null && !Detached)
+            if (!Detached)
             {
                 owner.Remove(this);
                 Detach();
@@ -405,18 +391,17 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The row after or before this one among the rows of its collection; null past the end.</summary>
         public UltraGridRow GetSibling(SiblingRow p0, bool p1, bool p2)
         {
-            if (owner == null) return null;
             int i = owner.IndexOf(this) + (p0 == SiblingRow.Next ? 1 : -1);
             return i >= 0 && i < owner.Count ? owner[i] : null;
         }
         public UIElement GetUIElement() { return Layout?.Owner?.ElementOf(this); }
         public bool HasParent() { return false; }
-        public bool Hidden { get { return hidden; } set { if (hidden != value) { hidden = value; owner?.Invalidate(); Layout?.Changed(false); } } }
-        public int Index { get { return owner == null ? -1 : owner.IndexOf(this); } }
+        public bool Hidden { get { return hidden; } set { if (hidden != value) { hidden = value; owner.Invalidate(); Layout?.Changed(false); } } }
+        public int Index { get { return owner.IndexOf(this); } }
         public bool IsActiveItem { get { return IsActiveRow; } }
         public bool IsActiveRow { get { return Layout?.Owner != null && Layout.Owner.ActiveRow == this; } }
         public bool IsAlternate { get { return VisibleIndex % 2 == 1; } }
-        public bool IsFilteredOut { get { return owner != null && owner.IsFilteredOut(this); } }
+        public bool IsFilteredOut { get { return owner.IsFilteredOut(this); } }
         public bool IsGroupByRow { get { return false; } }
         public object ListObject { get; internal set; }
         public UltraGridRow ParentRow { get { return null; } }
@@ -434,7 +419,7 @@ namespace Infragistics.Win.UltraWinGrid
             Dirty = false;
             (Layout?.Owner as UltraGrid)?.RaiseAfterRowUpdate(this);
         }
-        public int VisibleIndex { get { return owner == null ? -1 : owner.VisibleIndexOf(this); } }
+        public int VisibleIndex { get { return owner.VisibleIndexOf(this); } }
 
         // ---- values ----
 
@@ -591,7 +576,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly SelectedRowsCollection rows;
         private readonly SelectedCellsCollection cells;
-        public Selected() { rows = new SelectedRowsCollection(null); cells = new SelectedCellsCollection(null); }
         internal Selected(UltraGrid grid) { rows = new SelectedRowsCollection(grid); cells = new SelectedCellsCollection(grid); }
         public SelectedCellsCollection Cells { get { return cells; } }
         public SelectedRowsCollection Rows { get { return rows; } }
@@ -601,15 +585,9 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGrid grid;
         internal SelectedCellsCollection(UltraGrid grid) { this.grid = grid; }
-        private List<UltraGridCell> Items { get { return grid == null ? new List<UltraGridCell>() : grid.SelectedCellList(); } }
+        private List<UltraGridCell> Items { get { return grid.SelectedCellList(); } }
         public int Count { get { return Items.Count; } }
         public IEnumerator<UltraGridCell> GetEnumerator() { return Items.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
-
-    public partial class SelectedColsCollection : IEnumerable<ColumnHeader>
-    {
-        public IEnumerator<ColumnHeader> GetEnumerator() { return new List<ColumnHeader>().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
@@ -617,8 +595,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGrid grid;
         internal SelectedRowsCollection(UltraGrid grid) { this.grid = grid; }
-        private List<UltraGridRow> Items { get { return grid == null ? new List<UltraGridRow>() : grid.SelectedRowList(); } }
-        public void Clear() { grid?.ClearSelectedRows(); }
+        private List<UltraGridRow> Items { get { return grid.SelectedRowList(); } }
+        public void Clear() { grid.ClearSelectedRows(); }
         public void CopyTo(UltraGridRow[] p0, int p1) { Items.CopyTo(p0, p1); }
         public int Count { get { return Items.Count; } }
         public IEnumerator<UltraGridRow> GetEnumerator() { return Items.GetEnumerator(); }
