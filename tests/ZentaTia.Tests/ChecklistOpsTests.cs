@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -14,6 +13,7 @@ using Xunit;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
 using ZentaTia.Properties;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
@@ -23,43 +23,9 @@ namespace ZentaTia.Tests
     [Collection("Files")]
     public class ChecklistOpsTests
     {
-        const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
-        const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
-
         #region helpers
 
-        /// <summary>The page in a window of its own, shown, so its Load and VisibleChanged have run.</summary>
-        static async Task<T> Show<T>() where T : Control, new()
-        {
-            var form = new Form { Size = new System.Drawing.Size(1200, 800) };
-            var page = new T { Dock = DockStyle.Fill };
-            form.Controls.Add(page);
-            form.Show();
-            await Task.Delay(300);
-            return page;
-        }
-
         static void Close(Control page) => page.FindForm().Close();
-
-        static T Get<T>(Control page, string field) => (T)page.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
-
-        static void Click(Control page, string handler, EventArgs args = null) =>
-            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, args ?? EventArgs.Empty });
-
-        /// <summary>Waits for the condition; the tables it reads may be changing on the loaders' threads meanwhile.</summary>
-        static async Task Until(Func<bool> done, int seconds = 60)
-        {
-            bool Now() { try { return done(); } catch (InvalidOperationException) { return false; } }
-            for (int i = 0; i < seconds * 10 && !Now(); i++) await Task.Delay(100);
-            Assert.True(Now(), "timed out");
-        }
-
-        static string NewDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "zt-ops-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
 
         /// <summary>A checklist of host1's for another STIG, beside the sample one.</summary>
         static string OtherStig(string ckl, string stigId = "Other_STIG")
@@ -96,8 +62,6 @@ namespace ZentaTia.Tests
             act(popup);
         }
 
-        static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
-
         static async Task Answer<T>(Func<T, Task> act) where T : Form
         {
             T popup = null;
@@ -108,16 +72,16 @@ namespace ZentaTia.Tests
         /// <summary>The duplicate page with the loaded checklist as template, saving into a new folder.</summary>
         static async Task<(ucDuplicateCKL page, string dir)> DuplicatePage()
         {
-            var page = await Show<ucDuplicateCKL>();
-            Get<CheckBox>(page, "chkboxSaveOrig").Checked = false;
-            var grid = Get<UltraGrid>(page, "ugCKLs");
+            var page = await Show(new ucDuplicateCKL());
+            Field<CheckBox>(page, "chkboxSaveOrig").Checked = false;
+            var grid = Field<UltraGrid>(page, "ugCKLs");
             grid.ActiveRow = grid.Rows[0];
             string dir = NewDir();
-            Get<UltraFormattedTextEditor>(page, "ufteDuplicateCKLpath").Text = dir;
+            Field<UltraFormattedTextEditor>(page, "ufteDuplicateCKLpath").Text = dir;
             return (page, dir);
         }
 
-        static DataTable Hosts(Control page) => Get<DataTable>(page, "dtHostInfo");
+        static DataTable Hosts(Control page) => Field<DataTable>(page, "dtHostInfo");
 
         /// <summary>The naming convention of the rename page: host, '_', STIG.</summary>
         static void PlainNames()
@@ -155,20 +119,20 @@ namespace ZentaTia.Tests
         {
             string csv = Path.Combine(NewDir(), "results.csv");
             File.WriteAllText(csv, csvText);
-            var page = await Show<ucUpdateCKLwithExcel>();
-            await Until(() => Get<bool>(page, "loaded"));
-            Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboMode").Value = mode;
-            Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboHostSource").Value = "Column";
+            var page = await Show(new ucUpdateCKLwithExcel());
+            await Until(() => Field<bool>(page, "loaded"));
+            Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboMode").Value = mode;
+            Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboHostSource").Value = "Column";
             using (var dialogs = new Dialogs())
             {
                 dialogs.Paths.Enqueue(csv);
                 Click(page, "ubtnLoadFile_Click");
-                await Until(() => Get<DataTable>(page, "dtSheet") != null);
+                await Until(() => Field<DataTable>(page, "dtSheet") != null);
             }
             return page;
         }
 
-        static DataTable Rows(Control page) => Get<DataTable>(page, "dtSheet");
+        static DataTable Rows(Control page) => Field<DataTable>(page, "dtSheet");
 
         #endregion
 
@@ -179,17 +143,17 @@ namespace ZentaTia.Tests
             await FilesEnv.Start();
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
             string dir = NewDir();
-            var page = await Show<ucConvertChecklist>();
+            var page = await Show(new ucConvertChecklist());
             using (var dialogs = new Dialogs())
             {
                 Click(page, "ubtnConvertCKLs_Click");
                 Assert.Equal("The specified save path does not exist.", dialogs.Texts.Single());
             }
 
-            Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = dir;
+            Field<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = dir;
             Click(page, "ubtnConvertCKLs_Click");
             string selectedDir = NewDir();
-            Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = selectedDir;
+            Field<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Value = selectedDir;
             tablesCKL._dtFiles.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host1")["Select"] = true;
             Click(page, "ubtnConvertSelected_Click");
             await Until(() => Directory.GetFiles(selectedDir).Length == 1);
@@ -215,7 +179,7 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(new List<string> { Multi(files[0]), OtherStig(files[0], "Third_STIG"), files[1] });
             string dir = NewDir();
             Settings.Default.ucConsolidateCKLSavePath = dir;
-            var page = await Show<ucConsolidateCKL>();
+            var page = await Show(new ucConsolidateCKL());
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
@@ -236,7 +200,7 @@ namespace ZentaTia.Tests
         {
             await FilesEnv.Start();
             Settings.Default.ucConsolidateCKLSavePath = Path.Combine(Path.GetTempPath(), "zt-ops-missing-" + Guid.NewGuid().ToString("N"));
-            var page = await Show<ucConsolidateCKL>();
+            var page = await Show(new ucConsolidateCKL());
             using (var dialogs = new Dialogs())
             {
                 Click(page, "ubtnConsolidate_Click");
@@ -255,7 +219,7 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(new List<string> { Multi(files[0]), files[0] });
             string dir = NewDir();
             Settings.Default.ucConsolidateCKLSavePath = dir;
-            var page = await Show<ucConsolidateCKL>();
+            var page = await Show(new ucConsolidateCKL());
 
             Click(page, "ubtnSplit_Click");
             await Until(() => Directory.GetFiles(dir).Length == 2);
@@ -312,7 +276,7 @@ namespace ZentaTia.Tests
                 dialogs.Paths.Enqueue(xlsx);
                 Task picked = Answer<PopupExcelImport>(p =>
                 {
-                    Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(p, "ucmboSheets").SelectedIndex = 1;
+                    Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(p, "ucmboSheets").SelectedIndex = 1;
                     Click(p, "ubtnOK_Click");
                 });
                 Click(page, "ubtnLoadExcel_Click");
@@ -340,7 +304,7 @@ namespace ZentaTia.Tests
                 r["Hostname"] = host; r["ip"] = "10.3.3." + host.Last(); r["STIGID"] = stig;
                 tablesTestPlan._dtTestPlan.Rows.Add(r);
             }
-            var page = await Show<ucDuplicateCKL>();
+            var page = await Show(new ucDuplicateCKL());
 
             Task added = Answer<PopupDuplicateTestplanInfo>(p => Click(p, "ubtnAddAll_Click"));
             Click(page, "ubtnLoadTestplan_Click");
@@ -359,14 +323,14 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
             var (page, dir) = await DuplicatePage();
             Hosts(page).Rows.Add("web01", "10.1.1.1", "", "");
-            var grid = Get<UltraGrid>(page, "ugCKLs");
+            var grid = Field<UltraGrid>(page, "ugCKLs");
 
             using (var dialogs = new Dialogs())
             {
                 grid.ActiveRow = null;
                 Click(page, "ubtnDuplicateCKL_Click");
                 grid.ActiveRow = grid.Rows[0];
-                Get<UltraFormattedTextEditor>(page, "ufteDuplicateCKLpath").Text = "Save path for duplicate CKLs/CKLBs ...";
+                Field<UltraFormattedTextEditor>(page, "ufteDuplicateCKLpath").Text = "Save path for duplicate CKLs/CKLBs ...";
                 Click(page, "ubtnDuplicateCKL_Click");
                 await Until(() => dialogs.Texts.Count == 2);
                 Assert.Equal("Select a CKL/CKLB to duplicate.", dialogs.Texts[0]);
@@ -383,12 +347,12 @@ namespace ZentaTia.Tests
             var files = FilesEnv.Copy(Ckl, Cklb);
             string dir = Path.GetDirectoryName(files[0]);
             await new loadCKLs().loadCKLsAsync(new List<string> { files[1], Multi(files[0]) });
-            var page = await Show<ucRenameFiles>();
-            Get<TextBox>(page, "txtboxSep").Text = "-";
-            Get<TextBox>(page, "txtboxBegin").Text = "SiteA";
-            Get<TextBox>(page, "txtboxEnd").Text = "";
-            Get<CheckBox>(page, "chkboxHostTitle").Checked = false;
-            Assert.Equal("SiteA-HOSTNAME-STIG NAME_V1R1.ckl", Get<Label>(page, "lblSample").Text);
+            var page = await Show(new ucRenameFiles());
+            Field<TextBox>(page, "txtboxSep").Text = "-";
+            Field<TextBox>(page, "txtboxBegin").Text = "SiteA";
+            Field<TextBox>(page, "txtboxEnd").Text = "";
+            Field<CheckBox>(page, "chkboxHostTitle").Checked = false;
+            Assert.Equal("SiteA-HOSTNAME-STIG NAME_V1R1.ckl", Field<Label>(page, "lblSample").Text);
 
             Click(page, "ubtnRename_Click");
             string[] expected = { Path.Combine(dir, "SiteA-host1-Multiple_STIGs.ckl"), Path.Combine(dir, "SiteA-host2-Sample_OS_STIG_V1R2.cklb") };
@@ -406,7 +370,7 @@ namespace ZentaTia.Tests
             var files = FilesEnv.Copy(Ckl, Cklb);
             await new loadCKLs().loadCKLsAsync(new List<string> { files[1], Multi(files[0]) });
             string root = NewDir();
-            var page = await Show<ucOrganizeCKLs>();
+            var page = await Show(new ucOrganizeCKLs());
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
@@ -429,7 +393,7 @@ namespace ZentaTia.Tests
         public void OrganizeMoveBySTIG() => FilesEnv.Ui(async () =>
         {
             await FilesEnv.Start();
-            var page = await Show<ucOrganizeCKLs>();
+            var page = await Show(new ucOrganizeCKLs());
             using (var dialogs = new Dialogs())
             {
                 Click(page, "ubtnOrganizebySTIGmove_Click");
@@ -466,7 +430,7 @@ namespace ZentaTia.Tests
             string dir = Path.GetDirectoryName(old), backup = NewDir();
             await new loadCKLs().loadCKLsAsync(new List<string> { old });
             UpdateOptions(backup);
-            var page = await Show<ucUpdateCKLver>();
+            var page = await Show(new ucUpdateCKLver());
 
             Click(page, "ubtnUpdateCKLs_Click");
             string updated = dir + "/host1_Sample_OS_STIG_V1R2.ckl";
@@ -490,11 +454,11 @@ namespace ZentaTia.Tests
             var files = FilesEnv.Copy(Ckl);
             await new loadCKLs().loadCKLsAsync(files);
             UpdateOptions(null);
-            var page = await Show<ucUpdateCKLver>();
+            var page = await Show(new ucUpdateCKLver());
             using (var dialogs = new Dialogs())
             {
                 Click(page, "ubtnUpdateCKLs_Click");
-                Get<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Text = Path.Combine(Path.GetDirectoryName(files[0]), "missing");
+                Field<UltraFormattedTextEditor>(page, "ufteSaveNewPath").Text = Path.Combine(Path.GetDirectoryName(files[0]), "missing");
                 Click(page, "ubtnCreateNewCKL_Click");
                 await Until(() => dialogs.Texts.Count == 2);
                 Assert.Equal("There are no CKLs available for update.", dialogs.Texts[0]);
@@ -516,7 +480,7 @@ namespace ZentaTia.Tests
             UpdateOptions(null);
             Settings.Default.UpdateCKLNewPath = dir;
             Settings.Default.ucUpdateCKLverFiletype = ".cklb";
-            var page = await Show<ucUpdateCKLver>();
+            var page = await Show(new ucUpdateCKLver());
             string message = null;
 
             Task done = Answer<PopupCKLOverride>(async p =>
@@ -527,9 +491,9 @@ namespace ZentaTia.Tests
                     await Until(() => dialogs.Texts.Count == 1);
                     message = dialogs.Texts[0];
                 }
-                Get<UltraCombo>(p, "ucmboCKLs").Value = "Other_STIG_V1R2_Manual-xccdf.xml";
-                Get<UltraCombo>(p, "ucmboSTIGs").Value = "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml";
-                Assert.Equal("100% Match", Get<Infragistics.Win.Misc.UltraLabel>(p, "ulblMatch").Text);
+                Field<UltraCombo>(p, "ucmboCKLs").Value = "Other_STIG_V1R2_Manual-xccdf.xml";
+                Field<UltraCombo>(p, "ucmboSTIGs").Value = "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml";
+                Assert.Equal("100% Match", Field<Infragistics.Win.Misc.UltraLabel>(p, "ulblMatch").Text);
                 Click(p, "ubtnSaveNew_Click");
                 await Until(() => Directory.GetFiles(dir).Length == 1);
                 p.Close();
@@ -554,7 +518,7 @@ namespace ZentaTia.Tests
             var files = FilesEnv.Copy(Ckl, Cklb);
             string multi = Multi(files[0]);
             await new loadCKLs().loadCKLsAsync(new List<string> { multi, files[1] });
-            var page = await Show<ucUpdateCKLresults>();
+            var page = await Show(new ucUpdateCKLresults());
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
@@ -581,15 +545,15 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(files);
             var page = await SheetPage("Hostname,Vuln ID,Status,Finding Details\r\nhost1,V-1002,Pass,Logging verified.\r\nhost1,V-9999,Fail,none\r\nghost,V-1001,Fail,none\r\n", "Update");
             foreach (string box in new[] { "chkboxUpdateStatus", "chkboxUpdateDetails", "chkboxUpdateComments" })
-                Get<CheckBox>(page, box).Checked = false;
+                Field<CheckBox>(page, box).Checked = false;
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
                 Click(page, "ubtnRun_Click");
                 Assert.Equal("Tick Update Status, Update Finding Details or Update Comments.", dialogs.Texts.Single());
-                Get<CheckBox>(page, "chkboxUpdateStatus").Checked = true;
-                Get<CheckBox>(page, "chkboxUpdateDetails").Checked = true;
-                await Until(() => Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnRun").Enabled);
+                Field<CheckBox>(page, "chkboxUpdateStatus").Checked = true;
+                Field<CheckBox>(page, "chkboxUpdateDetails").Checked = true;
+                await Until(() => Field<Infragistics.Win.Misc.UltraButton>(page, "ubtnRun").Enabled);
                 Click(page, "ubtnRun_Click");
                 await Until(() => dialogs.Texts.Count == 3);
                 Assert.StartsWith("Updated 1 checklists (1 rules).", dialogs.Texts[2]);
@@ -613,12 +577,12 @@ namespace ZentaTia.Tests
             PlainNames();
             var page = await SheetPage("Hostname,Rule ID,Status,IP Address\r\nnew01,SV-1001r2_rule,Open,10.9.9.9\r\nnew01,SV-1002r1_rule,NA,10.9.9.9\r\n", "Create");
             string dir = NewDir();
-            Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboFormat").Value = "CKLB";
-            Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(page, "uteOutputFolder").Text = dir;
+            Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboFormat").Value = "CKLB";
+            Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(page, "uteOutputFolder").Text = dir;
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
-                await Until(() => Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnRun").Enabled);
+                await Until(() => Field<Infragistics.Win.Misc.UltraButton>(page, "ubtnRun").Enabled);
                 Click(page, "ubtnRun_Click");
                 await Until(() => tablesCKL._dtFiles.Rows.Count == 1);
                 Assert.StartsWith("Create 1 checklists from 2 rows in", dialogs.Texts[0]);
@@ -644,7 +608,7 @@ namespace ZentaTia.Tests
             {
                 Task named = Answer<Form>(f => f.Text == "Save Mapping As", f =>
                 {
-                    var editor = AllControls(f).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single();
+                    var editor = Find<Control>(f).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single();
                     editor.Text = "Ops test mapping";
                     f.DialogResult = DialogResult.OK;
                 });
@@ -662,7 +626,7 @@ namespace ZentaTia.Tests
                 Assert.Equal("Save a mapping first (Save As), then export it.", dialogs.Texts[2]);
                 Assert.Equal("Imported 1 mapping.", dialogs.Texts[3]);
             }
-            var saved = Get<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboSaved");
+            var saved = Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(page, "ucmboSaved");
             Close(page);
 
             Assert.Contains("\"Server\"", File.ReadAllText(export));
@@ -680,10 +644,10 @@ namespace ZentaTia.Tests
             File.WriteAllText(result, "<CHECKLIST><ASSET><HOST_NAME>host1</HOST_NAME><STIGID>Sample_OS_STIG</STIGID></ASSET><RESULTS>"
                 + "<RESULT vulnid=\"V-1001\"><STATUS>NotAFinding</STATUS><FINDING_DETAILS>Fixed.</FINDING_DETAILS><COMMENTS>By script.</COMMENTS></RESULT>"
                 + "<RESULT vulnid=\"V-1002\"><STATUS>Not_Reviewed</STATUS><FINDING_DETAILS>Not run.</FINDING_DETAILS><COMMENTS></COMMENTS></RESULT></RESULTS></CHECKLIST>");
-            var page = await Show<ucUpdateCKLwithResultXML>();
+            var page = await Show(new ucUpdateCKLwithResultXML());
             foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", true), ("chkboxUpdateDetails", true), ("chkboxDetails", false), ("chkboxUpdateComments", false) })
-                Get<CheckBox>(page, box).Checked = on;
-            DataTable results = Get<UltraGrid>(page, "ugResults").DataSource as DataTable;
+                Field<CheckBox>(page, box).Checked = on;
+            DataTable results = Field<UltraGrid>(page, "ugResults").DataSource as DataTable;
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {
@@ -713,7 +677,7 @@ namespace ZentaTia.Tests
             string multi = Multi(files[0]);
             await new loadCKLs().loadCKLsAsync(new List<string> { files[1], multi });
             string dir = NewDir();
-            var page = await Show<ucOrganizeCKLs>();
+            var page = await Show(new ucOrganizeCKLs());
 
             using (var dialogs = new Dialogs(t => "Yes"))
             {

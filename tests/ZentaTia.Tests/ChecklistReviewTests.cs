@@ -12,15 +12,13 @@ using Xunit;
 using ZentaTia.DataEdits;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
     [Collection("ZentaTia program")]
     public class ChecklistReviewTests
     {
-        const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
-        const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
-
         static XElement Vuln(string ckl, string ruleId) => XDocument.Load(ckl).Descendants("VULN")
             .Single(v => v.Elements("STIG_DATA").Any(d => (string)d.Element("VULN_ATTRIBUTE") == "Rule_ID" && (string)d.Element("ATTRIBUTE_DATA") == ruleId));
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -24,17 +23,7 @@ namespace ZentaTia.Tests
     [Collection("Files")]
     public partial class EmassPoamTests : IDisposable
     {
-        const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
-        const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
-
         #region helpers
-
-        static string NewDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "zt-emass-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
 
         /// <summary>The dialogs the code under test showed and never disposes.</summary>
         static readonly List<Form> shown = new List<Form>();
@@ -671,8 +660,7 @@ namespace ZentaTia.Tests
             var page = await PoamPage(PoamExport(NewDir()));
             var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugeMASSPOAM");
             var row = grid.Rows.Single(r => r.Cells["POA&M Item ID"].Text == "101");
-            Task Click(string column) => (Task)typeof(uceMASSPOAM).GetMethod("ugeMASSPOAM_ClickCellButton", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(page, new object[] { grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = row.Cells[column] } }) as Task ?? Task.Delay(500);
+            Task Click(string column) => (Task)Call(page, "ugeMASSPOAM_ClickCellButton", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs { Cell = row.Cells[column] }) as Task ?? Task.Delay(500);
             using (var dialogs = new Dialogs())
             {
                 await Click("View CKL");

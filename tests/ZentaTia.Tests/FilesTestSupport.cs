@@ -9,6 +9,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
 using ZentaTia.Properties;
@@ -20,9 +21,15 @@ namespace ZentaTia.Tests
     /// </summary>
     static class FilesEnv
     {
+        public const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
+        public const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
+
         static string Here([CallerFilePath] string p = "") => Path.GetDirectoryName(p);
 
-        public static string DataFile(string name) => Path.Combine(Here(), "Data", "Files", name);
+        /// <summary>A sample file kept under Data/&lt;area&gt;/.</summary>
+        public static string Data(string area, string name) => Path.Combine(Here(), "Data", area, name);
+
+        public static string DataFile(string name) => Data("Files", name);
 
         /// <summary>The start-up tasks once per run, the Files table as the Files pages build it, and no checklist loaded.</summary>
         public static async Task Start()
@@ -60,6 +67,23 @@ namespace ZentaTia.Tests
             return Find<T>(form).Single();
         }
 
+        static Form host;
+
+        /// <summary>
+        /// The page in a window of its own, shown as the main window shows it (its Load and VisibleChanged have run, its grids
+        /// fill on becoming visible); the window of the page shown before is closed.
+        /// </summary>
+        public static async Task<T> Show<T>(T page) where T : Control
+        {
+            host?.Close();
+            host = new Form { Size = new System.Drawing.Size(1400, 900) };
+            page.Dock = DockStyle.Fill;
+            host.Controls.Add(page);
+            host.Show();
+            await Task.Delay(300);
+            return page;
+        }
+
         public static IEnumerable<T> Find<T>(Control root) where T : Control
         {
             foreach (Control c in root.Controls)
@@ -72,16 +96,55 @@ namespace ZentaTia.Tests
         /// <summary>A control of the page by its designer name.</summary>
         public static T Get<T>(Control page, string name) where T : Control => (T)page.Controls.Find(name, true).Single();
 
-        /// <summary>Calls a handler of the page as its control would.</summary>
-        public static object Call(object page, string method, params object[] args) =>
-            page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Invoke(page, args);
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
-        /// <summary>Lets the message loop run until the condition holds (the pages finish their work in async handlers).</summary>
-        public static async Task Until(Func<bool> condition, int seconds = 30)
+        /// <summary>A field of the page (or popup) by its name.</summary>
+        public static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+        /// <summary>Calls a handler of the page as its control would.</summary>
+        public static object Call(object page, string method, params object[] args) => page.GetType().GetMethod(method, Any).Invoke(page, args);
+
+        /// <summary>Calls a click handler of the page as its button would.</summary>
+        public static void Click(object page, string handler, EventArgs args = null) => Call(page, handler, null, args ?? EventArgs.Empty);
+
+        /// <summary>
+        /// Lets the message loop run until the condition holds (the pages finish their work in async handlers); the tables it
+        /// reads may be changing on the loaders' threads meanwhile.
+        /// </summary>
+        public static async Task Until(Func<bool> condition, int seconds = 60)
         {
-            for (int i = 0; i < seconds * 20 && !condition(); i++)
+            bool Now() { try { return condition(); } catch (InvalidOperationException) { return false; } }
+            for (int i = 0; i < seconds * 20 && !Now(); i++)
                 await Task.Delay(50);
-            if (!condition()) throw new TimeoutException("condition not reached");
+            if (!Now()) throw new TimeoutException("condition not reached");
+        }
+
+        public static UltraGridRow Row(UltraGrid grid, string column, string value) =>
+            grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[column].Text == value);
+
+        public static void ClickCell(UltraGrid grid, UltraGridRow row, string column, string handler, object page)
+        {
+            grid.ActiveRow = row;
+            Call(page, handler, grid, new CellEventArgs { Cell = row.Cells[column] });
+        }
+
+        /// <summary>The paths of the loaded files.</summary>
+        public static List<string> LoadedFiles() =>
+            tablesCKL._dtFiles.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted).Select(r => r.Field<string>("Filename/Path")).ToList();
+
+        /// <summary>The texts of a sheet of a workbook, by row (as many columns as the first row has, unless given).</summary>
+        public static string[][] Sheet(string workbook, string sheet, int columns = 0)
+        {
+            var ws = Infragistics.Documents.Excel.Workbook.Load(workbook).Worksheets[sheet];
+            if (columns == 0) columns = ws.Rows[0].Cells.Cast<object>().Count();
+            return Enumerable.Range(0, ws.Rows.Count()).Select(r => Enumerable.Range(0, columns).Select(c => ws.Rows[r].Cells[c].GetText()).ToArray()).ToArray();
+        }
+
+        /// <summary>The caption and text of a dashboard popup.</summary>
+        public static async Task<string> Dashboard(string id)
+        {
+            var popup = await UltraPeekPopupDash.popupDashboard(id);
+            return popup.Caption + ": " + ((Control)popup.Content).Controls[0].Text;
         }
 
         /// <summary>The sample STIG in the STIG library, as the library page adds it (once: the library deletes a second copy).</summary>
@@ -97,11 +160,18 @@ namespace ZentaTia.Tests
             await new loadSTIGlibrary().LoadLibraryFilesAsync(new[] { stig });
         }
 
+        /// <summary>A new empty folder.</summary>
+        public static string NewDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zt-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
         /// <summary>Copies the named sample files into a new folder and returns their paths.</summary>
         public static List<string> Copy(params string[] names)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "zt-files-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = NewDir();
             return names.Select(n =>
             {
                 string target = Path.Combine(dir, n);
@@ -160,6 +230,14 @@ namespace ZentaTia.Tests
             done.Task.GetAwaiter().GetResult();
             if (unexpected.Texts.Any()) throw new InvalidOperationException("Unexpected message: " + string.Join(" | ", unexpected.Texts));
         }
+
+        /// <summary>Runs the body on the UI thread and closes the windows it left open, so later tests start with none.</summary>
+        public static void Run(Func<Task> body) => Ui(async () =>
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            try { await body(); }
+            finally { foreach (Form f in Application.OpenForms.Cast<Form>().Except(before).ToList()) f.Close(); }
+        });
     }
 
     /// <summary>

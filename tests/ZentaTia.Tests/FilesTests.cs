@@ -16,15 +16,13 @@ using ZentaTia.FileActions;
 using ZentaTia.Grid_Functions;
 using Infragistics.Win.UltraWinGrid;
 using ZentaTia.Properties;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
     [Collection("ZentaTia program")]
     public class FilesTests
     {
-        const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
-        const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
-
         // J4: a .ckl and a .cklb load into the file table and the findings table, and a removal takes one out.
         [Fact]
         public void LoadAndRemoveChecklists() => FilesEnv.Ui(async () =>
@@ -170,8 +168,6 @@ namespace ZentaTia.Tests
             Assert.Equal("Passwords are not required.", row.Field<string>("Finding Details"));
         });
 
-        static string[] LoadedFiles() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).ToArray();
-
         static DragEventArgs Drop(params string[] paths) =>
             new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 
@@ -188,7 +184,7 @@ namespace ZentaTia.Tests
             File.WriteAllText(bad, "this is not a checklist");
 
             foreach (PopupGrid left in Application.OpenForms.OfType<PopupGrid>().ToList()) left.Close();
-            ((DragDropHandler)page.GetType().GetField("dragDropHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page))
+            FilesEnv.Field<DragDropHandler>(page, "dragDropHandler")
                 .UltraGrid_DragDrop(grid, Drop(zip, bad));
 
             await FilesEnv.Until(() => grid.Rows.Count == 2 && Application.OpenForms.OfType<PopupGrid>().Any());

@@ -12,7 +12,7 @@ using Xunit;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
 using ZentaTia.Properties;
-using static ZentaTia.Tests.TestPlanTests;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
@@ -22,27 +22,13 @@ namespace ZentaTia.Tests
     [Collection("Files")]
     public class ReportsTests
     {
-        static Form host;
-
-        /// <summary>The page in a window, shown as the main window shows it (its grids fill on becoming visible).</summary>
-        static async Task<T> Show<T>(T page) where T : Control
-        {
-            host?.Close();
-            host = new Form { Size = new Size(1400, 900) };
-            page.Dock = DockStyle.Fill;
-            host.Controls.Add(page);
-            host.Show();
-            await Task.Delay(300);
-            return page;
-        }
-
         static string[][] Rows(UltraGrid grid, params string[] columns) =>
             grid.Rows.Cast<UltraGridRow>().Select(r => columns.Select(c => r.Cells[c].Text).ToArray()).ToArray();
 
         /// <summary>host1.ckl (one open CAT I, one not reviewed), host2.cklb (not a finding, not reviewed) and host3.ckl whose details name host2.</summary>
         static async Task LoadSampleChecklists()
         {
-            await Start();
+            await TestPlanTests.Start();
             var files = FilesEnv.Copy(Ckl, Cklb);
             string host3 = Path.Combine(Path.GetDirectoryName(files[0]), "host3_Sample_OS_STIG_V1R2.ckl");
             File.WriteAllText(host3, File.ReadAllText(files[0]).Replace("<HOST_NAME>host1", "<HOST_NAME>host3").Replace("Passwords are not required.", "Copied from host2 results."));
@@ -56,17 +42,17 @@ namespace ZentaTia.Tests
         {
             await LoadSampleChecklists();
             var assets = await Show(new ucAssetTotals());
-            UltraGrid grid = Get<UltraGrid>(assets, "ugAssetTotals");
+            UltraGrid grid = Field<UltraGrid>(assets, "ugAssetTotals");
             Assert.Equal(new[] { new[] { "host1", "2", "1", "50.0" }, new[] { "host2", "2", "0", "100" }, new[] { "host3", "2", "1", "50.0" } },
                 Rows(grid, "Hostname", "Total Checks", "Total Findings", "Percentage Compliant").OrderBy(r => r[0]));
-            Assert.Equal("1 / 2", Get<UltraLabel>(assets, "ulblCatI").Text);
-            Get<CheckBox>(assets, "chkboxBySTIG").Checked = true;
+            Assert.Equal("1 / 2", Field<UltraLabel>(assets, "ulblCatI").Text);
+            Field<CheckBox>(assets, "chkboxBySTIG").Checked = true;
             Assert.Equal(3, grid.Rows.Count);
             Assert.Contains("STIGFilename", grid.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Select(c => c.Key));
 
             var stigs = await Show(new ucSTIGTotals());
-            Assert.Equal(new[] { new[] { "Sample_OS_STIG_V1R2_Manual-xccdf.xml", "6", "2" } }, Rows(Get<UltraGrid>(stigs, "ugSTIGTotals"), "STIGFilename", "Total Checks", "Total"));
-            Assert.Equal("1 / 2", Get<UltraLabel>(stigs, "ulblCatI").Text);
+            Assert.Equal(new[] { new[] { "Sample_OS_STIG_V1R2_Manual-xccdf.xml", "6", "2" } }, Rows(Field<UltraGrid>(stigs, "ugSTIGTotals"), "STIGFilename", "Total Checks", "Total"));
+            Assert.Equal("1 / 2", Field<UltraLabel>(stigs, "ulblCatI").Text);
         });
 
         // J72: one hardware row per host with its addresses.
@@ -76,7 +62,7 @@ namespace ZentaTia.Tests
             await LoadSampleChecklists();
             var page = await Show(new ucHardware());
             Assert.Equal(new[] { new[] { "host1", "10.0.0.1", "host1.example.com" }, new[] { "host2", "10.0.0.2", "host2.example.com" }, new[] { "host3", "10.0.0.1", "host1.example.com" } },
-                Rows(Get<UltraGrid>(page, "ugHardware"), "HostName", "HostIP", "HostFQDN").OrderBy(r => r[0]));
+                Rows(Field<UltraGrid>(page, "ugHardware"), "HostName", "HostIP", "HostFQDN").OrderBy(r => r[0]));
         });
 
         // J73: the loaded checklists by STIG with their hosts, or by host with their STIGs.
@@ -85,9 +71,9 @@ namespace ZentaTia.Tests
         {
             await LoadSampleChecklists();
             var page = await Show(new ucTestPlan());
-            UltraGrid grid = Get<UltraGrid>(page, "ugTestPlan");
+            UltraGrid grid = Field<UltraGrid>(page, "ugTestPlan");
             Assert.Equal(new[] { "host1", "host2", "host3" }, Rows(grid, "Hostname").Single()[0].Split(',').Select(h => h.Trim()).OrderBy(h => h));
-            Get<CheckBox>(page, "chkboxByHost").Checked = true;
+            Field<CheckBox>(page, "chkboxByHost").Checked = true;
             await Until(() => grid.Rows.Count == 3);
         });
 
@@ -97,7 +83,7 @@ namespace ZentaTia.Tests
         {
             await LoadSampleChecklists();
             var page = await Show(new ucIncorrectHostname());
-            UltraGrid grid = Get<UltraGrid>(page, "ugIncorrectHost");
+            UltraGrid grid = Field<UltraGrid>(page, "ugIncorrectHost");
             await Until(() => grid.Rows.Count > 0);
             Assert.Equal(new[] { new[] { "host3", "SV-1001r2_rule", "Copied from host2 results." } }, Rows(grid, "Hostname", "RuleID", "Finding Details"));
         });
@@ -108,23 +94,23 @@ namespace ZentaTia.Tests
         {
             await LoadSampleChecklists();
             var page = await Show(new ucNoFindingDetails());
-            Assert.Equal(new[] { "host1", "host2", "host3" }, Rows(Get<UltraGrid>(page, "ugNoFindingDetails"), "Hostname", "VulnID").Select(r => r[0] + (r[1] == "V-1002" ? "" : r[1])).OrderBy(h => h));
+            Assert.Equal(new[] { "host1", "host2", "host3" }, Rows(Field<UltraGrid>(page, "ugNoFindingDetails"), "Hostname", "VulnID").Select(r => r[0] + (r[1] == "V-1002" ? "" : r[1])).OrderBy(h => h));
         });
 
         // J77: a grid goes to a workbook with long cells cut at Excel's limit and marked; a hidden column is kept in the saved layout until Reset; Clear Filters drops the filters.
         [Fact]
         public void GridExportAndLayouts() => Run(async () =>
         {
-            await Start();
+            await TestPlanTests.Start();
             Settings.Default.ExcelOpenOnExport = false;
             var files = FilesEnv.Copy(Ckl, Cklb);
             File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("Passwords are not required.", "See host2. " + new string('x', 40000)));
             await new loadCKLs().loadCKLsAsync(files);
             var page = await Show(new ucIncorrectHostname());
-            UltraGrid grid = Get<UltraGrid>(page, "ugIncorrectHost");
+            UltraGrid grid = Field<UltraGrid>(page, "ugIncorrectHost");
             await Until(() => grid.Rows.Count == 1);
 
-            string xlsx = Path.Combine(NewFolder(), "incorrect.xlsx");
+            string xlsx = Path.Combine(NewDir(), "incorrect.xlsx");
             using (new Dialogs { FileAnswer = title => xlsx })
             {
                 Click(page, "ubtnExportExcel_Click");
@@ -139,9 +125,9 @@ namespace ZentaTia.Tests
             grid.DisplayLayout.Bands[0].Columns["Filename"].Hidden = true;
             Call(page, "ColumnChoose_FormClosing", null, null);
             Assert.True(File.Exists(layout));
-            Assert.Equal(Color.Yellow, Get<UltraButton>(page, "ubtnColumnChoose").BackColor);
+            Assert.Equal(Color.Yellow, Field<UltraButton>(page, "ubtnColumnChoose").BackColor);
             var again = await Show(new ucIncorrectHostname());
-            UltraGrid grid2 = Get<UltraGrid>(again, "ugIncorrectHost");
+            UltraGrid grid2 = Field<UltraGrid>(again, "ugIncorrectHost");
             await Until(() => grid2.Rows.Count == 1);
             Assert.True(grid2.DisplayLayout.Bands[0].Columns["Filename"].Hidden);
             Click(again, "ubtnReset_Click");
@@ -164,14 +150,14 @@ namespace ZentaTia.Tests
         [Fact]
         public void EvaluateStigSummaries() => Run(async () =>
         {
-            await Start();
+            await TestPlanTests.Start();
             await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
-            string dir = NewFolder(), summary = Path.Combine(dir, "host1_Summary.xml"), bad = Path.Combine(dir, "other.xml");
+            string dir = NewDir(), summary = Path.Combine(dir, "host1_Summary.xml"), bad = Path.Combine(dir, "other.xml");
             File.WriteAllText(summary, Summary);
             File.WriteAllText(bad, "<Summary><Computer /></Summary>");
             var page = await Show(new ucEvaluateSTIGsummaryFiles());
-            UltraGrid grid = Get<UltraGrid>(page, "ultraGrid1");
+            UltraGrid grid = Field<UltraGrid>(page, "ultraGrid1");
 
             await page.openSummaries(new List<string> { summary, bad });
             PopupGrid errors = Open<PopupGrid>();
@@ -195,16 +181,16 @@ namespace ZentaTia.Tests
         [Fact]
         public void EvaluateStigResultStatus() => Run(async () =>
         {
-            await Start();
+            await TestPlanTests.Start();
             await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
-            string summary = Path.Combine(NewFolder(), "host1_Summary.xml");
+            string summary = Path.Combine(NewDir(), "host1_Summary.xml");
             File.WriteAllText(summary, Summary);
             await new loadEvaluateSTIG().loadEvaluateSTIGsummaryAsync(new List<string> { summary });
             var page = await Show(new ucEvaluateSTIGresultStatus());
-            UltraGrid grid = Get<UltraGrid>(page, "ultraGrid1");
+            UltraGrid grid = Field<UltraGrid>(page, "ultraGrid1");
             Assert.Equal(new[] { new[] { "V-1001", "Yes" }, new[] { "V-1002", "No" } }, Rows(grid, "VulnID", "Result Matches CKL?").OrderBy(r => r[0]));
-            Assert.Equal(Settings.Default.ColorStatusBad, Get<UltraButton>(page, "ubtnDashResultMatch").BackColor);
+            Assert.Equal(Settings.Default.ColorStatusBad, Field<UltraButton>(page, "ubtnDashResultMatch").BackColor);
 
             Row(grid, "VulnID", "V-1002").Cells["Select"].Value = true;
             Click(page, "ubtnAddSelected_Click");
@@ -237,12 +223,12 @@ namespace ZentaTia.Tests
         [Fact]
         public void FortifyResults() => Run(async () =>
         {
-            await Start();
+            await TestPlanTests.Start();
             var page = await Show(new ucFortifyResults());
-            string fpr = Path.Combine(NewFolder(), "webapp.fpr");
+            string fpr = Path.Combine(NewDir(), "webapp.fpr");
             File.Copy(Data("Reports", "webapp.fpr"), fpr);
             await page.openFPRs(new List<string> { fpr });
-            UltraGrid grid = Get<UltraGrid>(page, "ugFortify");
+            UltraGrid grid = Field<UltraGrid>(page, "ugFortify");
             Assert.Equal(new[] { new[] { "webapp", "23.1.0" } }, Rows(grid, "Asset Name", "Engine Version"));
             Assert.Equal(new[] { "I-0001 High SQL Injection", "I-0002 Low Log Forging" },
                 Findings("HPE Fortify").Select(r => r["VulnID"] + " " + r["Severity"] + " " + r["Title"]).OrderBy(s => s));
@@ -256,12 +242,12 @@ namespace ZentaTia.Tests
         [Fact]
         public void AwsInspectorResults() => Run(async () =>
         {
-            await Start();
+            await TestPlanTests.Start();
             var page = await Show(new ucAWSInspectorResults());
-            string json = Path.Combine(NewFolder(), "inspector.json");
+            string json = Path.Combine(NewDir(), "inspector.json");
             File.Copy(Data("Reports", "inspector.json"), json);
             await page.openAWSJSONs(new List<string> { json });
-            UltraGrid grid = Get<UltraGrid>(page, "ugAWSInspector");
+            UltraGrid grid = Field<UltraGrid>(page, "ugAWSInspector");
             Assert.Equal(new[] { json }, Rows(grid, "Filename/Path").Select(r => r[0]));
             DataRow finding = Findings("AWS Inspector").Single();
             Assert.Equal(new object[] { "app01", "10.2.0.5", "CVE-2023-0001", "High", "openssl-1.1.1k" }, new[] { "Hostname", "HostIP", "VulnID", "Severity", "Finding Details" }.Select(c => finding[c]));
@@ -274,7 +260,7 @@ namespace ZentaTia.Tests
         [Fact]
         public void ContainerScans() => Run(async () =>
         {
-            await Start();
+            await TestPlanTests.Start();
             var page = await Show(new ucContainerScans());
             using (new Dialogs { FileAnswer = title => title == "Load CVE Database XML" ? Data("Reports", "cve.xml") : Data("Reports", "container.csv") })
             {

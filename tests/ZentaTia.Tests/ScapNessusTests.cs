@@ -71,30 +71,12 @@ namespace ZentaTia.Tests
 
         static string Data(string name)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !Directory.Exists(Path.Combine(dir, "Data", "ScapNessus")))
-            {
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            string path = Path.Combine(dir, "Data", "ScapNessus", name);
+            string path = FilesEnv.Data("ScapNessus", name);
             if (!File.Exists(path))
             {
-                path = Path.Combine(dir, "Data", "Checklists", name);
+                path = FilesEnv.Data("Checklists", name);
             }
             return path;
-        }
-
-        static string NewFolder(string name)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "ZentaTia.Tests.ScapNessus." + Process.GetCurrentProcess().Id, name + "_" + Guid.NewGuid().ToString("N").Substring(0, 6));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return m.Invoke(target, args);
         }
 
         /// <summary>
@@ -188,7 +170,7 @@ namespace ZentaTia.Tests
             await loadSCAPresult.removeAllSCAP();
             var page = new ucSCAPresult();
 
-            var messages = await Messages(() => (Task)Call(page, "loadSCAPfiles", new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml"), Data("U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml") }));
+            var messages = await Messages(() => (Task)FilesEnv.Call(page, "loadSCAPfiles", new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml"), Data("U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml") }));
 
             Assert.Contains(messages, m => m.StartsWith("Some Files Were Not Loaded") && m.Contains("is a SCAP Benchmark file. Load it on the SCAP Benchmark library tab."));
             DataRow row = Assert.Single(tablesSCAPresult._dtSCAPresultFiles.AsEnumerable());
@@ -204,7 +186,7 @@ namespace ZentaTia.Tests
         {
             await Start();
             await LibraryWithSampleStig();
-            string outDir = NewFolder("scaptockl");
+            string outDir = FilesEnv.NewDir();
             var config = new scapToCKLService.SCAPtoCKLConfig
             {
                 RemoveLocalHostInformation = true,
@@ -234,7 +216,7 @@ namespace ZentaTia.Tests
             await Start();
             var page = new ucSCAPtoCKL();
 
-            var messages = await Messages(async () => Call(page, "ubtnCreateCKL_Click", null, EventArgs.Empty));
+            var messages = await Messages(async () => FilesEnv.Call(page, "ubtnCreateCKL_Click", null, EventArgs.Empty));
 
             Assert.Contains(messages, m => m.Contains("Directory specified for saving CKLs does not exist."));
         }
@@ -244,7 +226,7 @@ namespace ZentaTia.Tests
         {
             await Start();
             await LibraryWithSampleStig();
-            string dir = NewFolder("updatescap");
+            string dir = FilesEnv.NewDir();
             string ckl = Path.Combine(dir, "ws01_Sample_OS_STIG.ckl");
             CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, ckl, CreateCKL.cklXSLT());
             await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws01", IP = "", MAC = "", FQDN = "" }));
@@ -273,7 +255,7 @@ namespace ZentaTia.Tests
             await Start();
             var page = new ucUpdateCKLwithSCAP();
 
-            var messages = await Messages(async () => Call(page, "ubtnUpdateCKLs_Click", null, EventArgs.Empty));
+            var messages = await Messages(async () => FilesEnv.Call(page, "ubtnUpdateCKLs_Click", null, EventArgs.Empty));
 
             Assert.Contains("No SCAP Files Loaded: No SCAP files loaded. Load some SCAP files to update CKLs", messages);
         }
@@ -334,7 +316,7 @@ namespace ZentaTia.Tests
             await Start();
             NessusRules();
             await loadNessus.RemoveAllNessusFiles();
-            string bad = Path.Combine(NewFolder("badnessus"), "broken.nessus");
+            string bad = Path.Combine(FilesEnv.NewDir(), "broken.nessus");
             File.WriteAllText(bad, "<NessusClientData_v2><Report name='x'>");
             var loader = new loadNessus();
             int loaded = 0;
@@ -423,7 +405,7 @@ namespace ZentaTia.Tests
         {
             await Start();
             Settings.Default.ucOpenNessusControlMapXML = Data("NessusControlsMapping.xml");
-            string bad = Path.Combine(NewFolder("badmap"), "map.xml");
+            string bad = Path.Combine(FilesEnv.NewDir(), "map.xml");
             File.WriteAllText(bad, "<plugins><plugin id='1'>");
 
             int mapped = loadNessusControls.loadNessusControlsData(bad);
@@ -497,7 +479,7 @@ namespace ZentaTia.Tests
             await Start();
             NessusRules();
             await LibraryWithSampleStig();
-            string outDir = NewFolder("nessustockl");
+            string outDir = FilesEnv.NewDir();
 
             await NessusSTIGtoChecklistService.LoadNessusStigFilesAsync(new[] { Data("sample.nessus") });
             DataTable summary = await NessusSTIGtoChecklistService.BuildHostnameBenchmarkStigIdSummaryAsync();
@@ -520,7 +502,7 @@ namespace ZentaTia.Tests
             await loadNessus.RemoveAllNessusFiles();
             var page = new ucOpenNessus();
 
-            var messages = await Messages(async () => Call(page, "ubtnCreateChecklist_Click", null, EventArgs.Empty));
+            var messages = await Messages(async () => FilesEnv.Call(page, "ubtnCreateChecklist_Click", null, EventArgs.Empty));
 
             Assert.Contains("Nessus STIG to Checklist: No Nessus files are loaded.", messages);
         }
@@ -598,12 +580,12 @@ namespace ZentaTia.Tests
         {
             await Start();
             await LibraryWithSampleStig();
-            string autoDir = NewFolder("autocreate");
+            string autoDir = FilesEnv.NewDir();
             Settings.Default.ucSTIGlibAutoCreatePath = autoDir;
             Settings.Default.ucSTIGLibraryFiletype = "CKL";
             var page = new ucSTIGLib();
 
-            Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty);
+            FilesEnv.Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty);
             string ckl = Path.Combine(autoDir, "Sample_OS_STIG_V1R2.ckl");
             await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws02", IP = "10.0.0.12", MAC = "00:50:56:aa:bb:12", FQDN = "ws02.example.mil" }));
 
@@ -620,7 +602,7 @@ namespace ZentaTia.Tests
             Settings.Default.ucSTIGlibAutoCreatePath = "";
             var page = new ucSTIGLib();
 
-            var messages = await Messages(async () => Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty));
+            var messages = await Messages(async () => FilesEnv.Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty));
 
             Assert.Contains(messages, m => m.StartsWith("No Path for Files Defined: Auto create save path is not set."));
         }
@@ -653,7 +635,7 @@ namespace ZentaTia.Tests
             Assert.Equal(2024, tablesSTIGrevisions.stigrevisionyear);
             Assert.Equal(Data("Sample_STIG_Revisions.json"), Settings.Default.ucSTIGrevisionsPath);
 
-            string other = Path.Combine(NewFolder("otherjson"), "other.json");
+            string other = Path.Combine(FilesEnv.NewDir(), "other.json");
             File.WriteAllText(other, "{ \"findings\": [] }");
             var messages = await Messages(() => new STIGrevisionLoadService().LoadSTIGrevisionFile(other));
 
@@ -665,7 +647,7 @@ namespace ZentaTia.Tests
         public async Task J83_BuildsRevisionsJsonFromQuarterlyWorkbook()
         {
             await Start();
-            string dir = NewFolder("revisionsxlsx");
+            string dir = FilesEnv.NewDir();
             string xlsx = Path.Combine(dir, "revisions.xlsx");
             var wb = new Workbook();
             Worksheet ws = wb.Worksheets.Add("Q3");
@@ -698,7 +680,7 @@ namespace ZentaTia.Tests
             await Start();
             var page = new ucSCAPLib();
 
-            var messages = await Messages(() => (Task)Call(page, "importBenchmarkFiles", new List<string> { Data("U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), Data("Sample_OS_ws01_XCCDF-Results.xml") }));
+            var messages = await Messages(() => (Task)FilesEnv.Call(page, "importBenchmarkFiles", new List<string> { Data("U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), Data("Sample_OS_ws01_XCCDF-Results.xml") }));
 
             Assert.Contains(messages, m => m.StartsWith("Some Files Were Not Loaded") && m.Contains("Sample_OS_ws01_XCCDF-Results.xml - is an XCCDF SCAP result file. Load it on the SCAP Results tab."));
             DataRow bench = Assert.Single(tablesSCAP.dtSCAPlib.AsEnumerable());

@@ -15,11 +15,10 @@ namespace ZentaTia.Tests
         [Fact]
         public void StartUpTasksFillTheLibrariesFromTheirFolders() => FilesEnv.Ui(async () =>
         {
-            string data = Path.Combine(Path.GetDirectoryName(FilesEnv.DataFile("x")), "..");
             Directory.CreateDirectory(loadSTIGlibrary.stigLibraryFilePath());
-            File.Copy(Path.Combine(data, "Checklists", "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), true);
+            File.Copy(FilesEnv.Data("Checklists", "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), Path.Combine(loadSTIGlibrary.stigLibraryFilePath(), "U_Sample_OS_STIG_V1R2_Manual-xccdf.xml"), true);
             Directory.CreateDirectory(loadSCAPlibrary.scapLibraryFilepath());
-            File.Copy(Path.Combine(data, "ScapNessus", "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), Path.Combine(loadSCAPlibrary.scapLibraryFilepath(), "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), true);
+            File.Copy(FilesEnv.Data("ScapNessus", "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), Path.Combine(loadSCAPlibrary.scapLibraryFilepath(), "U_Sample_OS_V1R2_STIG_SCAP_1-2_Benchmark.xml"), true);
 
             await FilesEnv.Start();
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -16,6 +14,7 @@ using ZentaTia.DataLoading;
 using ZentaTia.DataServices;
 using ZentaTia.DataTables;
 using ZentaTia.Properties;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
@@ -27,32 +26,6 @@ namespace ZentaTia.Tests
     {
         #region helpers
 
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
-        internal const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
-        internal const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
-
-        internal static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, Any).GetValue(o);
-        internal static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
-        internal static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
-
-        /// <summary>Runs the body on the UI thread and closes the windows it left open, so later tests start with none.</summary>
-        internal static void Run(Func<Task> body) => FilesEnv.Ui(async () =>
-        {
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            try { await body(); }
-            finally { foreach (Form f in Application.OpenForms.Cast<Form>().Except(before).ToList()) f.Close(); }
-        });
-
-        /// <summary>Lets the message loop run until the condition holds (the page's handlers are async void).</summary>
-        internal static async Task Until(Func<bool> done, int ms = 15000)
-        {
-            for (int waited = 0; !done(); waited += 50)
-            {
-                if (waited > ms) throw new TimeoutException("condition not met");
-                await Task.Delay(50);
-            }
-        }
-
         /// <summary>Acts on the modal window of type T once it shows, then closes it.</summary>
         internal static async Task Modal<T>(Func<T, Task> act) where T : Form
         {
@@ -61,22 +34,6 @@ namespace ZentaTia.Tests
             await Task.Delay(100);
             try { await act(form); }
             finally { if (!form.IsDisposed && form.Visible) form.Close(); }
-        }
-
-        internal static UltraGridRow Row(UltraGrid grid, string column, string value) =>
-            grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[column].Text == value);
-
-        internal static void ClickCell(UltraGrid grid, UltraGridRow row, string column, string handler, object page)
-        {
-            grid.ActiveRow = row;
-            Call(page, handler, grid, new CellEventArgs { Cell = row.Cells[column] });
-        }
-
-        internal static string NewFolder()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "zt-tp-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
         }
 
         /// <summary>The start-up tasks, no checklist and no test plan loaded.</summary>
@@ -92,7 +49,7 @@ namespace ZentaTia.Tests
         /// <summary>A new plan file with the given hosts, each with the given STIG ids (version 1, release 1), loaded.</summary>
         internal static async Task<string> Plan(params (string host, string stig)[] entries)
         {
-            string plan = Path.Combine(NewFolder(), "plan.tpln");
+            string plan = Path.Combine(NewDir(), "plan.tpln");
             Services.TestplanFile.CreateTestplanFile(plan);
             ucTestPlanCreate.currtestplan = plan;
             XDocument doc = XDocument.Load(plan);
@@ -102,26 +59,13 @@ namespace ZentaTia.Tests
             return plan;
         }
 
-        static Form host;
-
         /// <summary>The Test Plan page in a window, as the main window shows it.</summary>
-        internal static async Task<ucTestPlanCreate> Page()
-        {
-            host?.Close();
-            host = new Form { Size = new Size(1400, 900) };
-            var page = new ucTestPlanCreate { Dock = DockStyle.Fill };
-            host.Controls.Add(page);
-            host.Show();
-            await Task.Delay(300);
-            return page;
-        }
+        internal static Task<ucTestPlanCreate> Page() => Show(new ucTestPlanCreate());
 
-        static UltraGrid PlanGrid(ucTestPlanCreate page) => Get<UltraGrid>(page, "ugTestPlan");
+        static UltraGrid PlanGrid(ucTestPlanCreate page) => Field<UltraGrid>(page, "ugTestPlan");
 
         static string HostValue(string plan, string host, string field) =>
             XDocument.Load(plan).Root.Element("hosts").Elements("host").Single(h => (string)h.Attribute("name") == host).Element("hostinfo").Element(field).Value;
-
-        internal static string Data(string area, string name) => Path.Combine(Path.GetDirectoryName(FilesEnv.DataFile("x")), "..", area, name);
 
         /// <summary>The sample SCAP benchmark in the SCAP library, as the start-up loads it.</summary>
         static async Task ScapLibraryHasSample()
@@ -145,7 +89,7 @@ namespace ZentaTia.Tests
             await Start();
             await FilesEnv.LibraryHasSampleStig();
             var page = await Page();
-            string dir = NewFolder(), plan = Path.Combine(dir, "new.tpln"), copy = Path.Combine(dir, "copy.tpln");
+            string dir = NewDir(), plan = Path.Combine(dir, "new.tpln"), copy = Path.Combine(dir, "copy.tpln");
             using (var dialogs = new Dialogs())
             {
                 dialogs.FileAnswer = title => plan;
@@ -153,8 +97,8 @@ namespace ZentaTia.Tests
                 await Until(() => ucTestPlanCreate.currtestplan == plan);
                 Assert.Equal("testplan", XDocument.Load(plan).Root.Name.LocalName);
 
-                Get<UltraFormattedTextEditor>(page, "ufteHostname").Text = "web01";
-                UltraGrid library = Get<UltraGrid>(page, "ugSTIGLibrary");
+                Field<UltraFormattedTextEditor>(page, "ufteHostname").Text = "web01";
+                UltraGrid library = Field<UltraGrid>(page, "ugSTIGLibrary");
                 ClickCell(library, Row(library, "STIGID", "Sample_OS_STIG"), "Add", "ugSTIGLibrary_ClickCellButton", page);
                 await Until(() => PlanGrid(page).Rows.Count == 1);
 
@@ -187,7 +131,7 @@ namespace ZentaTia.Tests
             string scapId = tablesSCAP.dtSCAPlib.AsEnumerable().Single(r => r.Field<int>("ID") == 9001).Field<string>("SCAPID");
             using (var dialogs = new Dialogs(text => text.StartsWith("The STIGID") ? "No" : null))
             {
-                var hostname = Get<UltraFormattedTextEditor>(page, "ufteHostname");
+                var hostname = Field<UltraFormattedTextEditor>(page, "ufteHostname");
                 hostname.Text = "web01";
                 Click(page, "ubtnAddACAS_Click");
                 await Until(() => Entries("web01").Contains(ucTestPlanCreate.AcasId));
@@ -198,7 +142,7 @@ namespace ZentaTia.Tests
 
                 var acas = Modal<PopupTestPlanAddACAS>(async popup =>
                 {
-                    Assert.Equal(new[] { "db01" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
+                    Assert.Equal(new[] { "db01" }, Field<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
                     Click(popup, "ubtnAddAll_Click");
                 });
                 Click(page, "ubtnAddACASAll_Click");
@@ -207,7 +151,7 @@ namespace ZentaTia.Tests
 
                 var scap = Modal<PopupTestPlanAddSCAP>(async popup =>
                 {
-                    Assert.Equal(new[] { "db01", "web01" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text).OrderBy(h => h));
+                    Assert.Equal(new[] { "db01", "web01" }, Field<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text).OrderBy(h => h));
                     Click(popup, "ubtnAddAll_Click");
                 });
                 Click(page, "ubtnAddSCAPall_Click");
@@ -217,7 +161,7 @@ namespace ZentaTia.Tests
                 hostname.Text = "web01";
                 var clone = Modal<PopupGetHostname>(async popup =>
                 {
-                    Get<TextBox>(popup, "txtboxHostname").Text = "web02";
+                    Field<TextBox>(popup, "txtboxHostname").Text = "web02";
                     Click(popup, "ubtnOK_Click");
                 });
                 Click(page, "ubtnClone_Click");
@@ -237,7 +181,7 @@ namespace ZentaTia.Tests
             var page = await Page();
             using (var dialogs = new Dialogs())
             {
-                Get<UltraFormattedTextEditor>(page, "ufteHostname").Text = "";
+                Field<UltraFormattedTextEditor>(page, "ufteHostname").Text = "";
                 Click(page, "ubtnAddACAS_Click");
                 await Until(() => dialogs.Texts.Count == 1);
                 Assert.Equal("No hostname specified. Please enter a hostname and try again.", dialogs.Texts[0]);
@@ -285,8 +229,8 @@ namespace ZentaTia.Tests
 
                 var popup = Modal<PopupTestPlanHost>(async form =>
                 {
-                    Assert.Equal("10.0.0.5", Get<TextBox>(form, "txtboxIP").Text);
-                    var model = Get<TextBox>(form, "txtboxModel");
+                    Assert.Equal("10.0.0.5", Field<TextBox>(form, "txtboxIP").Text);
+                    var model = Field<TextBox>(form, "txtboxModel");
                     model.Text = "R640";
                     Call(form, "txtboxModel_Leave", model, EventArgs.Empty);
                 });
@@ -321,7 +265,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "web01", "web04" }, Hosts());
         });
 
-        static void Option(ucTestPlanCreate page, int option) => Get<UltraCombo>(page, "ucmboUpdate").Value = option;
+        static void Option(ucTestPlanCreate page, int option) => Field<UltraCombo>(page, "ucmboUpdate").Value = option;
 
         // J61: the checklist STIGs missing from the plan are added, and the plan hosts take the checklists' host information.
         [Fact]
@@ -334,7 +278,7 @@ namespace ZentaTia.Tests
 
             var stigs = Modal<PopupTestplanSyncfromCKL>(async popup =>
             {
-                Assert.Equal(new[] { "host2" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
+                Assert.Equal(new[] { "host2" }, Field<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text));
                 Click(popup, "ubtnAddAll_Click");
             });
             Option(page, 1);
@@ -344,7 +288,7 @@ namespace ZentaTia.Tests
 
             var hostinfo = Modal<Testplan.PopupTestPlanSyncHostInfofromCKL>(async popup =>
             {
-                Assert.Equal(2, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Assert.Equal(2, Field<UltraGrid>(popup, "ultraGrid1").Rows.Count);
                 Click(popup, "ubtnUpdateAll_Click");
                 await Until(() => HostValue(plan, "host2", "mac") == "00:11:22:33:44:66");
             });
@@ -377,7 +321,7 @@ namespace ZentaTia.Tests
             await Start();
             await loadNessus.RemoveAllNessusFiles();
             string plan = await Plan(("ws01", "Sample_OS_STIG"));
-            string scan = Path.Combine(NewFolder(), "sample.nessus");
+            string scan = Path.Combine(NewDir(), "sample.nessus");
             File.Copy(Data("ScapNessus", "sample.nessus"), scan);
             Settings.Default.NessusRemoveFQDN = true;
             await new loadNessus().loadNessusAsync(new List<string> { scan });
@@ -385,14 +329,14 @@ namespace ZentaTia.Tests
 
             var sync = Modal<PopupTestplanSyncfromACAS>(async popup =>
             {
-                UltraGrid grid = Get<UltraGrid>(popup, "ultraGrid1");
+                UltraGrid grid = Field<UltraGrid>(popup, "ultraGrid1");
                 Assert.Equal("No - IP MAC FQDN ", Row(grid, "Hostname", "ws01").Cells["Host Info Matches?"].Text);
                 Click(popup, "ubtnUpdateAll_Click");
                 await Until(() => HostValue(plan, "ws01", "ip") == "10.0.0.10");
 
                 var map = Modal<PopupNessusUpdateHost>(async mapping =>
                 {
-                    Row(Get<UltraGrid>(mapping, "ultraGrid1"), "Field", "netbios-name").Cells["Host Field to Update"].Value = "os";
+                    Row(Field<UltraGrid>(mapping, "ultraGrid1"), "Field", "netbios-name").Cells["Host Field to Update"].Value = "os";
                     var update = Modal<PopupNessusUpdateHostData>(async data => Click(data, "ubtnUpdateAll_Click"));
                     Click(mapping, "ubtnCompare_Click");
                     await update;
@@ -418,7 +362,7 @@ namespace ZentaTia.Tests
             var page = await Page();
             var update = Modal<PopupTestplanUpdateSTIG>(async popup =>
             {
-                UltraGridRow row = Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Single();
+                UltraGridRow row = Field<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Single();
                 Assert.Equal(new[] { "1", "1", "1", "2" }, new[] { "Version (Old)", "Release (Old)", "Version (New)", "Release (New)" }.Select(c => row.Cells[c].Text));
                 Click(popup, "ubtnUpdateAll_Click");
                 await Until(() => (string)XDocument.Load(plan).Descendants("stig").Single().Attribute("release") == "2");
@@ -437,7 +381,7 @@ namespace ZentaTia.Tests
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < rows[r].Length; c++)
                     ws.Rows[r].Cells[c].Value = rows[r][c];
-            string path = Path.Combine(NewFolder(), sheet + ".xlsx");
+            string path = Path.Combine(NewDir(), sheet + ".xlsx");
             wb.Save(path);
             return path;
         }
@@ -478,9 +422,9 @@ namespace ZentaTia.Tests
 
             var push = Modal<PopupTestplanSynctoCKL>(async popup =>
             {
-                Assert.Equal(2, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Assert.Equal(2, Field<UltraGrid>(popup, "ultraGrid1").Rows.Count);
                 Click(popup, "ubtnUpdateAll_Click");
-                await Until(() => Get<UltraGrid>(popup, "ultraGrid1").Rows.Count == 0);
+                await Until(() => Field<UltraGrid>(popup, "ultraGrid1").Rows.Count == 0);
             });
             Click(page, "ubtnTPHostInfoToCKL_Click");
             await push;
@@ -522,7 +466,7 @@ namespace ZentaTia.Tests
                     var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
                     Click(popup, "ubtnImportExcel_Click");
                     await pick;
-                    Assert.Equal(new[] { "V-1001", "V-1002" }, Get<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["VulnID"].Text));
+                    Assert.Equal(new[] { "V-1001", "V-1002" }, Field<UltraGrid>(popup, "ultraGrid1").Rows.Cast<UltraGridRow>().Select(r => r.Cells["VulnID"].Text));
                     Click(popup, "ubtnImportAll_Click");
                     await Until(() => tablesTestPlan._dtExceptions.Rows.Count == 2);
                 });
@@ -533,7 +477,7 @@ namespace ZentaTia.Tests
             await Until(() => ExceptionType("V-1001") == "falsepositive");
             Assert.Equal("Logged centrally.", tablesCKL._dtCKL.AsEnumerable().First(r => r.Field<string>("VulnID") == "V-1002").Field<string>("Exception Comment"));
 
-            UltraGrid exceptions = Get<UltraGrid>(page, "ugExceptions");
+            UltraGrid exceptions = Field<UltraGrid>(page, "ugExceptions");
             Call(page, "loadExceptionsGrid");
             ClickCell(exceptions, Row(exceptions, "VulnID", "V-1001"), "Remove", "ugExceptions_ClickCellButton", page);
             await Until(() => ExceptionType("V-1001") == "" && exceptions.Rows.Count == 1);
@@ -556,7 +500,7 @@ namespace ZentaTia.Tests
                 await pick;
                 await Until(() => dialogs.Texts.Count == 1);
                 Assert.EndsWith("The import cannot continue without the correct columns. \r\n\r\nVulnID\r\nException", dialogs.Texts[0]);
-                Assert.Equal(0, Get<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+                Assert.Equal(0, Field<UltraGrid>(popup, "ultraGrid1").Rows.Count);
                 popup.Close();
             }
         });
@@ -567,14 +511,10 @@ namespace ZentaTia.Tests
         {
             await Start();
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
-            var form = new Form { Size = new Size(1400, 900) };
-            var checklist = new ucChecklist { Dock = DockStyle.Fill };
-            form.Controls.Add(checklist);
-            form.Show();
-            await Task.Delay(300);
-            UltraGrid vulns = Get<UltraGrid>(checklist, "ugVulns");
+            var checklist = await Show(new ucChecklist());
+            UltraGrid vulns = Field<UltraGrid>(checklist, "ugVulns");
             vulns.ActiveRow = Row(vulns, "VulnID", "V-1001");
-            var type = Get<UltraCombo>(checklist, "ucmboExceptionType");
+            var type = Field<UltraCombo>(checklist, "ucmboExceptionType");
             using (var dialogs = new Dialogs())
             {
                 type.Value = "Misleading";
@@ -587,15 +527,7 @@ namespace ZentaTia.Tests
             Assert.Equal("documented", (string)XDocument.Load(plan).Descendants("exception").Single().Attribute("type"));
             Click(checklist, "ubtnRemoveException_Click");
             await Until(() => ExceptionType("V-1001") == "");
-            form.Close();
         });
-
-        internal static string[][] Sheet(string workbook, string sheet, int columns = 0)
-        {
-            var ws = Infragistics.Documents.Excel.Workbook.Load(workbook).Worksheets[sheet];
-            if (columns == 0) columns = ws.Rows[0].Cells.Cast<object>().Count();
-            return Enumerable.Range(0, ws.Rows.Count()).Select(r => Enumerable.Range(0, columns).Select(c => ws.Rows[r].Cells[c].GetText()).ToArray()).ToArray();
-        }
 
         // J67: the workbook holds the raw data and the sheets the options choose.
         [Fact]
@@ -608,8 +540,8 @@ namespace ZentaTia.Tests
             await Until(() => tablesTestPlan._dtExceptions.Rows.Count == 1);
             var page = await Page();
             foreach (string box in new[] { "chkboxTestPlan", "chkboxMatrix", "chkboxHosts", "chkboxSTIGlist", "chkboxExceptions" })
-                Get<CheckBox>(page, box).Checked = true;
-            string xlsx = Path.Combine(NewFolder(), "plan.xlsx");
+                Field<CheckBox>(page, box).Checked = true;
+            string xlsx = Path.Combine(NewDir(), "plan.xlsx");
             using (var dialogs = new Dialogs { FileAnswer = title => xlsx })
             {
                 Click(page, "ubtnExportToExcel_Click");
@@ -637,7 +569,7 @@ namespace ZentaTia.Tests
             ucTestPlanCreate.updateHostValue(doc, "switch1", "assettype", "Non-Computing");
             await TestplanLoadService.LoadTestplanFile(plan);
             var page = await Page();
-            string xlsx = Path.Combine(NewFolder(), "hardware.xlsx");
+            string xlsx = Path.Combine(NewDir(), "hardware.xlsx");
             using (var dialogs = new Dialogs { FileAnswer = title => xlsx })
             {
                 Click(page, "ubtneMASSHardware_Click");
@@ -650,12 +582,6 @@ namespace ZentaTia.Tests
             Assert.Equal(8, rows.Length);
         });
 
-        internal static async Task<string> Dashboard(string id)
-        {
-            var popup = await UltraPeekPopupDash.popupDashboard(id);
-            return popup.Caption + ": " + ((Control)popup.Content).Controls[0].Text;
-        }
-
         // J69: checklists and scanned hosts missing from the plan are listed, and the page's dashboards count what is missing.
         [Fact]
         public void CoverageChecksAndDashboards() => Run(async () =>
@@ -665,7 +591,7 @@ namespace ZentaTia.Tests
             await FilesEnv.LibraryHasSampleStig();
             await Plan(("host1", "Sample_OS_STIG"), ("host3", "Sample_OS_STIG"), ("ws01", ucTestPlanCreate.AcasId));
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
-            string scan = Path.Combine(NewFolder(), "sample.nessus");
+            string scan = Path.Combine(NewDir(), "sample.nessus");
             File.Copy(Data("ScapNessus", "sample.nessus"), scan);
             Settings.Default.NessusRemoveFQDN = true;
             await new loadNessus().loadNessusAsync(new List<string> { scan });
@@ -688,7 +614,7 @@ namespace ZentaTia.Tests
             Assert.Contains("There are 1 hosts in the scans that are not listed on the testplan.", await Dashboard("nessustestplanstatus"));
             Assert.Contains("2 STIGs listed in the testplan are out of date.", await Dashboard("testplanstigversion"));
             Assert.Contains("every STIG used in the testplan has been loaded to the library", await Dashboard("testplanstiglibrary"));
-            Assert.Equal(Settings.Default.ColorStatusBad, Get<Control>(page, "ubtnDashCKL").BackColor);
+            Assert.Equal(Settings.Default.ColorStatusBad, Field<Control>(page, "ubtnDashCKL").BackColor);
             await loadNessus.RemoveAllNessusFiles();
         });
 
@@ -712,13 +638,13 @@ namespace ZentaTia.Tests
                 {
                     var choose = Modal<PopupVisioImport>(async pages =>
                     {
-                        UltraGrid list = Get<UltraGrid>(pages, "ultraGrid1");
+                        UltraGrid list = Field<UltraGrid>(pages, "ultraGrid1");
                         list.ActiveRow = Row(list, "Page", "Network");
                         Click(pages, "ubtnOK_Click");
                     });
                     Call(popup, "ufteLoadVisio_EditorButtonClick", null, new EditorButtonEventArgs(new EditorButton("Browse"), null));
                     await choose;
-                    UltraGrid labels = Get<UltraGrid>(popup, "ultraGrid1");
+                    UltraGrid labels = Field<UltraGrid>(popup, "ultraGrid1");
                     await Until(() => labels.Rows.Count == 2);
 
                     Click(popup, "ubtnCompare_Click");
@@ -728,7 +654,7 @@ namespace ZentaTia.Tests
                     Map(labels, ("Hostname", "Hostname"), ("IP", "ip"));
                     var compare = Modal<Testplan.PopupVisioCompare>(async form =>
                     {
-                        UltraGrid rows = Get<UltraGrid>(form, "ultraGrid1");
+                        UltraGrid rows = Field<UltraGrid>(form, "ultraGrid1");
                         Assert.Equal(new[] { "Asset Not Found in Diagram", "No - ip" }, new[] { "db01", "web01" }.Select(h => Row(rows, "Hostname", h).Cells["All fields match?"].Text));
                         ClickCell(rows, Row(rows, "Hostname", "web01"), "Update", "ultraGrid1_ClickCellButton", form);
                         await Until(() => HostValue(plan, "web01", "ip") == "10.0.0.9");
@@ -763,12 +689,12 @@ namespace ZentaTia.Tests
                 var pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
                 Click(map, "ubtnLoad_Click");
                 await pick;
-                UltraGrid labels = Get<UltraGrid>(map, "ultraGrid1");
+                UltraGrid labels = Field<UltraGrid>(map, "ultraGrid1");
                 await Until(() => labels.Rows.Count == 2);
                 Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
                 var compare = Modal<Testplan.PopupVisioCompare>(async form =>
                 {
-                    UltraGrid rows = Get<UltraGrid>(form, "ultraGrid1");
+                    UltraGrid rows = Field<UltraGrid>(form, "ultraGrid1");
                     Row(rows, "Hostname", "web01").Cells["Select"].Value = true;
                     Click(form, "ubtnUpdateSelected_Click");
                     await Until(() => HostValue(plan, "web01", "model") == "R740");
@@ -785,7 +711,7 @@ namespace ZentaTia.Tests
         {
             await Start();
             var page = await Page();
-            string bad = Path.Combine(NewFolder(), "bad.tpln");
+            string bad = Path.Combine(NewDir(), "bad.tpln");
             File.WriteAllText(bad, "not xml");
             using (var dialogs = new Dialogs())
             {

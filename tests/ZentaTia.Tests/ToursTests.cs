@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -21,6 +20,7 @@ using ZentaTia.LicensingClient.Models;
 using ZentaTia.LicensingClient.Services;
 using ZentaTia.Properties;
 using ZentaTia.Tours;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
@@ -37,22 +37,15 @@ namespace ZentaTia.Tests
 
         static async Task<Form1> Main() => main = await FilesEnv.MainWindow();
 
-        static IEnumerable<Control> All(Control root) => FilesEnv.Find<Control>(root);
-
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static Task Until(Func<bool> done, int seconds = 30) => FilesEnv.Until(done, seconds);
-
-        static string SelectedPage() => All(main).OfType<RadPageView>().Single().SelectedPage?.Name;
+        static string SelectedPage() => Find<Control>(main).OfType<RadPageView>().Single().SelectedPage?.Name;
 
         /// <summary>The button of a tour card on the Guided Tours page, found by the card's title.</summary>
         static async Task<UltraButton> CardButton(string title, string button)
         {
             main.ShowPage("GuidedTours");
-            ucGuidedTours page = All(main).OfType<ucGuidedTours>().Single();
+            ucGuidedTours page = Find<Control>(main).OfType<ucGuidedTours>().Single();
             Control card = null;
-            await Until(() => (card = All(page).FirstOrDefault(c => c is Panel && c.Controls.OfType<Label>().Any(l => l.Text == title))) != null);
+            await Until(() => (card = Find<Control>(page).FirstOrDefault(c => c is Panel && c.Controls.OfType<Label>().Any(l => l.Text == title))) != null);
             return card.Controls.OfType<UltraButton>().Single(b => b.Text == button);
         }
 
@@ -60,9 +53,6 @@ namespace ZentaTia.Tests
         {
             await Until(() => !TourService.Instance.IsRunning && !TourService.Instance.CleaningUp);
         }
-
-        static List<string> LoadedFiles() =>
-            tablesCKL._dtFiles.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted).Select(r => r.Field<string>("Filename/Path")).ToList();
 
         #endregion
 
@@ -146,10 +136,10 @@ namespace ZentaTia.Tests
             {
                 main.ShowPage("Options");
                 main.ShowPage("GuidedTours");
-                ucGuidedTours page = All(main).OfType<ucGuidedTours>().Single();
+                ucGuidedTours page = Find<Control>(main).OfType<ucGuidedTours>().Single();
                 Label skipped = null;
-                await Until(() => (skipped = All(page).OfType<Label>().FirstOrDefault(l => l.Text.StartsWith("Tour file skipped: zz-broken.json: "))) != null);
-                Assert.Contains(All(page).OfType<Label>(), l => l.Text == "Open and review checklists");
+                await Until(() => (skipped = Find<Control>(page).OfType<Label>().FirstOrDefault(l => l.Text.StartsWith("Tour file skipped: zz-broken.json: "))) != null);
+                Assert.Contains(Find<Control>(page).OfType<Label>(), l => l.Text == "Open and review checklists");
                 Assert.Null(TourService.Instance.Tours.FirstOrDefault(t => t.Id == "broken"));
             }
             finally
@@ -165,7 +155,7 @@ namespace ZentaTia.Tests
         {
             await Main();
             main.ShowPage("Files");
-            UltraButton info = Field<UltraButton>(All(main).OfType<ucFilesOpen>().Single(), "ubtnCCIInfo");
+            UltraButton info = Field<UltraButton>(Find<Control>(main).OfType<ucFilesOpen>().Single(), "ubtnCCIInfo");
 
             var popup = classPopupHelp.popupHelp("01-003");
             popup.Show(info, Infragistics.Win.Peek.PeekLocation.RightOfItem);
@@ -254,17 +244,17 @@ namespace ZentaTia.Tests
         {
             await Main();
             main.ShowPage("Options");
-            ucOptions options = All(main).OfType<ucOptions>().Single();
-            ucLicense license = All(main).OfType<ucLicense>().Single();
+            ucOptions options = Find<Control>(main).OfType<ucOptions>().Single();
+            ucLicense license = Find<Control>(main).OfType<ucLicense>().Single();
             try
             {
-                All(options).OfType<UltraButton>().Single(b => b.Text == "Dark").PerformClick();
-                await Until(() => All(main).OfType<RadPageView>().Single().BackColor == System.Drawing.Color.FromArgb(60, 57, 57));
+                Find<Control>(options).OfType<UltraButton>().Single(b => b.Text == "Dark").PerformClick();
+                await Until(() => Find<Control>(main).OfType<RadPageView>().Single().BackColor == System.Drawing.Color.FromArgb(60, 57, 57));
                 Assert.Equal(System.Drawing.Color.FromArgb(60, 57, 57), Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(license, "utxteLicense").BackColor);
 
-                TextBox url = All(options).OfType<TextBox>().First();
+                TextBox url = Find<Control>(options).OfType<TextBox>().First();
                 url.Text = "https://emass.example.test";
-                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(url, new object[] { EventArgs.Empty });
+                Call(url, "OnLeave", EventArgs.Empty);
                 await Task.Delay(200);
 
                 Settings.Default.Reload();
@@ -274,7 +264,7 @@ namespace ZentaTia.Tests
             }
             finally
             {
-                All(options).OfType<UltraButton>().Single(b => b.Text == "Blue").PerformClick();
+                Find<Control>(options).OfType<UltraButton>().Single(b => b.Text == "Blue").PerformClick();
                 Settings.Default.POAMurl = "";
                 Settings.Default.Save();
             }
@@ -298,7 +288,7 @@ namespace ZentaTia.Tests
             await Main();
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "STIGrevolution", "license.dat");
             Assert.False(File.Exists(file));
-            ucLicense license = All(main).OfType<ucLicense>().Single();
+            ucLicense license = Find<Control>(main).OfType<ucLicense>().Single();
             UltraButton returnButton = Field<UltraButton>(license, "ubtnReturnLicense");
             string address = LicenseDialog.LicensingAddress;
             string answer = "Cancel";
