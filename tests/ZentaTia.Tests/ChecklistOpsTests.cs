@@ -50,7 +50,7 @@ namespace ZentaTia.Tests
             .Where(d => (string)d.Element("SID_NAME") == "stigid").Select(d => (string)d.Element("SID_DATA")).ToArray();
 
         /// <summary>The loaded files, their paths with '/' (the program joins paths with '\\', which Mono maps).</summary>
-        static List<string> Loaded() => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path").Replace('\\', '/')).Distinct().OrderBy(f => f).ToList();
+        static List<string> Loaded() => LoadedFiles().Select(f => f.Replace('\\', '/')).Distinct().OrderBy(f => f).ToList();
 
         /// <summary>Does to the popup of that type, once it is shown, what the user does.</summary>
         static Task Answer<T>(Action<T> act) where T : Form => Answer<T>(p => { act(p); return Task.CompletedTask; });
@@ -141,7 +141,7 @@ namespace ZentaTia.Tests
         public void ConvertAllToCklb() => FilesEnv.Ui(async () =>
         {
             await FilesEnv.Start();
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             string dir = NewDir();
             var page = await Show(new ucConvertChecklist());
             using (var dialogs = new Dialogs())

@@ -95,7 +95,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        static string Loaded(string fileName) => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
+        static string Loaded(string fileName) => LoadedFiles().SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
 
         // J26: host information edited in the host grid is written into the checklist and the file is renamed after it.
         [Fact]
@@ -183,7 +183,7 @@ namespace ZentaTia.Tests
         public void QueryPageFindsKeyword() => FilesEnv.Ui(async () =>
         {
             Form1 form = await FilesEnv.MainWindow();
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             var page = await FilesEnv.Page<ucQuery>(form, "Query");
             var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
 
@@ -235,7 +235,7 @@ namespace ZentaTia.Tests
         public void AnalyzeGroupsAndSavedViewRestoresIt() => FilesEnv.Ui(async () =>
         {
             Form1 form = await FilesEnv.MainWindow();
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             var page = await FilesEnv.Page<ucAnalyze>(form, "Analyze");
             var grid = FilesEnv.Get<UltraGrid>(page, "ugAnalyze");
             var group = FilesEnv.Get<CheckBox>(page, "chkboxGroup");

@@ -41,9 +41,6 @@ namespace ZentaTia.Tests
         /// <summary>The page of the screen in the main window (made, with the start-up tasks, by MainWindow()), shown.</summary>
         static Task<T> Page<T>() where T : Control => FilesEnv.Page<T>(Application.OpenForms.OfType<Form1>().Single(), typeof(T).Name);
 
-        /// <summary>The two sample checklists loaded, as the Files page loads them.</summary>
-        static async Task LoadSampleChecklists() => await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
-
         /// <summary>
         /// An eMASS test-result export: banner rows, the column heads in row 6 (with Control Set in B),
         /// the new results in N-Q and the latest results in R-U.

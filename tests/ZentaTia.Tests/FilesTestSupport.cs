@@ -168,6 +168,9 @@ namespace ZentaTia.Tests
             return dir;
         }
 
+        /// <summary>The two sample checklists loaded, as the Files page loads them.</summary>
+        public static async Task LoadSampleChecklists() => await new loadCKLs().loadCKLsAsync(Copy(Ckl, Cklb));
+
         /// <summary>Copies the named sample files into a new folder and returns their paths.</summary>
         public static List<string> Copy(params string[] names)
         {

@@ -273,7 +273,7 @@ namespace ZentaTia.Tests
         {
             await Start();
             string plan = await Plan(("host1", "Sample_OS_STIG"));
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             var page = await Page();
 
             var stigs = Modal<PopupTestplanSyncfromCKL>(async popup =>
@@ -590,7 +590,7 @@ namespace ZentaTia.Tests
             await loadNessus.RemoveAllNessusFiles();
             await FilesEnv.LibraryHasSampleStig();
             await Plan(("host1", "Sample_OS_STIG"), ("host3", "Sample_OS_STIG"), ("ws01", ucTestPlanCreate.AcasId));
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             string scan = Path.Combine(NewDir(), "sample.nessus");
             File.Copy(Data("ScapNessus", "sample.nessus"), scan);
             Settings.Default.NessusRemoveFQDN = true;
