@@ -251,6 +251,8 @@ namespace ZentaTia.Tests
     {
         static int active;
         public readonly List<string> Texts = new List<string>();
+        /// <summary>"caption: text" of each message box.</summary>
+        public readonly List<string> Captioned = new List<string>();
         /// <summary>The paths the file and folder dialogs choose, in turn ('|' between several files); with none left a dialog is cancelled.</summary>
         public readonly Queue<string> Paths = new Queue<string>();
         /// <summary>The path a file dialog is given by its title, typed and confirmed as a user would; null leaves it to Paths.</summary>
@@ -279,7 +281,7 @@ namespace ZentaTia.Tests
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
                 string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                lock (Texts) Texts.Add(text);
+                lock (Texts) { Texts.Add(text); Captioned.Add(f.Text + ": " + text); }
                 string button = answer(text);
                 var buttons = (Button[])f.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 Button b = buttons.Where(x => x != null).FirstOrDefault(x => button == null || x.Text == button) ?? buttons.First(x => x != null);

@@ -4,8 +4,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -82,39 +80,13 @@ namespace ZentaTia.Tests
         /// <summary>
         /// Runs the action and answers every message box it shows; returns "caption: text" of each.
         /// </summary>
-        static async Task<List<string>> Messages(Func<Task> act, DialogResult answer = DialogResult.OK)
+        static async Task<List<string>> Messages(Func<Task> act)
         {
-            var seen = new List<string>();
-            var handled = new HashSet<Form>();
-            bool done = false;
-            var watcher = new Thread(() =>
+            using (var dialogs = new Dialogs())
             {
-                while (!Volatile.Read(ref done))
-                {
-                    try
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        {
-                            if (f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && handled.Add(f))
-                            {
-                                var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
-                                lock (seen) { seen.Add(f.Text + ": " + text); }
-                                f.BeginInvoke(new Action(() => f.DialogResult = answer));
-                            }
-                        }
-                    }
-                    catch { }
-                    Thread.Sleep(100);
-                }
-            }) { IsBackground = true };
-            watcher.Start();
-            try { await act(); }
-            finally
-            {
-                Volatile.Write(ref done, true);
-                watcher.Join();
+                await act();
+                return dialogs.Captioned;
             }
-            return seen;
         }
 
         static void NessusRules()
