@@ -52,23 +52,6 @@ namespace ZentaTia.Tests
         /// <summary>The loaded files, their paths with '/' (the program joins paths with '\\', which Mono maps).</summary>
         static List<string> Loaded() => LoadedFiles().Select(f => f.Replace('\\', '/')).Distinct().OrderBy(f => f).ToList();
 
-        /// <summary>Does to the popup of that type, once it is shown, what the user does.</summary>
-        static Task Answer<T>(Action<T> act) where T : Form => Answer<T>(p => { act(p); return Task.CompletedTask; });
-
-        static async Task Answer<T>(Func<T, bool> which, Action<T> act) where T : Form
-        {
-            T popup = null;
-            await Until(() => (popup = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && which(f))) != null);
-            act(popup);
-        }
-
-        static async Task Answer<T>(Func<T, Task> act) where T : Form
-        {
-            T popup = null;
-            await Until(() => (popup = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
-            await act(popup);
-        }
-
         /// <summary>The duplicate page with the loaded checklist as template, saving into a new folder.</summary>
         static async Task<(ucDuplicateCKL page, string dir)> DuplicatePage()
         {
@@ -274,7 +257,7 @@ namespace ZentaTia.Tests
             using (var dialogs = new Dialogs())
             {
                 dialogs.Paths.Enqueue(xlsx);
-                Task picked = Answer<PopupExcelImport>(p =>
+                Task picked = Modal<PopupExcelImport>(async p =>
                 {
                     Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(p, "ucmboSheets").SelectedIndex = 1;
                     Click(p, "ubtnOK_Click");
@@ -306,7 +289,7 @@ namespace ZentaTia.Tests
             }
             var page = await Show(new ucDuplicateCKL());
 
-            Task added = Answer<PopupDuplicateTestplanInfo>(p => Click(p, "ubtnAddAll_Click"));
+            Task added = Modal<PopupDuplicateTestplanInfo>(async p => Click(p, "ubtnAddAll_Click"));
             Click(page, "ubtnLoadTestplan_Click");
             await added;
             tablesTestPlan._dtTestPlan.Clear();
@@ -483,7 +466,7 @@ namespace ZentaTia.Tests
             var page = await Show(new ucUpdateCKLver());
             string message = null;
 
-            Task done = Answer<PopupCKLOverride>(async p =>
+            Task done = Modal<PopupCKLOverride>(async p =>
             {
                 using (var dialogs = new Dialogs())
                 {
@@ -606,12 +589,12 @@ namespace ZentaTia.Tests
             string export = Path.Combine(NewDir(), "mine.json");
             using (var dialogs = new Dialogs(t => "Yes"))
             {
-                Task named = Answer<Form>(f => f.Text == "Save Mapping As", f =>
+                Task named = Modal<Form>(async f =>
                 {
                     var editor = Find<Control>(f).OfType<Infragistics.Win.UltraWinEditors.UltraTextEditor>().Single();
                     editor.Text = "Ops test mapping";
                     f.DialogResult = DialogResult.OK;
-                });
+                }, f => f.Text == "Save Mapping As");
                 Click(page, "ubtnSaveMappingAs_Click");
                 await named;
                 dialogs.Paths.Enqueue(export);

@@ -119,6 +119,16 @@ namespace ZentaTia.Tests
             if (!Now()) throw new TimeoutException("condition not reached");
         }
 
+        /// <summary>Acts on the modal window of type T (the first that matches) once it shows, as the user would, then closes it.</summary>
+        public static async Task Modal<T>(Func<T, Task> act, Func<T, bool> which = null) where T : Form
+        {
+            T form = null;
+            await Until(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)))) != null);
+            await Task.Delay(100);
+            try { await act(form); }
+            finally { if (!form.IsDisposed && form.Visible) form.Close(); }
+        }
+
         public static UltraGridRow Row(UltraGrid grid, string column, string value) =>
             grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[column].Text == value);
 

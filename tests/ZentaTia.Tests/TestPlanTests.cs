@@ -26,16 +26,6 @@ namespace ZentaTia.Tests
     {
         #region helpers
 
-        /// <summary>Acts on the modal window of type T once it shows, then closes it.</summary>
-        internal static async Task Modal<T>(Func<T, Task> act) where T : Form
-        {
-            T form = null;
-            await Until(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
-            await Task.Delay(100);
-            try { await act(form); }
-            finally { if (!form.IsDisposed && form.Visible) form.Close(); }
-        }
-
         /// <summary>The start-up tasks, no checklist and no test plan loaded.</summary>
         internal static async Task Start()
         {
