@@ -270,6 +270,8 @@ namespace ZentaTia.Tests
         readonly Func<string, string> answer;
         readonly bool safety;
         readonly HashSet<Form> seen = new HashSet<Form>();
+        /// <summary>The message boxes answered; one a test's instance answered may still be closing when the test ends it.</summary>
+        static readonly HashSet<Form> answered = new HashSet<Form>();
         readonly System.Threading.Timer timer;
 
         public Dialogs(Func<string, string> answer = null, bool safety = false)
@@ -290,6 +292,7 @@ namespace ZentaTia.Tests
                 if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { if (!AnswerFile(f)) Choose(f); continue; }
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
+                lock (answered) { if (safety && answered.Contains(f)) continue; answered.Add(f); }
                 string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 lock (Texts) { Texts.Add(text); Captioned.Add(f.Text + ": " + text); }
                 string button = answer(text);
