@@ -12,15 +12,13 @@ using Xunit;
 using ZentaTia.DataEdits;
 using ZentaTia.DataLoading;
 using ZentaTia.DataTables;
+using static ZentaTia.Tests.FilesEnv;
 
 namespace ZentaTia.Tests
 {
     [Collection("ZentaTia program")]
     public class ChecklistReviewTests
     {
-        const string Ckl = "host1_Sample_OS_STIG_V1R2.ckl";
-        const string Cklb = "host2_Sample_OS_STIG_V1R2.cklb";
-
         static XElement Vuln(string ckl, string ruleId) => XDocument.Load(ckl).Descendants("VULN")
             .Single(v => v.Elements("STIG_DATA").Any(d => (string)d.Element("VULN_ATTRIBUTE") == "Rule_ID" && (string)d.Element("ATTRIBUTE_DATA") == ruleId));
 
@@ -97,7 +95,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        static string Loaded(string fileName) => tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
+        static string Loaded(string fileName) => LoadedFiles().SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
 
         // J26: host information edited in the host grid is written into the checklist and the file is renamed after it.
         [Fact]
@@ -185,7 +183,7 @@ namespace ZentaTia.Tests
         public void QueryPageFindsKeyword() => FilesEnv.Ui(async () =>
         {
             Form1 form = await FilesEnv.MainWindow();
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             var page = await FilesEnv.Page<ucQuery>(form, "Query");
             var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
 
@@ -237,7 +235,7 @@ namespace ZentaTia.Tests
         public void AnalyzeGroupsAndSavedViewRestoresIt() => FilesEnv.Ui(async () =>
         {
             Form1 form = await FilesEnv.MainWindow();
-            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl, Cklb));
+            await LoadSampleChecklists();
             var page = await FilesEnv.Page<ucAnalyze>(form, "Analyze");
             var grid = FilesEnv.Get<UltraGrid>(page, "ugAnalyze");
             var group = FilesEnv.Get<CheckBox>(page, "chkboxGroup");
