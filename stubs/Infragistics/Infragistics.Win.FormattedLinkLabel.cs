@@ -47,7 +47,7 @@ namespace Infragistics.Win.FormattedLinkLabel
     public partial class UltraFormattedTextEditor : TextEditorControlBase
     {
         string value;
-        bool settingValue, scrollSet;
+        bool settingValue;
         Infragistics.Win.UltraWinScrollBar.ScrollBarDisplayStyle scrollStyle;
         public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); } }
         public UltraFormattedTextEditor() { Box.Multiline = true; Box.AcceptsReturn = true; Box.WordWrap = true; }
@@ -59,7 +59,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         public Infragistics.Win.UltraWinScrollBar.ScrollBarDisplayStyle ScrollBarDisplayStyle
         {
             get { return scrollStyle; }
-            set { scrollStyle = value; scrollSet = true; PerformLayout(); }
+            set { scrollStyle = value; PerformLayout(); }
         }
 
         public string Value
@@ -80,7 +80,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            ScrollBars bars = !(scrollSet && scrollStyle.ToString() == "Never") && Box.Height >= 3 * Box.Font.Height ? ScrollBars.Vertical : ScrollBars.None;
+            ScrollBars bars = scrollStyle != Infragistics.Win.UltraWinScrollBar.ScrollBarDisplayStyle.Never && Box.Height >= 3 * Box.Font.Height ? ScrollBars.Vertical : ScrollBars.None;
             if (Box.ScrollBars != bars) Box.ScrollBars = bars;
         }
 

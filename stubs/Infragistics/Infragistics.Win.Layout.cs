@@ -1,8 +1,8 @@
 // Stand-in for the Infragistics.Win.Layout namespace (not served by any registry), written from the project's own calls.
 namespace Infragistics.Win.Layout
 {
-    public enum AnchorType { Center, Top, TopRight, Right, BottomRight, Bottom, BottomLeft, Left, TopLeft }
-    public enum FillType { None, Horizontal, Vertical, Both }
+    public enum AnchorType { Center, Right }
+    public enum FillType { None, Both }
 
     /// <summary>Where a child of an UltraGridBagLayoutPanel sits: its cell, how many columns it spans, and how it fills the cell.</summary>
     public partial class GridBagConstraint

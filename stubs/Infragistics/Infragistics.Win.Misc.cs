@@ -16,14 +16,7 @@ namespace Infragistics.Win.Misc
     /// <summary>How the stand-in controls read an Appearance: set colours win over the control's own, alignments are read by name.</summary>
     internal static class Looks
     {
-        static readonly Dictionary<string, Font> fonts = new Dictionary<string, Font>();
-
-        internal static Infragistics.Win.Appearance New()
-        {
-            var a = new Infragistics.Win.Appearance();
-            if (a.FontData == null) a.FontData = new FontData();
-            return a;
-        }
+        internal static Infragistics.Win.Appearance New() => new Infragistics.Win.Appearance();
         internal static Color Back(AppearanceBase a, Color c) => a != null && !a.BackColor.IsEmpty ? a.BackColor : c;
         // A text box cannot be see-through; a transparent back colour shows the colour behind the editor instead.
         internal static Color Solid(Color c, Control behind) => c.A == 255 ? c : behind?.Parent != null ? Solid(behind.Parent.BackColor, behind.Parent) : SystemColors.Window;
@@ -31,16 +24,7 @@ namespace Infragistics.Win.Misc
         internal static Color Border(AppearanceBase a, Color c) => a != null && !a.BorderColor.IsEmpty ? a.BorderColor : c;
         internal static Image Image(AppearanceBase a) => a?.Image as Image;
 
-        internal static Font Font(AppearanceBase a, Font f)
-        {
-            FontData d = a?.FontData;
-            if (d == null || (string.IsNullOrEmpty(d.Name) && d.SizeInPoints <= 0 && d.Bold.ToString() == "Default")) return f;
-            FontStyle st = d.Bold.ToString() == "True" ? f.Style | FontStyle.Bold : d.Bold.ToString() == "False" ? f.Style & ~FontStyle.Bold : f.Style;
-            string key = (string.IsNullOrEmpty(d.Name) ? f.Name : d.Name) + "|" + (d.SizeInPoints > 0 ? d.SizeInPoints : f.SizeInPoints) + "|" + st;
-            if (!fonts.TryGetValue(key, out Font font))
-                fonts[key] = font = new Font(string.IsNullOrEmpty(d.Name) ? f.Name : d.Name, d.SizeInPoints > 0 ? d.SizeInPoints : f.SizeInPoints, st);
-            return font;
-        }
+        internal static Font Font(AppearanceBase a, Font f) => a == null ? f : a.ResolveFont(f);
 
         // The enum value is read by name, so it does not matter how the enums order their values; an unset value falls back.
         internal static string Name<T>(T value, string asString) where T : struct
@@ -410,7 +394,6 @@ namespace Infragistics.Win.Misc
     public partial class UltraFlowLayoutManager : Component, ISupportInitialize
     {
         public UltraFlowLayoutManager(IContainer container) { container?.Add(this); }
-        public UltraFlowLayoutManager() { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -418,7 +401,6 @@ namespace Infragistics.Win.Misc
     public partial class UltraGridBagLayoutManager : Component, ISupportInitialize
     {
         public UltraGridBagLayoutManager(IContainer container) { container?.Add(this); }
-        public UltraGridBagLayoutManager() { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -535,11 +517,11 @@ namespace Infragistics.Win.Misc
                 for (int i = 0; i < oy; i++) y += rows[i];
                 Insets ins = g.Insets ?? new Insets();
                 var cell = new Rectangle(x + ins.Left, y + ins.Top, Math.Max(0, w - ins.Left - ins.Right), Math.Max(0, rows[oy] - ins.Top - ins.Bottom));
-                string fill = g.Fill.ToString(), anchor = g.Anchor.ToString();
-                int cw = fill == "Both" || fill == "Horizontal" ? cell.Width : Math.Min(s.Width, cell.Width);
-                int ch = fill == "Both" || fill == "Vertical" ? cell.Height : Math.Min(s.Height, cell.Height);
-                int cx = anchor.EndsWith("Left") ? cell.X : anchor.EndsWith("Right") ? cell.Right - cw : cell.X + (cell.Width - cw) / 2;
-                int cy = anchor.StartsWith("Top") ? cell.Y : anchor.StartsWith("Bottom") ? cell.Bottom - ch : cell.Y + (cell.Height - ch) / 2;
+                bool fill = g.Fill == FillType.Both;
+                int cw = fill ? cell.Width : Math.Min(s.Width, cell.Width);
+                int ch = fill ? cell.Height : Math.Min(s.Height, cell.Height);
+                int cx = g.Anchor == AnchorType.Right ? cell.Right - cw : cell.X + (cell.Width - cw) / 2;
+                int cy = cell.Y + (cell.Height - ch) / 2;
                 c.SetBounds(cx, cy, cw, ch);
             }
             // A panel docked to fill takes its parent's size whatever it would like, as WinForms docking does.
@@ -572,20 +554,12 @@ namespace Infragistics.Win.Misc
         }
     }
 
-    public partial class UltraGroupBox : GroupBox
-    {
-    }
-
-    public partial class UltraPeekPopup : Infragistics.Win.Peek.PeekPopup, ISupportInitialize
+    public partial class UltraPeekPopup : Component, ISupportInitialize
     {
         public UltraPeekPopup() { }
         public UltraPeekPopup(IContainer container) { container?.Add(this); }
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    public partial class UltraPopupControlContainer : Component
-    {
     }
 
     public partial class UltraSplitter : Splitter

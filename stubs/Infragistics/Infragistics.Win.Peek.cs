@@ -1,22 +1,17 @@
 // Stand-in for the Infragistics.Win.Peek namespace (not served by any registry), written from the project's own calls.
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
+using Infragistics.Win.Peek;
 
 namespace Infragistics.Win.Peek
 {
     public enum PeekLocation { Default, BelowItem, LeftOfItem, RightOfItem }
+}
 
-    /// <summary>Shows a peek popup beside a control. The project holds its popups under this type too, so the popup derives from it.</summary>
-    public partial class UltraPeekManager : Component
-    {
-        public virtual void Show(Control control, PeekLocation location) { }
-        public void Show(Control control) { Show(control, PeekLocation.Default); }
-    }
-
+namespace Infragistics.Win.Misc
+{
     /// <summary>A borderless popup showing Caption above the Content control; a click outside closes it.</summary>
-    public partial class PeekPopup : UltraPeekManager
+    public partial class UltraPeekPopup
     {
         ToolStripDropDown drop;
         public AppearanceBase Appearance { get; set; } = Looks.New();
@@ -25,7 +20,8 @@ namespace Infragistics.Win.Peek
         public Control Content { get; set; }
         public PeekLocation PeekLocation { get; set; }
 
-        public override void Show(Control control, PeekLocation location)
+        public void Show(Control control) { Show(control, PeekLocation.Default); }
+        public void Show(Control control, PeekLocation location)
         {
             if (control == null) return;
             drop?.Close();

@@ -26,13 +26,11 @@ namespace Infragistics.Win.UltraWinEditors
 
     public partial class DropDownEditorButton : EditorButtonBase
     {
-        public DropDownEditorButton() { }
         public DropDownEditorButton(string key) { Key = key; }
     }
 
     public partial class EditorButtonEventArgs : EventArgs
     {
-        public EditorButtonEventArgs() { }
         public EditorButtonEventArgs(EditorButtonBase button, object context) { Button = button; Context = context; }
         public EditorButtonBase Button { get; set; }
         public object Context { get; set; }
@@ -45,7 +43,6 @@ namespace Infragistics.Win.UltraWinEditors
         readonly TextEditorControlBase owner;
         internal EditorButtonsCollection(TextEditorControlBase owner) { this.owner = owner; }
         public void Add(EditorButtonBase button) { list.Add(button); owner.MakeButtons(); }
-        public int Count => list.Count;
         public IEnumerator<EditorButtonBase> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -400,19 +397,5 @@ namespace Infragistics.Win.UltraWinEditors
         public new object Value { get { return base.Value; } set { base.Value = value == null || value is DBNull ? DateTime.Today : Convert.ToDateTime(value); } }
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    public partial class UltraNumericEditor : NumericUpDown, ISupportInitialize
-    {
-    }
-
-    public partial class UltraOptionSet : Control, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-
-    public partial class UltraPictureBox : PictureBox
-    {
     }
 }

@@ -19,13 +19,8 @@ namespace Infragistics.Win.UltraWinForm
     /// <summary>Hidden: the form keeps its own window frame.</summary>
     public partial class UltraFormDockArea : Control
     {
-        DockedPosition position;
-        public UltraFormDockArea() { Dock = DockStyle.Top; Visible = false; }
-        public DockedPosition DockedPosition
-        {
-            get { return position; }
-            set { position = value; Dock = value == DockedPosition.Bottom ? DockStyle.Bottom : value == DockedPosition.Left ? DockStyle.Left : value == DockedPosition.Right ? DockStyle.Right : DockStyle.Top; }
-        }
+        public UltraFormDockArea() { Visible = false; }
+        public DockedPosition DockedPosition { get; set; }
         public UltraFormManager FormManager { get; set; }
         public int InitialResizeAreaExtent { get; set; }
         protected override void SetVisibleCore(bool value) { base.SetVisibleCore(false); }

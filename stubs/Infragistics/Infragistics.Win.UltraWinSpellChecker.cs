@@ -7,9 +7,7 @@ namespace Infragistics.Win.UltraWinSpellChecker
 {
     public partial class SpellCheckerSettings
     {
-        public SpellCheckerSettings(bool checkSpelling) { CheckSpelling = checkSpelling; }
-        public SpellCheckerSettings() { }
-        public bool CheckSpelling { get; set; }
+        public SpellCheckerSettings(bool checkSpelling) { }
     }
     public enum SpellCheckingMode { Default, AsYouType }
     public enum UnderlineErrorsStyle { Default, Squiggle }
@@ -18,7 +16,6 @@ namespace Infragistics.Win.UltraWinSpellChecker
     public partial class UltraSpellChecker : Component, ISupportInitialize
     {
         public UltraSpellChecker(IContainer container) { container?.Add(this); }
-        public UltraSpellChecker() { }
         public ContainerControl ContainingControl { get; set; }
         public SpellCheckingMode Mode { get; set; }
         public bool ShowDialogsModal { get; set; }

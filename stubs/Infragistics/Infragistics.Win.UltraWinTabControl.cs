@@ -83,7 +83,6 @@ namespace Infragistics.Win.UltraWinTabControl
         internal UltraTabsCollection(UltraTabControl owner) { this.owner = owner; }
 
         public int Count => list.Count;
-        public UltraTab this[int index] => list[index];
         /// <summary>The tab with this key, or null.</summary>
         public UltraTab this[string key] => list.Find(t => t.Key == key);
         public bool Exists(string key) => this[key] != null;

@@ -7,7 +7,6 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public partial class UltraToolTipInfo
     {
-        public UltraToolTipInfo() { }
         public UltraToolTipInfo(string toolTipText, ToolTipImage toolTipImage, string toolTipTitle, DefaultableBoolean enabled)
         {
             ToolTipText = toolTipText;
@@ -25,7 +24,6 @@ namespace Infragistics.Win.UltraWinToolTip
         readonly ToolTip tip = new ToolTip();
         readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
 
-        public UltraToolTipManager() { }
         public UltraToolTipManager(IContainer container) { container?.Add(this); }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
         public ContainerControl ContainingControl { get; set; }

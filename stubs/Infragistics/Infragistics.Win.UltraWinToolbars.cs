@@ -9,13 +9,8 @@ namespace Infragistics.Win.UltraWinToolbars
     /// <summary>Hidden: no toolbars are shown.</summary>
     public partial class UltraToolbarsDockArea : Control
     {
-        DockedPosition position;
-        public UltraToolbarsDockArea() { Dock = DockStyle.Top; Visible = false; }
-        public DockedPosition DockedPosition
-        {
-            get { return position; }
-            set { position = value; Dock = value == DockedPosition.Bottom ? DockStyle.Bottom : value == DockedPosition.Left ? DockStyle.Left : value == DockedPosition.Right ? DockStyle.Right : DockStyle.Top; }
-        }
+        public UltraToolbarsDockArea() { Visible = false; }
+        public DockedPosition DockedPosition { get; set; }
         public UltraToolbarsManager ToolbarsManager { get; set; }
         protected override void SetVisibleCore(bool value) { base.SetVisibleCore(false); }
     }
@@ -23,7 +18,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public partial class UltraToolbarsManager : Component, ISupportInitialize
     {
         public UltraToolbarsManager(IContainer container) { container?.Add(this); }
-        public UltraToolbarsManager() { }
         public int DesignerFlags { get; set; }
         public Control DockWithinContainer { get; set; }
         public void BeginInit() { }

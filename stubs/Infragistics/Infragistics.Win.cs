@@ -64,31 +64,20 @@ namespace Infragistics.Win
             return f;
         }
     }
-    public partial class AppearancesCollection : IEnumerable<AppearanceBase>
-    {
-        private readonly List<AppearanceBase> items = new List<AppearanceBase>();
-        public IEnumerator<AppearanceBase> GetEnumerator() { return items.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
     public enum AutoCompleteMode { None, SuggestAppend }
     public enum AutoSuggestFilterMode { Default, Contains }
     public enum ConditionOperator { Equals, Contains }
     /// <summary>Per-value cell appearance: the first condition that the cell value meets gives the appearance.</summary>
     public partial class ConditionValueAppearance : IValueAppearance
     {
-        private readonly List<KeyValuePair<ICondition, AppearanceBase>> entries = new List<KeyValuePair<ICondition, AppearanceBase>>();
+        private readonly List<KeyValuePair<OperatorCondition, AppearanceBase>> entries = new List<KeyValuePair<OperatorCondition, AppearanceBase>>();
         public ConditionValueAppearance() { }
-        public void Add(ICondition p0, Appearance p1) { entries.Add(new KeyValuePair<ICondition, AppearanceBase>(p0, p1)); }
-        public void Add(OperatorCondition p0, object p1) { entries.Add(new KeyValuePair<ICondition, AppearanceBase>(p0, p1 as AppearanceBase)); }
-        public void Add(OperatorCondition p0, Appearance p1) { entries.Add(new KeyValuePair<ICondition, AppearanceBase>(p0, p1)); }
+        public void Add(OperatorCondition p0, Appearance p1) { entries.Add(new KeyValuePair<OperatorCondition, AppearanceBase>(p0, p1)); }
 
         internal AppearanceBase Resolve(object value)
         {
             foreach (var e in entries)
-            {
-                var oc = e.Key as OperatorCondition;
-                if (oc != null && oc.Meets(value)) return e.Value;
-            }
+                if (e.Key.Meets(value)) return e.Value;
             return null;
         }
     }
@@ -96,10 +85,6 @@ namespace Infragistics.Win
     [Flags]
     public enum DrawPhase { None = 0, BeforeDrawFocus = 1, BeforeDrawForeground = 2 }
     public enum DropDownStyle { Default, DropDown, DropDownList }
-    public partial class EmbeddableEditorBase
-    {
-
-    }
     public enum EmbeddableElementDisplayStyle { Default, Office2000 }
     public partial class FontData
     {
@@ -113,10 +98,6 @@ namespace Infragistics.Win
     public enum GradientStyle { Default, Horizontal, None, Vertical }
     public enum HAlign { Default, Left, Center }
     public enum HeaderStyle { Default, WindowsXPCommand }
-    public partial interface ICondition
-    {
-
-    }
     public partial interface IUIElementDrawFilter
     {
         bool DrawElement(DrawPhase drawPhase, ref UIElementDrawParams drawParams);
@@ -130,19 +111,17 @@ namespace Infragistics.Win
     {
 
     }
-    public partial class OperatorCondition : ICondition
+    public partial class OperatorCondition
     {
         private readonly ConditionOperator op;
-        private readonly object compareValue;
-        public OperatorCondition(ConditionOperator p0, object p1) { op = p0; compareValue = p1; }
+        private readonly string compareValue;
         public OperatorCondition(ConditionOperator p0, string p1) { op = p0; compareValue = p1; }
-        public OperatorCondition() { }
 
         /// <summary>Equals compares the values as text, ignoring case; Contains looks for the text inside the value.</summary>
         internal bool Meets(object value)
         {
             string v = value == null || value is DBNull ? "" : value.ToString();
-            string c = compareValue == null || compareValue is DBNull ? "" : compareValue.ToString();
+            string c = compareValue ?? "";
             if (op == ConditionOperator.Contains) return v.IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0;
             return string.Equals(v, c, StringComparison.OrdinalIgnoreCase);
         }
@@ -209,7 +188,6 @@ namespace Infragistics.Win
     }
     public partial class ValueListItem
     {
-        public ValueListItem() { }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public object DataValue { get; set; }
         /// <summary>The text shown for the value; the value's own text when none was given.</summary>

@@ -173,7 +173,6 @@ namespace Telerik.WinControls.UI
         internal RadPageViewPageCollection(RadPageView view) { this.view = view; }
         internal RadPageViewPageCollection(RadPageViewPage parent) { this.parent = parent; }
 
-        public int Count => pages.Count;
         public RadPageViewPage this[int index] => pages[index];
         internal int IndexOf(RadPageViewPage page) => pages.IndexOf(page);
 

@@ -10,7 +10,7 @@ namespace Telerik.WinControls
         public Control Control { get; }
     }
 
-    public enum ElementVisibility { Visible, Hidden, Collapsed }
+    public enum ElementVisibility { Visible, Hidden }
 
     /// <summary>
     /// An element drawn inside a control; here each element stands on a WinForms control of its own.
