@@ -26,15 +26,11 @@ namespace Infragistics.Win.Misc
 
         internal static Font Font(AppearanceBase a, Font f) => a == null ? f : a.ResolveFont(f);
 
-        // The enum value is read by name, so it does not matter how the enums order their values; an unset value falls back.
-        internal static string Name<T>(T value, string asString) where T : struct
-            => !value.Equals(default(T)) ? value.ToString() : asString;
-
         internal static ContentAlignment Align(AppearanceBase a, ContentAlignment fallback)
         {
             if (a == null) return fallback;
-            int col = Array.IndexOf(new[] { "Left", "Center", "Right" }, Name(a.TextHAlign, a.TextHAlignAsString));
-            int row = Array.IndexOf(new[] { "Top", "Middle", "Bottom" }, Name(a.TextVAlign, a.TextVAlignAsString));
+            int col = Array.IndexOf(new[] { "Left", "Center", "Right" }, a.TextHAlign.ToString());
+            int row = Array.IndexOf(new[] { "Top", "Middle", "Bottom" }, a.TextVAlign.ToString());
             int f = Bit(fallback);
             if (col < 0) col = f % 4;
             if (row < 0) row = f / 4;
@@ -139,7 +135,7 @@ namespace Infragistics.Win.Misc
         {
             Graphics g = e.Graphics;
             Rectangle r = ClientRectangle;
-            bool flat = ButtonStyle.ToString() == "Flat" || UseFlatMode.ToString() == "True";
+            bool flat = ButtonStyle == UIElementButtonStyle.Flat || UseFlatMode == DefaultableBoolean.True;
             Color back = BackColor;
             if (hot && Enabled) back = Looks.Back(HotTrackAppearance, ControlPaint.Light(back, 0.4f));
             if (pressed) back = ControlPaint.Dark(back, 0.05f);
@@ -187,7 +183,7 @@ namespace Infragistics.Win.Misc
         internal virtual bool Wrap => true;
         internal virtual bool Prefix => true;
         internal virtual ContentAlignment DefaultAlign => ContentAlignment.TopLeft;
-        bool Bordered => (Looks.Name(BorderStyleOuter, null) ?? "None") != "None";
+        bool Bordered => BorderStyleOuter != UIElementBorderStyle.Default && BorderStyleOuter != UIElementBorderStyle.None;
 
         public override Size GetPreferredSize(Size proposedSize)
         {

@@ -153,12 +153,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         /// <summary>The appearance's back colour; a see-through one, which a text box cannot show, shows the nearest solid parent colour.</summary>
-        Color BoxBack()
-        {
-            Color back = Looks.Back(appearance, BackColor);
-            for (Control p = Parent; back.A < 255 && p != null; p = p.Parent) back = p.BackColor;
-            return back.A < 255 ? SystemColors.Window : back;
-        }
+        Color BoxBack() => Looks.Solid(Looks.Back(appearance, BackColor), this);
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SyncLooks(); }
@@ -203,7 +198,7 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraTextEditor() { }
         public event EventHandler AfterEnterEditMode;
         public UIElementBorderStyle BorderStyle { get; set; }
-        internal override bool HasBorder => (Looks.Name(BorderStyle, null) ?? "Solid") != "None";
+        internal override bool HasBorder => BorderStyle != UIElementBorderStyle.None;
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public int MaxLength { get { return Box.MaxLength; } set { Box.MaxLength = value; } }
         public bool Multiline { get { return Box.Multiline; } set { Box.Multiline = Box.AcceptsReturn = value; PerformLayout(); } }
@@ -268,7 +263,7 @@ namespace Infragistics.Win.UltraWinEditors
         public DropDownStyle DropDownStyle
         {
             get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown; }
-            set { box.DropDownStyle = value.ToString() == "DropDownList" ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+            set { box.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
 
         public object DataSource
@@ -302,7 +297,7 @@ namespace Infragistics.Win.UltraWinEditors
             get
             {
                 if (SelectedIndex >= 0) return Items[SelectedIndex].DataValue;
-                return DropDownStyle.ToString() == "DropDown" && box.Text.Length > 0 ? box.Text : null;
+                return DropDownStyle == DropDownStyle.DropDown && box.Text.Length > 0 ? box.Text : null;
             }
             set
             {

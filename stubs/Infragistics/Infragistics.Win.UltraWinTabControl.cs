@@ -187,7 +187,7 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         int StripHeight => Font.Height + 8;
-        bool Closable => CloseButtonLocation.ToString() == "Tab";
+        bool Closable => CloseButtonLocation == TabCloseButtonLocation.Tab;
         public override Rectangle DisplayRectangle => new Rectangle(1, StripHeight, Math.Max(0, Width - 2), Math.Max(0, Height - StripHeight - 1));
 
         internal void Adopt(UltraTab tab)

@@ -44,7 +44,7 @@ namespace Infragistics.Win.UltraWinToolTip
         {
             infos.TryGetValue(owner, out UltraToolTipInfo info);
             string text = null;
-            if (info != null && info.Enabled.ToString() != "False")
+            if (info != null && info.Enabled != DefaultableBoolean.False)
                 text = string.IsNullOrEmpty(info.ToolTipTitle) ? info.ToolTipText
                      : string.IsNullOrEmpty(info.ToolTipText) ? info.ToolTipTitle : info.ToolTipTitle + "\n" + info.ToolTipText;
             tip.SetToolTip(control, string.IsNullOrEmpty(text) ? null : text);

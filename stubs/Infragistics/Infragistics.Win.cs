@@ -198,21 +198,12 @@ namespace Infragistics.Win
     public partial class ValueListItemsCollection : IEnumerable<ValueListItem>
     {
         private readonly List<ValueListItem> items = new List<ValueListItem>();
-        /// <summary>Raised after items are added or cleared, so a control showing them can refill.</summary>
-        internal event EventHandler Changed;
         public ValueListItemsCollection() { }
-        public ValueListItem Add(object p0, string p1) { return Add(new ValueListItem(p0, p1)); }
-        public ValueListItem Add(string p0, string p1) { return Add(new ValueListItem(p0, p1)); }
-        public ValueListItem Add(string p0) { return Add(new ValueListItem(p0, p0)); }
-        internal ValueListItem Add(ValueListItem item)
-        {
-            items.Add(item);
-            Changed?.Invoke(this, EventArgs.Empty);
-            return item;
-        }
-        public void Clear() { items.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+        public ValueListItem Add(object p0, string p1) { var item = new ValueListItem(p0, p1); items.Add(item); return item; }
+        public ValueListItem Add(string p0) { return Add(p0, p0); }
+        public void Clear() { items.Clear(); }
         public int Count { get { return items.Count; } }
-        public ValueListItem this[int p0] { get { return items[p0]; } set { items[p0] = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public ValueListItem this[int p0] { get { return items[p0]; } set { items[p0] = value; } }
         public IEnumerator<ValueListItem> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
