@@ -183,7 +183,6 @@ namespace Infragistics.Documents.Excel
         public Worksheet this[int index] { get { return list[index]; } }
         /// <summary>Sheet names compare without case, as in Excel; a missing name gives null.</summary>
         public Worksheet this[string name] { get { return list.FirstOrDefault(w => string.Equals(w.Name, name, StringComparison.OrdinalIgnoreCase)); } }
-        public Worksheet this[object key] { get { return key is string s ? this[s] : this[Convert.ToInt32(key)]; } }
         public IEnumerator<Worksheet> GetEnumerator() { return list.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }

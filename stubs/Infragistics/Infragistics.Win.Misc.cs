@@ -182,7 +182,6 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         internal virtual bool Wrap => true;
         internal virtual bool Prefix => true;
-        internal virtual ContentAlignment DefaultAlign => ContentAlignment.TopLeft;
         bool Bordered => BorderStyleOuter != UIElementBorderStyle.Default && BorderStyleOuter != UIElementBorderStyle.None;
 
         public override Size GetPreferredSize(Size proposedSize)
@@ -205,7 +204,7 @@ namespace Infragistics.Win.Misc
             r = new Rectangle(r.X + base.Padding.Left, r.Y + base.Padding.Top, r.Width - base.Padding.Horizontal, r.Height - base.Padding.Vertical);
             Image img = Looks.Image(appearance);
             if (img != null) { e.Graphics.DrawImage(img, r.X, r.Y + (r.Height - img.Height) / 2, img.Width, img.Height); r.X += img.Width + 2; r.Width -= img.Width + 2; }
-            TextRenderer.DrawText(e.Graphics, Text, Looks.Font(appearance, Font), r, Looks.Fore(appearance, Enabled ? ForeColor : SystemColors.GrayText), Looks.Flags(Looks.Align(appearance, DefaultAlign), Wrap, Prefix));
+            TextRenderer.DrawText(e.Graphics, Text, Looks.Font(appearance, Font), r, Looks.Fore(appearance, Enabled ? ForeColor : SystemColors.GrayText), Looks.Flags(Looks.Align(appearance, ContentAlignment.TopLeft), Wrap, Prefix));
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Looks.AutoFit(this); Invalidate(); }
