@@ -83,7 +83,6 @@ namespace Infragistics.Win.UltraWinTabControl
         internal UltraTabsCollection(UltraTabControl owner) { this.owner = owner; }
 
         public int Count => list.Count;
-        public UltraTab this[int index] => list[index];
         /// <summary>The tab with this key, or null.</summary>
         public UltraTab this[string key] => list.Find(t => t.Key == key);
         public bool Exists(string key) => this[key] != null;
@@ -188,7 +187,7 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         int StripHeight => Font.Height + 8;
-        bool Closable => CloseButtonLocation.ToString() == "Tab";
+        bool Closable => CloseButtonLocation == TabCloseButtonLocation.Tab;
         public override Rectangle DisplayRectangle => new Rectangle(1, StripHeight, Math.Max(0, Width - 2), Math.Max(0, Height - StripHeight - 1));
 
         internal void Adopt(UltraTab tab)

@@ -7,7 +7,6 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public partial class UltraToolTipInfo
     {
-        public UltraToolTipInfo() { }
         public UltraToolTipInfo(string toolTipText, ToolTipImage toolTipImage, string toolTipTitle, DefaultableBoolean enabled)
         {
             ToolTipText = toolTipText;
@@ -25,7 +24,6 @@ namespace Infragistics.Win.UltraWinToolTip
         readonly ToolTip tip = new ToolTip();
         readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
 
-        public UltraToolTipManager() { }
         public UltraToolTipManager(IContainer container) { container?.Add(this); }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
         public ContainerControl ContainingControl { get; set; }
@@ -46,7 +44,7 @@ namespace Infragistics.Win.UltraWinToolTip
         {
             infos.TryGetValue(owner, out UltraToolTipInfo info);
             string text = null;
-            if (info != null && info.Enabled.ToString() != "False")
+            if (info != null && info.Enabled != DefaultableBoolean.False)
                 text = string.IsNullOrEmpty(info.ToolTipTitle) ? info.ToolTipText
                      : string.IsNullOrEmpty(info.ToolTipText) ? info.ToolTipTitle : info.ToolTipTitle + "\n" + info.ToolTipText;
             tip.SetToolTip(control, string.IsNullOrEmpty(text) ? null : text);
