@@ -176,7 +176,7 @@ namespace Infragistics.Documents.Excel
         readonly Workbook wb;
         readonly List<Worksheet> list = new List<Worksheet>();
         internal WorksheetCollection(Workbook wb) { this.wb = wb; }
-        internal Worksheet Wrap(IXLWorksheet x) { var ws = new Worksheet(x); list.Add(ws); return ws; }
+        internal Worksheet Wrap(IXLWorksheet x) { var ws = new Worksheet(x) { Workbook = wb }; list.Add(ws); return ws; }
 
         public Worksheet Add(string name) { return Wrap(wb.X.Worksheets.Add(name)); }
         public int Count { get { return list.Count; } }
@@ -207,6 +207,7 @@ namespace Infragistics.Documents.Excel
             }
         }
 
+        public Workbook Workbook { get; internal set; }
         public string Name { get { return X.Name; } set { X.Name = value; } }
         public WorksheetRowCollection Rows { get; }
         public WorksheetColumnCollection Columns { get; }

@@ -34,12 +34,11 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         public event ExportStartedEventHandler ExportStarted;
         public ExportFormattingOptions ExportFormattingOptions { get; set; }
 
-        /// <summary>Exports into the given worksheet from the given row and column; returns the sheet's workbook when the sheet knows it.</summary>
+        /// <summary>Exports into the given worksheet from the given row and column; returns the sheet's workbook.</summary>
         public Workbook Export(UltraGrid p0, Worksheet p1, int p2, int p3)
         {
-            Workbook wb = WorkbookOf(p1);
-            Write(p0, wb, p1, p2, p3);
-            return wb;
+            Write(p0, p1.Workbook, p1, p2, p3);
+            return p1.Workbook;
         }
 
         /// <summary>Exports into a new workbook of one sheet and saves it at the path.</summary>
@@ -52,8 +51,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             wb.Save(p1);
             return wb;
         }
-
-        private static Workbook WorkbookOf(Worksheet ws) { return null; }
 
         private void Write(UltraGrid grid, Workbook wb, Worksheet ws, int startRow, int startCol)
         {
