@@ -215,7 +215,8 @@ namespace ZentaTia.Tests
 
             FilesEnv.Call(page, "DragDropEvent", page, Drop(folder));
 
-            await FilesEnv.Until(() => tablesCKL._dtFiles.Rows.Count == 2);
+            // The folder is recorded once the load has finished, after the rows are in.
+            await FilesEnv.Until(() => tablesCKL._dtFiles.Rows.Count == 2 && Settings.Default.ucFilesPreviousFolders.Count > 0);
             Assert.Equal(new[] { "host1", "host2" }, tablesCKL._dtFiles.AsEnumerable().Select(r => r.Field<string>("Hostname")).OrderBy(h => h));
             Assert.Equal(folder, Settings.Default.ucFilesPreviousFolders[0]);
 
