@@ -265,7 +265,7 @@ namespace ZentaTia.Tests
         public readonly List<string> Captioned = new List<string>();
         /// <summary>The paths the file and folder dialogs choose, in turn ('|' between several files); with none left a dialog is cancelled.</summary>
         public readonly Queue<string> Paths = new Queue<string>();
-        /// <summary>The path a file dialog is given by its title, typed and confirmed as a user would; null leaves it to Paths.</summary>
+        /// <summary>The path a file dialog is given by its title; null leaves it to Paths.</summary>
         public Func<string, string> FileAnswer = title => null;
         readonly Func<string, string> answer;
         readonly bool safety;
@@ -289,7 +289,7 @@ namespace ZentaTia.Tests
             try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { return; }
             foreach (Form f in forms)
             {
-                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { if (!AnswerFile(f)) Choose(f); continue; }
+                if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm") { Choose(f); continue; }
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 lock (seen) { if (!seen.Add(f)) continue; }
                 lock (answered) { if (safety && answered.Contains(f)) continue; answered.Add(f); }
@@ -307,8 +307,8 @@ namespace ZentaTia.Tests
             const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
             lock (seen) { if (!f.Visible || !seen.Add(f)) return; }
             object dialog = f.GetType().GetField("owner", any).GetValue(f);
-            string path;
-            lock (Paths) path = Paths.Count > 0 ? Paths.Dequeue() : null;
+            string path = dialog is FileDialog file ? FileAnswer(file.Title) : null;
+            if (path == null) lock (Paths) path = Paths.Count > 0 ? Paths.Dequeue() : null;
             if (dialog is FolderBrowserDialog) typeof(FolderBrowserDialog).GetField("selectedPath", any).SetValue(dialog, path);
             if (dialog is FileDialog)
             {
@@ -316,19 +316,6 @@ namespace ZentaTia.Tests
                 typeof(FileDialog).GetField("disable_form_closed_event", any).SetValue(dialog, path != null);
             }
             f.BeginInvoke(new Action(() => f.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK));
-        }
-
-        bool AnswerFile(Form f)
-        {
-            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
-            if (!(f.GetType().GetField("owner", any).GetValue(f) is FileDialog dialog) || !f.Visible) return false;
-            string path = FileAnswer(dialog.Title);
-            if (path == null) return false;
-            lock (seen) { if (!seen.Add(f)) return true; }
-            var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog);
-            var button = (Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog);
-            f.BeginInvoke(new Action(() => { name.Text = path; button.PerformClick(); }));
-            return true;
         }
 
         public void Dispose()
