@@ -488,9 +488,10 @@ namespace ZentaTia
             colChooser.MultipleBandSupport = MultipleBandSupport.DisplayColumnsFromAllBands;
             colChooser.Font = Properties.Settings.Default.FontChecklist;
             dialog.Size = new System.Drawing.Size(200, 540); // This is the size of the Column chooser dialog window.
-            // Places the dialog 200 px right of and 100 px below the active form; with no active
-            // form, Form.ActiveForm is null and this throws.
-            var loc = new System.Drawing.Point(Form.ActiveForm.Location.X+200, Form.ActiveForm.Location.Y + 100);
+            // Places the dialog 200 px right of and 100 px below the active form, or the grid's own
+            // form when no form is active.
+            Form form = Form.ActiveForm ?? grid.FindForm();
+            var loc = new System.Drawing.Point(form.Location.X+200, form.Location.Y + 100);
             dialog.StartPosition = FormStartPosition.Manual;
             dialog.Location = loc;
             dialog.Font = Properties.Settings.Default.FontAllOther;

@@ -67,7 +67,8 @@ namespace ZentaTia
             if (openfiledia.ShowDialog() == DialogResult.OK)
             {
                 Cursor.Current = Cursors.WaitCursor; 
-                await loadContainerVulns.loadVulnsFromCSV(openfiledia.FileName);
+                foreach (var file in openfiledia.FileNames)
+                    await loadContainerVulns.loadVulnsFromCSV(file);
             }
         }
 
@@ -93,7 +94,8 @@ namespace ZentaTia
             if (open.ShowDialog() == DialogResult.OK)
             {
                 Cursor.Current = Cursors.WaitCursor;
-               await loadContainerVulns.loadCVEdata(open.FileName);
+                foreach (var file in open.FileNames)
+                    await loadContainerVulns.loadCVEdata(file);
             }
         }
     }

@@ -147,15 +147,15 @@ namespace ZentaTia.DataLoading
                                 {
                                     hostname = ec2Instance["platform"]?.ToString();
                                 }
-
-                                // Host IPs are only known for EC2 instances. Several addresses are
-                                // joined as "a, b".
-                                var ipArray = ec2Instance["ipV4Addresses"] as JArray;
-                                hostIP = ipArray != null
-                                    ? string.Join(", ", ipArray.Select(ip => ip.ToString()))
-                                    : null;
                             }
                         }
+
+                        // Host IPs are only known for EC2 instances, with or without a Name tag.
+                        // Several addresses are joined as "a, b".
+                        var ipArray = resource["details"]?["awsEc2Instance"]?["ipV4Addresses"] as JArray;
+                        hostIP = ipArray != null
+                            ? string.Join(", ", ipArray.Select(ip => ip.ToString()))
+                            : null;
 
                         var row = new Dictionary<string, string>
                         {

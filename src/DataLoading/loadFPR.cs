@@ -15,7 +15,7 @@ namespace ZentaTia.DataLoading
         /// <summary>
         /// Processes all .fpr files asynchronously.
         /// </summary>
-        public async Task ProcessAuditFilesAsync(List<string> auditFilePaths)
+        public async Task ProcessAuditFilesAsync(List<string> auditFilePaths, string fprFilePath)
         {
             // Each file runs its own chain in parallel with the others, but within one file the
             // summary row, the parse and the insert happen in that order. Rows from different
@@ -24,13 +24,13 @@ namespace ZentaTia.DataLoading
             {
                 // A failure here is only written to the console, so the parse below still runs and
                 // reloads the same file on its own.
-                await AddFortifyResultToTableAsync(auditFilePath);
-                var parsedDataList = await ParseAuditFileAsync(auditFilePath);
+                await AddFortifyResultToTableAsync(auditFilePath, fprFilePath);
+                var parsedDataList = await ParseAuditFileAsync(auditFilePath, fprFilePath);
                 await InsertDataIntoDtCKLAsync(parsedDataList);
             }));
         }
 
-        public async Task AddFortifyResultToTableAsync(string auditFilePath)
+        public async Task AddFortifyResultToTableAsync(string auditFilePath, string fprFilePath)
         {
             // The whole file is read and parsed on a worker thread, so several files can load at
             // once.
@@ -44,7 +44,7 @@ namespace ZentaTia.DataLoading
 
                     var fileInfo = new FileInfo(auditFilePath);
                     var fileModifiedDate = fileInfo.LastWriteTime;
-                    var filePath = fileInfo.FullName;
+                    var filePath = fprFilePath;
 
                     var xdoc = XDocument.Load(auditFilePath);
                     XNamespace fvdl = "xmlns://www.fortifysoftware.com/schema/fvdl";
@@ -90,7 +90,7 @@ namespace ZentaTia.DataLoading
         /// <summary>
         /// Parses an FPR audit file containing Fortify vulnerabilities.
         /// </summary>
-        private async Task<List<Dictionary<string, string>>> ParseAuditFileAsync(string auditFilePath)
+        private async Task<List<Dictionary<string, string>>> ParseAuditFileAsync(string auditFilePath, string fprFilePath)
         {
             // Unlike the summary step, nothing here catches errors. An unreadable file faults its
             // task and so faults the Task.WhenAll.
@@ -155,7 +155,7 @@ namespace ZentaTia.DataLoading
                         { "Fix", fix },
                         { "Source", "HPE Fortify" },
                         { "Status", "Open" },
-                        { "Filename", auditFilePath },
+                        { "Filename", fprFilePath },
                         { "Asset Type", "Computing" },
                         { "Web Site or DB Instance", "" }
                     };

@@ -36,7 +36,7 @@ namespace ZentaTia.DataServices
                 if (decompressedFilePath != null)
                 {
                     DataLoading.loadFPR load = new DataLoading.loadFPR();
-                    await load.ProcessAuditFilesAsync(new List<string> { decompressedFilePath });
+                    await load.ProcessAuditFilesAsync(new List<string> { decompressedFilePath }, fprFilePath);
 
                     OnProgressChanged(this, new EventArgs());
                 }
@@ -55,10 +55,8 @@ namespace ZentaTia.DataServices
 
                 if (auditFileEntry != null)
                 {
-                    // Every archive extracts to the same temp path and overwrites it, so with
-                    // several archives processed together one extraction can replace another
-                    // before it is read.
-                    extractedFilePath = Path.Combine(Path.GetTempPath(), auditFileEntry.FullName);
+                    // Each archive extracts to a temp file of its own.
+                    extractedFilePath = Path.GetTempFileName();
                     auditFileEntry.ExtractToFile(extractedFilePath, overwrite: true);
                 }
             }

@@ -141,6 +141,19 @@ namespace ZentaTia.Tests
             Assert.Equal(1, grid2.Rows.FilteredInNonGroupByRowCount);
         });
 
+        // J77: with no active window (no window manager) the column chooser opens placed from the grid's own window.
+        [Fact]
+        public void ColumnChooserWithoutActiveWindow() => Ui(async () =>
+        {
+            Form1 form = await MainWindow();
+            var page = await Page<ucIncorrectHostname>(form, "IncorrectHostname");
+            Assert.Null(Form.ActiveForm);
+            Click(page, "ubtnColumnChoose_Click");
+            var chooser = Open<ColumnChooserDialog>();
+            Assert.Equal(new Point(form.Location.X + 200, form.Location.Y + 100), chooser.Location);
+            chooser.Close();
+        });
+
         const string Summary = "<Summary><Computer><Name>host1</Name><OSName>Sample OS</OSName><ScanDate>03/04/2024</ScanDate><EvalSTIGVer>1.2404.0</EvalSTIGVer></Computer>"
             + "<Results><Result STIG=\"Sample_OS\"><Vuln ID=\"V-1001\" Status=\"Open\" /><Vuln ID=\"V-1002\" Status=\"NotAFinding\" /></Result></Results></Summary>";
 
@@ -238,6 +251,31 @@ namespace ZentaTia.Tests
             await Until(() => Findings("HPE Fortify").Length == 0 && grid.Rows.Count == 0);
         });
 
+        // J88: two .fpr files picked together give a row each with its own findings, keyed by the .fpr's path, so Remove on one row leaves the other's.
+        [Fact]
+        public void FortifyTwoFilesTogether() => Ui(async () =>
+        {
+            Form1 form = await MainWindow();
+            var page = await Page<ucFortifyResults>(form, "Fortify");
+            UltraGrid grid = Get<UltraGrid>(page, "ugFortify");
+            string dir = NewDir(), webapp = Path.Combine(dir, "webapp.fpr"), api = Path.Combine(dir, "api.fpr");
+            File.Copy(Data("Reports", "webapp.fpr"), webapp);
+            File.Copy(Data("Reports", "api.fpr"), api);
+            using (new Dialogs { FileAnswer = title => webapp + "|" + api })
+            {
+                Click(page, "ubtnOpenFiles_Click");
+                await Until(() => grid.Rows.Count == 2 && Findings("HPE Fortify").Length == 3, 20);
+            }
+            Assert.Equal(new[] { new[] { "api", api }, new[] { "webapp", webapp } }, Rows(grid, "Asset Name", "Filename/Path").OrderBy(r => r[0]));
+            Assert.Equal(new[] { "I-0001 " + webapp, "I-0002 " + webapp, "I-0003 " + api }, Findings("HPE Fortify").Select(r => r["VulnID"] + " " + r["Filename"]).OrderBy(s => s));
+
+            ClickCell(grid, Row(grid, "Asset Name", "api"), "Remove", "ugFortify_ClickCellButton", page);
+            await Until(() => grid.Rows.Count == 1);
+            Assert.Equal(new[] { "I-0001", "I-0002" }, Findings("HPE Fortify").Select(r => (string)r["VulnID"]).OrderBy(s => s));
+            ClickCell(grid, grid.Rows[0], "Remove", "ugFortify_ClickCellButton", page);
+            await Until(() => Findings("HPE Fortify").Length == 0 && grid.Rows.Count == 0);
+        });
+
         // J89: the Inspector findings load on their page with host and IP; Remove takes them out.
         [Fact]
         public void AwsInspectorResults() => Run(async () =>
@@ -251,6 +289,27 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { json }, Rows(grid, "Filename/Path").Select(r => r[0]));
             DataRow finding = Findings("AWS Inspector").Single();
             Assert.Equal(new object[] { "app01", "10.2.0.5", "CVE-2023-0001", "High", "openssl-1.1.1k" }, new[] { "Hostname", "HostIP", "VulnID", "Severity", "Finding Details" }.Select(c => finding[c]));
+
+            ClickCell(grid, grid.Rows[0], "Remove", "ugAWSInspector_ClickCellButton", page);
+            await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
+        });
+
+        // J89: an EC2 finding whose instance has a Name tag keeps its IP address.
+        [Fact]
+        public void AwsInspectorNameTagKeepsIp() => Ui(async () =>
+        {
+            Form1 form = await MainWindow();
+            var page = await Page<ucAWSInspectorResults>(form, "AWSInspector");
+            UltraGrid grid = Get<UltraGrid>(page, "ugAWSInspector");
+            string json = Path.Combine(NewDir(), "tagged.json");
+            File.WriteAllText(json, File.ReadAllText(Data("Reports", "inspector.json")).Replace("\"tags\":{}", "\"tags\":{\"Name\":\"web01\"}"));
+            using (new Dialogs { FileAnswer = title => json })
+            {
+                Click(page, "ubtnOpenFiles_Click");
+                await Until(() => Findings("AWS Inspector").Length == 1 && grid.Rows.Count == 1);
+            }
+            DataRow finding = Findings("AWS Inspector").Single();
+            Assert.Equal(new object[] { "web01", "10.2.0.5" }, new[] { "Hostname", "HostIP" }.Select(c => finding[c]));
 
             ClickCell(grid, grid.Rows[0], "Remove", "ugAWSInspector_ClickCellButton", page);
             await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
@@ -272,6 +331,24 @@ namespace ZentaTia.Tests
             DataRow[] rows = Findings("Container Scan").OrderBy(r => r.Field<string>("VulnID")).ToArray();
             Assert.Equal(new[] { "CVE-2023-0002 CAT II web-api", "No CVE provided CAT III web-api" }, rows.Select(r => r["VulnID"] + " " + r["Severity"] + " " + r["Hostname"]));
             Assert.Equal("CCI-000366", rows[0]["CCI"]);
+        });
+
+        // J90: every CSV and every CVE file picked together loads.
+        [Fact]
+        public void ContainerScansSeveralFiles() => Ui(async () =>
+        {
+            Form1 form = await MainWindow();
+            var page = await Page<ucContainerScans>(form, "ContainerScans");
+            string dir = NewDir(), csv = Path.Combine(dir, "db.csv"), cve = Path.Combine(dir, "zlib.xml");
+            File.WriteAllText(csv, "Project Name,Tool,Scanner Name,Vulnerability,CVE,Severity,Details\ndb,trivy,ci-scan,Zlib overflow,CVE-2023-0003,high,zlib 1.2\n");
+            File.WriteAllText(cve, "<cve xmlns=\"http://cve.mitre.org/cve/downloads/1.0\"><item name=\"CVE-2023-0003\"><desc>A zlib overflow.</desc></item></cve>");
+            using (new Dialogs { FileAnswer = title => title == "Load CVE Database XML" ? Data("Reports", "cve.xml") + "|" + cve : Data("Reports", "container.csv") + "|" + csv })
+            {
+                Click(page, "ubtnLoadCSV_Click");
+                await Until(() => Findings("Container Scan").Length == 3, 20);
+                Click(page, "ubtnLoadCVE_Click");
+                await Until(() => Findings("Container Scan").Count(r => r["Discussion"] as string == "A buffer overflow in OpenSSL." || r["Discussion"] as string == "A zlib overflow.") == 2, 20);
+            }
         });
     }
 }
