@@ -84,6 +84,8 @@ namespace ZentaTia
             dtpoam.Columns.Add("*Open in Test Results");
             dtpoam.Columns.Add("*Devices from CKLs");
             dtpoam.Columns.Add("*Source from CKLs");
+            // The control column is the first of these the export has, as the eMASS page's POA&M loader chooses it.
+            string controlColumn = new[] { "Controls / APs", "Security Control Number (NC/NA controls only)", "Security Control Number" }.FirstOrDefault(dtpoam.Columns.Contains);
 
             foreach (var row in dtpoam.Rows.Cast<DataRow>().AsParallel())
             {
@@ -92,22 +94,22 @@ namespace ZentaTia
 
                 // The control is the text before the first dot, so "AC-2.1" gives "AC-2". With no
                 // dot, or a leading dot, the whole value is kept.
-                int dot = row["Controls / APs"].ToString().IndexOf(".", StringComparison.Ordinal);
+                int dot = row[controlColumn].ToString().IndexOf(".", StringComparison.Ordinal);
                 if (dot > 0)
                 {
-                    string isolatedControl = row["Controls / APs"].ToString().Substring(0, dot);
+                    string isolatedControl = row[controlColumn].ToString().Substring(0, dot);
                     row["*Control"] = isolatedControl;
                 }
                 else
                 {
-                    row["*Control"] = row["Controls / APs"].ToString();
+                    row["*Control"] = row[controlColumn].ToString();
                 }
 
-                // The family is the first two characters of "Controls / APs", so "AC-2.1" gives
+                // The family is the first two characters of the control column, so "AC-2.1" gives
                 // "AC". Empty values leave the family unset.
-                if (row["Controls / APs"].ToString().Length > 0)
+                if (row[controlColumn].ToString().Length > 0)
                 {
-                    row["*Control Family"] = row["Controls / APs"].ToString().Substring(0, 2);
+                    row["*Control Family"] = row[controlColumn].ToString().Substring(0, 2);
                 }
             }
 
@@ -192,7 +194,7 @@ namespace ZentaTia
                             inresult = cellText(first, "*Open in Test Results"),
                             poamid = cellText(first, "POA&M Item ID"),
                             cvd = cellText(first, cvdColumn),
-                            controlnum = cellText(first, "Controls / APs"),
+                            controlnum = cellText(first, controlColumn),
                             control = cellText(first, "*Control"),
                             controlfam = cellText(first, "*Control Family"),
                             securitycheck = cellText(first, "Security Checks"),
@@ -460,16 +462,16 @@ namespace ZentaTia
 
             // Because AddToDictIfNotEmpty keeps the first entry, the order of these passes sets
             // precedence: VulnID, then RuleID, legacy VulnID, legacy rule, STIGID, and old rule
-            // last. Within a pass, devices come from the first row in VulnID order.
+            // last. Within a pass, devices are the host names of the group's rows.
             foreach (var group in sortedCkl.GroupBy(row => row.Field<string>("VulnID")).Where(g => !string.IsNullOrEmpty(g.Key)))
             {
                 var first = group.First();
-                AddToDictIfNotEmpty(dict, first.Field<string>("VulnID"), "VulnID", first.Field<string>("Devices"));
+                AddToDictIfNotEmpty(dict, first.Field<string>("VulnID"), "VulnID", JoinDistinctHostnames(group));
             }
             foreach (var group in sortedCkl.GroupBy(row => row.Field<string>("RuleID")).Where(g => !string.IsNullOrEmpty(g.Key)))
             {
                 var first = group.First();
-                AddToDictIfNotEmpty(dict, first.Field<string>("RuleID"), "RuleID", first.Field<string>("Devices"));
+                AddToDictIfNotEmpty(dict, first.Field<string>("RuleID"), "RuleID", JoinDistinctHostnames(group));
             }
             // Legacy identifiers — populated only when the legacy CKL passthrough columns are present (i.e. legacy CKL imports)
             if (Core._dtCKL.Columns.Contains("Legacy VulnID"))
@@ -477,7 +479,7 @@ namespace ZentaTia
                 foreach (var group in sortedCkl.GroupBy(row => row.Field<string>("Legacy VulnID")).Where(g => !string.IsNullOrEmpty(g.Key)))
                 {
                     var first = group.First();
-                    AddToDictIfNotEmpty(dict, first.Field<string>("Legacy VulnID"), "VulnID - Legacy", first.Field<string>("Devices"));
+                    AddToDictIfNotEmpty(dict, first.Field<string>("Legacy VulnID"), "VulnID - Legacy", JoinDistinctHostnames(group));
                 }
             }
             if (Core._dtCKL.Columns.Contains("Legacy Rule ID") || Core._dtCKL.Columns.Contains("Legacy RuleID"))
@@ -487,7 +489,7 @@ namespace ZentaTia
                 foreach (var group in sortedCkl.GroupBy(row => row.Field<string>(legacyRuleColumn)).Where(g => !string.IsNullOrEmpty(g.Key)))
                 {
                     var first = group.First();
-                    AddToDictIfNotEmpty(dict, first.Field<string>(legacyRuleColumn), "RuleID - Legacy", first.Field<string>("Devices"));
+                    AddToDictIfNotEmpty(dict, first.Field<string>(legacyRuleColumn), "RuleID - Legacy", JoinDistinctHostnames(group));
                 }
             }
             if (Core._dtCKL.Columns.Contains("STIGID"))
@@ -495,19 +497,19 @@ namespace ZentaTia
                 foreach (var group in sortedCkl.GroupBy(row => row.Field<string>("STIGID")).Where(g => !string.IsNullOrEmpty(g.Key)))
                 {
                     var first = group.First();
-                    AddToDictIfNotEmpty(dict, first.Field<string>("STIGID"), "STIGID", first.Field<string>("Devices"));
+                    AddToDictIfNotEmpty(dict, first.Field<string>("STIGID"), "STIGID", JoinDistinctHostnames(group));
                 }
             }
-            // Old rule identifiers, with the devices of all CKL rows carrying each one
+            // Old rule identifiers (each RuleID cut at its first 'r'), with the devices of all CKL rows carrying each one
             var oldIds = sortedCkl
-                .Select(row => row["OldRuleID"]?.ToString())
+                .Select(row => ExtractOldRuleId(row.Field<string>("RuleID")))
                 .Where(v => !string.IsNullOrWhiteSpace(v))
                 .Select(v => v.Trim())
                 .Where(v => !string.IsNullOrEmpty(v))
                 .Distinct(StringComparer.OrdinalIgnoreCase);
             foreach (var oldId in oldIds)
             {
-                var matchingRows = sortedCkl.Where(row => string.Equals(row["OldRuleID"]?.ToString()?.Trim(), oldId, StringComparison.OrdinalIgnoreCase));
+                var matchingRows = sortedCkl.Where(row => string.Equals(ExtractOldRuleId(row.Field<string>("RuleID"))?.Trim(), oldId, StringComparison.OrdinalIgnoreCase));
                 AddToDictIfNotEmpty(dict, oldId, "OldRuleID", JoinDistinctHostnames(matchingRows));
             }
             return dict;

@@ -56,9 +56,13 @@ namespace ZentaTia.DataLoading
                 // securityChecks fills both this column and "secid".
                 SafeSetRowValue(row, "Security Checks", item["securityChecks"]);
                 SafeSetRowValue(row, "Resources Required", item["resources"]);
-                SafeSetRowValue(row, "Scheduled Completion Date", item["scheduledCompletionDate"]);
+                // Unix seconds, converted as the milestone dates below are.
+                if (double.TryParse(item["scheduledCompletionDate"]?.ToString(), out double scheduledCompletion))
+                {
+                    row["POA&M Scheduled Completion Date"] = DateTimeOffset.FromUnixTimeSeconds((long)scheduledCompletion).DateTime;
+                }
                 SafeSetRowValue(row, "Source Identifying Vulnerability", item["sourceIdentifyingVulnerability"]);
-                SafeSetRowValue(row, "Status", item["status"]);
+                SafeSetRowValue(row, "POA&M Status", item["status"]);
                 SafeSetRowValue(row, "Comments", item["comments"]);
                 SafeSetRowValue(row, "Raw Severity", item["rawSeverity"]);
                 SafeSetRowValue(row, "Devices Affected", item["devicesAffected"]);

@@ -585,33 +585,44 @@ namespace ZentaTia.Tests
             Assert.Equal(string.Empty, Settings.Default.eMASSPOAMpath);
         });
 
-        // J49: "import by eMASS ID" asks for an ID, then loads the stored API result into the Navy layout.
+        // J49: "import by eMASS ID" asks for an ID, then loads the result stored in the program's folder into the Navy layout,
+        // the item's status and scheduled completion date among its fields.
         [Fact]
         public void J49_ImportByEmassIdLoadsTheStoredResult() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             var page = await Page<uceMASSPOAM>();
-            using (var dialogs = new Dialogs())
+            string stored = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "poamresult.json");
+            File.WriteAllText(stored, "{ \"data\": [ { \"poamId\": 501, \"displayPoamId\": 11, \"status\": \"Ongoing\", \"controlAcronym\": \"CM-6\", " +
+                "\"assessmentProcedure\": \"CM-6.5\", \"securityChecks\": \"V-220739\", \"mitigations\": \"Network isolation\", \"scheduledCompletionDate\": 1767139200, " +
+                "\"milestones\": [ { \"description\": \"Configure passwords\", \"scheduledCompletionDate\": 1769817600 } ] }, " +
+                "{ \"poamId\": 502, \"status\": \"Completed\", \"controlAcronym\": \"AU-12\", \"assessmentProcedure\": \"\" } ] }");
+            try
             {
-                Settings.Default.emassPOAMID = string.Empty;
-                Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
-                await Task.Delay(300);
-                Assert.Equal("No eMASS ID defined. Please enter an ID for the package to pull a POA&M from and try again.", dialogs.Texts.Single());
+                using (var dialogs = new Dialogs())
+                {
+                    Settings.Default.emassPOAMID = string.Empty;
+                    Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
+                    await Task.Delay(300);
+                    Assert.Equal("No eMASS ID defined. Please enter an ID for the package to pull a POA&M from and try again.", dialogs.Texts.Single());
 
-                Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteeMASSID").Text = "1234";
-                Call(page, "ufteeMASSID_Validated", page, EventArgs.Empty);
-                Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
-                await Task.Delay(500);
-                Assert.Single(dialogs.Texts);
+                    Get<Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor>(page, "ufteeMASSID").Text = "1234";
+                    Call(page, "ufteeMASSID_Validated", page, EventArgs.Empty);
+                    Call(page, "ubtnImportAPI_Click", page, EventArgs.Empty);
+                    await Task.Delay(500);
+                    Assert.Single(dialogs.Texts);
+                }
             }
+            finally { File.Delete(stored); }
             Assert.Equal("1234", Settings.Default.emassPOAMID);
             Assert.Contains("1234", Settings.Default.emassPOAMpreviousIDs.Cast<string>());
-            Assert.Equal(new[] { "45001", "45002" }, tablesPOAM._dtpoam.AsEnumerable().Select(r => r.Field<string>("POA&M Item ID")));
-            DataRow first = PoamRow("45001");
-            Assert.Equal(new object[] { "AC-7.1", "AC-7", "AC", "V-220739", "1001", "Accounts are monitored daily." },
-                new[] { "Controls / APs", "*Control", "*Control Family", "Security Checks", "ID", "Mitigations (in-house and in conjunction with the Navy CSSP)" }.Select(c => first[c]));
-            Assert.Equal("AU-12", PoamRow("45002")["Controls / APs"]);
-            Assert.Equal(DateTimeOffset.FromUnixTimeSeconds(1767139200).DateTime, first["Last Milestone Date"]);
+            Assert.Equal(new[] { "501", "502" }, tablesPOAM._dtpoam.AsEnumerable().Select(r => r.Field<string>("POA&M Item ID")));
+            DataRow first = PoamRow("501");
+            Assert.Equal(new object[] { "CM-6.5", "CM-6", "CM", "V-220739", "11", "Network isolation", "Ongoing", new DateTime(2025, 12, 31) },
+                new[] { "Controls / APs", "*Control", "*Control Family", "Security Checks", "ID", "Mitigations (in-house and in conjunction with the Navy CSSP)",
+                    "POA&M Status", "POA&M Scheduled Completion Date" }.Select(c => first[c]));
+            Assert.Equal(new DateTime(2026, 1, 31), first["Last Milestone Date"]);
+            Assert.Equal(new object[] { "AU-12", "Completed", DBNull.Value }, new[] { "Controls / APs", "POA&M Status", "POA&M Scheduled Completion Date" }.Select(c => PoamRow("502")[c]));
         });
 
         // J50: the POA&M dashboards compare the loaded POA&M with the checklists; the TR dashboards compare the TR export with both.
@@ -745,6 +756,42 @@ namespace ZentaTia.Tests
                 Assert.Equal(5, dialogs.Texts.Count);
             }
             Settings.Default.POAMurl = string.Empty;
+        });
+
+        // J53: with checklists loaded, Load Current POA&M matches each item to them by rule (or its older rule ID) with the hosts
+        // that have it, and takes the STIG's control.
+        [Fact]
+        public void J53_LoadCurrentPoamIsMatchedToTheChecklists() => FilesEnv.Ui(async () =>
+        {
+            await MainWindow();
+            await LoadSampleChecklists();
+            Settings.Default.eMASSPOAMpath = PoamExport(NewDir());
+            var page = await Page<uceMASSAddMilestone>();
+            Call(page, "ubtnLoadCurrentPOAM_Click", page, EventArgs.Empty);
+            await Task.Delay(1500);
+            var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM");
+            string[] Cells(string id) => new[] { "*Open in Test Results", "*Devices from CKLs", "*Device Match?", "*Control from STIGs" }
+                .Select(c => grid.Rows.Single(r => r.Cells["ID"].Text == id).Cells[c].Text).ToArray();
+            Assert.Equal(new[] { "Yes", "host1, host2", "No", "CM-6" }, Cells("1"));
+            Assert.Equal(new[] { "Yes-Using Old RuleID", "host1, host2", "No", "None" }, Cells("2"));
+        });
+
+        // J53: the Import button loads an Air Force POA&M, its control from the NC/NA control column.
+        [Fact]
+        public void J53_ImportLoadsAnAirForcePoam() => FilesEnv.Ui(async () =>
+        {
+            await MainWindow();
+            string poam = PoamExport(NewDir(), "Mitigations");
+            var page = await Page<uceMASSAddMilestone>();
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Paths.Enqueue(poam);
+                Call(page, "ubtnImport_Click", page, EventArgs.Empty);
+                await Task.Delay(1500);
+                Assert.Empty(dialogs.Texts);
+            }
+            var row = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM").Rows.Single(r => r.Cells["ID"].Text == "2");
+            Assert.Equal(new[] { "AC-1.1", "AC-1", "AC" }, new[] { "Controls / APs", "*Control", "*Control Family" }.Select(c => row.Cells[c].Text));
         });
 
         // J54: the POA&M report page builds a POA&M of the open findings in the chosen template, with the defaults, and exports it.
