@@ -1,6 +1,7 @@
 // Stand-in for the Infragistics.Win.FormattedLinkLabel namespace (not served by any registry), written from the project's own calls.
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -43,9 +44,11 @@ namespace Infragistics.Win.FormattedLinkLabel
         protected override void OnTextChanged(EventArgs e) { value = null; base.OnTextChanged(e); }
     }
 
-    /// <summary>An editor over formatted text: the box shows Value as text; after the text is edited, Value is the text escaped.</summary>
+    /// <summary>An editor over formatted text: the box shows Value as text, with the current coloured span selected;
+    /// after the text is edited, Value is the text escaped.</summary>
     public partial class UltraFormattedTextEditor : TextEditorControlBase
     {
+        static readonly Regex spans = new Regex(@"<span[^<>]*background-color:\s*(\w+)[^<>]*>(.*?)</span>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         string value;
         bool settingValue;
         Infragistics.Win.UltraWinScrollBar.ScrollBarDisplayStyle scrollStyle;
@@ -73,6 +76,12 @@ namespace Infragistics.Win.FormattedLinkLabel
                 try { Text = Markup.Plain(value); }
                 finally { settingValue = false; }
                 if (Text == text && old != Value) OnValueChanged(EventArgs.Empty);
+                // Coloured spans (found text) show as the selection: the light-blue span, else the first.
+                Match span = spans.Matches(value ?? "").Cast<Match>().OrderBy(m => m.Groups[1].Value.ToLowerInvariant() == "lightblue" ? 0 : 1).FirstOrDefault();
+                if (span == null) return;
+                Box.HideSelection = false;
+                Box.Select(Markup.Plain(value.Substring(0, span.Index)).Length, Markup.Plain(span.Groups[2].Value).Length);
+                Box.ScrollToCaret();
             }
         }
 

@@ -218,6 +218,63 @@ namespace ZentaTia.Tests
             Assert.NotEqual(System.Drawing.Size.Empty, Settings.Default.PopupFormSize);
         });
 
+        // J98: Find selects the first match in the editor and Find next walks the selection to the next one.
+        [Fact]
+        public void LongTextEditorSelectsCurrentMatch() => FilesEnv.Ui(async () =>
+        {
+            await Main();
+            var selected = new List<string>();
+            Form popup = null;
+            await new PopupFormManager().ShowPopupFormAsync("Audit records\r\nare kept in the audit log.", "TOUR-WS01", "Popup", form => form.Shown += (s, e) =>
+            {
+                popup = form;
+                TextBox box = Find<TextBox>(Field<UltraFormattedTextEditor>(form, "ultraFormattedTextEditor1")).Single();
+                Field<RichTextBox>(form, "rtbSearch").Text = "audit";
+                Field<UltraButton>(form, "ubtnFind").PerformClick();
+                selected.Add(box.SelectionStart + ":" + box.SelectedText);
+                for (int i = 0; i < 2; i++)
+                {
+                    Field<UltraButton>(form, "ubtnNext").PerformClick();
+                    selected.Add(box.SelectionStart + ":" + box.SelectedText);
+                }
+                form.Close();
+            });
+            popup.Dispose();
+            Assert.Equal(new[] { "0:Audit", "0:Audit", "31:audit" }, selected);
+        });
+
+        // J98: Spell Check offers a word the dictionary does not know with its suggestions; Change writes the
+        // chosen one into the editor.
+        [Fact]
+        public void SpellCheckChangeWritesSuggestionIntoEditor() => FilesEnv.Ui(async () =>
+        {
+            await Main();
+            string word = null, value = null;
+            List<string> offered = null;
+            Form popup = null;
+            await new PopupFormManager().ShowPopupFormAsync("Audit recrods are kept.", "TOUR-WS01", "Popup", form => form.Shown += async (s, e) =>
+            {
+                popup = form;
+                Task answer = Modal<Form>(async dialog =>
+                {
+                    word = Find<Label>(dialog).Single().Text;
+                    ListBox list = Find<ListBox>(dialog).Single();
+                    offered = list.Items.Cast<string>().ToList();
+                    list.SelectedItem = "records";
+                    Find<Button>(dialog).Single(b => b.Text == "Change").PerformClick();
+                    await Task.Delay(0);
+                }, f => f.Owner == form);
+                Field<UltraButton>(form, "ubtnSpellCheck").PerformClick();
+                await answer;
+                value = Field<UltraFormattedTextEditor>(form, "ultraFormattedTextEditor1").Value;
+                form.Close();
+            });
+            popup.Dispose();
+            Assert.Equal("recrods", word);
+            Assert.Contains("records", offered);
+            Assert.Equal("Audit records are kept.", value);
+        });
+
         // J98: the spell-check switch is saved; over 5,000 characters it is neither applied nor saved.
         [Fact]
         public void SpellCheckSwitchIsSavedUpToFiveThousandCharacters() => FilesEnv.Ui(async () =>
