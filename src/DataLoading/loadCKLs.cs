@@ -278,13 +278,13 @@ namespace ZentaTia.DataLoading
                 if (fileExtension.ToLower() == ".ckl")
                 {
                     var newCKLDoc = template as XDocument;
-                    var stigTemplateFilenewestFilename = Path.GetFileName(stigtemplatefilename);
+                    var stigTemplateFilenewestFilename = stig.getCKLSTIGFilename(stigtemplatefilename);
                     updateResults = await updateckl.UpdateCKLFiles(newCKLDoc, stigTemplateFilenewestFilename, ckls, config);
                 }
                 else if (fileExtension.ToLower() == ".cklb")
                 {
                     var newCKLBDoc = template as JObject;
-                    var stigTemplateFilenewestFilename = Path.GetFileName(stigtemplatefilename);
+                    var stigTemplateFilenewestFilename = stig.getCKLSTIGFilename(stigtemplatefilename);
                     updateResults = await updateckl.UpdateCKLBFiles(newCKLBDoc, stigTemplateFilenewestFilename, ckls, config);
                 }
 
@@ -618,6 +618,9 @@ namespace ZentaTia.DataLoading
 
         public static async Task RemoveCKL(string fname)
         {
+            //make sure DataSourceChanged event is not invoked by Marking view as non-Visible
+            OnDataSourceChanged(new DataSourceEventArgs(false));
+
             // The three tables are cleared of this file in parallel. Each removal locks its own
             // table.
             await Task.WhenAll(new List<Task> {
@@ -644,6 +647,9 @@ namespace ZentaTia.DataLoading
 
             // Invoke the event 
             CKLtableChanged?.Invoke(null, EventArgs.Empty);
+
+            // re-enable viewdisplay
+            OnDataSourceChanged(new DataSourceEventArgs(true));
         }
 
         /// <summary>
@@ -1371,7 +1377,7 @@ namespace ZentaTia.DataLoading
                         // The reference identifier is stored as the target key for every rule in
                         // this stig.
                         float tkey = stig.reference_identifier;
-                        string sevoverride = rule.security_override_guidance ?? "";
+                        string sevoverride = (string)rule.overrides?["severity"]?["severity"] ?? "";
 
                         tablesCKL._dtCKL.Rows.Add(new object[] {
                         hostname,
@@ -1567,6 +1573,7 @@ namespace ZentaTia.DataLoading
             public string ia_controls { get; set; }
             public List<string> legacy_ids { get; set; }
             public string mitigations { get; set; }
+            public JObject overrides { get; set; }
             public string rule_id_src { get; set; }
             public string rule_title { get; set; }
             public string rule_version { get; set; }

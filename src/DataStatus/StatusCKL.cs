@@ -509,13 +509,13 @@ namespace ZentaTia.DataStatus
 
         #region identifying duplicate assets
         /// <summary>
-        /// This is an instance method, unlike the other checks. Files are grouped by STIGID and
+        /// This is an instance method, unlike the other checks. Files are grouped by STIGID, host and
         /// site or instance, and every file older than the newest one in its group is returned.
         /// </summary>
         public async Task<List<string>> duplicateCKL()
         {
             var assetsToRemove = DataTables.tablesCKL._dtFiles.AsEnumerable()
-            .GroupBy(row => new { StigID = row.Field<string>("STIGID"), Target = row.Field<string>("Web Site or DB Instance") })
+            .GroupBy(row => new { StigID = row.Field<string>("STIGID"), Host = row.Field<string>("Hostname"), Target = row.Field<string>("Web Site or DB Instance") })
                 .SelectMany(group =>
                 {
                     // Find the maximum version and release numbers within the group

@@ -676,6 +676,68 @@ namespace ZentaTia.Tests
             Assert.Equal(copies.Concat(new[] { multi, files[1] }).OrderBy(f => f), Loaded());
         });
 
+        // J5: Remove Older Versions on the Checklists page unloads a host's older checklist, not another host's only one.
+        [Fact]
+        public void RemoveOlderVersionsKeepsOtherHosts() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFilesOpen>(form, "Files");
+            string ckl = FilesEnv.Copy(Ckl)[0];
+            string Made(string host, string release)
+            {
+                string path = Path.Combine(Path.GetDirectoryName(ckl), host + "_V1R" + release + ".ckl");
+                File.WriteAllText(path, File.ReadAllText(ckl).Replace(">host1<", ">" + host + "<").Replace("Release: 2 Benchmark", "Release: " + release + " Benchmark"));
+                return path;
+            }
+            string[] kept = { Made("alpha", "2"), Made("echo", "1") };
+            await page.openCKLs(new List<string> { kept[0], Made("alpha", "1"), kept[1] });
+
+            Click(page, "ubtnRemoveDuplicates_Click");
+            await Until(() => !Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnRemoveDuplicates").Visible);
+
+            Assert.Equal(kept, Loaded());
+        });
+
+        // J6: a checklist rebuilt for its blank rule text is named by the convention from its STIG, as the update job names it.
+        [Fact]
+        public void RepairedChecklistKeepsConventionName() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await FilesEnv.LibraryHasSampleStig();
+            PlainNames();
+            var page = await FilesEnv.Page<ucFilesOpen>(form, "Files");
+            var files = FilesEnv.Copy(Ckl);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("Passwords keep accounts safe.", ""));
+            Settings.Default.BlankCKLFieldShowWarning = true;
+
+            Task answer = Modal<PopupCKLBlankFields>(async p => Get<Infragistics.Win.Misc.UltraButton>(p, "ubtnYes").PerformClick());
+            await page.openCKLs(files);
+            await answer;
+
+            Assert.Equal(files, Directory.GetFiles(Path.GetDirectoryName(files[0])));
+            Assert.Equal(files, Loaded());
+        });
+
+        // J4: the Remove cell of the All Loaded Files page takes the files grid off its table while the rows are deleted.
+        [Fact]
+        public void RemoveCellUnbindsGridWhileDeleting() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
+            await LoadSampleChecklists();
+            var grid = Get<UltraGrid>(page, "ugCKLs");
+            var bound = new List<bool>();
+            DataRowChangeEventHandler deleting = (s, e) => { lock (bound) bound.Add(grid.DataSource != null); };
+            tablesCKL._dtFiles.RowDeleting += deleting;
+
+            ClickCell(grid, Row(grid, "Hostname", "host1"), "Remove", "ugCKLs_ClickCellButton", page);
+            await Until(() => grid.Rows.Count == 1);
+            tablesCKL._dtFiles.RowDeleting -= deleting;
+
+            Assert.Equal(new[] { false }, bound);
+            Assert.Equal("host2", grid.Rows[0].Cells["Hostname"].Text);
+        });
+
         // The checklist made from a library STIG names the STIG's file, not its path in the library.
         [Fact]
         public void LibraryChecklistNamesTheStigFile() => FilesEnv.Ui(async () =>

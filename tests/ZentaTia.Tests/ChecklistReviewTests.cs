@@ -276,6 +276,28 @@ namespace ZentaTia.Tests
             Assert.All(XDocument.Load(files[0]).Descendants("SEVERITY_OVERRIDE"), e => Assert.Equal("", e.Value));
         });
 
+        // J31: a .cklb rule's severity override is listed and Remove All clears it in the file.
+        [Fact]
+        public void CklbSeverityOverrideListedAndRemoved() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Cklb);
+            JObject cklb = JObject.Parse(File.ReadAllText(files[0]));
+            cklb["stigs"][0]["rules"][0]["overrides"] = JObject.Parse("{ \"severity\": { \"severity\": \"low\", \"reason\": \"Mitigated.\" } }");
+            File.WriteAllText(files[0], cklb.ToString());
+            await new loadCKLs().loadCKLsAsync(files);
+            form.ShowPage("Checklist"); // the page lists the overrides each time it is shown
+            var page = await FilesEnv.Page<ucSevOverride>(form, "SeverityOverrides");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugSevOverride");
+            await FilesEnv.Until(() => grid.Rows.Count == 1, 10);
+            Assert.Equal("low", grid.Rows[0].Cells["Severity Override"].Text);
+
+            FilesEnv.Call(page, "ubtnRemoveAll_Click", null, EventArgs.Empty);
+
+            await FilesEnv.Until(() => grid.Rows.Count == 0);
+            Assert.Empty(JObject.Parse(File.ReadAllText(files[0]))["stigs"][0]["rules"][0]["overrides"]);
+        });
+
         // J12: the scan output of a plugin traced to the rule is shown for the host and copied into its checklist.
         [Fact]
         public void AcasOutputIsCopiedIntoTheChecklist() => FilesEnv.Ui(async () =>
