@@ -311,8 +311,7 @@ namespace ZentaTia
 
                 //gets ckl information for checks
                 string webdbadd = "";
-                // The trailing backslash lets basename be built by plain concatenation.
-                string dir = Path.GetDirectoryName(selFilename) + "\\";
+                string dir = Path.GetDirectoryName(selFilename);
                 string ext = Path.GetExtension(selFilename);
                 // Suffix examples: Site "S1" with Instance "I1" gives "(S1)(I1)". Instance alone
                 // gives "(I1)".
@@ -342,9 +341,9 @@ namespace ZentaTia
 
 
 
-                // Example: dir "C:\ckl\", hostname "web01", Site "S1", STIGID "Win10", version
+                // Example: dir "C:\ckl", hostname "web01", Site "S1", STIGID "Win10", version
                 // "2", release "5" gives "C:\ckl\web01(S1)_Win10_V2R5".
-                string basename = dir + hostname + webdbadd + "_" + stigid + "_V" + version + "R" + release;
+                string basename = Path.Combine(dir, hostname + webdbadd + "_" + stigid + "_V" + version + "R" + release);
 
                 // does same as dir+filename+ext
                 string newFilename = basename + ext;

@@ -318,19 +318,23 @@ namespace ZentaTia
 
                 // The renamed file stays in its original folder. Only the file name changes, and
                 // the extension was already taken from the original path when the name was built.
-                string newpath = Path.GetDirectoryName(file.filenamepath) + "\\" + newfilename;
+                string newpath = Path.Combine(Path.GetDirectoryName(file.filenamepath), newfilename);
 
                 // Files whose computed path equals their current path are left alone. They are not
                 // moved, not removed from the loaded tables, and not reloaded below.
                 if (file.filenamepath != newpath)
                 {
                     // File.Move throws when the target exists, so a clashing name is replaced by
-                    // the one newFilenameFromDuplicate returns. Two source files that map to the
-                    // same new name therefore both survive on disk.
-                    if (File.Exists(newpath))
-                        newpath = filePathFunctions.newFilenameFromDuplicate(newpath);
+                    // the one newFilenameFromDuplicate returns. The check and the move are made
+                    // under one lock, so two source files that map to the same new name cannot
+                    // both find it free; both survive on disk.
+                    lock (newfiles)
+                    {
+                        if (File.Exists(newpath))
+                            newpath = filePathFunctions.newFilenameFromDuplicate(newpath);
 
-                    File.Move(file.filenamepath, newpath);
+                        File.Move(file.filenamepath, newpath);
+                    }
                     // File.Move keeps the old timestamps, so the moved file is stamped with the
                     // current time here.
                     File.SetLastWriteTime(newpath, DateTime.Now);

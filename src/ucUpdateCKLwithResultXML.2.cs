@@ -169,9 +169,8 @@ namespace ZentaTia
             {
                 return;
             }
-            // All subfolders are searched, and on Windows the pattern matches .xml regardless of
-            // case.
-            foreach (var file in Directory.GetFiles(fbd.SelectedPath, "*.XML", SearchOption.AllDirectories))
+            // All subfolders are searched, and .xml is matched regardless of case.
+            foreach (var file in Directory.GetFiles(fbd.SelectedPath, "*", SearchOption.AllDirectories).Where(f => Path.GetExtension(f).Equals(".xml", StringComparison.OrdinalIgnoreCase)))
             {
                 AddFileToList(file);
             }
@@ -302,12 +301,12 @@ namespace ZentaTia
                 string stigid = r.Field<string>("STIGID");
                 string resulthost = r.Field<string>("Hostname");
                 string resfile = r["Filename/Path"].ToString();
-                // A Hostname match is tried first and HostFQDN only when it finds nothing. STIGID
-                // and host are compared with ==, so case must match exactly here.
-                var CKLstoUpdate = CKLs.AsEnumerable().Where(w => w.Field<string>("STIGID") == stigid && w.Field<string>("Hostname") == resulthost).Select(s => s.Field<string>("Filename/Path")).ToList();
+                // A Hostname match is tried first and HostFQDN only when it finds nothing. The host
+                // is compared ignoring case, as the grid's match does.
+                var CKLstoUpdate = CKLs.AsEnumerable().Where(w => w.Field<string>("STIGID") == stigid && w.Field<string>("Hostname").Equals(resulthost, StringComparison.CurrentCultureIgnoreCase)).Select(s => s.Field<string>("Filename/Path")).ToList();
                 if (!CKLstoUpdate.Any())
                 {
-                    CKLstoUpdate = CKLs.AsEnumerable().Where(w => w.Field<string>("STIGID") == stigid && w.Field<string>("HostFQDN") == resulthost).Select(s => s.Field<string>("Filename/Path")).ToList();
+                    CKLstoUpdate = CKLs.AsEnumerable().Where(w => w.Field<string>("STIGID") == stigid && w.Field<string>("HostFQDN").Equals(resulthost, StringComparison.CurrentCultureIgnoreCase)).Select(s => s.Field<string>("Filename/Path")).ToList();
                 }
 
                 if (CKLstoUpdate.Count() != 0)

@@ -2685,7 +2685,7 @@ namespace ZentaTia.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"original")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@".ckl")]
         public string ucUpdateCKLverFiletype {
             get {
                 return ((string)(this["ucUpdateCKLverFiletype"]));

@@ -345,6 +345,52 @@ namespace ZentaTia.Tests
             Assert.Equal(expected.Concat(new[] { files[0] }).OrderBy(f => f), Directory.GetFiles(dir).OrderBy(f => f));
         });
 
+        /// <summary>The rename page of the main window with the plain convention typed on it, and Rename clicked.</summary>
+        static async Task RenamePlain(Form1 form)
+        {
+            var page = await FilesEnv.Page<ucRenameFiles>(form, "Rename");
+            Field<TextBox>(page, "txtboxSep").Text = "_";
+            Field<TextBox>(page, "txtboxBegin").Text = "";
+            Field<TextBox>(page, "txtboxEnd").Text = "";
+            Field<CheckBox>(page, "chkboxHostTitle").Checked = false;
+            Click(page, "ubtnRename_Click");
+        }
+
+        // J17: a file already named by the convention keeps its name; the other is renamed and reloaded.
+        [Fact]
+        public void RenameKeepsConventionalName() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            string dir = Path.GetDirectoryName(files[0]), other = Path.Combine(dir, "other.cklb");
+            File.Move(files[1], other);
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[0], other });
+
+            await RenamePlain(form);
+
+            await Until(() => Loaded().Contains(files[1]), 20);
+            Assert.Equal(files, Loaded());
+            Assert.Equal(files, Directory.GetFiles(dir).OrderBy(f => f));
+        });
+
+        // J17: files whose names come out the same are each renamed once, to numbered names, and all are reloaded.
+        [Fact]
+        public void RenameSameNamesEachOnce() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            string dir = Path.GetDirectoryName(FilesEnv.Copy(Ckl)[0]);
+            var copies = Enumerable.Range(1, 16).Select(i => Path.Combine(dir, "copy" + i + ".ckl")).ToList();
+            copies.ForEach(c => File.Copy(Path.Combine(dir, Ckl), c));
+            File.Delete(Path.Combine(dir, Ckl));
+            await new loadCKLs().loadCKLsAsync(copies);
+
+            await RenamePlain(form);
+
+            var expected = new[] { Path.Combine(dir, Ckl) }.Concat(Enumerable.Range(1, 15).Select(i => Path.Combine(dir, "host1_Sample_OS_STIG_V1R2_" + i + ".ckl"))).OrderBy(f => f);
+            await Until(() => Loaded().SequenceEqual(expected), 20);
+            Assert.Equal(expected, Directory.GetFiles(dir).OrderBy(f => f));
+        });
+
         // J19: copied by host, a file of two STIGs is copied once into its host's folder, and the copies are loaded.
         [Fact]
         public void OrganizeCopyByHost() => FilesEnv.Ui(async () =>
@@ -651,6 +697,60 @@ namespace ZentaTia.Tests
                 new[] { "STATUS", "FINDING_DETAILS", "COMMENTS" }.Select(n => ((string)vulns[0].Element(n)).Replace("\n", "\r\n").Replace("\r\r", "\r")));
             Assert.Equal(new[] { "Not_Reviewed", "Not run." }, new[] { "STATUS", "FINDING_DETAILS" }.Select(n => (string)vulns[1].Element(n)));
         });
+
+        /// <summary>The result XML page of the main window with host1's checklist loaded and no results listed, and a result
+        /// file of the given name and host in a new folder.</summary>
+        static async Task<(ucUpdateCKLwithResultXML page, string ckl, string result)> ResultXmlPage(string name, string host)
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl);
+            await new loadCKLs().loadCKLsAsync(files);
+            string result = Path.Combine(NewDir(), name);
+            File.WriteAllText(result, "<CHECKLIST><ASSET><HOST_NAME>" + host + "</HOST_NAME><STIGID>Sample_OS_STIG</STIGID></ASSET><RESULTS>"
+                + "<RESULT vulnid=\"V-1002\"><STATUS>NotAFinding</STATUS><FINDING_DETAILS>Checked.</FINDING_DETAILS><COMMENTS></COMMENTS></RESULT></RESULTS></CHECKLIST>");
+            var page = await FilesEnv.Page<ucUpdateCKLwithResultXML>(form, "UpdateWithResultXML");
+            using (new Dialogs(t => "Yes"))
+                Click(page, "ubntRemoveAll_Click");
+            return (page, files[0], result);
+        }
+
+        // J25: the folder button loads the result files of the folder whatever the case of their .xml.
+        [Fact]
+        public void ResultXmlFolderFindsLowerCaseXml() => FilesEnv.Ui(async () =>
+        {
+            var (page, _, result) = await ResultXmlPage("host1_results.xml", "host1");
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Paths.Enqueue(Path.GetDirectoryName(result));
+                Click(page, "ubtnLoadResultsFolder_Click");
+            }
+            DataTable results = Field<DataTable>(page, "dtResults");
+            await Until(() => results.Rows.Count == 1, 10);
+            Assert.Equal(result, results.Rows[0]["Filename/Path"]);
+        });
+
+        // J25: a result whose host differs from the checklist's only in case is matched, and updates that checklist.
+        [Fact]
+        public void ResultXmlHostMatchedIgnoringCase() => FilesEnv.Ui(async () =>
+        {
+            var (page, ckl, result) = await ResultXmlPage("HOST1_results.xml", "HOST1");
+            foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", false), ("chkboxUpdateDetails", true), ("chkboxDetails", false) })
+                Field<CheckBox>(page, box).Checked = on;
+            DataTable results = Field<DataTable>(page, "dtResults");
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.Paths.Enqueue(result);
+                Click(page, "ubtnLoadResults_Click");
+                await Until(() => results.Rows.Count == 1);
+            }
+            Assert.Equal("Yes", results.Rows[0]["Found matching CKL?"]);
+
+            Click(page, "ubtnUpdateCKLs_Click");
+
+            await Until(() => tablesCKL._dtCKL.AsEnumerable().Any(r => r.Field<string>("Finding Details") == "Checked."), 20);
+            Assert.Equal("NotAFinding", (string)XDocument.Load(ckl).Descendants("VULN").ElementAt(1).Element("STATUS"));
+        });
+
         // J19: copied into one folder, a file of two STIGs is copied once; the copies are loaded beside the originals.
         [Fact]
         public void CopyAllToOneFolder() => FilesEnv.Ui(async () =>

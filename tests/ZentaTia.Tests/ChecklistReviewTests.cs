@@ -120,6 +120,28 @@ namespace ZentaTia.Tests
             Assert.Equal("shop", (string)target["web_db_site"]);
         });
 
+        // J26: an edit that leaves the file name as it was (here the IP) is written into the checklist, which keeps its name.
+        [Fact]
+        public void HostInformationEditKeepsTheFileName() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ugHostInfo");
+            DataRow before = tablesCKL._dtHostInfo.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host2");
+
+            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
+            row.Cells["HostIP"].Value = "10.1.2.3";
+            row.Update();
+
+            // The row is reloaded from the file once the edit is saved.
+            await FilesEnv.Until(() => tablesCKL._dtHostInfo.AsEnumerable().Any(r => r != before && r.RowState != DataRowState.Deleted && r.Field<string>("Hostname") == "host2"));
+            Assert.Equal(files, Directory.GetFiles(Path.GetDirectoryName(files[0])).OrderBy(f => f));
+            Assert.NotNull(Loaded(Cklb));
+            Assert.Equal("10.1.2.3", (string)JObject.Parse(File.ReadAllText(files[1]))["target_data"]["ip_address"]);
+        });
+
         // J18: a single checklist is renamed; characters a file name cannot hold are dropped.
         [Fact]
         public void RenameOneChecklist() => FilesEnv.Ui(async () =>

@@ -193,6 +193,18 @@ namespace ZentaTia.Tests
             Assert.Contains(messages, m => m.Contains("Directory specified for saving CKLs does not exist."));
         }
 
+        // On a fresh start the file-type box holds the setting's default, which must be a type the page offers.
+        [Fact]
+        public void J33_FileTypeOnAFreshStartIsOneThePageOffers() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            Settings.Default.ucUpdateCKLverFiletype = (string)Settings.Default.Properties["ucUpdateCKLverFiletype"].DefaultValue;
+
+            var page = await FilesEnv.Page<ucSCAPtoCKL>(await FilesEnv.MainWindow(), "SCAPtoChecklist");
+
+            Assert.Equal(".ckl", FilesEnv.Get<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboFileType").Value);
+        });
+
         [Fact]
         public async Task J34_UpdatesLoadedChecklistWithScapResultAndReloadsIt()
         {
