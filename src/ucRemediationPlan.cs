@@ -571,6 +571,7 @@ namespace ZentaTia
 
             // Load the edits of the selected checklist
             await readMitigations(xdoc);
+            await loadRemediationPlanGrid();
 
         }
 

@@ -237,6 +237,7 @@ namespace ZentaTia
 
         private async void ultraButton1_Click(object sender, EventArgs e)
         {
+            MessageBox.Show(await new ApiClient().TestApiConnectionAsync(), "Test API");
         }
 
         //Load API

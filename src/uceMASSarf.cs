@@ -202,8 +202,16 @@ namespace ZentaTia
 			return files;
 		}
 
-		private void ubtnReset_Click(object sender, EventArgs e)
-		{ }
+		private async void ubtnReset_Click(object sender, EventArgs e)
+		{
+			Style style = new Style();
+			await style.resetGrid(ugCKLs, Name);
+			ugCKLs.DataSource = tablesCKL._dtFiles;
+			await gridLoadActions();
+			pbFilter.Hide();
+			await Style.setGridPromptTotal(ugCKLs);
+			style.columnsHidden(ugCKLs, ubtnColumnChoose);
+		}
 
 		private async Task gridLoadActions()
         {

@@ -274,6 +274,9 @@ namespace ZentaTia.Testplan
 
         private void ubtnUpdateAll_Click(object sender, EventArgs e)
         {
+            foreach (UltraGridRow row in ultraGrid1.Rows.GetRowEnumerator(GridRowType.DataRow, null, null))
+                row.Cells["Select"].Value = true;
+            ubtnUpdateSelected_Click(sender, e);
         }
 
         private async void ultraGrid1_ClickCellButton(object sender, CellEventArgs e)

@@ -296,7 +296,7 @@ namespace ZentaTia.Testplan
                 // Test-plan rows are joined to matrix rows by Hostname and mark the matching cell
                 // with "X". Cells never matched stay DBNull and export empty. The join is
                 // materialized with ToList before any cell is written.
-                tablesTestPlan._dtTestPlan.AsEnumerable().Where(w => w.Field<string>("Title") == stig)
+                tablesTestPlan._dtTestPlan.AsEnumerable().Where(w => w.Field<string>("Title") == stig && (stigcol == stig || (w.Field<float>("Version").ToString() == dr.Field<string>("Version") && w.Field<float>("Release").ToString() == dr.Field<string>("Release"))))
                     .Join(
                         tpm.AsEnumerable(),
                         tphost => new { Hostname = tphost["Hostname"] },

@@ -518,6 +518,48 @@ namespace ZentaTia.Tests
             }
         });
 
+        // J47: the eMASS page's Test API button shows the REST client's answer, here its own failure text (no certificate,
+        // so no request; any would go to the closed local port the HTTP stack's proxy setting names).
+        [Fact]
+        public void J47_TestApiButtonShowsTheClientsAnswer() => FilesEnv.Ui(async () =>
+        {
+            await MainWindow();
+            var page = await Page<uceMASSPOAM>();
+            string proxy = Environment.GetEnvironmentVariable("https_proxy");
+            Environment.SetEnvironmentVariable("https_proxy", "http://127.0.0.1:9");
+            try
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    Call(page, "ultraButton1_Click", page, EventArgs.Empty);
+                    await Until(() => dialogs.Texts.Count == 2);
+                    Assert.Equal("Client certificate not found.", dialogs.Texts[0]);
+                    Assert.StartsWith("Test API: Exception: Connection on  failed", dialogs.Captioned[1]);
+                }
+            }
+            finally { Environment.SetEnvironmentVariable("https_proxy", proxy); }
+        });
+
+        // J45: the ARF page's Reset puts the grid back to its default layout, its rows kept.
+        [Fact]
+        public void J45_ArfResetRestoresTheDefaultLayout() => FilesEnv.Ui(async () =>
+        {
+            await MainWindow();
+            await LoadSampleChecklists();
+            // The page binds its grid when it is shown with checklists loaded.
+            await Page<uceMASSPOAM>();
+            var page = await Page<uceMASSarf>();
+            var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugCKLs");
+            await Until(() => grid.Rows.Count == 2);
+            string layout = filePathFunctions.gridlayoutXMLpath(grid, page.Name);
+            grid.DisplayLayout.Bands[0].Columns["Hostname"].Hidden = true;
+            Call(page, "ColumnChoose_FormClosing", null, null);
+            Assert.True(File.Exists(layout));
+            Click(page, "ubtnReset_Click");
+            await Until(() => !File.Exists(layout) && grid.Rows.Count == 2);
+            Assert.False(grid.DisplayLayout.Bands[0].Columns["Hostname"].Hidden);
+        });
+
         #endregion
 
         #region POA&M and remediation plans (J48-J57)
@@ -866,6 +908,25 @@ namespace ZentaTia.Tests
                 Assert.Equal("Logs are forwarded", (string)PlanItem(plan, "V-1002").Element("planinfo").Element("mitigation"));
                 Assert.Equal("Accounts are monitored", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
                 Assert.Equal(2, tablesRemediationPlan._dtremediationplan.Rows.Count);
+            }
+        });
+
+        // J56: the page grid shows the imported statements.
+        [Fact]
+        public void J56_ImportedStatementsShowInTheGrid() => FilesEnv.Ui(async () =>
+        {
+            await MainWindow();
+            using (var dialogs = new Dialogs())
+            {
+                var (page, plan) = await NewRemediationPlan(dialogs);
+                string statements = Path.Combine(Path.GetDirectoryName(plan), "statements.xml");
+                new XDocument(new XElement("statements", new XElement("statement", new XAttribute("vulnid", "V-1002"), new XAttribute("ruleid", "SV-1002r1_rule"),
+                    new XElement("mitigation", "Logs are forwarded")))).Save(statements);
+                dialogs.Paths.Enqueue(statements);
+                Call(page, "ubtnImportXML_Click", page, EventArgs.Empty);
+                await Task.Delay(500);
+                var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan");
+                Assert.Equal(new[] { "V-1002 Logs are forwarded" }, grid.Rows.Select(r => r.Cells["VulnID"].Text + " " + r.Cells["Mitigation"].Text));
             }
         });
 

@@ -547,6 +547,29 @@ namespace ZentaTia.Tests
             Assert.True(Settings.Default.ucTestplanExportExceptions);
         });
 
+        // J67: a host is marked in the STIG Matrix only under the version and release of the STIG it has (through the main
+        // window's page: Ui, as Run would close the main window with the windows the test leaves open).
+        [Fact]
+        public void ExportMatrixByVersion() => Ui(async () =>
+        {
+            await Start();
+            Settings.Default.ExcelOpenOnExport = false;
+            string plan = await Plan(("host1", "Sample_OS_STIG"));
+            ucTestPlanCreate.testplanADD(XDocument.Load(plan), "host2", "Sample_OS_STIG title", "Sample_OS_STIG", "1", "2", "false", "", "");
+            await TestplanLoadService.LoadTestplanFile(plan);
+            var page = await FilesEnv.Page<ucTestPlanCreate>(await MainWindow(), "ucTestPlanCreate");
+            Field<CheckBox>(page, "chkboxMatrix").Checked = true;
+            string xlsx = Path.Combine(NewDir(), "plan.xlsx");
+            using (new Dialogs { FileAnswer = title => xlsx })
+            {
+                Click(page, "ubtnExportToExcel_Click");
+                await Until(() => File.Exists(xlsx));
+            }
+            string[][] matrix = Sheet(xlsx, "STIG Matrix");
+            int v1r1 = Array.IndexOf(matrix[0], "Sample_OS_STIG title V1R1"), v1r2 = Array.IndexOf(matrix[0], "Sample_OS_STIG title V1R2");
+            Assert.Equal(new[] { "host1 X ", "host2  X" }, matrix.Skip(1).Select(r => r[0] + " " + r[v1r1] + " " + r[v1r2]));
+        });
+
         // J68: the hardware list has one row per computing host of the plan, in the eMASS columns.
         [Fact]
         public void ExportHardwareList() => Run(async () =>
@@ -686,6 +709,34 @@ namespace ZentaTia.Tests
                     Row(rows, "Hostname", "web01").Cells["Select"].Value = true;
                     Click(form, "ubtnUpdateSelected_Click");
                     await Until(() => HostValue(plan, "web01", "model") == "R740");
+                });
+                Click(map, "ubtnCompare_Click");
+                await compare;
+                map.Close();
+            }
+        });
+
+        // J70: Update All writes the sheet's values into every host of the plan (through the main window's page, as above).
+        [Fact]
+        public void CompareUpdateAll() => Ui(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"));
+            string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" }, new[] { "web02", "R650" });
+            var page = await FilesEnv.Page<ucTestPlanCreate>(await MainWindow(), "ucTestPlanCreate");
+            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            {
+                Click(page, "ubtnCompareSpreadsheet_Click");
+                PopupTestplanHardwareMap map = null;
+                await Until(() => (map = Application.OpenForms.OfType<PopupTestplanHardwareMap>().FirstOrDefault()) != null);
+                Click(map, "ubtnLoad_Click");
+                UltraGrid labels = Field<UltraGrid>(map, "ultraGrid1");
+                await Until(() => labels.Rows.Count == 2);
+                Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
+                var compare = Modal<Testplan.PopupVisioCompare>(async form =>
+                {
+                    Click(form, "ubtnUpdateAll_Click");
+                    await Until(() => HostValue(plan, "web01", "model") == "R740" && HostValue(plan, "web02", "model") == "R650");
                 });
                 Click(map, "ubtnCompare_Click");
                 await compare;
