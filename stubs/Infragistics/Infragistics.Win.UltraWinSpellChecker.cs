@@ -35,8 +35,8 @@ namespace Infragistics.Win.UltraWinSpellChecker
         /// Change writes the chosen one into the text, Ignore goes on, Close stops.</summary>
         public void ShowSpellCheckDialog(Infragistics.Win.FormattedLinkLabel.UltraFormattedTextEditor editor)
         {
-            var word = new Label { Dock = DockStyle.Top, Name = "lblWord" };
-            var list = new ListBox { Dock = DockStyle.Fill, Name = "lstSuggestions" };
+            var word = new Label { Dock = DockStyle.Top };
+            var list = new ListBox { Dock = DockStyle.Fill };
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
             var change = new Button { Text = "Change" };
             var ignore = new Button { Text = "Ignore" };
