@@ -86,22 +86,27 @@ namespace ZentaTia.DataEdits
             var tasks = ruleIds.Select(ruleId =>
                 Task.Run(() =>
                 {
-                    // Use JSONPath to find the object with "rule_id" equal to RuleID
-                    var targetObjs = jsonObj.SelectTokens($"$..[?(@.rule_id_src == '{ruleId}')]");
-
-                    // If there is a target object
-                    if (targetObjs != null)
+                    // The tasks share one JObject, which is not safe to scan while another task
+                    // changes it, so they take turns.
+                    lock (jsonObj)
                     {
-                        // SelectTokens returns every object whose rule_id_src matches. A rule id
-                        // that appears under several stigs is edited in each place, and each gets
-                        // the same timestamp.
-                        foreach (JToken targetObj in targetObjs)
-                        {
-                            // Call EditCKLBValue with the JToken object
-                            EditCKLBValue(targetObj, fieldsToUpdate, updateType);
+                        // Use JSONPath to find the object with "rule_id" equal to RuleID
+                        var targetObjs = jsonObj.SelectTokens($"$..[?(@.rule_id_src == '{ruleId}')]");
 
-                            // Update the updateAt value
-                            targetObj["updatedAt"] = formattedDateTime;
+                        // If there is a target object
+                        if (targetObjs != null)
+                        {
+                            // SelectTokens returns every object whose rule_id_src matches. A rule id
+                            // that appears under several stigs is edited in each place, and each gets
+                            // the same timestamp.
+                            foreach (JToken targetObj in targetObjs)
+                            {
+                                // Call EditCKLBValue with the JToken object
+                                EditCKLBValue(targetObj, fieldsToUpdate, updateType);
+
+                                // Update the updateAt value
+                                targetObj["updatedAt"] = formattedDateTime;
+                            }
                         }
                     }
                 })

@@ -61,7 +61,8 @@ namespace ZentaTia.Tests
             Host(findings, "host2").Cells["Comments"].Value = "Ticket 42.";
             await FilesEnv.Until(() => findings.Enabled && (string)Rule(files[1], "SV-1002r1_rule")["comments"] == "Ticket 42.");
             FilesEnv.Call(page, "ubtnUndo_Click", null, EventArgs.Empty);
-            await FilesEnv.Until(() => (string)Rule(files[1], "SV-1002r1_rule")["comments"] == "");
+            // Undo writes the file, then loads it again and shows the findings: the test ends once they show the undone comment.
+            await FilesEnv.Until(() => (string)Rule(files[1], "SV-1002r1_rule")["comments"] == "" && findings.Rows.Count == 2 && (string)Host(findings, "host2").Cells["Comments"].Value == "");
             Assert.Equal("open", (string)Rule(files[1], "SV-1002r1_rule")["status"]);
         });
 

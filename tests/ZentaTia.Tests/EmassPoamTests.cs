@@ -770,8 +770,9 @@ namespace ZentaTia.Tests
             Call(page, "ubtnLoadCurrentPOAM_Click", page, EventArgs.Empty);
             await Task.Delay(1500);
             var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM");
+            // The two checklists load side by side, so the hosts are listed in the order their loads finished.
             string[] Cells(string id) => new[] { "*Open in Test Results", "*Devices from CKLs", "*Device Match?", "*Control from STIGs" }
-                .Select(c => grid.Rows.Single(r => r.Cells["ID"].Text == id).Cells[c].Text).ToArray();
+                .Select(c => string.Join(", ", grid.Rows.Single(r => r.Cells["ID"].Text == id).Cells[c].Text.Split(new[] { ", " }, StringSplitOptions.None).OrderBy(h => h))).ToArray();
             Assert.Equal(new[] { "Yes", "host1, host2", "No", "CM-6" }, Cells("1"));
             Assert.Equal(new[] { "Yes-Using Old RuleID", "host1, host2", "No", "None" }, Cells("2"));
         });
