@@ -101,7 +101,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (syncing || (raisingInit > 0 && e.ListChangedType == ListChangedType.ItemChanged)) return;
+            // A change made on a loader's thread while the rows are being read is taken in on the next read.
+            if (syncing) { listDirty = true; return; }
+            if (raisingInit > 0 && e.ListChangedType == ListChangedType.ItemChanged) return;
             switch (e.ListChangedType)
             {
                 case ListChangedType.ItemChanged:
@@ -174,6 +176,8 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 Invalidate();
             }
+            // A list changed on another thread under the read is read again the next time.
+            catch { listDirty = true; throw; }
             finally { syncing = false; }
             IGridOwner owner = layout.Owner;
             if (owner == null) return;
