@@ -694,26 +694,13 @@ namespace ZentaTia.Tests
             string plan = await Plan(("web01", "Sample_OS_STIG"));
             string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" });
             var page = await Page();
-            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            await CompareSheet(page, sheet, async form =>
             {
-                Click(page, "ubtnCompareSpreadsheet_Click");
-                PopupTestplanHardwareMap map = null;
-                await Until(() => (map = Application.OpenForms.OfType<PopupTestplanHardwareMap>().FirstOrDefault()) != null);
-                Click(map, "ubtnLoad_Click");
-                UltraGrid labels = Field<UltraGrid>(map, "ultraGrid1");
-                await Until(() => labels.Rows.Count == 2);
-                Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
-                var compare = Modal<Testplan.PopupVisioCompare>(async form =>
-                {
-                    UltraGrid rows = Field<UltraGrid>(form, "ultraGrid1");
-                    Row(rows, "Hostname", "web01").Cells["Select"].Value = true;
-                    Click(form, "ubtnUpdateSelected_Click");
-                    await Until(() => HostValue(plan, "web01", "model") == "R740");
-                });
-                Click(map, "ubtnCompare_Click");
-                await compare;
-                map.Close();
-            }
+                UltraGrid rows = Field<UltraGrid>(form, "ultraGrid1");
+                Row(rows, "Hostname", "web01").Cells["Select"].Value = true;
+                Click(form, "ubtnUpdateSelected_Click");
+                await Until(() => HostValue(plan, "web01", "model") == "R740");
+            });
         });
 
         // J70: Update All writes the sheet's values into every host of the plan (through the main window's page, as above).
@@ -724,7 +711,17 @@ namespace ZentaTia.Tests
             string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"));
             string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" }, new[] { "web02", "R650" });
             var page = await FilesEnv.Page<ucTestPlanCreate>(await MainWindow(), "ucTestPlanCreate");
-            using (var dialogs = new Dialogs { FileAnswer = title => sheet })
+            await CompareSheet(page, sheet, async form =>
+            {
+                Click(form, "ubtnUpdateAll_Click");
+                await Until(() => HostValue(plan, "web01", "model") == "R740" && HostValue(plan, "web02", "model") == "R650");
+            });
+        });
+
+        /// <summary>The hardware spreadsheet compared from the page: its Asset Name and Model mapped, the compare popup acted on.</summary>
+        static async Task CompareSheet(Control page, string sheet, Func<Testplan.PopupVisioCompare, Task> act)
+        {
+            using (new Dialogs { FileAnswer = title => sheet })
             {
                 Click(page, "ubtnCompareSpreadsheet_Click");
                 PopupTestplanHardwareMap map = null;
@@ -733,16 +730,12 @@ namespace ZentaTia.Tests
                 UltraGrid labels = Field<UltraGrid>(map, "ultraGrid1");
                 await Until(() => labels.Rows.Count == 2);
                 Map(labels, ("Asset Name", "Hostname"), ("Model", "model"));
-                var compare = Modal<Testplan.PopupVisioCompare>(async form =>
-                {
-                    Click(form, "ubtnUpdateAll_Click");
-                    await Until(() => HostValue(plan, "web01", "model") == "R740" && HostValue(plan, "web02", "model") == "R650");
-                });
+                var compare = Modal(act);
                 Click(map, "ubtnCompare_Click");
                 await compare;
                 map.Close();
             }
-        });
+        }
 
         // J58: a file that is not a test plan gets the page's message.
         [Fact]
