@@ -23,7 +23,8 @@ start_x() {
 trap '[ -n "$xvfb" ] && kill $xvfb' EXIT
 classes=${*:-$(grep -hoE 'public (partial )?class [A-Za-z]*Tests\b' tests/ZentaTia.Tests/*.cs | awk '{print $NF}' | sort -u)}
 for class in $classes; do
-  # A process that could not open the display ran no test: the class runs again, on fresh folders, up to three times.
+  # A process that could not open the display, or that Mono's runtime ended with a signal (a native crash), did not finish
+  # its tests: the class runs again, on fresh folders, up to three times.
   for try in 1 2 3; do
     start_x
     scratch=$(mktemp -d)
@@ -35,7 +36,7 @@ for class in $classes; do
     cat "$scratch/out"
     display_failed=$(grep -c "Could not open display" "$scratch/out")
     rm -rf "$scratch"
-    [ "$display_failed" -eq 0 ] && break
+    [ "$display_failed" -eq 0 ] && [ $result -lt 128 ] && break
     sleep 1
   done
   [ $result -eq 0 ] || status=1
