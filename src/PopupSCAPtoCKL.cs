@@ -71,8 +71,11 @@ namespace ZentaTia
             ucmboSCAP.ValueMember = "ID";
             ucmboSTIG.DisplayMember = "STIG";
             ucmboSTIG.ValueMember = "Filename";
-            // This assignment raises ucmboFileType_ValueChanged, which saves the same value back.
-            ucmboFileType.Value = Properties.Settings.Default.ucUpdateCKLverFiletype;
+            // A saved type this popup does not offer ("original", from the Update Checklists page)
+            // shows as .ckl and stays saved.
+            ucmboFileType.ValueChanged -= ucmboFileType_ValueChanged;
+            ucmboFileType.Value = Properties.Settings.Default.ucUpdateCKLverFiletype == ".cklb" ? ".cklb" : ".ckl";
+            ucmboFileType.ValueChanged += ucmboFileType_ValueChanged;
 
             SetColors();
             // Not awaited, so the totals may still be updating when the constructor returns.

@@ -154,9 +154,11 @@ namespace ZentaTia
             // Clears any filter on the shared library view so all STIGs are listed and counted.
             tablesSTIGLibrary._dtSTIGS.DefaultView.RowFilter = null;
             await Style.setGridPromptTotal(this.ugSTIG);
-            // Restores the last file type on every show. This raises ValueChanged, which saves the
-            // same value back.
-            ucmboFileType.Value = Properties.Settings.Default.ucUpdateCKLverFiletype;
+            // Restores the last file type on every show. A saved type this page does not offer
+            // ("original", from the Update Checklists page) shows as .ckl and stays saved.
+            ucmboFileType.ValueChanged -= ucmboFileType_ValueChanged;
+            ucmboFileType.Value = Properties.Settings.Default.ucUpdateCKLverFiletype == ".cklb" ? ".cklb" : ".ckl";
+            ucmboFileType.ValueChanged += ucmboFileType_ValueChanged;
         }
 
         // Set Colors, font, and size

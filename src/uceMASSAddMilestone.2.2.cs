@@ -443,7 +443,7 @@ namespace ZentaTia
             snapshot.Dispose();
         }
 
-        // Builds a lookup of CKL identifiers to (ID type, devices) over the CKL rows.
+        // Builds a lookup of CKL identifiers to (ID type, devices) over the open CKL rows.
         private static Dictionary<string, Tuple<string, string>> BuildOpenIdDictionary()
         {
             // Identifiers compare without regard to case, so "sv-1" and "SV-1" share one key.
@@ -453,10 +453,10 @@ namespace ZentaTia
                 return dict;
             }
 
-            // Rows without a VulnID are left out of every lookup below, including the RuleID,
+            // Rows without a VulnID, or not Open, are left out of every lookup below, including the RuleID,
             // legacy, STIGID and old-rule ones.
             var sortedCkl = Core._dtCKL.AsEnumerable()
-                .Where(row => !row.IsNull("VulnID"))
+                .Where(row => !row.IsNull("VulnID") && row.Field<string>("Status") == "Open")
                 .OrderBy(row => row.Field<string>("VulnID"))
                 .ToList();
 

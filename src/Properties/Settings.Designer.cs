@@ -2685,7 +2685,7 @@ namespace ZentaTia.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@".ckl")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"original")]
         public string ucUpdateCKLverFiletype {
             get {
                 return ((string)(this["ucUpdateCKLverFiletype"]));

@@ -275,7 +275,7 @@ namespace ZentaTia.Testplan
         private void ubtnUpdateAll_Click(object sender, EventArgs e)
         {
             foreach (UltraGridRow row in ultraGrid1.Rows.GetRowEnumerator(GridRowType.DataRow, null, null))
-                row.Cells["Select"].Value = true;
+                row.Cells["Select"].Value = row.Cells["All fields match?"].Text != "Asset Not Found in Diagram";
             ubtnUpdateSelected_Click(sender, e);
         }
 

@@ -474,6 +474,27 @@ namespace ZentaTia.Tests
             Assert.Equal("Passwords are not required.", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("RuleID") == "SV-1001r2_rule").Field<string>("Finding Details"));
         });
 
+        // J20: on a fresh start, also after the SCAP to Checklist page was shown, a .cklb is updated as a .cklb.
+        [Fact]
+        public void UpdateKeepsCklbOnAFreshStart() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await FilesEnv.LibraryHasSampleStig();
+            PlainNames();
+            UpdateOptions(NewDir());
+            Settings.Default.ucUpdateCKLverFiletype = (string)Settings.Default.Properties["ucUpdateCKLverFiletype"].DefaultValue;
+            await FilesEnv.Page<ucSCAPtoCKL>(form, "SCAPtoChecklist");
+            string cklb = FilesEnv.Copy(Cklb)[0], dir = Path.GetDirectoryName(cklb), old = Path.Combine(dir, "host2_Sample_OS_STIG_V1R1.cklb");
+            File.WriteAllText(old, File.ReadAllText(cklb).Replace("Release: 2 Benchmark", "Release: 1 Benchmark"));
+            File.Delete(cklb);
+            await new loadCKLs().loadCKLsAsync(new List<string> { old });
+            var page = await FilesEnv.Page<ucUpdateCKLver>(form, "UpdateChecklists");
+
+            Click(page, "ubtnUpdateCKLs_Click");
+            await Until(() => Loaded().SequenceEqual(new[] { cklb }));
+            Assert.Equal(new[] { cklb }, Directory.GetFiles(dir));
+        });
+
         // J20: with nothing to update, or a new folder that does not exist, the page says so.
         [Fact]
         public void UpdateRefusesBadInput() => FilesEnv.Ui(async () =>

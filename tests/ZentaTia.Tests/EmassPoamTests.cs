@@ -801,22 +801,23 @@ namespace ZentaTia.Tests
         });
 
         // J53: with checklists loaded, Load Current POA&M matches each item to them by rule (or its older rule ID) with the hosts
-        // that have it, and takes the STIG's control.
+        // that have it open, and takes the STIG's control.
         [Fact]
         public void J53_LoadCurrentPoamIsMatchedToTheChecklists() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
-            await LoadSampleChecklists();
+            var files = Copy(Ckl, Cklb);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<STATUS>Not_Reviewed</STATUS>", "<STATUS>Open</STATUS>"));
+            await new loadCKLs().loadCKLsAsync(files);
             Settings.Default.eMASSPOAMpath = PoamExport(NewDir());
             var page = await Page<uceMASSAddMilestone>();
             Call(page, "ubtnLoadCurrentPOAM_Click", page, EventArgs.Empty);
             await Task.Delay(1500);
             var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugPOAM");
-            // The two checklists load side by side, so the hosts are listed in the order their loads finished.
             string[] Cells(string id) => new[] { "*Open in Test Results", "*Devices from CKLs", "*Device Match?", "*Control from STIGs" }
-                .Select(c => string.Join(", ", grid.Rows.Single(r => r.Cells["ID"].Text == id).Cells[c].Text.Split(new[] { ", " }, StringSplitOptions.None).OrderBy(h => h))).ToArray();
-            Assert.Equal(new[] { "Yes", "host1, host2", "No", "CM-6" }, Cells("1"));
-            Assert.Equal(new[] { "Yes-Using Old RuleID", "host1, host2", "No", "None" }, Cells("2"));
+                .Select(c => grid.Rows.Single(r => r.Cells["ID"].Text == id).Cells[c].Text).ToArray();
+            Assert.Equal(new[] { "Yes", "host1", "Yes", "CM-6" }, Cells("1"));
+            Assert.Equal(new[] { "Yes-Using Old RuleID", "host1", "No", "None" }, Cells("2"));
         });
 
         // J53: the Import button loads an Air Force POA&M, its control from the NC/NA control column.

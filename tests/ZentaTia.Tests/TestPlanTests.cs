@@ -703,12 +703,17 @@ namespace ZentaTia.Tests
             });
         });
 
-        // J70: Update All writes the sheet's values into every host of the plan (through the main window's page, as above).
+        // J70: Update All writes the sheet's values into every host of the plan that the sheet has, and leaves the others
+        // (through the main window's page, as above).
         [Fact]
         public void CompareUpdateAll() => Ui(async () =>
         {
             await Start();
-            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"));
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("web02", "Sample_OS_STIG"), ("gamma01", "Sample_OS_STIG"));
+            XDocument doc = XDocument.Load(plan);
+            doc.Root.Element("hosts").Elements("host").Single(h => (string)h.Attribute("name") == "gamma01").Element("hostinfo").Element("model").Value = "R630";
+            doc.Save(plan);
+            Assert.True(await TestplanLoadService.LoadTestplanFile(plan));
             string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" }, new[] { "web02", "R650" });
             var page = await FilesEnv.Page<ucTestPlanCreate>(await MainWindow(), "ucTestPlanCreate");
             await CompareSheet(page, sheet, async form =>
@@ -716,6 +721,7 @@ namespace ZentaTia.Tests
                 Click(form, "ubtnUpdateAll_Click");
                 await Until(() => HostValue(plan, "web01", "model") == "R740" && HostValue(plan, "web02", "model") == "R650");
             });
+            Assert.Equal("R630", HostValue(plan, "gamma01", "model"));
         });
 
         /// <summary>The hardware spreadsheet compared from the page: its Asset Name and Model mapped, the compare popup acted on.</summary>
