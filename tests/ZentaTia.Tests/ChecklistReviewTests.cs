@@ -98,17 +98,22 @@ namespace ZentaTia.Tests
 
         static string Loaded(string fileName) => LoadedFiles().SingleOrDefault(f => Path.GetFileName(f.Replace('\\', '/')) == fileName);
 
+        /// <summary>host2's row in the grid of the main window's host information page, with the files loaded.</summary>
+        static async Task<UltraGridRow> Host2Row(List<string> files)
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await new loadCKLs().loadCKLsAsync(files);
+            var grid = FilesEnv.Get<UltraGrid>(await FilesEnv.Page<ucHostInfo>(form, "HostInfo"), "ugHostInfo");
+            return grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
+        }
+
         // J26: host information edited in the host grid is written into the checklist and the file is renamed after it.
         [Fact]
         public void HostInformationEditRenamesTheFile() => FilesEnv.Ui(async () =>
         {
-            Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl, Cklb);
-            await new loadCKLs().loadCKLsAsync(files);
-            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
-            var grid = FilesEnv.Get<UltraGrid>(page, "ugHostInfo");
+            UltraGridRow row = await Host2Row(files);
 
-            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
             row.Cells["Hostname"].Value = "web02";
             row.Cells["Site"].Value = "shop";
             row.Update();
@@ -125,14 +130,10 @@ namespace ZentaTia.Tests
         [Fact]
         public void HostInformationEditKeepsTheFileName() => FilesEnv.Ui(async () =>
         {
-            Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl, Cklb);
-            await new loadCKLs().loadCKLsAsync(files);
-            var page = await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
-            var grid = FilesEnv.Get<UltraGrid>(page, "ugHostInfo");
+            UltraGridRow row = await Host2Row(files);
             DataRow before = tablesCKL._dtHostInfo.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host2");
 
-            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
             row.Cells["HostIP"].Value = "10.1.2.3";
             row.Update();
 

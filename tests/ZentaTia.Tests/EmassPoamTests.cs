@@ -939,7 +939,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J56: mitigation statements from an XML file go into the current remediation plan.
+        // J56: mitigation statements from an XML file go into the current remediation plan and show in the page's grid.
         [Fact]
         public void J56_MitigationStatementsAreImported() => FilesEnv.Ui(async () =>
         {
@@ -957,25 +957,8 @@ namespace ZentaTia.Tests
                 Assert.Equal("Logs are forwarded", (string)PlanItem(plan, "V-1002").Element("planinfo").Element("mitigation"));
                 Assert.Equal("Accounts are monitored", (string)PlanItem(plan, "V-1001").Element("planinfo").Element("mitigation"));
                 Assert.Equal(2, tablesRemediationPlan._dtremediationplan.Rows.Count);
-            }
-        });
-
-        // J56: the page grid shows the imported statements.
-        [Fact]
-        public void J56_ImportedStatementsShowInTheGrid() => FilesEnv.Ui(async () =>
-        {
-            await MainWindow();
-            using (var dialogs = new Dialogs())
-            {
-                var (page, plan) = await NewRemediationPlan(dialogs);
-                string statements = Path.Combine(Path.GetDirectoryName(plan), "statements.xml");
-                new XDocument(new XElement("statements", new XElement("statement", new XAttribute("vulnid", "V-1002"), new XAttribute("ruleid", "SV-1002r1_rule"),
-                    new XElement("mitigation", "Logs are forwarded")))).Save(statements);
-                dialogs.Paths.Enqueue(statements);
-                Call(page, "ubtnImportXML_Click", page, EventArgs.Empty);
-                await Task.Delay(500);
                 var grid = Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan");
-                Assert.Equal(new[] { "V-1002 Logs are forwarded" }, grid.Rows.Select(r => r.Cells["VulnID"].Text + " " + r.Cells["Mitigation"].Text));
+                Assert.Equal(new[] { "V-1001 Accounts are monitored", "V-1002 Logs are forwarded" }, grid.Rows.Select(r => r.Cells["VulnID"].Text + " " + r.Cells["Mitigation"].Text).OrderBy(t => t));
             }
         });
 
