@@ -566,10 +566,10 @@ namespace ZentaTia
             }
 
             var cklpath = cklRow["Filename/Path"].ToString();
-            var cklExtension = Path.GetExtension(cklpath);
+            var cklExtension = Path.GetExtension(cklpath).ToLowerInvariant();
             IEnumerable<string> cklIds;
-            // The extension test is case-sensitive, so only ".ckl" and ".cklb" are read; anything
-            // else, including upper case, throws.
+            // The extension test ignores case, so only ".ckl" and ".cklb" are read; anything
+            // else is reported and no match is calculated.
             if (cklExtension == ".ckl")
             {
                 var cklxdoc = XDocument.Load(cklpath);
@@ -582,7 +582,8 @@ namespace ZentaTia
             }
             else
             {
-                throw new Exception("Unsupported file extension.");
+                MessageBox.Show("Unsupported file extension.");
+                return;
             }
 
             var stigIdsTotal = (decimal)cklIds.Count();

@@ -35,6 +35,14 @@ namespace ZentaTia.Tests
             return other;
         }
 
+        /// <summary>The file renamed to the upper-case form of its extension, which the loader accepts.</summary>
+        static string UpperCaseExtension(string file)
+        {
+            string upper = Path.ChangeExtension(file, Path.GetExtension(file).ToUpper());
+            File.Move(file, upper);
+            return upper;
+        }
+
         /// <summary>host1's checklist of two STIGs (the sample one and Other_STIG), beside the sample one.</summary>
         static string Multi(string ckl)
         {
@@ -524,7 +532,7 @@ namespace ZentaTia.Tests
             await FilesEnv.Start();
             await FilesEnv.LibraryHasSampleStig();
             PlainNames();
-            string other = OtherStig(FilesEnv.Copy(Ckl)[0]);
+            string other = UpperCaseExtension(OtherStig(FilesEnv.Copy(Ckl)[0]));
             await new loadCKLs().loadCKLsAsync(new List<string> { other });
             string dir = NewDir();
             UpdateOptions(null);
