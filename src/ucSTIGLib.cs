@@ -808,8 +808,7 @@ namespace ZentaTia
         }
         /// <summary>
         /// Asks for host data and writes it into the new checklist. Cancelling leaves the file
-        /// unchanged. The extension test is case-sensitive, so a ".CKL" or ".CKLB" name matches
-        /// neither branch and nothing is written.
+        /// unchanged. The extension test ignores case, so a ".CKL" or ".CKLB" name is written too.
         /// </summary>
         private void AddHostInformation(string checklistfilename)
         {
@@ -820,12 +819,12 @@ namespace ZentaTia
                     // Access the stored data from the popup.
                     Dictionary<string, string> hostData = ConvertHostInfoToDictionary(popup.HostInfo);
 
-                    if (Path.GetExtension(checklistfilename) == ".ckl")
+                    if (Path.GetExtension(checklistfilename).ToLower() == ".ckl")
                     {
                         editCKL editCKL = new editCKL();
                         editCKL.EditCKLHost(checklistfilename, hostData);
                     }
-                    else if (Path.GetExtension(checklistfilename) == ".cklb")
+                    else if (Path.GetExtension(checklistfilename).ToLower() == ".cklb")
                     {
                         editCKLB editCKLB = new editCKLB();
                         editCKLB.EditCKLBHostValue(checklistfilename, hostData);

@@ -15,12 +15,11 @@ namespace ZentaTia.ChecklistActions
     {
         public async Task consolidate(string host)
         {
-            // Hostname match ignores case but the extension match does not, so a file ending
-            // ".CKL" is excluded.
+            // Hostname and extension matches ignore case, so a file ending ".CKL" is included.
             var cklFiles = tablesCKL._dtFiles.AsEnumerable()
                       .OrderBy(o => o.Field<string>("Title"))
                       .Where(w => w.Field<string>("Hostname").ToLower() == host.ToLower()
-                       && System.IO.Path.GetExtension(w.Field<string>("Filename/Path")) == ".ckl")
+                       && System.IO.Path.GetExtension(w.Field<string>("Filename/Path")).ToLower() == ".ckl")
                       .Select(s => new
                       {
                           computerName = s.Field<string>("Hostname"),

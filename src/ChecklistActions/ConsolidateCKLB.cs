@@ -15,12 +15,11 @@ namespace ZentaTia.ChecklistActions
     {
         public async Task consolidate(string host)
         {
-            // Hostname compared without case, extension compared exactly, so ".CKLB" files are
-            // left out.
+            // Hostname and extension compared without case, so ".CKLB" files are included.
             var cklbFiles = tablesCKL._dtFiles.AsEnumerable()
                       .OrderBy(o => o.Field<string>("Title"))
                       .Where(w => w.Field<string>("Hostname").ToLower() == host.ToLower()
-                       && System.IO.Path.GetExtension(w.Field<string>("Filename/Path")) == ".cklb")
+                       && System.IO.Path.GetExtension(w.Field<string>("Filename/Path")).ToLower() == ".cklb")
                       .Select(s => new
                       {
                           computerName = s.Field<string>("Hostname"),

@@ -160,14 +160,14 @@ namespace ZentaTia.Tests
             Assert.Equal(50m, tablesCKL._dtFiles.AsEnumerable().Single(r => r.Field<string>("Filename/Path") == cklb).Field<decimal>("%Complete"));
         });
 
-        // J14: a host's checklists, one of them already of two STIGs, become one checklist of all its STIGs;
+        // J14: a host's checklists, one of them already of two STIGs and one named ".CKL", become one checklist of all its STIGs;
         // the host with one checklist is copied beside it.
         [Fact]
         public void ConsolidateByHost() => FilesEnv.Ui(async () =>
         {
             await FilesEnv.Start();
             var files = FilesEnv.Copy(Ckl, Cklb);
-            await new loadCKLs().loadCKLsAsync(new List<string> { Multi(files[0]), OtherStig(files[0], "Third_STIG"), files[1] });
+            await new loadCKLs().loadCKLsAsync(new List<string> { Multi(files[0]), UpperCaseExtension(OtherStig(files[0], "Third_STIG")), files[1] });
             string dir = NewDir();
             Settings.Default.ucConsolidateCKLSavePath = dir;
             var page = await Show(new ucConsolidateCKL());
@@ -524,7 +524,7 @@ namespace ZentaTia.Tests
             }
             Close(page);
         });
-        // J21: checklists of one STIG are rebuilt on another library STIG, as new .cklb files in a new folder;
+        // J21: checklists of one STIG (one named ".CKL") are rebuilt on another library STIG, as new .cklb files in a new folder;
         // without a STIG chosen the popup says so.
         [Fact]
         public void RebaseOntoChosenStig() => FilesEnv.Ui(async () =>
