@@ -598,11 +598,11 @@ namespace ZentaTia
 
             string cklpath = row["Filename/Path"].ToString();
 
-            string cklext = Path.GetExtension(cklpath);
+            string cklext = Path.GetExtension(cklpath).ToLowerInvariant();
 
             IEnumerable<string> cklIds;
 
-            // The comparison is case-sensitive, so ".CKL" or ".CKLB" reaches the exception.
+            // The comparison ignores case; any other extension is reported and no match is calculated.
             if (cklext == ".ckl")
             {
                 XDocument cklxdoc = XDocument.Load(cklpath);
@@ -616,7 +616,8 @@ namespace ZentaTia
             }
             else
             {
-                throw new Exception("Unsupported file extension.");
+                MessageBox.Show("Unsupported file extension.");
+                return;
             }
 
             
