@@ -18,7 +18,7 @@ using static ZentaTia.Tests.FilesEnv;
 namespace ZentaTia.Tests
 {
     /// <summary>
-    /// Convert, consolidate, split, duplicate, rename, organize and update checklists (issue 9), through the pages.
+    /// Convert, consolidate, split, duplicate, rename, organize and update checklists, through the pages.
     /// </summary>
     [Collection("Files")]
     public class ChecklistOpsTests
@@ -127,7 +127,7 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        // J13: every loaded .ckl (or the ticked ones) is written as a .cklb in the chosen folder and loads with the same results.
+        // Every loaded .ckl (or the ticked ones) is written as a .cklb in the chosen folder and loads with the same results.
         [Fact]
         public void ConvertAllToCklb() => FilesEnv.Ui(async () =>
         {
@@ -160,7 +160,7 @@ namespace ZentaTia.Tests
             Assert.Equal(50m, tablesCKL._dtFiles.AsEnumerable().Single(r => r.Field<string>("Filename/Path") == cklb).Field<decimal>("%Complete"));
         });
 
-        // J14: a host's checklists, one of them already of two STIGs and one named ".CKL", become one checklist of all its STIGs;
+        // A host's checklists, one of them already of two STIGs and one named ".CKL", become one checklist of all its STIGs;
         // the host with one checklist is copied beside it.
         [Fact]
         public void ConsolidateByHost() => FilesEnv.Ui(async () =>
@@ -185,7 +185,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "host1-Multiple_STIGs.ckl", Cklb }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
         });
 
-        // J14: a save folder that does not exist gets the page's message and nothing is written.
+        // A save folder that does not exist gets the page's message and nothing is written.
         [Fact]
         public void ConsolidateNeedsSaveFolder() => FilesEnv.Ui(async () =>
         {
@@ -201,7 +201,7 @@ namespace ZentaTia.Tests
             Close(page);
         });
 
-        // J15: a checklist of two STIGs is split into one checklist per STIG in the save folder.
+        // A checklist of two STIGs is split into one checklist per STIG in the save folder.
         [Fact]
         public void SplitMultiStigChecklist() => FilesEnv.Ui(async () =>
         {
@@ -219,7 +219,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "host1-Other_STIG_V1R2.ckl", "host1-Sample_OS_STIG_V1R2.ckl" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
             Assert.Equal(new[] { "Other_STIG" }, StigIds(Path.Combine(dir, "host1-Other_STIG_V1R2.ckl")));
         });
-        // J16: a host list from a CSV (a repeated host dropped with the page's message) gets a copy of the template each.
+        // A host list from a CSV (a repeated host dropped with the page's message) gets a copy of the template each.
         [Fact]
         public void DuplicateForCsvHosts() => FilesEnv.Ui(async () =>
         {
@@ -246,7 +246,7 @@ namespace ZentaTia.Tests
             Assert.Equal(2, Directory.GetFiles(dir).Length);
         });
 
-        // J16: hosts from the sheet picked in the Excel import popup get a copy of a .cklb template each.
+        // Hosts from the sheet picked in the Excel import popup get a copy of a .cklb template each.
         [Fact]
         public void DuplicateCklbForExcelHosts() => FilesEnv.Ui(async () =>
         {
@@ -282,7 +282,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "db01", "10.2.2.1", "bb:01", "db01.example.com" }, new[] { "host_name", "ip_address", "mac_address", "fqdn" }.Select(n => (string)target[n]));
         });
 
-        // J16: the test plan's hosts, each once, are added to the host list.
+        // The test plan's hosts, each once, are added to the host list.
         [Fact]
         public void DuplicateHostsFromTestPlan() => FilesEnv.Ui(async () =>
         {
@@ -306,7 +306,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "app01:10.3.3.1", "app02:10.3.3.2" }, Hosts(page).AsEnumerable().Select(r => r["Hostname"] + ":" + r["IP"]));
         });
 
-        // J16: without a template row, or without a save folder, the page says so and writes nothing.
+        // Without a template row, or without a save folder, the page says so and writes nothing.
         [Fact]
         public void DuplicateNeedsTemplateAndFolder() => FilesEnv.Ui(async () =>
         {
@@ -330,7 +330,7 @@ namespace ZentaTia.Tests
             Close(page);
             Assert.Empty(Directory.GetFiles(dir));
         });
-        // J17: every loaded file is renamed in place by the naming convention typed on the page, and reloaded from its new name.
+        // Every loaded file is renamed in place by the naming convention typed on the page, and reloaded from its new name.
         [Fact]
         public void RenameByConvention() => FilesEnv.Ui(async () =>
         {
@@ -364,7 +364,7 @@ namespace ZentaTia.Tests
             Click(page, "ubtnRename_Click");
         }
 
-        // J17: a file already named by the convention keeps its name; the other is renamed and reloaded.
+        // A file already named by the convention keeps its name; the other is renamed and reloaded.
         [Fact]
         public void RenameKeepsConventionalName() => FilesEnv.Ui(async () =>
         {
@@ -381,7 +381,7 @@ namespace ZentaTia.Tests
             Assert.Equal(files, Directory.GetFiles(dir).OrderBy(f => f));
         });
 
-        // J17: files whose names come out the same are each renamed once, to numbered names, and all are reloaded.
+        // Files whose names come out the same are each renamed once, to numbered names, and all are reloaded.
         [Fact]
         public void RenameSameNamesEachOnce() => FilesEnv.Ui(async () =>
         {
@@ -399,7 +399,7 @@ namespace ZentaTia.Tests
             Assert.Equal(expected, Directory.GetFiles(dir).OrderBy(f => f));
         });
 
-        // J19: copied by host, a file of two STIGs is copied once into its host's folder, and the copies are loaded.
+        // Copied by host, a file of two STIGs is copied once into its host's folder, and the copies are loaded.
         [Fact]
         public void OrganizeCopyByHost() => FilesEnv.Ui(async () =>
         {
@@ -424,7 +424,7 @@ namespace ZentaTia.Tests
             Assert.True(File.Exists(files[1]));
         });
 
-        // J19: moved by STIG, each file goes into the folder of its (first) STIG and is loaded from there; nothing
+        // Moved by STIG, each file goes into the folder of its (first) STIG and is loaded from there; nothing
         // loaded gets the page's message.
         [Fact]
         public void OrganizeMoveBySTIG() => FilesEnv.Ui(async () =>
@@ -455,7 +455,7 @@ namespace ZentaTia.Tests
             Assert.False(File.Exists(multi));
             Assert.False(File.Exists(files[1]));
         });
-        // J20: a checklist of an older release is rebuilt in place from the newest library STIG, keeping its
+        // A checklist of an older release is rebuilt in place from the newest library STIG, keeping its
         // host and results, after a backup copy of the old file.
         [Fact]
         public void UpdateToNewestRelease() => FilesEnv.Ui(async () =>
@@ -482,7 +482,7 @@ namespace ZentaTia.Tests
             Assert.Equal("Passwords are not required.", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("RuleID") == "SV-1001r2_rule").Field<string>("Finding Details"));
         });
 
-        // J20: on a fresh start, also after the SCAP to Checklist page was shown, a .cklb is updated as a .cklb.
+        // On a fresh start, also after the SCAP to Checklist page was shown, a .cklb is updated as a .cklb.
         [Fact]
         public void UpdateKeepsCklbOnAFreshStart() => FilesEnv.Ui(async () =>
         {
@@ -503,7 +503,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { cklb }, Directory.GetFiles(dir));
         });
 
-        // J20: with nothing to update, or a new folder that does not exist, the page says so.
+        // With nothing to update, or a new folder that does not exist, the page says so.
         [Fact]
         public void UpdateRefusesBadInput() => FilesEnv.Ui(async () =>
         {
@@ -524,7 +524,7 @@ namespace ZentaTia.Tests
             }
             Close(page);
         });
-        // J21: checklists of one STIG (one named ".CKL") are rebuilt on another library STIG, as new .cklb files in a new folder;
+        // Checklists of one STIG (one named ".CKL") are rebuilt on another library STIG, as new .cklb files in a new folder;
         // without a STIG chosen the popup says so.
         [Fact]
         public void RebaseOntoChosenStig() => FilesEnv.Ui(async () =>
@@ -567,7 +567,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "open", "not_reviewed" }, cklb["stigs"][0]["rules"].Select(r => (string)r["status"]));
             Assert.Equal(new[] { other.Replace('\\', '/') }, Loaded());
         });
-        // J22: every finding of every loaded file (a file of two STIGs once) is set to Not A Finding, and the
+        // Every finding of every loaded file (a file of two STIGs once) is set to Not A Finding, and the
         // details are copied into the comments; the files are reloaded.
         [Fact]
         public void BulkResultsInAllChecklists() => FilesEnv.Ui(async () =>
@@ -593,7 +593,7 @@ namespace ZentaTia.Tests
             Assert.All(JObject.Parse(File.ReadAllText(files[1]))["stigs"][0]["rules"], r => Assert.Equal(new[] { "not_a_finding", (string)r["finding_details"] }, new[] { (string)r["status"], (string)r["comments"] }));
             Assert.Equal(new[] { multi, files[1] }.OrderBy(f => f), Loaded());
         });
-        // J23: the rows of a results sheet that match a loaded checklist's host and rule update it; the others say why.
+        // The rows of a results sheet that match a loaded checklist's host and rule update it; the others say why.
         [Fact]
         public void UpdateFromResultsSheet() => FilesEnv.Ui(async () =>
         {
@@ -626,7 +626,7 @@ namespace ZentaTia.Tests
             Assert.Equal("NotAFinding", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("VulnID") == "V-1002").Field<string>("Status"));
         });
 
-        // J24: rows grouped by host and STIG make a new checklist of the library STIG each, in the output folder, opened after.
+        // Rows grouped by host and STIG make a new checklist of the library STIG each, in the output folder, opened after.
         [Fact]
         public void CreateFromResultsSheet() => FilesEnv.Ui(async () =>
         {
@@ -655,7 +655,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "open", "not_applicable" }, json["stigs"][0]["rules"].Select(r => (string)r["status"]));
         });
 
-        // J23: a mapping saved under a name is exported to a file, deleted, and imported back; with none saved, export says so.
+        // A mapping saved under a name is exported to a file, deleted, and imported back; with none saved, export says so.
         [Fact]
         public void MappingSavedExportedAndImported() => FilesEnv.Ui(async () =>
         {
@@ -690,7 +690,7 @@ namespace ZentaTia.Tests
             Assert.Contains("\"Server\"", File.ReadAllText(export));
             Assert.Contains(saved.Items.Cast<Infragistics.Win.ValueListItem>(), i => (string)i.DataValue == "Ops test mapping");
         });
-        // J25: a result file matched to a loaded checklist by STIG and host updates its findings (a differing status
+        // A result file matched to a loaded checklist by STIG and host updates its findings (a differing status
         // becomes Not Reviewed with both statuses put before the details); with no result files the page says so.
         [Fact]
         public void UpdateFromResultXml() => FilesEnv.Ui(async () =>
@@ -743,7 +743,7 @@ namespace ZentaTia.Tests
             return (page, files[0], result);
         }
 
-        // J25: the folder button loads the result files of the folder whatever the case of their .xml.
+        // The folder button loads the result files of the folder whatever the case of their .xml.
         [Fact]
         public void ResultXmlFolderFindsLowerCaseXml() => FilesEnv.Ui(async () =>
         {
@@ -758,7 +758,7 @@ namespace ZentaTia.Tests
             Assert.Equal(result, results.Rows[0]["Filename/Path"]);
         });
 
-        // J25: a result whose host differs from the checklist's only in case is matched, and updates that checklist.
+        // A result whose host differs from the checklist's only in case is matched, and updates that checklist.
         [Fact]
         public void ResultXmlHostMatchedIgnoringCase() => FilesEnv.Ui(async () =>
         {
@@ -780,7 +780,7 @@ namespace ZentaTia.Tests
             Assert.Equal("NotAFinding", (string)XDocument.Load(ckl).Descendants("VULN").ElementAt(1).Element("STATUS"));
         });
 
-        // J19: copied into one folder, a file of two STIGs is copied once; the copies are loaded beside the originals.
+        // Copied into one folder, a file of two STIGs is copied once; the copies are loaded beside the originals.
         [Fact]
         public void CopyAllToOneFolder() => FilesEnv.Ui(async () =>
         {
@@ -805,7 +805,7 @@ namespace ZentaTia.Tests
             Assert.Equal(copies.Concat(new[] { multi, files[1] }).OrderBy(f => f), Loaded());
         });
 
-        // J5: Remove Older Versions on the Checklists page unloads a host's older checklist, not another host's only one.
+        // Remove Older Versions on the Checklists page unloads a host's older checklist, not another host's only one.
         [Fact]
         public void RemoveOlderVersionsKeepsOtherHosts() => FilesEnv.Ui(async () =>
         {
@@ -827,7 +827,7 @@ namespace ZentaTia.Tests
             Assert.Equal(kept, Loaded());
         });
 
-        // J6: a checklist rebuilt for its blank rule text is named by the convention from its STIG, as the update job names it.
+        // A checklist rebuilt for its blank rule text is named by the convention from its STIG, as the update job names it.
         [Fact]
         public void RepairedChecklistKeepsConventionName() => FilesEnv.Ui(async () =>
         {
@@ -847,7 +847,7 @@ namespace ZentaTia.Tests
             Assert.Equal(files, Loaded());
         });
 
-        // J4: the Remove cell of the All Loaded Files page takes the files grid off its table while the rows are deleted.
+        // The Remove cell of the All Loaded Files page takes the files grid off its table while the rows are deleted.
         [Fact]
         public void RemoveCellUnbindsGridWhileDeleting() => FilesEnv.Ui(async () =>
         {

@@ -40,7 +40,7 @@ namespace ZentaTia.Tests
 
         static UltraGridRow Host(UltraGrid findings, string host) => findings.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["Hostname"].Value == host);
 
-        // J9: a status edited in the findings grid is written into the file, the rule's status follows, Copy pushes the row to the other host, and Undo puts an edit back.
+        // A status edited in the findings grid is written into the file, the rule's status follows, Copy pushes the row to the other host, and Undo puts an edit back.
         [Fact]
         public void ReviewFindingsOnTheChecklistPage() => FilesEnv.Ui(async () =>
         {
@@ -66,7 +66,7 @@ namespace ZentaTia.Tests
             Assert.Equal("open", (string)Rule(files[1], "SV-1002r1_rule")["status"]);
         });
 
-        // J10: the status picked from the rule list's menu is set for the selected rules in every loaded checklist.
+        // The status picked from the rule list's menu is set for the selected rules in every loaded checklist.
         [Fact]
         public void StatusOfSelectedRulesInEveryChecklist() => FilesEnv.Ui(async () =>
         {
@@ -83,7 +83,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J11: with no POA&M loaded the POA&M button gets the program's message.
+        // With no POA&M loaded the POA&M button gets the program's message.
         [Fact]
         public void PoamLookupWithoutPoam() => FilesEnv.Ui(async () =>
         {
@@ -107,7 +107,7 @@ namespace ZentaTia.Tests
             return grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Hostname"].Text == "host2");
         }
 
-        // J26: host information edited in the host grid is written into the checklist and the file is renamed after it.
+        // Host information edited in the host grid is written into the checklist and the file is renamed after it.
         [Fact]
         public void HostInformationEditRenamesTheFile() => FilesEnv.Ui(async () =>
         {
@@ -126,7 +126,7 @@ namespace ZentaTia.Tests
             Assert.Equal("shop", (string)target["web_db_site"]);
         });
 
-        // J26: an edit that leaves the file name as it was (here the IP) is written into the checklist, which keeps its name.
+        // An edit that leaves the file name as it was (here the IP) is written into the checklist, which keeps its name.
         [Fact]
         public void HostInformationEditKeepsTheFileName() => FilesEnv.Ui(async () =>
         {
@@ -144,7 +144,7 @@ namespace ZentaTia.Tests
             Assert.Equal("10.1.2.3", (string)JObject.Parse(File.ReadAllText(files[1]))["target_data"]["ip_address"]);
         });
 
-        // J18: a single checklist is renamed; characters a file name cannot hold are dropped.
+        // A single checklist is renamed; characters a file name cannot hold are dropped.
         [Fact]
         public void RenameOneChecklist() => FilesEnv.Ui(async () =>
         {
@@ -163,7 +163,7 @@ namespace ZentaTia.Tests
             Assert.Null(Loaded(Ckl));
         });
 
-        // J27: the bulk clean-ups of the host page: FQDN out of host names, a target comment for all, ticked values removed.
+        // The bulk clean-ups of the host page: FQDN out of host names, a target comment for all, ticked values removed.
         [Fact]
         public void BulkHostInformationCleanUps() => FilesEnv.Ui(async () =>
         {
@@ -202,7 +202,7 @@ namespace ZentaTia.Tests
             Assert.All(tablesCKL._dtHostInfo.AsEnumerable(), r => Assert.Equal("Lab rack 4", r.Field<string>("Target Comment")));
         });
 
-        // J28: the keyword typed on the query page lists the matching findings.
+        // The keyword typed on the query page lists the matching findings.
         [Fact]
         public void QueryPageFindsKeyword() => FilesEnv.Ui(async () =>
         {
@@ -218,7 +218,7 @@ namespace ZentaTia.Tests
             Assert.Equal("SV-1001r2_rule", grid.Rows[0].Cells["RuleID"].Value);
         });
 
-        // J29: Replace All on the findings the query page shows rewrites the text in every checklist.
+        // Replace All on the findings the query page shows rewrites the text in every checklist.
         [Fact]
         public void FindAndReplaceAllFromQueryPage() => FilesEnv.Ui(async () =>
         {
@@ -254,7 +254,7 @@ namespace ZentaTia.Tests
             await FilesEnv.Until(() => tablesCKL._dtCKL.AsEnumerable().Count(r => (r.Field<string>("Finding Details") ?? "").Contains("enforced")) == 2);
         });
 
-        // J30: all findings on the analyze page, grouped by rule, and a saved view brings the grouping back.
+        // All findings on the analyze page, grouped by rule, and a saved view brings the grouping back.
         [Fact]
         public void AnalyzeGroupsAndSavedViewRestoresIt() => FilesEnv.Ui(async () =>
         {
@@ -282,7 +282,7 @@ namespace ZentaTia.Tests
             Assert.Equal(view, Properties.Settings.Default.ucAnalyzeViewPreviousFiles[0]);
         });
 
-        // J31: the severity overrides are listed and Remove All clears them in the files.
+        // The severity overrides are listed and Remove All clears them in the files.
         [Fact]
         public void SeverityOverridesListedAndRemoved() => FilesEnv.Ui(async () =>
         {
@@ -300,7 +300,7 @@ namespace ZentaTia.Tests
             Assert.All(XDocument.Load(files[0]).Descendants("SEVERITY_OVERRIDE"), e => Assert.Equal("", e.Value));
         });
 
-        // J31: a .cklb rule's severity override is listed and Remove All clears it in the file.
+        // A .cklb rule's severity override is listed and Remove All clears it in the file.
         [Fact]
         public void CklbSeverityOverrideListedAndRemoved() => FilesEnv.Ui(async () =>
         {
@@ -322,7 +322,7 @@ namespace ZentaTia.Tests
             Assert.Empty(JObject.Parse(File.ReadAllText(files[0]))["stigs"][0]["rules"][0]["overrides"]);
         });
 
-        // J12: the scan output of a plugin traced to the rule is shown for the host and copied into its checklist.
+        // The scan output of a plugin traced to the rule is shown for the host and copied into its checklist.
         [Fact]
         public void AcasOutputIsCopiedIntoTheChecklist() => FilesEnv.Ui(async () =>
         {

@@ -17,7 +17,7 @@ using static ZentaTia.Tests.FilesEnv;
 namespace ZentaTia.Tests
 {
     /// <summary>
-    /// eMASS test results, AP Offline, TR import, ARF and upload (issue 12) and POA&amp;M and remediation plans (issue 13),
+    /// eMASS test results, AP Offline, TR import, ARF and upload and POA&amp;M and remediation plans,
     /// through the pages or the services the pages call, after the program's start-up tasks.
     /// </summary>
     [Collection("Files")]
@@ -180,11 +180,11 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        #region eMASS test results (J40-J44)
+        #region eMASS test results
 
-        // J40: a TR export dropped on the Test Results page loads with the compliance computed from the loaded checklists.
+        // A TR export dropped on the Test Results page loads with the compliance computed from the loaded checklists.
         [Fact]
-        public void J40_TRExportLoadsWithComplianceFromChecklists() => FilesEnv.Ui(async () =>
+        public void TRExportLoadsWithComplianceFromChecklists() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -217,9 +217,9 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J40: a workbook without the "Template" sheet gets the page's message and loads nothing.
+        // A workbook without the "Template" sheet gets the page's message and loads nothing.
         [Fact]
-        public void J40_WorkbookWithoutTemplateSheetIsRefused() => FilesEnv.Ui(async () =>
+        public void WorkbookWithoutTemplateSheetIsRefused() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             var wb = new Workbook(WorkbookFormat.Excel2007);
@@ -238,9 +238,9 @@ namespace ZentaTia.Tests
             Assert.DoesNotContain(file, Settings.Default.APImportPreviousFiles.Cast<string>());
         });
 
-        // J41: an offline file made by the page's service is laid over the TR grid when dropped; before a TR export it is refused.
+        // An offline file made by the page's service is laid over the TR grid when dropped; before a TR export it is refused.
         [Fact]
-        public void J41_OfflineFileOverlaysTheTRGrid() => FilesEnv.Ui(async () =>
+        public void OfflineFileOverlaysTheTRGrid() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await loadAPImport.UnloadAPData();
@@ -274,9 +274,9 @@ namespace ZentaTia.Tests
             Assert.Equal("eMASSID", (string)Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText(offline))[0]["eMASSID"]);
         });
 
-        // J42: the edit window adds the TR export's local APs to the offline file and saves a status chosen for one.
+        // The edit window adds the TR export's local APs to the offline file and saves a status chosen for one.
         [Fact]
-        public void J42_EditWindowAddsAPsAndSavesAStatus() => FilesEnv.Ui(async () =>
+        public void EditWindowAddsAPsAndSavesAStatus() => FilesEnv.Ui(async () =>
         {
             var (page, dir) = await TrPageWithExport();
             using (var dialogs = new Dialogs())
@@ -318,9 +318,9 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J42: SLCM frequencies picked from an eMASS control export are written to the offline file's APs.
+        // SLCM frequencies picked from an eMASS control export are written to the offline file's APs.
         [Fact]
-        public void J42_SlcmFrequenciesReachTheOfflineFile() => FilesEnv.Ui(async () =>
+        public void SlcmFrequenciesReachTheOfflineFile() => FilesEnv.Ui(async () =>
         {
             var (page, dir) = await TrPageWithExport();
             string offline = Path.Combine(dir, "offline.json");
@@ -358,9 +358,9 @@ namespace ZentaTia.Tests
             Assert.Equal("Quarterly", ApRow("CM-6.5")["*Frequency"]);
         });
 
-        // J43: a Rev 4 offline file is written out keyed by Rev 5 APs, two Rev 4 results that meet in one Rev 5 AP combined.
+        // A Rev 4 offline file is written out keyed by Rev 5 APs, two Rev 4 results that meet in one Rev 5 AP combined.
         [Fact]
-        public void J43_OfflineFileIsConvertedToRev5() => FilesEnv.Ui(async () =>
+        public void OfflineFileIsConvertedToRev5() => FilesEnv.Ui(async () =>
         {
             var (page, dir) = await TrPageWithExport();
             string offline = Path.Combine(dir, "offline.json");
@@ -393,9 +393,9 @@ namespace ZentaTia.Tests
             Assert.Equal("Settings applied", results[1].defaultresult);
         });
 
-        // J44: the TR import window gathers technical and CSV results per AP and exports the eMASS import workbook.
+        // The TR import window gathers technical and CSV results per AP and exports the eMASS import workbook.
         [Fact]
-        public void J44_TRImportIsBuiltAndExported() => FilesEnv.Ui(async () =>
+        public void TRImportIsBuiltAndExported() => FilesEnv.Ui(async () =>
         {
             var (page, dir) = await TrPageWithExport();
             string csv = Path.Combine(dir, "results.csv");
@@ -446,11 +446,11 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        #region ARF, upload and the eMASS REST client (J45-J47)
+        #region ARF, upload and the eMASS REST client
 
-        // J45: the loaded checklists are written as one ASR and one ARF upload file, their results and hosts in them.
+        // The loaded checklists are written as one ASR and one ARF upload file, their results and hosts in them.
         [Fact]
-        public void J45_ChecklistsAreExportedAsAsrAndArf() => FilesEnv.Ui(async () =>
+        public void ChecklistsAreExportedAsAsrAndArf() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             string dir = NewDir();
@@ -480,9 +480,9 @@ namespace ZentaTia.Tests
             Assert.Contains(arf.Descendants(device + "connection_mac_address"), m => (string)m == "00:11:22:33:44:55");
         });
 
-        // J46: without a URL the login asks for one; with one (this machine) the missing WebView2 runtime is named, and no tab opens.
+        // Without a URL the login asks for one; with one (this machine) the missing WebView2 runtime is named, and no tab opens.
         [Fact]
-        public void J46_UploadLoginNamesTheMissingUrlAndBrowser() => FilesEnv.Ui(async () =>
+        public void UploadLoginNamesTheMissingUrlAndBrowser() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             var page = await Page<uceMASSUploadCKL>();
@@ -505,9 +505,9 @@ namespace ZentaTia.Tests
             Settings.Default.POAMurl = string.Empty;
         });
 
-        // J47: with no client certificate the REST client says so and its calls come back as an exception text, with no request sent.
+        // With no client certificate the REST client says so and its calls come back as an exception text, with no request sent.
         [Fact]
-        public void J47_RestClientWithoutCertificate() => FilesEnv.Ui(async () =>
+        public void RestClientWithoutCertificate() => FilesEnv.Ui(async () =>
         {
             using (var dialogs = new Dialogs())
             {
@@ -518,10 +518,10 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J47: the eMASS page's Test API button shows the REST client's answer, here its own failure text (no certificate,
+        // The eMASS page's Test API button shows the REST client's answer, here its own failure text (no certificate,
         // so no request; any would go to the closed local port the HTTP stack's proxy setting names).
         [Fact]
-        public void J47_TestApiButtonShowsTheClientsAnswer() => FilesEnv.Ui(async () =>
+        public void TestApiButtonShowsTheClientsAnswer() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             var page = await Page<uceMASSPOAM>();
@@ -540,9 +540,9 @@ namespace ZentaTia.Tests
             finally { Environment.SetEnvironmentVariable("https_proxy", proxy); }
         });
 
-        // J45: the ARF page's Reset puts the grid back to its default layout, its rows kept.
+        // The ARF page's Reset puts the grid back to its default layout, its rows kept.
         [Fact]
-        public void J45_ArfResetRestoresTheDefaultLayout() => FilesEnv.Ui(async () =>
+        public void ArfResetRestoresTheDefaultLayout() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -562,11 +562,11 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        #region POA&M and remediation plans (J48-J57)
+        #region POA&M and remediation plans
 
-        // J48: a Navy POA&M dropped on the page is grouped per item, matched to the checklists, coloured and filtered.
+        // A Navy POA&M dropped on the page is grouped per item, matched to the checklists, coloured and filtered.
         [Fact]
-        public void J48_PoamLoadsMatchedToChecklists() => FilesEnv.Ui(async () =>
+        public void PoamLoadsMatchedToChecklists() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -598,9 +598,9 @@ namespace ZentaTia.Tests
             tablesPOAM._dtpoam.DefaultView.RowFilter = null;
         });
 
-        // J48: the Air Force template (plain "Mitigations", the NC/NA control column) keeps each field in its own column.
+        // The Air Force template (plain "Mitigations", the NC/NA control column) keeps each field in its own column.
         [Fact]
-        public void J48_AirForceTemplateKeepsItsFields() => FilesEnv.Ui(async () =>
+        public void AirForceTemplateKeepsItsFields() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await PoamPage(PoamExport(NewDir(), "Mitigations"));
@@ -610,9 +610,9 @@ namespace ZentaTia.Tests
             Assert.Equal(new DateTime(2025, 3, 15), second["Last Milestone Date"]);
         });
 
-        // J48: a workbook without the "POA&M" sheet is refused with the page's message.
+        // A workbook without the "POA&M" sheet is refused with the page's message.
         [Fact]
-        public void J48_WorkbookWithoutPoamSheetIsRefused() => FilesEnv.Ui(async () =>
+        public void WorkbookWithoutPoamSheetIsRefused() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             string tr = SampleTrExport(NewDir());
@@ -627,10 +627,10 @@ namespace ZentaTia.Tests
             Assert.Equal(string.Empty, Settings.Default.eMASSPOAMpath);
         });
 
-        // J49: "import by eMASS ID" asks for an ID, then loads the result stored in the program's folder into the Navy layout,
+        // "Import by eMASS ID" asks for an ID, then loads the result stored in the program's folder into the Navy layout,
         // the item's status and scheduled completion date among its fields.
         [Fact]
-        public void J49_ImportByEmassIdLoadsTheStoredResult() => FilesEnv.Ui(async () =>
+        public void ImportByEmassIdLoadsTheStoredResult() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             var page = await Page<uceMASSPOAM>();
@@ -667,9 +667,9 @@ namespace ZentaTia.Tests
             Assert.Equal(new object[] { "AU-12", "Completed", DBNull.Value }, new[] { "Controls / APs", "POA&M Status", "POA&M Scheduled Completion Date" }.Select(c => PoamRow("502")[c]));
         });
 
-        // J50: the POA&M dashboards compare the loaded POA&M with the checklists; the TR dashboards compare the TR export with both.
+        // The POA&M dashboards compare the loaded POA&M with the checklists; the TR dashboards compare the TR export with both.
         [Fact]
-        public void J50_DashboardsCompareThePoamWithTheChecklists() => FilesEnv.Ui(async () =>
+        public void DashboardsCompareThePoamWithTheChecklists() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -701,9 +701,9 @@ namespace ZentaTia.Tests
             return shownRules;
         }
 
-        // J51: a POA&M item opens in the checklist view, and in eMASS at the address the code builds from the options' URL.
+        // A POA&M item opens in the checklist view, and in eMASS at the address the code builds from the options' URL.
         [Fact]
-        public void J51_PoamItemOpensInChecklistAndEmass() => FilesEnv.Ui(async () =>
+        public void PoamItemOpensInChecklistAndEmass() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -730,9 +730,9 @@ namespace ZentaTia.Tests
             Settings.Default.POAMurl = string.Empty;
         });
 
-        // J52: the checklist view lists the loaded POA&M, shows an item's details and milestones and opens its checklist.
+        // The checklist view lists the loaded POA&M, shows an item's details and milestones and opens its checklist.
         [Fact]
-        public void J52_ChecklistViewShowsTheLoadedPoam() => FilesEnv.Ui(async () =>
+        public void ChecklistViewShowsTheLoadedPoam() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await PoamPage(PoamExport(NewDir()));
@@ -760,9 +760,9 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J53: the bulk-update page loads the current POA&M and, with no eMASS session or browser here, answers with its own messages.
+        // The bulk-update page loads the current POA&M and, with no eMASS session or browser here, answers with its own messages.
         [Fact]
-        public void J53_BulkUpdateLoadsThePoamAndNamesWhatIsMissing() => FilesEnv.Ui(async () =>
+        public void BulkUpdateLoadsThePoamAndNamesWhatIsMissing() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             string poam = PoamExport(NewDir());
@@ -800,10 +800,10 @@ namespace ZentaTia.Tests
             Settings.Default.POAMurl = string.Empty;
         });
 
-        // J53: with checklists loaded, Load Current POA&M matches each item to them by rule (or its older rule ID) with the hosts
+        // With checklists loaded, Load Current POA&M matches each item to them by rule (or its older rule ID) with the hosts
         // that have it open, and takes the STIG's control.
         [Fact]
-        public void J53_LoadCurrentPoamIsMatchedToTheChecklists() => FilesEnv.Ui(async () =>
+        public void LoadCurrentPoamIsMatchedToTheChecklists() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             var files = Copy(Ckl, Cklb);
@@ -820,9 +820,9 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "Yes-Using Old RuleID", "host1", "No", "None" }, Cells("2"));
         });
 
-        // J53: the Import button loads an Air Force POA&M, its control from the NC/NA control column.
+        // The Import button loads an Air Force POA&M, its control from the NC/NA control column.
         [Fact]
-        public void J53_ImportLoadsAnAirForcePoam() => FilesEnv.Ui(async () =>
+        public void ImportLoadsAnAirForcePoam() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             string poam = PoamExport(NewDir(), "Mitigations");
@@ -838,9 +838,9 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "AC-1.1", "AC-1", "AC" }, new[] { "Controls / APs", "*Control", "*Control Family" }.Select(c => row.Cells[c].Text));
         });
 
-        // J54: the POA&M report page builds a POA&M of the open findings in the chosen template, with the defaults, and exports it.
+        // The POA&M report page builds a POA&M of the open findings in the chosen template, with the defaults, and exports it.
         [Fact]
-        public void J54_PoamReportIsBuiltAndExported() => FilesEnv.Ui(async () =>
+        public void PoamReportIsBuiltAndExported() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -894,9 +894,9 @@ namespace ZentaTia.Tests
 
         static DataTable PlanGrid(ucRemediationPlan page) => (DataTable)Get<Infragistics.Win.UltraWinGrid.UltraGrid>(page, "ugRemediationPlan").DataSource;
 
-        // J55: a new plan is made and loaded, an item from the checklists is edited in the grid, and removed; a cancelled New makes nothing.
+        // A new plan is made and loaded, an item from the checklists is edited in the grid, and removed; a cancelled New makes nothing.
         [Fact]
-        public void J55_RemediationPlanIsMadeEditedAndRemoved() => FilesEnv.Ui(async () =>
+        public void RemediationPlanIsMadeEditedAndRemoved() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();
@@ -939,9 +939,9 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J56: mitigation statements from an XML file go into the current remediation plan and show in the page's grid.
+        // Mitigation statements from an XML file go into the current remediation plan and show in the page's grid.
         [Fact]
-        public void J56_MitigationStatementsAreImported() => FilesEnv.Ui(async () =>
+        public void MitigationStatementsAreImported() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             using (var dialogs = new Dialogs())
@@ -962,9 +962,9 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J57: the loaded POA&M's mitigations are written into the plan, each under the checklist VulnID of its security check.
+        // The loaded POA&M's mitigations are written into the plan, each under the checklist VulnID of its security check.
         [Fact]
-        public void J57_PoamMitigationsGoIntoThePlan() => FilesEnv.Ui(async () =>
+        public void PoamMitigationsGoIntoThePlan() => FilesEnv.Ui(async () =>
         {
             await MainWindow();
             await LoadSampleChecklists();

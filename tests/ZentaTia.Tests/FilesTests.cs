@@ -23,7 +23,7 @@ namespace ZentaTia.Tests
     [Collection("ZentaTia program")]
     public class FilesTests
     {
-        // J4: a .ckl and a .cklb load into the file table and the findings table, and a removal takes one out.
+        // A .ckl and a .cklb load into the file table and the findings table, and a removal takes one out.
         [Fact]
         public void LoadAndRemoveChecklists() => FilesEnv.Ui(async () =>
         {
@@ -44,7 +44,7 @@ namespace ZentaTia.Tests
             Assert.Contains(files[1], Settings.Default.ucFilesOpenMRUlist.Cast<string>());
         });
 
-        // J4: a file that is not a checklist is listed in the "Files Could Not Be Loaded" window and the others still load.
+        // A file that is not a checklist is listed in the "Files Could Not Be Loaded" window and the others still load.
         [Fact]
         public void UnreadableChecklistIsListed() => FilesEnv.Ui(async () =>
         {
@@ -64,7 +64,7 @@ namespace ZentaTia.Tests
             popup.Close();
         });
 
-        // J1: loads and removals are written into the project file, and opening the project on the all-files page loads what it lists.
+        // Loads and removals are written into the project file, and opening the project on the all-files page loads what it lists.
         [Fact]
         public void ProjectFileFollowsLoadsAndRemovals() => FilesEnv.Ui(async () =>
         {
@@ -90,7 +90,7 @@ namespace ZentaTia.Tests
             Settings.Default.ProjectFileUse = false;
         });
 
-        // J1: a JSON file that is not a project file gets the program's message and is not loaded.
+        // A JSON file that is not a project file gets the program's message and is not loaded.
         [Fact]
         public void ProjectFileWithWrongSchemaIsRefused() => FilesEnv.Ui(async () =>
         {
@@ -105,7 +105,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J5: of two versions of the same checklist the page's Remove Older Versions unloads the older one; the file stays on disk.
+        // Of two versions of the same checklist the page's Remove Older Versions unloads the older one; the file stays on disk.
         [Fact]
         public void OlderVersionIsRemoved() => FilesEnv.Ui(async () =>
         {
@@ -124,7 +124,7 @@ namespace ZentaTia.Tests
             Assert.True(File.Exists(older));
         });
 
-        // J8: a zip is extracted beside it into a folder of its name, a nested zip too (and then deleted), and the zip itself is kept.
+        // A zip is extracted beside it into a folder of its name, a nested zip too (and then deleted), and the zip itself is kept.
         [Fact]
         public async Task ZipIsExtractedBesideIt()
         {
@@ -140,7 +140,7 @@ namespace ZentaTia.Tests
             Assert.True(File.Exists(zip));
         }
 
-        // J6: a checklist whose rule text is blank is offered for repair after loading; Yes rebuilds it from the library STIG and keeps its results.
+        // A checklist whose rule text is blank is offered for repair after loading; Yes rebuilds it from the library STIG and keeps its results.
         [Fact]
         public void BlankRuleTextIsRepairedFromLibrary() => FilesEnv.Ui(async () =>
         {
@@ -171,7 +171,7 @@ namespace ZentaTia.Tests
         static DragEventArgs Drop(params string[] paths) =>
             new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 
-        // J4: a zip and a broken file dropped on the checklist files page: the zip's checklists load beside it, the broken file is listed,
+        // A zip and a broken file dropped on the checklist files page: the zip's checklists load beside it, the broken file is listed,
         // and the ticked row is removed.
         [Fact]
         public void DropAndRemoveOnChecklistFilesPage() => FilesEnv.Ui(async () =>
@@ -201,7 +201,7 @@ namespace ZentaTia.Tests
             Assert.DoesNotContain(LoadedFiles().Single(), new[] { Path.Combine(Path.GetDirectoryName(zip), "checklists", Ckl) });
         });
 
-        // J2: a folder dropped on the all-files page loads every checklist under it; Unload All empties the tables.
+        // A folder dropped on the all-files page loads every checklist under it; Unload All empties the tables.
         [Fact]
         public void FolderDropAndUnloadAll() => FilesEnv.Ui(async () =>
         {
@@ -225,7 +225,7 @@ namespace ZentaTia.Tests
             Assert.Empty(tablesCKL._dtCKL.Rows);
         });
 
-        // J1: turning the project file on with no project file selected asks first; Cancel leaves it off.
+        // Turning the project file on with no project file selected asks first; Cancel leaves it off.
         [Fact]
         public void ProjectFileNeedsAFile() => FilesEnv.Ui(async () =>
         {
@@ -241,7 +241,7 @@ namespace ZentaTia.Tests
             Assert.False(Settings.Default.ProjectFileUse);
         });
 
-        // J7: Yes on the reload popup loads the last session's checklists; No clears the recent lists and the reload flags.
+        // Yes on the reload popup loads the last session's checklists; No clears the recent lists and the reload flags.
         [Fact]
         public void ReloadLastSession() => FilesEnv.Ui(async () =>
         {
@@ -266,7 +266,7 @@ namespace ZentaTia.Tests
             Assert.Empty(Settings.Default.ucFilesOpenMRUlist);
         });
 
-        // J8: the protection of a protected workbook is removed in place.
+        // The protection of a protected workbook is removed in place.
         [Fact]
         public void WorkbookProtectionIsRemoved()
         {

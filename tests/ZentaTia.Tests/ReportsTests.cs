@@ -17,7 +17,7 @@ using static ZentaTia.Tests.FilesEnv;
 namespace ZentaTia.Tests
 {
     /// <summary>
-    /// Reports, review pages, grid tools and the other scan results (issue 15), through their pages.
+    /// Reports, review pages, grid tools and the other scan results, through their pages.
     /// </summary>
     [Collection("Files")]
     public class ReportsTests
@@ -36,7 +36,7 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(files);
         }
 
-        // J71: open findings are counted per host (and per STIG with the option), and the tiles count distinct rules / rows.
+        // Open findings are counted per host (and per STIG with the option), and the tiles count distinct rules / rows.
         [Fact]
         public void OpenFindingTotals() => Run(async () =>
         {
@@ -55,7 +55,7 @@ namespace ZentaTia.Tests
             Assert.Equal("1 / 2", Field<UltraLabel>(stigs, "ulblCatI").Text);
         });
 
-        // J72: one hardware row per host with its addresses.
+        // One hardware row per host with its addresses.
         [Fact]
         public void HardwareList() => Run(async () =>
         {
@@ -65,7 +65,7 @@ namespace ZentaTia.Tests
                 Rows(Field<UltraGrid>(page, "ugHardware"), "HostName", "HostIP", "HostFQDN").OrderBy(r => r[0]));
         });
 
-        // J73: the loaded checklists by STIG with their hosts, or by host with their STIGs.
+        // The loaded checklists by STIG with their hosts, or by host with their STIGs.
         [Fact]
         public void TestPlanView() => Run(async () =>
         {
@@ -77,7 +77,7 @@ namespace ZentaTia.Tests
             await Until(() => grid.Rows.Count == 3);
         });
 
-        // J74: a finding whose details name another loaded host is listed.
+        // A finding whose details name another loaded host is listed.
         [Fact]
         public void DetailsNamingAnotherHost() => Run(async () =>
         {
@@ -88,7 +88,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { new[] { "host3", "SV-1001r2_rule", "Copied from host2 results." } }, Rows(grid, "Hostname", "RuleID", "Finding Details"));
         });
 
-        // J75: the findings with empty finding details.
+        // The findings with empty finding details.
         [Fact]
         public void EmptyFindingDetails() => Run(async () =>
         {
@@ -97,7 +97,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "host1", "host2", "host3" }, Rows(Field<UltraGrid>(page, "ugNoFindingDetails"), "Hostname", "VulnID").Select(r => r[0] + (r[1] == "V-1002" ? "" : r[1])).OrderBy(h => h));
         });
 
-        // J77: a grid goes to a workbook with long cells cut at Excel's limit and marked; a hidden column is kept in the saved layout until Reset; Clear Filters drops the filters.
+        // A grid goes to a workbook with long cells cut at Excel's limit and marked; a hidden column is kept in the saved layout until Reset; Clear Filters drops the filters.
         [Fact]
         public void GridExportAndLayouts() => Run(async () =>
         {
@@ -141,7 +141,7 @@ namespace ZentaTia.Tests
             Assert.Equal(1, grid2.Rows.FilteredInNonGroupByRowCount);
         });
 
-        // J77: with no active window (no window manager) the column chooser opens placed from the grid's own window.
+        // With no active window (no window manager) the column chooser opens placed from the grid's own window.
         [Fact]
         public void ColumnChooserWithoutActiveWindow() => Ui(async () =>
         {
@@ -159,7 +159,7 @@ namespace ZentaTia.Tests
 
         static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
 
-        // J86: summary files and a zip of them load into the summary grid; a file that is no summary is listed; the dashboard counts the results that differ from the checklists.
+        // Summary files and a zip of them load into the summary grid; a file that is no summary is listed; the dashboard counts the results that differ from the checklists.
         [Fact]
         public void EvaluateStigSummaries() => Run(async () =>
         {
@@ -190,7 +190,7 @@ namespace ZentaTia.Tests
             await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
         });
 
-        // J87: each summary result is compared with the checklist, and the selected ones open in a checklist window.
+        // Each summary result is compared with the checklist, and the selected ones open in a checklist window.
         [Fact]
         public void EvaluateStigResultStatus() => Run(async () =>
         {
@@ -214,7 +214,7 @@ namespace ZentaTia.Tests
             await loadEvaluateSTIG.RemoveAllEvaluateSTIGsummaryfile();
         });
 
-        // J76: every dashboard a page opens has its caption and a body built from the loaded data.
+        // Every dashboard a page opens has its caption and a body built from the loaded data.
         [Fact]
         public void StatusDashboards() => Run(async () =>
         {
@@ -232,7 +232,7 @@ namespace ZentaTia.Tests
 
         static DataRow[] Findings(string source) => tablesCKL._dtCKL.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted && r.Field<string>("Source") == source).ToArray();
 
-        // J88: each Fortify vulnerability of an .fpr becomes an open finding of its build, with the severity mapped from its score; Remove takes them out.
+        // Each Fortify vulnerability of an .fpr becomes an open finding of its build, with the severity mapped from its score; Remove takes them out.
         [Fact]
         public void FortifyResults() => Run(async () =>
         {
@@ -251,7 +251,7 @@ namespace ZentaTia.Tests
             await Until(() => Findings("HPE Fortify").Length == 0 && grid.Rows.Count == 0);
         });
 
-        // J88: two .fpr files picked together give a row each with its own findings, keyed by the .fpr's path, so Remove on one row leaves the other's.
+        // Two .fpr files picked together give a row each with its own findings, keyed by the .fpr's path, so Remove on one row leaves the other's.
         [Fact]
         public void FortifyTwoFilesTogether() => Ui(async () =>
         {
@@ -276,7 +276,7 @@ namespace ZentaTia.Tests
             await Until(() => Findings("HPE Fortify").Length == 0 && grid.Rows.Count == 0);
         });
 
-        // J89: the Inspector findings load on their page with host and IP; Remove takes them out.
+        // The Inspector findings load on their page with host and IP; Remove takes them out.
         [Fact]
         public void AwsInspectorResults() => Run(async () =>
         {
@@ -294,7 +294,7 @@ namespace ZentaTia.Tests
             await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
         });
 
-        // J89: an EC2 finding whose instance has a Name tag keeps its IP address.
+        // An EC2 finding whose instance has a Name tag keeps its IP address.
         [Fact]
         public void AwsInspectorNameTagKeepsIp() => Ui(async () =>
         {
@@ -315,7 +315,7 @@ namespace ZentaTia.Tests
             await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
         });
 
-        // J90: container-scan rows become open findings under CCI-000366, severities mapped, and the CVE descriptions fill their discussion.
+        // Container-scan rows become open findings under CCI-000366, severities mapped, and the CVE descriptions fill their discussion.
         [Fact]
         public void ContainerScans() => Run(async () =>
         {
@@ -333,7 +333,7 @@ namespace ZentaTia.Tests
             Assert.Equal("CCI-000366", rows[0]["CCI"]);
         });
 
-        // J90: every CSV and every CVE file picked together loads.
+        // Every CSV and every CVE file picked together loads.
         [Fact]
         public void ContainerScansSeveralFiles() => Ui(async () =>
         {

@@ -21,7 +21,7 @@ using ZentaTia.Properties;
 namespace ZentaTia.Tests
 {
     /// <summary>
-    /// SCAP results, the STIG, revision and SCAP libraries (issue 10) and Nessus/ACAS scans (issue 11),
+    /// SCAP results, the STIG, revision and SCAP libraries and Nessus/ACAS scans,
     /// through the pages or the services the pages call, after the program's start-up tasks.
     /// </summary>
     // The program's tables are static: these tests share the collection of the other program tests
@@ -133,10 +133,10 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        #region SCAP results (J32-J34)
+        #region SCAP results
 
         [Fact]
-        public async Task J32_ResultsPageLoadsResultFilesAndRefusesBenchmarks()
+        public async Task ResultsPageLoadsResultFilesAndRefusesBenchmarks()
         {
             await Start();
             await loadSCAPresult.removeAllSCAP();
@@ -154,7 +154,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J33_CreatesChecklistFromScapResultWithLibraryStig()
+        public async Task CreatesChecklistFromScapResultWithLibraryStig()
         {
             await Start();
             await LibraryWithSampleStig();
@@ -183,7 +183,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J33_CreateWithoutAValidSaveFolderGetsTheCodesMessage()
+        public async Task CreateWithoutAValidSaveFolderGetsTheCodesMessage()
         {
             await Start();
             var page = new ucSCAPtoCKL();
@@ -195,7 +195,7 @@ namespace ZentaTia.Tests
 
         // On a fresh start the file-type box holds the setting's default, which must be a type the page offers.
         [Fact]
-        public void J33_FileTypeOnAFreshStartIsOneThePageOffers() => FilesEnv.Ui(async () =>
+        public void FileTypeOnAFreshStartIsOneThePageOffers() => FilesEnv.Ui(async () =>
         {
             await Start();
             Settings.Default.ucUpdateCKLverFiletype = (string)Settings.Default.Properties["ucUpdateCKLverFiletype"].DefaultValue;
@@ -206,7 +206,7 @@ namespace ZentaTia.Tests
         });
 
         [Fact]
-        public async Task J34_UpdatesLoadedChecklistWithScapResultAndReloadsIt()
+        public async Task UpdatesLoadedChecklistWithScapResultAndReloadsIt()
         {
             await Start();
             await LibraryWithSampleStig();
@@ -234,7 +234,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J34_UpdateWithNoScapLoadedGetsTheCodesMessage()
+        public async Task UpdateWithNoScapLoadedGetsTheCodesMessage()
         {
             await Start();
             var page = new ucUpdateCKLwithSCAP();
@@ -246,10 +246,10 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        #region Nessus / ACAS (J35-J39)
+        #region Nessus / ACAS
 
         [Fact]
-        public async Task J35_LoadsNessusScanAndDvlIntoScanTablesAndAcasFindings()
+        public async Task LoadsNessusScanAndDvlIntoScanTablesAndAcasFindings()
         {
             await Start();
             NessusRules();
@@ -295,7 +295,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J35_UnreadableScanIsReportedAndAddsNothing()
+        public async Task UnreadableScanIsReportedAndAddsNothing()
         {
             await Start();
             NessusRules();
@@ -316,7 +316,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J35_RemovingAScanRemovesItsFindingsOnly()
+        public async Task RemovingAScanRemovesItsFindingsOnly()
         {
             await Start();
             NessusRules();
@@ -331,7 +331,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J35_TestPlanNamesUnnamedHostsAndDescribesScannedHosts()
+        public async Task TestPlanNamesUnnamedHostsAndDescribesScannedHosts()
         {
             await Start();
             NessusRules();
@@ -362,7 +362,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J36_ControlMapSetsPluginCcisAndDefaultsCoverTheRest()
+        public async Task ControlMapSetsPluginCcisAndDefaultsCoverTheRest()
 
         {
             await Start();
@@ -385,7 +385,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J36_UnreadableControlMapClearsTheSavedPath()
+        public async Task UnreadableControlMapClearsTheSavedPath()
         {
             await Start();
             Settings.Default.ucOpenNessusControlMapXML = Data("NessusControlsMapping.xml");
@@ -400,7 +400,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J37_BusinessRulesPageReloadsScansUnderTheRules()
+        public async Task BusinessRulesPageReloadsScansUnderTheRules()
         {
             await Start();
             NessusRules();
@@ -423,7 +423,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J37_SeverityRulesPickTheStigOrCriticalLabel()
+        public async Task SeverityRulesPickTheStigOrCriticalLabel()
         {
             await Start();
             NessusRules();
@@ -439,7 +439,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J37_PluginAgeRuleFlagsScansWithOldPluginFeeds()
+        public async Task PluginAgeRuleFlagsScansWithOldPluginFeeds()
         {
             await Start();
             NessusRules();
@@ -458,7 +458,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J38_CreatesChecklistsFromNessusStigComplianceResults()
+        public async Task CreatesChecklistsFromNessusStigComplianceResults()
         {
             await Start();
             NessusRules();
@@ -480,7 +480,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J38_CreateChecklistWithNoScanLoadedGetsTheCodesMessage()
+        public async Task CreateChecklistWithNoScanLoadedGetsTheCodesMessage()
         {
             await Start();
             await loadNessus.RemoveAllNessusFiles();
@@ -492,7 +492,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J39_ReviewsScanStatusPerHostAndShowsTroubleshootingPlugins()
+        public async Task ReviewsScanStatusPerHostAndShowsTroubleshootingPlugins()
         {
             await Start();
             NessusRules();
@@ -517,10 +517,10 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        #region Libraries (J79-J85)
+        #region Libraries
 
         [Fact]
-        public async Task J79_LibraryLoadsStigsRefusesDuplicatesAndRemoves()
+        public async Task LibraryLoadsStigsRefusesDuplicatesAndRemoves()
         {
             await Start();
             await LibraryWithSampleStig();
@@ -546,7 +546,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J79_OutdatedStigsAreTheOlderReleasesOfAStig()
+        public async Task OutdatedStigsAreTheOlderReleasesOfAStig()
         {
             await Start();
             await LibraryWithSampleStig();
@@ -560,7 +560,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J80_AutoCreatesBlankChecklistsWithHostInformation()
+        public async Task AutoCreatesBlankChecklistsWithHostInformation()
         {
             await Start();
             await LibraryWithSampleStig();
@@ -580,7 +580,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J80_AutoCreateWithoutAPathGetsTheCodesMessage()
+        public async Task AutoCreateWithoutAPathGetsTheCodesMessage()
         {
             await Start();
             Settings.Default.ucSTIGlibAutoCreatePath = "";
@@ -592,7 +592,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J81_LoadsRevisionHistoryFilesFromTheRevisionFolder()
+        public async Task LoadsRevisionHistoryFilesFromTheRevisionFolder()
         {
             await Start();
             File.Copy(Data("Sample_Revisions_Q1_2024.xml"), loadSTIGlibrary.stigRevisionFilePath() + "Sample_Revisions_Q1_2024.xml", true);
@@ -608,7 +608,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J82_LoadsRevisionsJsonAndRefusesOtherJson()
+        public async Task LoadsRevisionsJsonAndRefusesOtherJson()
         {
             await Start();
             await new STIGrevisionLoadService().LoadSTIGrevisionFile(Data("Sample_STIG_Revisions.json"));
@@ -628,7 +628,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J83_BuildsRevisionsJsonFromQuarterlyWorkbook()
+        public async Task BuildsRevisionsJsonFromQuarterlyWorkbook()
         {
             await Start();
             string dir = FilesEnv.NewDir();
@@ -659,7 +659,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J84_ScapLibraryImportsBenchmarksAndRefusesResultFiles()
+        public async Task ScapLibraryImportsBenchmarksAndRefusesResultFiles()
         {
             await Start();
             var page = new ucSCAPLib();
@@ -676,7 +676,7 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
-        public async Task J85_ControlTablesJoinRev4ControlsToCcis()
+        public async Task ControlTablesJoinRev4ControlsToCcis()
         {
             await Start();
 

@@ -19,7 +19,7 @@ using static ZentaTia.Tests.FilesEnv;
 namespace ZentaTia.Tests
 {
     /// <summary>
-    /// Test plans (issue 14) through the Test Plan page and the popups it opens.
+    /// Test plans through the Test Plan page and the popups it opens.
     /// </summary>
     [Collection("Files")]
     public class TestPlanTests
@@ -72,7 +72,7 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        // J58: New asks for a file and starts an empty plan; Save As copies it and goes on with the copy; Clear empties the page; Browse loads a plan.
+        // New asks for a file and starts an empty plan; Save As copies it and goes on with the copy; Clear empties the page; Browse loads a plan.
         [Fact]
         public void NewSaveAsClearAndLoad() => Run(async () =>
         {
@@ -109,7 +109,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J59: ACAS for one host and for all hosts, SCAP for all hosts, and a clone of a host.
+        // ACAS for one host and for all hosts, SCAP for all hosts, and a clone of a host.
         [Fact]
         public void AddAcasScapAndClone() => Run(async () =>
         {
@@ -162,7 +162,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J59: adding to a plan with no host name gets the page's message.
+        // Adding to a plan with no host name gets the page's message.
         [Fact]
         public void AddWithoutHostname() => Run(async () =>
         {
@@ -178,7 +178,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J60: a host value edited in the grid, pasted into several hosts or set in the host window goes into the plan file; wrong values get the page's messages.
+        // A host value edited in the grid, pasted into several hosts or set in the host window goes into the plan file; wrong values get the page's messages.
         [Fact]
         public void EditPasteAndEditHost() => Run(async () =>
         {
@@ -231,7 +231,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J60: the Remove button, the selected rows and the selected hosts leave the plan file.
+        // The Remove button, the selected rows and the selected hosts leave the plan file.
         [Fact]
         public void RemoveEntriesAndHosts() => Run(async () =>
         {
@@ -257,7 +257,7 @@ namespace ZentaTia.Tests
 
         static void Option(ucTestPlanCreate page, int option) => Field<UltraCombo>(page, "ucmboUpdate").Value = option;
 
-        // J61: the checklist STIGs missing from the plan are added, and the plan hosts take the checklists' host information.
+        // The checklist STIGs missing from the plan are added, and the plan hosts take the checklists' host information.
         [Fact]
         public void SyncFromChecklists() => Run(async () =>
         {
@@ -288,7 +288,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "10.0.0.1", "host1.example.com" }, new[] { HostValue(plan, "host1", "ip"), HostValue(plan, "host1", "fqdn") });
         });
 
-        // J61: syncing with no checklist loaded gets the page's message.
+        // Syncing with no checklist loaded gets the page's message.
         [Fact]
         public void SyncWithoutChecklists() => Run(async () =>
         {
@@ -304,7 +304,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J62: the plan hosts take IP, MAC and FQDN from the loaded scan, scanned hosts not in the plan come in with ACAS, and a mapped host property updates a host field.
+        // The plan hosts take IP, MAC and FQDN from the loaded scan, scanned hosts not in the plan come in with ACAS, and a mapped host property updates a host field.
         [Fact]
         public void SyncFromNessus() => Run(async () =>
         {
@@ -342,7 +342,7 @@ namespace ZentaTia.Tests
             await loadNessus.RemoveAllNessusFiles();
         });
 
-        // J63: a plan entry older than the library's STIG takes the library's version and release.
+        // A plan entry older than the library's STIG takes the library's version and release.
         [Fact]
         public void UpdateStigVersions() => Run(async () =>
         {
@@ -376,7 +376,7 @@ namespace ZentaTia.Tests
             return path;
         }
 
-        // J64: the sheet's host columns go into the plan hosts of the same name; the missing columns are listed first.
+        // The sheet's host columns go into the plan hosts of the same name; the missing columns are listed first.
         [Fact]
         public void ImportAssetData() => Run(async () =>
         {
@@ -396,7 +396,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J65: the plan's host information is written into the loaded .ckl and .cklb files of those hosts.
+        // The plan's host information is written into the loaded .ckl and .cklb files of those hosts.
         [Fact]
         public void PushHostInfoToChecklists() => Run(async () =>
         {
@@ -423,7 +423,7 @@ namespace ZentaTia.Tests
             Assert.Equal("10.1.1.1", tablesCKL._dtHostInfo.AsEnumerable().Single(r => r.Field<string>("Hostname") == "host1").Field<string>("HostIP"));
         });
 
-        // J65: with no plan loaded the page says so.
+        // With no plan loaded the page says so.
         [Fact]
         public void PushWithoutPlan() => Run(async () =>
         {
@@ -439,7 +439,7 @@ namespace ZentaTia.Tests
 
         static string ExceptionType(string vuln) => tablesCKL._dtCKL.AsEnumerable().First(r => r.Field<string>("VulnID") == vuln).Field<string>("Exception Type");
 
-        // J66: exceptions from a sheet (ids translated through the loaded checklists) reach the plan and the findings; the Exceptions grid removes one.
+        // Exceptions from a sheet (ids translated through the loaded checklists) reach the plan and the findings; the Exceptions grid removes one.
         [Fact]
         public void ImportAndRemoveExceptions() => Run(async () =>
         {
@@ -474,7 +474,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "V-1002" }, XDocument.Load(plan).Descendants("exception").Select(x => (string)x.Attribute("id")));
         });
 
-        // J66: a sheet without the three columns is refused with the popup's message.
+        // A sheet without the three columns is refused with the popup's message.
         [Fact]
         public void ExceptionSheetWithoutColumns() => Run(async () =>
         {
@@ -495,7 +495,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J66: the exception type chosen on the checklist page goes into the plan; with no plan the page says so.
+        // The exception type chosen on the checklist page goes into the plan; with no plan the page says so.
         [Fact]
         public void ExceptionFromChecklistPage() => Run(async () =>
         {
@@ -519,7 +519,7 @@ namespace ZentaTia.Tests
             await Until(() => ExceptionType("V-1001") == "");
         });
 
-        // J67: the workbook holds the raw data and the sheets the options choose.
+        // The workbook holds the raw data and the sheets the options choose.
         [Fact]
         public void ExportWorkbook() => Run(async () =>
         {
@@ -547,7 +547,7 @@ namespace ZentaTia.Tests
             Assert.True(Settings.Default.ucTestplanExportExceptions);
         });
 
-        // J67: a host is marked in the STIG Matrix only under the version and release of the STIG it has (through the main
+        // A host is marked in the STIG Matrix only under the version and release of the STIG it has (through the main
         // window's page: Ui, as Run would close the main window with the windows the test leaves open).
         [Fact]
         public void ExportMatrixByVersion() => Ui(async () =>
@@ -570,7 +570,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "host1 X ", "host2  X" }, matrix.Skip(1).Select(r => r[0] + " " + r[v1r1] + " " + r[v1r2]));
         });
 
-        // J68: the hardware list has one row per computing host of the plan, in the eMASS columns.
+        // The hardware list has one row per computing host of the plan, in the eMASS columns.
         [Fact]
         public void ExportHardwareList() => Run(async () =>
         {
@@ -595,7 +595,7 @@ namespace ZentaTia.Tests
             Assert.Equal(8, rows.Length);
         });
 
-        // J69: checklists and scanned hosts missing from the plan are listed, and the page's dashboards count what is missing.
+        // Checklists and scanned hosts missing from the plan are listed, and the page's dashboards count what is missing.
         [Fact]
         public void CoverageChecksAndDashboards() => Run(async () =>
         {
@@ -637,7 +637,7 @@ namespace ZentaTia.Tests
             foreach (var (label, field) in map) Row(grid, "Label", label).Cells["Host Field to Compare"].Value = field;
         }
 
-        // J70: the diagram's page is chosen, its shape data is mapped and compared with the plan, a host takes the diagram's IP, and the assets not in the plan are listed.
+        // The diagram's page is chosen, its shape data is mapped and compared with the plan, a host takes the diagram's IP, and the assets not in the plan are listed.
         [Fact]
         public void CompareWithVisioDiagram() => Run(async () =>
         {
@@ -686,7 +686,7 @@ namespace ZentaTia.Tests
             Assert.Equal("", HostValue(plan, "db01", "ip"));
         });
 
-        // J70: a hardware spreadsheet is compared the same way: its columns are the labels, its rows the assets.
+        // A hardware spreadsheet is compared the same way: its columns are the labels, its rows the assets.
         [Fact]
         public void CompareWithHardwareSpreadsheet() => Run(async () =>
         {
@@ -703,7 +703,7 @@ namespace ZentaTia.Tests
             });
         });
 
-        // J70: Update All writes the sheet's values into every host of the plan that the sheet has, and leaves the others
+        // Update All writes the sheet's values into every host of the plan that the sheet has, and leaves the others
         // (through the main window's page, as above).
         [Fact]
         public void CompareUpdateAll() => Ui(async () =>
@@ -743,7 +743,7 @@ namespace ZentaTia.Tests
             }
         }
 
-        // J58: a file that is not a test plan gets the page's message.
+        // A file that is not a test plan gets the page's message.
         [Fact]
         public void BrokenPlanIsRefused() => Run(async () =>
         {

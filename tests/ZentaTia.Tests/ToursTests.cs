@@ -25,7 +25,7 @@ using static ZentaTia.Tests.FilesEnv;
 namespace ZentaTia.Tests
 {
     /// <summary>
-    /// Guided tours, help popups, the long-text editor, the Options and License pages (issue 16),
+    /// Guided tours, help popups, the long-text editor, the Options and License pages,
     /// on the main window as the program builds it after the start-up tasks.
     /// </summary>
     [Collection("Files")]
@@ -56,7 +56,7 @@ namespace ZentaTia.Tests
 
         #endregion
 
-        // J97: Step through shows each step on its page with its target found, the actions run on the tour's
+        // Step through shows each step on its page with its target found, the actions run on the tour's
         // copies, and Stop gives back the user's own checklist unchanged.
         [Fact]
         public void StepThroughTourRunsEachStepAndGivesBackOwnFiles() => FilesEnv.Ui(async () =>
@@ -101,7 +101,7 @@ namespace ZentaTia.Tests
             Assert.True(presenter.IsDisposed || !presenter.Visible);
         });
 
-        // J97: Watch moves on by itself; Esc leaves the tour, and the sample STIG it added leaves the library.
+        // Watch moves on by itself; Esc leaves the tour, and the sample STIG it added leaves the library.
         [Fact]
         public void WatchedTourMovesOnAndEscLeaves() => FilesEnv.Ui(async () =>
         {
@@ -125,7 +125,7 @@ namespace ZentaTia.Tests
             Assert.Empty(LoadedFiles());
         });
 
-        // J97: a tour file that cannot be read is listed as skipped; the other tours are still offered.
+        // A tour file that cannot be read is listed as skipped; the other tours are still offered.
         [Fact]
         public void BrokenTourFileIsListedAsSkipped() => FilesEnv.Ui(async () =>
         {
@@ -149,7 +149,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J98: an "i" button's help comes from help.xml: its caption and body, in a popup beside the button.
+        // An "i" button's help comes from help.xml: its caption and body, in a popup beside the button.
         [Fact]
         public void HelpPopupShowsCaptionAndBody() => FilesEnv.Ui(async () =>
         {
@@ -170,7 +170,7 @@ namespace ZentaTia.Tests
             Assert.Null(classPopupHelp.popupHelp("99-999").Caption);
         });
 
-        // J98: the long-text editor finds every match, Find next walks them and wraps, mistakes get the
+        // The long-text editor finds every match, Find next walks them and wraps, mistakes get the
         // editor's own messages, and the edited text and the window's place come back.
         [Fact]
         public void LongTextEditorFindsAndWalksMatches() => FilesEnv.Ui(async () =>
@@ -218,7 +218,7 @@ namespace ZentaTia.Tests
             Assert.NotEqual(System.Drawing.Size.Empty, Settings.Default.PopupFormSize);
         });
 
-        // J98: Find selects the first match in the editor and Find next walks the selection to the next one.
+        // Find selects the first match in the editor and Find next walks the selection to the next one.
         [Fact]
         public void LongTextEditorSelectsCurrentMatch() => FilesEnv.Ui(async () =>
         {
@@ -243,7 +243,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "0:Audit", "0:Audit", "31:audit" }, selected);
         });
 
-        // J98: Spell Check offers a word the dictionary does not know with its suggestions; Change writes the
+        // Spell Check offers a word the dictionary does not know with its suggestions; Change writes the
         // chosen one into the editor.
         [Fact]
         public void SpellCheckChangeWritesSuggestionIntoEditor() => FilesEnv.Ui(async () =>
@@ -275,7 +275,7 @@ namespace ZentaTia.Tests
             Assert.Equal("Audit records are kept.", value);
         });
 
-        // J98: the spell-check switch is saved; over 5,000 characters it is neither applied nor saved.
+        // The spell-check switch is saved; over 5,000 characters it is neither applied nor saved.
         [Fact]
         public void SpellCheckSwitchIsSavedUpToFiveThousandCharacters() => FilesEnv.Ui(async () =>
         {
@@ -294,7 +294,7 @@ namespace ZentaTia.Tests
             Settings.Default.Save();
         });
 
-        // J96: a theme chosen on the Options page is saved and the open pages take it up; the eMASS address
+        // A theme chosen on the Options page is saved and the open pages take it up; the eMASS address
         // typed there is saved for the eMASS pages.
         [Fact]
         public void OptionsSaveThemeAndEmassAddressAndRestyleOpenPages() => FilesEnv.Ui(async () =>
@@ -336,7 +336,7 @@ namespace ZentaTia.Tests
             return port;
         }
 
-        // J95: with no licence the page says so; with a stored key, Cancel keeps it; OK with no licence state on
+        // With no licence the page says so; with a stored key, Cancel keeps it; OK with no licence state on
         // this machine, or with one whose licensing server cannot be reached, ends in the licensing code's own
         // message, the key and the licence kept.
         [Fact]
@@ -390,7 +390,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // J95: a licensing server that answers with a page that is not JSON (a proxy's block page) leaves the
+        // A licensing server that answers with a page that is not JSON (a proxy's block page) leaves the
         // licence on the machine, with the licensing code's message quoting the page.
         [Fact]
         public void DeactivateKeepsLicenceWhenServerAnswersNotJson() => FilesEnv.Ui(async () =>
