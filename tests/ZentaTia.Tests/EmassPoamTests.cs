@@ -842,7 +842,9 @@ namespace ZentaTia.Tests
         [Fact]
         public void PoamReportIsBuiltAndExported() => FilesEnv.Ui(async () =>
         {
-            await MainWindow();
+            // A POA&M that an earlier test loaded is unloaded first, with the Files page's Unload All.
+            Call(await FilesEnv.Page<ucFiles>(await MainWindow(), "LoadedFiles"), "ubtnUnloadAll_Click", null, EventArgs.Empty);
+            await Until(() => tablesPOAM._dtpoam.Rows.Count == 0 && tablesCKL._dtFiles.Rows.Count == 0);
             await LoadSampleChecklists();
             Settings.Default.RepPOAMvalOfficeOrg = "ISSO Office";
             Settings.Default.RepPOAMExpBy = "Assessor A";
