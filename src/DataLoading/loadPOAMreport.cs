@@ -79,7 +79,7 @@ namespace ZentaTia.DataLoading
 
             // Only one of control, rev5ap or ap carries data; the other two are always empty
             // strings, so each report shows a single control column.
-            return await Task.Run(() => (from v in StigData.GetAllVulnerabilitiesAsModels(downloadSelectAmsplitoptional: splitcontrols)
+            return await Task.Run(() => (from v in StigData.GetAllVulnerabilitiesAsModels(splitControls: splitcontrols)
                                          select new
                                          {
                                              // Mitigations takes the combined details and comments
@@ -104,8 +104,8 @@ namespace ZentaTia.DataLoading
                                              groupid = v.groupid,
                                              ruleid = v.ruleid,
                                              vulnid = v.vulnid,
-                                             osfpreview = v.osfpreview,
-                                             notintarae = v.notintarae,
+                                             title = v.title,
+                                             discussion = v.discussion,
                                              plandetails = v.plandetails,
                                              plansourcedesc = v.plansourcedesc,
                                              mitigations = (useRemediationPlanMitigation && v.severity != "open" && !string.IsNullOrEmpty(v.detailsandcomments)) ? v.detailsandcomments : v.mitigations,

@@ -135,8 +135,8 @@ namespace ZentaTia.DataStatus
                 row["In eMASS POA&M?"] = status != null ? "Yes (" + status.type + ")-" + status.status : "No";
                 row["POA&M Item ID"] = itemid.ToString();
                 row["POA&M Status"] = "Ongoing";
-                row["Summary"] = loadPOAMreport.TruncateSummary(v.osfpreview);
-                row["Vulnerability Description"] = await loadPOAMreport.GetControlVulnDescriptionAsync(v.osfpreview, v.notintarae, hostnames);
+                row["Summary"] = loadPOAMreport.TruncateSummary(v.title);
+                row["Vulnerability Description"] = await loadPOAMreport.GetControlVulnDescriptionAsync(v.title, v.discussion, hostnames);
                 row[controlColumn] = v.control + v.rev5ap + v.ap;
                 row["Security Checks"] = v.checkID;
                 row["Identification Source Details"] = v.source;
@@ -144,7 +144,7 @@ namespace ZentaTia.DataStatus
                 row["Raw Severity"] = (string)v.checkidpatternseverity ?? "";
                 row["Devices Affected"] = await loadPOAMreport.GetDevicesAffectedAsync(hostnames);
                 row[mitigationsColumn] = string.IsNullOrWhiteSpace(mitigations) ? "None" : mitigations;
-                row["Impact Description"] = v.notintarae;
+                row["Impact Description"] = v.discussion;
                 row["Resources"] = "None";
                 tablesReportPOAM._dtpoamreport.Rows.Add(row);
             }

@@ -14,7 +14,7 @@ namespace ZentaTia.Repository.Operational
     /// </summary>
     public static class StigData
     {
-        public static IEnumerable<VulnModel> GetAllVulnerabilitiesAsModels(bool downloadSelectAmsplitoptional)
+        public static IEnumerable<VulnModel> GetAllVulnerabilitiesAsModels(bool splitControls)
         {
             // The ID written to "Security Checks" is the one chosen on the POA&M page.
             string checkIDcolumn;
@@ -57,8 +57,8 @@ namespace ZentaTia.Repository.Operational
                     groupid = r.Field<string>("VulnID"),
                     ruleid = r.Field<string>("RuleID"),
                     vulnid = r.Field<string>("VulnID"),
-                    osfpreview = r.Field<string>("Title"),
-                    notintarae = r.Field<string>("Discussion"),
+                    title = r.Field<string>("Title"),
+                    discussion = r.Field<string>("Discussion"),
                     plandetails = r.Field<string>("Remediation Details"),
                     plansourcedesc = r.Field<string>("Remediation Action"),
                     mitigations = "",
@@ -70,7 +70,7 @@ namespace ZentaTia.Repository.Operational
 
                 // Split: one model per control, each keeping the procedures of its own control.
                 string[] controls = control.Split(new[] { "; " }, StringSplitOptions.RemoveEmptyEntries);
-                if (!downloadSelectAmsplitoptional || controls.Length < 2)
+                if (!splitControls || controls.Length < 2)
                 {
                     yield return model;
                     continue;
@@ -119,8 +119,8 @@ namespace ZentaTia.Repository.Backend
             public string groupid { get; set; }
             public string ruleid { get; set; }
             public string vulnid { get; set; }
-            public string osfpreview { get; set; }
-            public string notintarae { get; set; }
+            public string title { get; set; }
+            public string discussion { get; set; }
             public string plandetails { get; set; }
             public string plansourcedesc { get; set; }
             public string mitigations { get; set; }
