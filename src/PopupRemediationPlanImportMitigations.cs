@@ -219,8 +219,8 @@ namespace ZentaTia
             Cursor.Current = Cursors.WaitCursor;
             // Group-by rows are enumerated too so that data rows nested under groups are reached.
             // The group rows themselves are skipped below.
-            GridRowType gravt = GridRowType.DataRow | GridRowType.GroupByRow;
-            IEnumerable rowsenumerator = ultraGrid1.Rows.GetRowEnumerator(gravt, null, null);
+            GridRowType rowTypes = GridRowType.DataRow | GridRowType.GroupByRow;
+            IEnumerable rowsenumerator = ultraGrid1.Rows.GetRowEnumerator(rowTypes, null, null);
             foreach (UltraGridRow row in rowsenumerator)
             {
                 if (row.IsGroupByRow == false)
@@ -257,8 +257,8 @@ namespace ZentaTia
                 var rx = XDocument.Load(rp);
 
                 Cursor.Current = Cursors.WaitCursor;
-                GridRowType gravt = GridRowType.DataRow | GridRowType.GroupByRow;
-                IEnumerable rowsenumerator = ultraGrid1.Rows.GetRowEnumerator(gravt, null, null);
+                GridRowType rowTypes = GridRowType.DataRow | GridRowType.GroupByRow;
+                IEnumerable rowsenumerator = ultraGrid1.Rows.GetRowEnumerator(rowTypes, null, null);
                 foreach (UltraGridRow row in rowsenumerator)
                 {
                     if (row.IsGroupByRow == false)

@@ -186,10 +186,10 @@ namespace ZentaTia
 
         private async void ubtnUpdateSelected_Click(object sender, EventArgs e)
         {
-            GridRowType grackids_mriDataGridiRow_SelectType = GridRowType.DataRow | GridRowType.GroupByRow;
+            GridRowType rowTypes = GridRowType.DataRow | GridRowType.GroupByRow;
             // The enumerator also visits group-by rows so that data rows nested under groups are
             // reached; the group rows themselves are skipped.
-            foreach (UltraGridRow aUltraGridRow in ultraGrid1.Rows.GetRowEnumerator(grackids_mriDataGridiRow_SelectType, null, null))
+            foreach (UltraGridRow aUltraGridRow in ultraGrid1.Rows.GetRowEnumerator(rowTypes, null, null))
             {
                 if (!aUltraGridRow.IsGroupByRow)
                 {
@@ -228,8 +228,8 @@ namespace ZentaTia
 
         private async void ubtnUpdateAll_Click(object sender, EventArgs e)
         {
-            GridRowType grackids_mriDataGridiRow_SelectType = GridRowType.DataRow | GridRowType.GroupByRow;
-            foreach (UltraGridRow aUltraGridRow in ultraGrid1.Rows.GetRowEnumerator(grackids_mriDataGridiRow_SelectType, null, null))
+            GridRowType rowTypes = GridRowType.DataRow | GridRowType.GroupByRow;
+            foreach (UltraGridRow aUltraGridRow in ultraGrid1.Rows.GetRowEnumerator(rowTypes, null, null))
             {
                 if (!aUltraGridRow.IsGroupByRow)
                 {

@@ -30,10 +30,10 @@ namespace ZentaTia
         {
             int System.Collections.IComparer.Compare(object x, object y)
             {
-                var xavariable = (Infragistics.Win.UltraWinGrid.UltraGridCell)x;
-                var yavariable = (Infragistics.Win.UltraWinGrid.UltraGridCell)y;
-                string _x = xavariable.Value.ToString();
-                string _y = yavariable.Value.ToString();
+                var cellX = (Infragistics.Win.UltraWinGrid.UltraGridCell)x;
+                var cellY = (Infragistics.Win.UltraWinGrid.UltraGridCell)y;
+                string _x = cellX.Value.ToString();
+                string _y = cellY.Value.ToString();
                 // Ordinal comparison, so digits sort before letters and no culture rules apply.
                 // For example, "AC-10" sorts before "AC-2".
                 return String.Compare(_x, _y, StringComparison.OrdinalIgnoreCase);

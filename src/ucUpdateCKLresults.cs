@@ -67,13 +67,11 @@ namespace ZentaTia
 
             var collections = cklfiles.AsQueryable();
 
-            var recraxcalc = collections;
-
            ProgressBarUpdater progressBarUpdater = new ProgressBarUpdater(ultraProgressBar1);
             progressBarUpdater.Show();
             // The top value is the number of listed paths, and the bar is stepped once per
             // cklLoaded event during the reload. For example, 12 loaded files give 12 steps.
-            progressBarUpdater.SetProgress(1, 0, recraxcalc.Count());
+            progressBarUpdater.SetProgress(1, 0, collections.Count());
 
 
 
@@ -147,11 +145,9 @@ namespace ZentaTia
 
             var collections = cklfiles.AsQueryable();
 
-            var recraxcalc = collections;
-
             ProgressBarUpdater progressBarUpdater = new ProgressBarUpdater(ultraProgressBar1);
             progressBarUpdater.Show();
-            progressBarUpdater.SetProgress(1, 0, recraxcalc.Count());
+            progressBarUpdater.SetProgress(1, 0, collections.Count());
 
             editService edit = new editService();
             await edit.CopyAllCKLValues(cklfiles, copyfrom, copyto);                                          // copy the values of one field into the other

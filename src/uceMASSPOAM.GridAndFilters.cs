@@ -680,10 +680,10 @@ namespace ZentaTia
             }
 
             Form myform = new Form();
-            ucChecklist uceble = new ucChecklist();
-            uceble.isPopup = true;
-            uceble.currVulnIDs = securitychecks;
-            myform.Controls.Add(uceble);
+            ucChecklist checklist = new ucChecklist();
+            checklist.isPopup = true;
+            checklist.currVulnIDs = securitychecks;
+            myform.Controls.Add(checklist);
             Infragistics.Win.UltraWinForm.UltraFormManager ultraFormManager1 = new Infragistics.Win.UltraWinForm.UltraFormManager();
 
 
@@ -736,8 +736,8 @@ namespace ZentaTia
             Form theform = sender as Form;
             // Checklist edits are committed before the location and size are saved for the next
             // popup.
-            var ucble = theform.Controls.OfType<ucChecklist>().FirstOrDefault();
-            ucble?.CommitChanges();
+            var checklist = theform.Controls.OfType<ucChecklist>().FirstOrDefault();
+            checklist?.CommitChanges();
 
             Properties.Settings.Default.PopupCKLFormLocation = theform.Location;
             Properties.Settings.Default.PopupCKLFormSize = theform.Size;

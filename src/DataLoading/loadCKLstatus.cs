@@ -118,7 +118,7 @@ namespace ZentaTia.DataLoading
         /// </summary>
         public static async Task loadStigLibraryStatus()
         {
-            var liborsta =
+            var filesWithLibraryMatches =
                 from cklstig in tablesCKL._dtFiles.AsEnumerable()
                 join libstig in tablesSTIGLibrary._dtSTIGS.AsEnumerable() on cklstig["STIGID"] equals libstig["STIGID"] into gj
                 select new
@@ -129,7 +129,7 @@ namespace ZentaTia.DataLoading
 
             // An empty group yields null from FirstOrDefault, which marks the row as missing from
             // the library.
-            liborsta.Where(w => w.LIBSTIG.Select(s => s.Field<string>("STIGID")).FirstOrDefault() == null).ToList().ForEach(row =>
+            filesWithLibraryMatches.Where(w => w.LIBSTIG.Select(s => s.Field<string>("STIGID")).FirstOrDefault() == null).ToList().ForEach(row =>
             {
                 row.CKLSTIG["Updated STIG Version Available?"] = "No matching STIG found in library";
             });

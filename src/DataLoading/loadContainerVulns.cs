@@ -135,7 +135,7 @@ namespace ZentaTia.DataLoading
             // Reads back only rows whose STIGID column holds "Container Scan", which is the ninth
             // value added above. Each rule ID's CCIs, families, controls, references and APs are
             // then joined into single strings.
-            var cciwl =
+            var containerControls =
                 from item in tablesControls._dtCCIRuleIDs.AsEnumerable().Where(w => w.Field<string>("STIGID") == "Container Scan")
                           .GroupBy(g => new { ruleID = g.Field<string>("ruleID") })
                           .Select(s => new
@@ -149,7 +149,7 @@ namespace ZentaTia.DataLoading
                           })
                 select item;
 
-            var resultList = cciwl.ToList();
+            var resultList = containerControls.ToList();
 
             // Joins by RuleID as a string, so a finding gets control data only when its RuleID
             // equals a mapped CVE exactly.

@@ -121,8 +121,8 @@ namespace ZentaTia.DataLoading
             var combinedrows = (from tpstig in DataTables.tablesTestPlan._dtTestPlan.AsEnumerable()
                                          where tpstig.Field<string>("STIGID") != "Assured Compliance Assessment Solution (ACAS)" & !tpstig.Field<string>("STIGID").StartsWith("scap_mil.disa")
                                          join libstig in libraryrows
-                                               on tpstig["STIGID"] equals libstig.stigid into lmjre
-                                         select new { TPSTIG = tpstig, LIBSTIG = lmjre }).ToList();
+                                               on tpstig["STIGID"] equals libstig.stigid into libraryMatches
+                                         select new { TPSTIG = tpstig, LIBSTIG = libraryMatches }).ToList();
 
             // These three passes must run in this order: the first resets every row to "No" or the
             // not-found text, and the next two can only raise it to "Yes - New STIG".

@@ -553,10 +553,9 @@ namespace ZentaTia.DataStatus
         public static async Task<List<string>> InstanceOrSiteEmpty()
         {
             // Files marked exactly "true" are listed when both site and instance are empty.
-            var sorinotempty = DataTables.tablesCKL._dtHostInfo.AsEnumerable()
+            return DataTables.tablesCKL._dtHostInfo.AsEnumerable()
                                 .Where(w => w.Field<string>("Web or DB CKL") == "true" && (string.IsNullOrEmpty(w.Field<string>("Site")) && string.IsNullOrEmpty(w.Field<string>("Instance"))))
                                 .Select(row => row.Field<string>("Filename/Path")).ToList();
-            return sorinotempty;
         }
         #endregion
 
