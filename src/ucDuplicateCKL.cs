@@ -347,13 +347,13 @@ namespace ZentaTia {
 			// second row is deleted.
 			var _dupes = dtHostInfo.AsEnumerable().GroupBy(g => g.Field<string>("Hostname").ToLower()) //Group Records by Host
 				 .Where(w => w.Select(s => s.Field<string>("IP")).Count() > 1) //Hosts with Multiple IPs
-				 .Select(s => new Tuple<string>(s.Key)).ToList(); //List Conditional Class
+				 .Select(s => s.Key).ToList(); //List Conditional Class
 
 			//Is there anything to remove?
 			if (!_dupes.Any()) return;
 
 			//List Hosts for User
-			string _hostlist = String.Join(",", _dupes.Select(s => s.Item1));
+			string _hostlist = String.Join(",", _dupes);
 			MessageBox.Show($"Duplicate hostnames were loaded and will be removed.\r\n" +
 				$"Hostnames with duplicates: {Environment.NewLine}{_hostlist}", "Duplicate Hosts Found");
 
@@ -361,7 +361,7 @@ namespace ZentaTia {
 			foreach (var dupe in _dupes.ToList())
 			{
 				//Conditional Class
-				var cc = new { dupe, matchesHost = new Func<DataRow, bool>(w => string.Equals(w.Field<string>("Hostname"), dupe.Item1,
+				var cc = new { dupe, matchesHost = new Func<DataRow, bool>(w => string.Equals(w.Field<string>("Hostname"), dupe,
 					StringComparison.CurrentCultureIgnoreCase)) };
 
 				//Remove Records after the first one
