@@ -679,7 +679,7 @@ namespace ZentaTia.Tests
             foreach (string id in new[] { "poamsecuritycheck", "poamentrynotopeninckl", "poamentrywrongseverity", "poamentrywrongcontrol", "poamentryblankfield", "poamentrydevicesaffected", "TRstatuscheck", "TRpoamcheck" })
             {
                 var popup = await UltraPeekPopupDash.popupDashboard(id);
-                bodies[id] = ((Control)popup.Content).Controls[0].Text;
+                bodies[id] = popup.Content.Controls[0].Text;
             }
             Assert.EndsWith("There are 1 Security Checks that are in a status of Ongoing and using an ID number from an older STIG or are using a legacy ID number.", bodies["poamsecuritycheck"]);
             Assert.EndsWith("There are 1 POA&M line items marked as Ongoing that are not marked Open in the test results.", bodies["poamentrynotopeninckl"]);

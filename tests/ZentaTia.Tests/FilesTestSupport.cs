@@ -154,7 +154,7 @@ namespace ZentaTia.Tests
         public static async Task<string> Dashboard(string id)
         {
             var popup = await UltraPeekPopupDash.popupDashboard(id);
-            return popup.Caption + ": " + ((Control)popup.Content).Controls[0].Text;
+            return popup.Caption + ": " + popup.Content.Controls[0].Text;
         }
 
         /// <summary>The sample STIG in the STIG library, as the library page adds it (once: the library deletes a second copy).</summary>
