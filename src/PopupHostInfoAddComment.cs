@@ -49,16 +49,14 @@ namespace ZentaTia
 
             List<string> ckls = tablesCKL._dtHostInfo.AsEnumerable().Select(row => row.Field<string>("Filename/Path")).Distinct().ToList();
 
-            editService s1 = new editService();
-            await s1.EditCKLHostInformation(ckls, new Dictionary<string, string>
+            await new editService().EditCKLHostInformation(ckls, new Dictionary<string, string>
                 {
                     { "comments", txtboxComment.Text }
                 });
 
             await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(ckls));
 
-            loadCKLs l = new loadCKLs();
-            await l.loadCKLsAsync(ckls);
+            await new loadCKLs().loadCKLsAsync(ckls);
 
             Cursor.Current = Cursors.Default;
             MessageBox.Show("The target comment has been updated in all ckls", "Update Target Comment");

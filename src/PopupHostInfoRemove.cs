@@ -63,13 +63,11 @@ namespace ZentaTia
 
             List<string> ckls = tablesCKL._dtHostInfo.AsEnumerable().Select(row => row.Field<string>("Filename/Path")).Distinct().ToList();
 
-            editService s1 = new editService();
-            await s1.EditCKLHostInformation(ckls, fields);
+            await new editService().EditCKLHostInformation(ckls, fields);
 
             await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(ckls));
 
-            loadCKLs l = new loadCKLs();
-            await l.loadCKLsAsync(ckls);
+            await new loadCKLs().loadCKLsAsync(ckls);
 
             Cursor.Current = Cursors.Default;
             MessageBox.Show("The selected host information has been removed from all ckls", "Remove Host Information");

@@ -119,8 +119,7 @@ namespace ZentaTia
         /// </summary>
         private async Task updateCKL(UltraGridRow row)
         {
-            editService s1 = new editService();
-            await s1.EditCKLHostInformation(new List<string> { row.Cells["Filename/Path"].Text }, new Dictionary<string, string>
+            await new editService().EditCKLHostInformation(new List<string> { row.Cells["Filename/Path"].Text }, new Dictionary<string, string>
             {
                 { "ip", row.Cells["IP (Testplan)"].Text },
                 { "mac", row.Cells["MAC (Testplan)"].Text },
@@ -157,8 +156,7 @@ namespace ZentaTia
             }
 
             await DataLoading.loadCKLs.RemoveMultipleCKLs(ckls);
-            DataLoading.loadCKLs class1 = new DataLoading.loadCKLs();
-            await class1.loadCKLsAsync(ckls.ToList());
+            await new DataLoading.loadCKLs().loadCKLsAsync(ckls.ToList());
 
             await loadHostInformation();
             Cursor.Current = Cursors.Default;
@@ -190,8 +188,7 @@ namespace ZentaTia
                 string fname = row.Cells["Filename/Path"].Text;
                 await updateCKL(row);
                 await DataLoading.loadCKLs.RemoveCKL(fname);
-                DataLoading.loadCKLs class1 = new DataLoading.loadCKLs();
-                await class1.loadCKLsAsync(new List<string> { fname });
+                await new DataLoading.loadCKLs().loadCKLsAsync(new List<string> { fname });
                 await loadHostInformation();
             }
         }
