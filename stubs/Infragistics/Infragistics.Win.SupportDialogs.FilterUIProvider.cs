@@ -4,6 +4,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     public partial class UltraGridFilterUIProvider : System.ComponentModel.Component, Infragistics.Win.UltraWinGrid.IFilterUIProvider
     {
         public UltraGridFilterUIProvider() { }
-        public UltraGridFilterUIProvider(System.ComponentModel.IContainer p0) { p0?.Add(this); }
+        public UltraGridFilterUIProvider(System.ComponentModel.IContainer container) { container?.Add(this); }
     }
 }

@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinDataSource
 
     public partial class UltraDataColumn
     {
-        public UltraDataColumn(string p0) { Key = p0; }
+        public UltraDataColumn(string key) { Key = key; }
         internal string Key;
         internal DataColumn Column;
         private string defaultValue;
@@ -32,8 +32,8 @@ namespace Infragistics.Win.UltraWinDataSource
         private readonly UltraDataSource source;
         private readonly List<UltraDataColumn> items = new List<UltraDataColumn>();
         internal UltraDataColumnsCollection(UltraDataSource source) { this.source = source; }
-        public void AddRange(UltraDataColumn[] p0) { foreach (var c in p0) Add(c); }
-        public void AddRange(object[] p0) { AddRange(p0.OfType<UltraDataColumn>().ToArray()); }
+        public void AddRange(UltraDataColumn[] columns) { foreach (var c in columns) Add(c); }
+        public void AddRange(object[] columns) { AddRange(columns.OfType<UltraDataColumn>().ToArray()); }
         internal void Add(UltraDataColumn c)
         {
             string key = string.IsNullOrEmpty(c.Key) ? "Column " + items.Count : c.Key;
@@ -46,7 +46,7 @@ namespace Infragistics.Win.UltraWinDataSource
     /// <summary>A row as the designer writes it: column keys and values in turn ("Level", "Low"), or just the values in column order.</summary>
     public partial class UltraDataRow
     {
-        public UltraDataRow(object[] p0) { Data = p0 ?? new object[0]; }
+        public UltraDataRow(object[] data) { Data = data ?? new object[0]; }
         internal object[] Data;
     }
 
@@ -55,9 +55,9 @@ namespace Infragistics.Win.UltraWinDataSource
         private readonly UltraDataSource source;
         internal UltraDataRowsCollection(UltraDataSource source) { this.source = source; }
         /// <summary>Adds a row of values in column order.</summary>
-        public void Add(object[] p0) { AddRow(new UltraDataRow(p0), false); }
-        public void AddRange(UltraDataRow[] p0) { foreach (var r in p0) AddRow(r, true); }
-        public void AddRange(object[] p0) { AddRange(p0.OfType<UltraDataRow>().ToArray()); }
+        public void Add(object[] values) { AddRow(new UltraDataRow(values), false); }
+        public void AddRange(UltraDataRow[] rows) { foreach (var r in rows) AddRow(r, true); }
+        public void AddRange(object[] rows) { AddRange(rows.OfType<UltraDataRow>().ToArray()); }
 
         private void AddRow(UltraDataRow r, bool pairs)
         {
@@ -75,11 +75,11 @@ namespace Infragistics.Win.UltraWinDataSource
     public partial class UltraDataSource : Component, ISupportInitialize, IListSource
     {
         internal readonly DataTable Table = new DataTable("Band 0");
-        public UltraDataSource(IContainer p0)
+        public UltraDataSource(IContainer container)
         {
             Band = new UltraDataBand(this);
             Rows = new UltraDataRowsCollection(this);
-            p0?.Add(this);
+            container?.Add(this);
         }
         public bool AllowAdd { get; set; } = true;
         public bool AllowDelete { get; set; } = true;

@@ -29,26 +29,26 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
     public partial class UltraGridExcelExporter : System.ComponentModel.Component
     {
         public UltraGridExcelExporter() { }
-        public UltraGridExcelExporter(System.ComponentModel.IContainer p0) { p0?.Add(this); }
+        public UltraGridExcelExporter(System.ComponentModel.IContainer container) { container?.Add(this); }
         public event CellExportingEventHandler CellExporting;
         public event ExportStartedEventHandler ExportStarted;
         public ExportFormattingOptions ExportFormattingOptions { get; set; }
 
         /// <summary>Exports into the given worksheet from the given row and column; returns the sheet's workbook.</summary>
-        public Workbook Export(UltraGrid p0, Worksheet p1, int p2, int p3)
+        public Workbook Export(UltraGrid grid, Worksheet worksheet, int startRow, int startColumn)
         {
-            Write(p0, p1.Workbook, p1, p2, p3);
-            return p1.Workbook;
+            Write(grid, worksheet.Workbook, worksheet, startRow, startColumn);
+            return worksheet.Workbook;
         }
 
         /// <summary>Exports into a new workbook of one sheet and saves it at the path.</summary>
-        public Workbook Export(UltraGrid p0, string p1)
+        public Workbook Export(UltraGrid grid, string fileName)
         {
             var wb = new Workbook(WorkbookFormat.Excel2007);
             Worksheet ws = wb.Worksheets.Add("Sheet1");
             wb.WindowOptions.SelectedWorksheet = ws;
-            Write(p0, wb, ws, 0, 0);
-            wb.Save(p1);
+            Write(grid, wb, ws, 0, 0);
+            wb.Save(fileName);
             return wb;
         }
 

@@ -127,6 +127,6 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class ChildBandsCollection
     {
         private readonly System.Collections.Generic.List<UltraGridChildBand> items = new System.Collections.Generic.List<UltraGridChildBand>();
-        public UltraGridChildBand this[int p0] { get { return items[p0]; } }
+        public UltraGridChildBand this[int index] { get { return items[index]; } }
     }
 }

@@ -72,7 +72,7 @@ namespace Infragistics.Win
     {
         private readonly List<KeyValuePair<OperatorCondition, AppearanceBase>> entries = new List<KeyValuePair<OperatorCondition, AppearanceBase>>();
         public ConditionValueAppearance() { }
-        public void Add(OperatorCondition p0, Appearance p1) { entries.Add(new KeyValuePair<OperatorCondition, AppearanceBase>(p0, p1)); }
+        public void Add(OperatorCondition condition, Appearance appearance) { entries.Add(new KeyValuePair<OperatorCondition, AppearanceBase>(condition, appearance)); }
 
         internal AppearanceBase Resolve(object value)
         {
@@ -115,7 +115,7 @@ namespace Infragistics.Win
     {
         private readonly ConditionOperator op;
         private readonly string compareValue;
-        public OperatorCondition(ConditionOperator p0, string p1) { op = p0; compareValue = p1; }
+        public OperatorCondition(ConditionOperator conditionOperator, string compareText) { op = conditionOperator; compareValue = compareText; }
 
         /// <summary>Equals compares the values as text, ignoring case; Contains looks for the text inside the value.</summary>
         internal bool Meets(object value)
@@ -129,8 +129,8 @@ namespace Infragistics.Win
     /// <summary>Grid presets are not applied: the grids keep the look their designer and code give them.</summary>
     public partial class PresetSerializer
     {
-        public void Apply(UltraWinGrid.UltraGrid p0) { }
-        public static PresetSerializer FromXml(System.IO.Stream p0) { return new PresetSerializer(); }
+        public void Apply(UltraWinGrid.UltraGrid grid) { }
+        public static PresetSerializer FromXml(System.IO.Stream stream) { return new PresetSerializer(); }
     }
     public enum TextTrimming { Default, EllipsisCharacter, None }
     public partial class TextUIElementBase : UIElement
@@ -155,22 +155,22 @@ namespace Infragistics.Win
             this.hitTest = hitTest;
             this.descendant = descendant;
         }
-        public UIElement ElementFromPoint(Point p0) { return hitTest != null ? hitTest(p0) : (Rect.Contains(p0) ? this : null); }
+        public UIElement ElementFromPoint(Point point) { return hitTest != null ? hitTest(point) : (Rect.Contains(point) ? this : null); }
         /// <summary>The object of the given type that this element shows (for a cell element: the cell, its row or its column).</summary>
-        public object GetContext(Type p0)
+        public object GetContext(Type type)
         {
-            if (context == null || p0 == null) return null;
-            if (p0.IsInstanceOfType(context)) return context;
+            if (context == null || type == null) return null;
+            if (type.IsInstanceOfType(context)) return context;
             var cell = context as UltraWinGrid.UltraGridCell;
             if (cell != null)
             {
-                if (p0.IsInstanceOfType(cell.Row)) return cell.Row;
-                if (p0.IsInstanceOfType(cell.Column)) return cell.Column;
+                if (type.IsInstanceOfType(cell.Row)) return cell.Row;
+                if (type.IsInstanceOfType(cell.Column)) return cell.Column;
             }
             return null;
         }
         /// <summary>The part of the given kind inside this element (a header's filter button, the grid's group-by box or row selector header); null when it has none.</summary>
-        public UIElement GetDescendant(Type p0) { return descendant == null || p0 == null ? null : descendant(p0); }
+        public UIElement GetDescendant(Type type) { return descendant == null || type == null ? null : descendant(type); }
         public Rectangle Rect { get; set; }
     }
     public enum UIElementBorderStyle { Default, Dotted, None, Solid }
@@ -199,11 +199,11 @@ namespace Infragistics.Win
     {
         private readonly List<ValueListItem> items = new List<ValueListItem>();
         public ValueListItemsCollection() { }
-        public ValueListItem Add(object p0, string p1) { var item = new ValueListItem(p0, p1); items.Add(item); return item; }
-        public ValueListItem Add(string p0) { return Add(p0, p0); }
+        public ValueListItem Add(object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); items.Add(item); return item; }
+        public ValueListItem Add(string text) { return Add(text, text); }
         public void Clear() { items.Clear(); }
         public int Count { get { return items.Count; } }
-        public ValueListItem this[int p0] { get { return items[p0]; } set { items[p0] = value; } }
+        public ValueListItem this[int index] { get { return items[index]; } set { items[index] = value; } }
         public IEnumerator<ValueListItem> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }

@@ -227,11 +227,11 @@ namespace Infragistics.Win.UltraWinGrid
         public object DataSource { get { return dataSource; } set { SetDataBinding(value, dataMember); } }
         public UltraGridLayout DisplayLayout { get { return layout; } }
         public string DisplayMember { get; set; }
-        public void SetDataBinding(object p0, string p1)
+        public void SetDataBinding(object source, string member)
         {
-            dataSource = p0;
-            dataMember = p1;
-            layout.Rows.Bind(p0, p1);
+            dataSource = source;
+            dataMember = member;
+            layout.Rows.Bind(source, member);
         }
         public DefaultableBoolean UseOsThemes { get; set; }
         public string ValueMember { get; set; }

@@ -11,8 +11,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public partial class ColumnChooserDialog : Form
     {
-        public ColumnChooserDialog(float p0) : this() { }
-        public ColumnChooserDialog(int p0) : this() { }
+        public ColumnChooserDialog(float zoomFactor) : this() { }
+        public ColumnChooserDialog(int zoomFactor) : this() { }
         public ColumnChooserDialog()
         {
             Text = "Choose Columns";

@@ -59,17 +59,17 @@ namespace Infragistics.Win.UltraWinGrid
         public void ClearGroupByColumns() { }
         public Color DefaultSelectedBackColor { get; set; }
         public GroupByBox GroupByBox { get { return groupByBox ?? (groupByBox = new GroupByBox()); } }
-        public void LoadFromXml(string p0) { LayoutXml.Load(this, p0); }
+        public void LoadFromXml(string fileName) { LayoutXml.Load(this, fileName); }
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }
         public UltraGridOverride Override { get { return overrides ?? (overrides = new UltraGridOverride(this)); } }
-        public void PerformAutoResizeColumns(bool p0, PerformAutoSizeType p1) { Owner?.AutoResizeColumns(); }
-        public void SaveAsXml(string p0, PropertyCategories p1) { SaveAsXml(p0); }
-        public void SaveAsXml(string p0)
+        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType) { Owner?.AutoResizeColumns(); }
+        public void SaveAsXml(string fileName, PropertyCategories categories) { SaveAsXml(fileName); }
+        public void SaveAsXml(string fileName)
         {
-            using (var fs = new FileStream(p0, FileMode.Create, FileAccess.Write, FileShare.None)) LayoutXml.Save(this, fs);
+            using (var fs = new FileStream(fileName, FileMode.Create, FileAccess.Write, FileShare.None)) LayoutXml.Save(this, fs);
         }
-        public void SaveAsXml(FileStream p0, PropertyCategories p1) { LayoutXml.Save(this, p0); }
+        public void SaveAsXml(FileStream stream, PropertyCategories categories) { LayoutXml.Save(this, stream); }
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get { return scrollBarLook ?? (scrollBarLook = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook()); } set { scrollBarLook = value; } }
         public Scrollbars Scrollbars { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
@@ -158,7 +158,7 @@ namespace Infragistics.Win.UltraWinGrid
             items[index] = band;
         }
         public int Count { get { return items.Count; } }
-        public UltraGridBand this[int p0] { get { return items[p0]; } }
+        public UltraGridBand this[int index] { get { return items[index]; } }
         public IEnumerator<UltraGridBand> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
@@ -168,19 +168,19 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridLayout layout;
         internal BandsSerializer(UltraGridLayout layout) { this.layout = layout; }
-        public void Add(UltraGridBand p0)
+        public void Add(UltraGridBand band)
         {
-            if (p0 == null) return;
-            int index = Math.Max(0, p0.ParentIndex + 1);
+            if (band == null) return;
+            int index = Math.Max(0, band.ParentIndex + 1);
             if (index == 0)
             {
                 UltraGridBand band0 = layout.Bands[0];
-                foreach (UltraGridColumn c in p0.Columns.ToList()) { c.Declared = true; band0.Columns.Add(c); }
+                foreach (UltraGridColumn c in band.Columns.ToList()) { c.Declared = true; band0.Columns.Add(c); }
                 layout.Changed(true);
             }
-            else layout.Bands.Set(layout.Bands.Count, p0);
+            else layout.Bands.Set(layout.Bands.Count, band);
         }
-        public void Add(object p0) { Add(p0 as UltraGridBand); }
+        public void Add(object band) { Add(band as UltraGridBand); }
     }
 
     public partial class UltraGridBand
@@ -191,7 +191,7 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridOverride overrides;
         private bool colHeadersVisible = true;
 
-        public UltraGridBand(string p0, int p1) { Key = p0; ParentIndex = p1; }
+        public UltraGridBand(string key, int parentIndex) { Key = key; ParentIndex = parentIndex; }
         internal string Key;
         internal int ParentIndex = -1;
 
@@ -206,10 +206,10 @@ namespace Infragistics.Win.UltraWinGrid
                 return columns;
             }
         }
-        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType p0)
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowTypes)
         {
             if (Layout == null || Layout.Bands.Count == 0 || Layout.Bands[0] != this) return new UltraGridRow[0];
-            return Layout.Rows.GetRowEnumerator(p0);
+            return Layout.Rows.GetRowEnumerator(rowTypes);
         }
         public UltraGridLayout Layout { get; internal set; }
         public UltraGridOverride Override { get { return overrides ?? (overrides = new UltraGridOverride(Layout)); } }
@@ -254,8 +254,8 @@ namespace Infragistics.Win.UltraWinGrid
             return items.Select((c, i) => new { c, i }).OrderBy(x => x.c.Header.VisiblePosition).ThenBy(x => x.i).Select(x => x.c).ToList();
         }
 
-        public void AddRange(UltraGridColumn[] p0) { foreach (var c in p0) Add(c); band.Layout?.Changed(true); }
-        public void AddRange(object[] p0) { AddRange(p0.OfType<UltraGridColumn>().ToArray()); }
+        public void AddRange(UltraGridColumn[] columns) { foreach (var c in columns) Add(c); band.Layout?.Changed(true); }
+        public void AddRange(object[] columns) { AddRange(columns.OfType<UltraGridColumn>().ToArray()); }
         /// <summary>Drops the columns that no field of the bound data stands behind.</summary>
         public void ClearUnbound()
         {
@@ -263,14 +263,14 @@ namespace Infragistics.Win.UltraWinGrid
             band.Layout?.Changed(true);
         }
         public int Count { get { return items.Count; } }
-        public bool Exists(string p0) { return Find(p0) != null; }
-        public UltraGridColumn this[int p0] { get { return items[p0]; } }
-        public UltraGridColumn this[string p0]
+        public bool Exists(string key) { return Find(key) != null; }
+        public UltraGridColumn this[int index] { get { return items[index]; } }
+        public UltraGridColumn this[string key]
         {
             get
             {
-                UltraGridColumn c = Find(p0);
-                if (c == null) throw new ArgumentException("Key not found: " + p0, "key");
+                UltraGridColumn c = Find(key);
+                if (c == null) throw new ArgumentException("Key not found: " + key, "key");
                 return c;
             }
         }
@@ -290,7 +290,7 @@ namespace Infragistics.Win.UltraWinGrid
         private DefaultableBoolean cellMultiLine;
         private IValueAppearance valueBasedAppearance;
 
-        public UltraGridColumn(string p0) { Key = p0; }
+        public UltraGridColumn(string key) { Key = key; }
         internal UltraGridBand Band;
         /// <summary>The field of the bound list behind this column; null for a column the data lacks.</summary>
         internal System.ComponentModel.PropertyDescriptor Descriptor;
@@ -309,9 +309,9 @@ namespace Infragistics.Win.UltraWinGrid
         public System.ComponentModel.Component EditorComponent { get; set; }
         public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
         /// <summary>Checked when every row's cell is true, unchecked when none is, else indeterminate.</summary>
-        public CheckState GetHeaderCheckedState(object p0)
+        public CheckState GetHeaderCheckedState(object rowCollection)
         {
-            IEnumerable<UltraGridRow> rows = p0 as IEnumerable<UltraGridRow> ?? (Band?.Layout?.Rows ?? (IEnumerable<UltraGridRow>)new UltraGridRow[0]);
+            IEnumerable<UltraGridRow> rows = rowCollection as IEnumerable<UltraGridRow> ?? (Band?.Layout?.Rows ?? (IEnumerable<UltraGridRow>)new UltraGridRow[0]);
             int on = 0, n = 0;
             foreach (UltraGridRow r in rows)
             {
@@ -420,13 +420,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
         /// <summary>The number of columns that have filter conditions.</summary>
         public int Count { get { return filters.Values.Count(f => f.FilterConditions.Count > 0); } }
-        public ColumnFilter this[UltraGridColumn p0] { get { return Get(p0.Key); } }
-        public ColumnFilter this[string p0]
+        public ColumnFilter this[UltraGridColumn column] { get { return Get(column.Key); } }
+        public ColumnFilter this[string key]
         {
             get
             {
-                if (!band.Columns.Exists(p0)) throw new ArgumentException("Key not found: " + p0, "key");
-                return Get(band.Columns[p0].Key);
+                if (!band.Columns.Exists(key)) throw new ArgumentException("Key not found: " + key, "key");
+                return Get(band.Columns[key].Key);
             }
         }
         internal ColumnFilter Get(string key)
@@ -474,9 +474,9 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly ColumnFilter owner;
         private readonly List<FilterCondition> items = new List<FilterCondition>();
         internal FilterConditionsCollection(ColumnFilter owner) { this.owner = owner; }
-        public FilterCondition Add(FilterComparisionOperator p0, string p1)
+        public FilterCondition Add(FilterComparisionOperator comparisonOperator, string compareValue)
         {
-            var c = new FilterCondition(p0, p1);
+            var c = new FilterCondition(comparisonOperator, compareValue);
             items.Add(c);
             owner.Changed();
             return c;
@@ -541,6 +541,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly Action<UltraGridRow> scroll;
         internal RowScrollRegion(Action<UltraGridRow> scroll) { this.scroll = scroll; }
-        public void ScrollRowIntoView(UltraGridRow p0) { scroll(p0); }
+        public void ScrollRowIntoView(UltraGridRow row) { scroll(row); }
     }
 }

@@ -333,16 +333,16 @@ namespace Infragistics.Win.UltraWinGrid
         public int FilteredInRowCount { get { EnsureFiltered(); return rows.Count(r => !r.filteredOut); } }
         public UltraGridRow[] GetAllNonGroupByRows() { Sync(); return rows.ToArray(); }
         public UltraGridRow[] GetFilteredInNonGroupByRows() { EnsureFiltered(); return rows.Where(r => !r.filteredOut).ToArray(); }
-        public UltraGridRow GetRowAtVisibleIndex(int p0) { var v = Visible; return p0 >= 0 && p0 < v.Count ? v[p0] : null; }
+        public UltraGridRow GetRowAtVisibleIndex(int index) { var v = Visible; return index >= 0 && index < v.Count ? v[index] : null; }
         /// <summary>The data rows (no group-by rows exist here); asking for group-by rows alone gives none.</summary>
-        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType p0, object p1, object p2) { return GetRowEnumerator(p0); }
-        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType p0)
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowTypes, object band, object lowestLevelBand) { return GetRowEnumerator(rowTypes); }
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowTypes)
         {
             Sync();
-            return (p0 & GridRowType.DataRow) != 0 ? rows.ToArray() : new UltraGridRow[0];
+            return (rowTypes & GridRowType.DataRow) != 0 ? rows.ToArray() : new UltraGridRow[0];
         }
         public bool IsGroupByRows { get { return false; } }
-        public UltraGridRow this[int p0] { get { Sync(); return rows[p0]; } }
+        public UltraGridRow this[int index] { get { Sync(); return rows[index]; } }
         public int VisibleRowCount { get { return Visible.Count; } }
         public IEnumerator<UltraGridRow> GetEnumerator() { Sync(); return rows.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -391,11 +391,11 @@ namespace Infragistics.Win.UltraWinGrid
             Layout?.Owner?.LayoutChanged(false);
         }
         public bool Expanded { get; set; }
-        public object GetCellValue(UltraGridColumn p0) { return Cells[p0].Value; }
+        public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
         /// <summary>The row after or before this one among the rows of its collection; null past the end.</summary>
-        public UltraGridRow GetSibling(SiblingRow p0, bool p1, bool p2)
+        public UltraGridRow GetSibling(SiblingRow sibling, bool spanBands, bool excludeSpecialRows)
         {
-            int i = owner.IndexOf(this) + (p0 == SiblingRow.Next ? 1 : -1);
+            int i = owner.IndexOf(this) + (sibling == SiblingRow.Next ? 1 : -1);
             return i >= 0 && i < owner.Count ? owner[i] : null;
         }
         public UIElement GetUIElement() { return Layout?.Owner?.ElementOf(this); }
@@ -479,23 +479,23 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridColumn c = row.Band?.Columns.Find(key);
             return c == null ? null : this[c];
         }
-        public bool Exists(string p0) { return row.Band != null && row.Band.Columns.Exists(p0); }
-        public UltraGridCell this[UltraGridColumn p0]
+        public bool Exists(string key) { return row.Band != null && row.Band.Columns.Exists(key); }
+        public UltraGridCell this[UltraGridColumn column]
         {
             get
             {
                 UltraGridCell c;
-                if (!cells.TryGetValue(p0, out c)) cells[p0] = c = new UltraGridCell(row, p0);
+                if (!cells.TryGetValue(column, out c)) cells[column] = c = new UltraGridCell(row, column);
                 return c;
             }
         }
-        public UltraGridCell this[int p0] { get { return this[row.Band.Columns[p0]]; } }
-        public UltraGridCell this[string p0]
+        public UltraGridCell this[int index] { get { return this[row.Band.Columns[index]]; } }
+        public UltraGridCell this[string key]
         {
             get
             {
-                if (row.Band == null) throw new ArgumentException("Key not found: " + p0, "key");
-                return this[row.Band.Columns[p0]];
+                if (row.Band == null) throw new ArgumentException("Key not found: " + key, "key");
+                return this[row.Band.Columns[key]];
             }
         }
         public IEnumerator<UltraGridCell> GetEnumerator() { return Columns.Select(c => this[c]).ToList().GetEnumerator(); }
@@ -601,7 +601,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal SelectedRowsCollection(UltraGrid grid) { this.grid = grid; }
         private List<UltraGridRow> Items { get { return grid.SelectedRowList(); } }
         public void Clear() { grid.ClearSelectedRows(); }
-        public void CopyTo(UltraGridRow[] p0, int p1) { Items.CopyTo(p0, p1); }
+        public void CopyTo(UltraGridRow[] array, int arrayIndex) { Items.CopyTo(array, arrayIndex); }
         public int Count { get { return Items.Count; } }
         public IEnumerator<UltraGridRow> GetEnumerator() { return Items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

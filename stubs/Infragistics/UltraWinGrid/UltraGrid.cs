@@ -191,11 +191,11 @@ namespace Infragistics.Win.UltraWinGrid
         public GridEventManager EventManager { get; }
         public event InitializeLayoutEventHandler InitializeLayout;
         public event InitializeRowEventHandler InitializeRow;
-        public void PerformAction(UltraGridAction p0, bool p1, bool p2) { PerformAction(p0); }
-        public void PerformAction(UltraGridAction p0)
+        public void PerformAction(UltraGridAction action, bool shift, bool control) { PerformAction(action); }
+        public void PerformAction(UltraGridAction action)
         {
             EnsureView();
-            switch (p0)
+            switch (action)
             {
                 case UltraGridAction.EnterEditMode:
                     var cell = ActiveCell;
