@@ -11,10 +11,10 @@ namespace Infragistics.Documents.Excel
 {
     public enum WorkbookFormat { Excel2007, Excel2007MacroEnabled }
     public enum WorksheetVisibility { Visible, Hidden }
-    public enum ExcelDefaultableBoolean { Default, True, False }
-    public enum CellBorderLineStyle { Default, None, Thin, Medium, Dashed, Dotted, Thick, Double, Hair }
-    public enum HorizontalCellAlignment { Default, General, Left, Center, Right, Fill, Justify }
-    public enum VerticalCellAlignment { Default, Top, Center, Bottom, Justify }
+    public enum ExcelDefaultableBoolean { Default, True }
+    public enum CellBorderLineStyle { Default, Thin }
+    public enum HorizontalCellAlignment { Default, Left, Center }
+    public enum VerticalCellAlignment { Default, Center }
 
     public class CellFill
     {
