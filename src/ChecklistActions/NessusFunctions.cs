@@ -35,7 +35,7 @@ namespace ZentaTia.ChecklistActions
                 {
                     var nessusCat = GetNessusSeverity(nessusseverity, useCat: true);
                     var stigCat = GetSTIGSeverity(stigseverity, useCat: true);
-                    string[] priority = { "CAT III", "CAT II", "CAT I" };
+                    string[] priority = { "CAT III", "CAT II", "CAT I", "Very High" };
                     int nessusIndex = Array.IndexOf(priority, nessusCat);
                     int stigIndex = Array.IndexOf(priority, stigCat);
                     // Index -1 (an unmapped value such as "Information") ranks below every listed
@@ -86,7 +86,7 @@ namespace ZentaTia.ChecklistActions
             {
                 case "4":
                     // A Nessus 4 falls back to "Very High" even in category mode, which then ranks
-                    // -1 in the CAT priority list.
+                    // above "CAT I" in the CAT priority list.
                     return Properties.Settings.Default.ucBusinessRulesNessusCritical
                         ? (useCat ? "CAT I" : "High")
                         : "Very High";
