@@ -110,7 +110,7 @@ namespace ZentaTia.ChecklistActions
             ConcurrentDictionary<string, JObject>? stigIdDict = null;
             ConcurrentDictionary<string, List<JObject>>? legacyIdDict = null;
             // Guards the lazy builds of the three fallback lookups, which are made only when some
-            // item needs them.
+            // item needs them, and the node writes, so a build never walks the tree mid-change.
             var lockObj = new object();
 
             Parallel.ForEach(updateValuesList, value =>
@@ -217,6 +217,8 @@ namespace ZentaTia.ChecklistActions
                 }
                 // Converts the old checklist's status to the JSON status spelling before writing.
                 var status = CKLBfunctions.CKLstatusToCKLB(value["Status"]);
+                lock (lockObj)
+                {
                 if (isNOTRULEIDMatch)
                 {
                     jo["status"] = (JToken)status;
@@ -230,6 +232,7 @@ namespace ZentaTia.ChecklistActions
                     // the details note.
                     jo["finding_details"] = overridestatus ? value["Details"] : "***** This STIG item was updated in the newest version. The previous status from the original checklist was : " + value["Status"] + "\r\n" + value["Details"];
                     jo["comments"] = value["Comments"];
+                }
                 }
             }
             );
