@@ -65,11 +65,11 @@ namespace ZentaTia.DataEdits
             
             // Every task edits the same XDocument. Each rule maps to a different VULN, but the
             // tasks still share one tree while running.
-            var tasks = ruleIDs.Select(rule => Task.Run(() => { EditCKLValue(xdoc, rule, fieldsToUpdate, updateType); })).ToList();
+            var tasks = ruleIDs.Select(rule => Task.Run(() => { lock (xdoc) { EditCKLValue(xdoc, rule, fieldsToUpdate, updateType); } })).ToList();
             await Task.WhenAll(tasks);
 
             // Runs after all rule edits have finished, so the file is written once per call.
-            CKLfunctions.SaveCKL(xdoc, filename);
+            await CKLfunctions.SaveCKL(xdoc, filename);
         }
 
         #endregion
@@ -138,10 +138,10 @@ namespace ZentaTia.DataEdits
 
             // Every task edits the same XDocument, each changing the VULN found for its own rule
             // ID.
-            var tasks = ruleIDs.Select(ruleid => Task.Run(() => { FindReplaceCKLValue(xdoc, ruleid, fieldToUpdate, findvalue, replacevalue); })).ToList();
+            var tasks = ruleIDs.Select(ruleid => Task.Run(() => { lock (xdoc) { FindReplaceCKLValue(xdoc, ruleid, fieldToUpdate, findvalue, replacevalue); } })).ToList();
             await Task.WhenAll(tasks);
 
-            CKLfunctions.SaveCKL(xdoc, filename);
+            await CKLfunctions.SaveCKL(xdoc, filename);
         }
 
         #endregion
@@ -241,12 +241,12 @@ namespace ZentaTia.DataEdits
                 }
 
                 // When iswebdatabase is "false", the site and instance values are blanked. This
-                // check runs inside the loop, so it repeats for every field. It expects both
-                // elements to exist by then and throws otherwise.
+                // check runs inside the loop, so it repeats for every field. Missing elements are
+                // created empty.
                 if(fieldsToUpdate.ContainsKey("iswebdatabase") && fieldsToUpdate["iswebdatabase"] == "false")
                 {
-                    assetElement.Element("WEB_DB_SITE").Value = string.Empty;
-                    assetElement.Element("WEB_DB_INSTANCE").Value = string.Empty;
+                    assetElement.SetElementValue("WEB_DB_SITE", string.Empty);
+                    assetElement.SetElementValue("WEB_DB_INSTANCE", string.Empty);
                 }
             }
         }
