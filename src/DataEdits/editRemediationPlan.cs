@@ -54,7 +54,7 @@ namespace ZentaTia.DataEdits
         private static async Task createRemediationItem(XDocument xdoc, string pluginid)
         {
             // Get the filename to save the new remediation item to
-            string filename = GetRemediationPlanFileToSave();
+            string filename = string.IsNullOrEmpty(xdoc.BaseUri) ? GetRemediationPlanFileToSave() : new Uri(xdoc.BaseUri).LocalPath;
 
             // The item skeleton: an id attribute and six empty planinfo children. These element
             // names are the only field names editRemediationItem can set.
@@ -121,7 +121,7 @@ namespace ZentaTia.DataEdits
 
             string plandetail = field;
 
-            XDocument xdoc = XDocument.Load(filename);
+            XDocument xdoc = XDocument.Load(filename, LoadOptions.SetBaseUri);
             // If the remediation item does not exist in this existing file, create it
             if (xdoc.Descendants("remediationitem").AsEnumerable().FirstOrDefault(w => w.Attribute("id")?.Value == id) == null)
             {
