@@ -106,10 +106,11 @@ namespace ZentaTia.DataLoading
                     string description = finding["description"]?.ToString();
                     string severity = finding["severity"]?.ToString();
 
-                    // Only the exact text "YES" counts as available. The Fix field carries both
+                    // For fixAvailable only the exact text "YES" counts as available; any non-blank
+                    // recommendation text counts for remediation. The Fix field carries both
                     // results on two lines.
                     string fixAvailable = finding["fixAvailable"]?.ToString() == "YES" ? "Fix Available" : "No Fix Available";
-                    string remediationFixAvailable = finding["remediation"]?["recommendation"]?["text"]?.ToString() == "YES" ? "Fix Available" : "No Fix Available";
+                    string remediationFixAvailable = !string.IsNullOrWhiteSpace(finding["remediation"]?["recommendation"]?["text"]?.ToString()) ? "Fix Available" : "No Fix Available";
                     string fixCombined = fixAvailable + "\n" + remediationFixAvailable;
 
                     // Each package object is written out as its JSON text, and the packages are
