@@ -131,7 +131,18 @@ namespace ZentaTia.DataLoading
             }
 
             //load the SUM file
-            await loadSummary(xdoc, summaryfilename);
+            try
+            {
+                await loadSummary(xdoc, summaryfilename);
+            }
+            catch (Exception ex)
+            {
+                summaryerrors.Add(new FileExceptionPair
+                {
+                    Filename = summaryfilename,
+                    Exception = ex
+                });
+            }
 
         }
 
