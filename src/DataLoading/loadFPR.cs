@@ -179,11 +179,12 @@ namespace ZentaTia.DataLoading
                 System.Globalization.CultureInfo.InvariantCulture,
                 out double sevValue))
             {
-                // The buckets have lower bounds that count as included: 9.0 is Very High, 8.9 is
-                // High, 4.0 is Moderate, and 3.9 or any negative value is Low.
-                if (sevValue >= 9.0) return "Very High";
-                if (sevValue >= 7.0) return "High";
-                if (sevValue >= 4.0) return "Moderate";
+                // Instance severities lie on a zero to five scale. The buckets have lower bounds
+                // that count as included: 4.5 is Very High, 4.4 is High, 2.5 is Moderate, and 2.4
+                // or any negative value is Low.
+                if (sevValue >= 4.5) return "Very High";
+                if (sevValue >= 3.5) return "High";
+                if (sevValue >= 2.5) return "Moderate";
                 return "Low";
             }
             return "Unknown";
