@@ -938,14 +938,14 @@ namespace ZentaTia.DataLoading
             {
                 // Entries are separated by exactly "; ". A list using ";" without the space, or a
                 // different separator, stays one entry.
-                var splitted = i.Field<string>(columnToUse).Split(new[] { "; " }, StringSplitOptions.None);
+                var splitted = i.Field<string>(columnToUse).Split(new[] { "; " }, StringSplitOptions.RemoveEmptyEntries);
                 var ctrlkams = new HashSet<string>();
                 var ctrls = new HashSet<string>();
                 foreach (var b in splitted)
                 {
                     // The family is the first two characters of each entry. For example, "AC-2.1"
-                    // gives "AC". An entry shorter than two characters makes Substring throw.
-                    ctrlkams.Add(b.Substring(0, 2));
+                    // gives "AC". An entry shorter than two characters is kept whole.
+                    ctrlkams.Add(b.Length < 2 ? b : b.Substring(0, 2));
                     // The control is the part before the first ".", so enhancements collapse onto
                     // their base control. For example, "AC-2.1" and "AC-2" both give "AC-2". An
                     // entry that starts with "." is kept whole. The HashSets drop duplicates.
