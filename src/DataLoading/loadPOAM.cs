@@ -126,7 +126,7 @@ namespace ZentaTia.DataLoading
          {
              poamid = g.Select(z => z.Field<string>("POA&M Item ID")).First(),
              cvd = cvdColumn != null ? g.Select(z => z.Field<string>(cvdColumn)).First() : "", //if new format cannot use DISA VulnDisc as the POAM VulnerabilityDescription
-             controlnum = g.Select(z => z.Field<string>(controlNumColumn)).First(),
+             controlnum = controlNumColumn != null ? g.Select(z => z.Field<string>(controlNumColumn)).First() : "",
              control = g.Select(z => z.Field<string>("*Control")).First(),
              controlfam = g.Select(z => z.Field<string>("*Control Family")).First(),
              securitycheck = g.Select(z => z.Field<string>("Security Checks")).First(),
@@ -340,7 +340,7 @@ namespace ZentaTia.DataLoading
          {
              poamid = g.Select(z => z.Field<string>("POA&M Item ID")).First(),
              cvd = cvdColumn != null ? g.Select(z => z.Field<string>(cvdColumn)).First() : "",
-             controlnum = g.Select(z => z.Field<string>(controlNumColumn)).First(),
+             controlnum = controlNumColumn != null ? g.Select(z => z.Field<string>(controlNumColumn)).First() : "",
              control = g.Select(z => z.Field<string>("*Control")).First(),
              controlfam = g.Select(z => z.Field<string>("*Control Family")).First(),
              securitycheck = g.Select(z => z.Field<string>("Security Checks")).First(),
@@ -540,7 +540,7 @@ namespace ZentaTia.DataLoading
          {
              poamid = g.Select(z => z.Field<string>("POA&M Item ID")).First(),
              cvd = cvdColumn != null ? g.Select(z => z.Field<string>(cvdColumn)).First() : "",
-             controlnum = g.Select(z => z.Field<string>(controlNumColumn)).First(),
+             controlnum = controlNumColumn != null ? g.Select(z => z.Field<string>(controlNumColumn)).First() : "",
              control = g.Select(z => z.Field<string>("*Control")).First(),
              controlfam = g.Select(z => z.Field<string>("*Control Family")).First(),
              securitycheck = g.Select(z => z.Field<string>("Security Checks")).First(),
