@@ -195,7 +195,7 @@ namespace ZentaTia.DataLoading
                 // "; ", so "Patch" from one file and "Upgrade" from another become "Patch;
                 // Upgrade". Empty or missing entries add no stray separator.
                 var remediationdatadict = DataTables.tablesRemediationPlan._dtremediationplan.AsEnumerable()
-                    .GroupBy(plan => plan.Field<string>("id"))
+                    .Where(plan => plan.Field<string>("id") != null).GroupBy(plan => plan.Field<string>("id"))
                     .ToDictionary(
                         g => g.Key,
                         g => new
