@@ -150,6 +150,7 @@ namespace ZentaTia.DataLoading
             // Duplicate hostnames keep the first row's targetcomment. The dictionary uses the
             // default case-sensitive comparer, unlike the test plan check above.
             var testplanEntries = _dtTestPlan.AsEnumerable()
+                .Where(row => row.Field<string>("Hostname") != null)
                 .GroupBy(row => row.Field<string>("Hostname"))
                 .ToDictionary(g => g.Key, g => g.First().Field<string>("targetcomment"));
             
@@ -157,7 +158,7 @@ namespace ZentaTia.DataLoading
             {
                 string host = row.Field<string>("Host");
                 // Hosts not found in the test plan keep their existing description.
-                if (testplanEntries.ContainsKey(host))
+                if (host != null && testplanEntries.ContainsKey(host))
                 {
                     row.SetField<string>("Host Description", testplanEntries[host]);
                 }
@@ -289,7 +290,7 @@ namespace ZentaTia.DataLoading
             //By matching hostname
             (from hosts in _dtReviewACASstatus.AsEnumerable()
              join status in networkstatus.AsEnumerable()
-             on hosts.Field<string>("Host").ToLower() equals status.hostname?.ToLower()
+             on hosts.Field<string>("Host")?.ToLower() equals status.hostname?.ToLower()
              where !string.IsNullOrWhiteSpace(status.hostname)
              select new
              {
