@@ -35,9 +35,15 @@ namespace ZentaTia.DataLoading
                 importSCAPtasks.Add(Task.Run(() => ImportSCAPBenchmark(scap)));
             }
 
-            await Task.WhenAll(importSCAPtasks);
-            // Runs only after every file has been imported, so the loaded data is complete.
-            await loadCKLstatus.loadSCAPData();
+            try
+            {
+                await Task.WhenAll(importSCAPtasks);
+            }
+            finally
+            {
+                // Runs only after every file has been processed, even when one of them fails.
+                await loadCKLstatus.loadSCAPData();
+            }
 
         }
 
