@@ -118,7 +118,7 @@ namespace ZentaTia.DataLoading
             statu = "REMOVE";
             XNamespace xcc = "http://checklists.nist.gov/xccdf/1.2";
             // When TestResult or target-facts is absent, the null-conditional chain yields null
-            // here, and string.Join further down would then throw.
+            // here, which is joined as an empty list further down.
             iplist = results.Root.Element(xcc + "TestResult")?.Element(xcc + "target-facts")?.Elements(xcc + "fact")
                 .Where(i => i.Attribute("name")?.Value == "urn:scap:fact:asset:identifier:ipv4")
                 .Select(n => n.Value).ToArray();
@@ -139,8 +139,8 @@ namespace ZentaTia.DataLoading
                                 ?.Attribute("href")?.Value;
             compu = Path.GetFileName(file);
             string fname = file;
-            string ips = string.Join("; ", iplist);
-            string macs = string.Join("; ", macid);
+            string ips = string.Join("; ", iplist ?? Array.Empty<string>());
+            string macs = string.Join("; ", macid ?? Array.Empty<string>());
 
             // Loads run in parallel on pool threads, and DataTable is not thread-safe for writes,
             // so every row add or delete on the shared table takes a lock on the table itself.
@@ -150,7 +150,7 @@ namespace ZentaTia.DataLoading
                 // "REMOVE" and "No" fill the first two columns, and the full path goes last, in
                 // "Filename/Path", the column used to find duplicates and to build the
                 // recent-files list.
-                tablesSCAPresult._dtSCAPresultFiles.Rows.Add(statu, "No", hostName, ips.Trim(), macs.Trim(), fqdnlist, title, plaint, bench.Substring(1), compu, fname);
+                tablesSCAPresult._dtSCAPresultFiles.Rows.Add(statu, "No", hostName, ips.Trim(), macs.Trim(), fqdnlist, title, plaint, bench?.Substring(1), compu, fname);
             }
         }
         private static async Task removeDuplicateSCAP(string file)
