@@ -321,12 +321,16 @@ namespace ZentaTia.DataLoading
 
             string revisionQuarter = "";
             string revisionYear = "";
+            float year = 0;
             try
             {
                 // Elements are looked up with no namespace. A missing info block leaves the value
                 // null rather than throwing.
                 revisionQuarter = xccdf.Root?.Element("info")?.Element("revisionquarter")?.Value;
                 revisionYear = xccdf.Root?.Element("info")?.Element("revisionyear")?.Value;
+                // The year is stored as a float, with the same invariant parsing as the version
+                // numbers.
+                year = float.Parse(revisionYear, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
             }
             catch
             {
@@ -334,9 +338,6 @@ namespace ZentaTia.DataLoading
                 System.IO.File.Delete(fname);
                 return;
             }
-            // The year is stored as a float, with the same invariant parsing as the version
-            // numbers.
-            float year = float.Parse(revisionYear, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
 
             // Each revisionitem is paired with the stig attribute of its parent revision element.
             var ddrevisions = xccdf.Descendants("revisions")
