@@ -119,7 +119,7 @@ namespace ZentaTia.DataLoading
             // This is a group join, so a plan row with no library match still appears with an
             // empty LIBSTIG and gets "No STIG Found in Library" instead of being dropped.
             var combinedrows = (from tpstig in DataTables.tablesTestPlan._dtTestPlan.AsEnumerable()
-                                         where tpstig.Field<string>("STIGID") != "Assured Compliance Assessment Solution (ACAS)" & !tpstig.Field<string>("STIGID").StartsWith("scap_mil.disa")
+                                         where tpstig.Field<string>("STIGID") != "Assured Compliance Assessment Solution (ACAS)" & !(tpstig.Field<string>("STIGID") ?? "").StartsWith("scap_mil.disa")
                                          join libstig in libraryrows
                                                on tpstig["STIGID"] equals libstig.stigid into libraryMatches
                                          select new { TPSTIG = tpstig, LIBSTIG = libraryMatches }).ToList();
@@ -144,13 +144,14 @@ namespace ZentaTia.DataLoading
                                select new { scapid = s.Key, version = s.Select(v => v.Field<float>("Version")).LastOrDefault(), release = s.Select(v => v.Field<float>("Release")).LastOrDefault(), filename = s.Select(v => v.Field<string>("Filename")).LastOrDefault() }).AsEnumerable();
 
             // This is an inner join, so plan rows without a SCAP library entry keep the value
-            // updatedSTIG set; this method should run after updatedSTIG because it never resets
-            // the column.
+            // updatedSTIG set; matched rows are reset to "No" before the checks, and this method
+            // should run after updatedSTIG.
             var combinedrows = (from tpstig in DataTables.tablesTestPlan._dtTestPlan.AsEnumerable()
                                 join libscap in libraryrows
                                 on tpstig["STIGID"] equals libscap.scapid
                                 select new { TPSTIG = tpstig, LIBSCAP = libscap }).ToList();
 
+            combinedrows.ForEach(row => row.TPSTIG["Updated Version Available"] = "No");
             combinedrows.ForEach(row => { if (row.TPSTIG.Field<float>("Version") < row.LIBSCAP.version) { row.TPSTIG["Updated Version Available"] = "Yes - New SCAP"; } });
             combinedrows.ForEach(row => { if (row.TPSTIG.Field<float>("Version") == row.LIBSCAP.version) { if (row.TPSTIG.Field<float>("Release") < row.LIBSCAP.release) { row.TPSTIG["Updated Version Available"] = "Yes - New SCAP"; } } });
         }
