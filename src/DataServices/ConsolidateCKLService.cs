@@ -54,7 +54,10 @@ namespace ZentaTia.DataServices
 
                 // Progress is raised once per host, after any task has finished. It does not wait
                 // for that host's own task.
-                await Task.WhenAny(loadTasks).ContinueWith(_ => { OnProgressChanged(this, new EventArgs()); });
+                if (loadTasks.Count > 0)
+                    await Task.WhenAny(loadTasks).ContinueWith(_ => { OnProgressChanged(this, new EventArgs()); });
+                else
+                    OnProgressChanged(this, new EventArgs());
             }
 
             // Awaiting every task here means a consolidation failure surfaces to the caller.
