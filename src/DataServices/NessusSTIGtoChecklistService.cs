@@ -556,7 +556,7 @@ internal class NessusSTIGtoChecklistService
                 // Filter Nessus rows for this (Hostname + STIGID)
                 var rows = nessusRows.Where(r =>
                         string.Equals(r.Hostname, c.Hostname, StringComparison.OrdinalIgnoreCase) &&
-                        string.Equals(r.STIGID, c.STIGID, StringComparison.OrdinalIgnoreCase))
+                        string.Equals(NormalizeStigId(r.STIGID), NormalizeStigId(c.STIGID), StringComparison.OrdinalIgnoreCase))
                     .ToList();
 
                 // The first non-blank IP and MAC among the matched rows are used. When no row has
