@@ -23,6 +23,7 @@ namespace ZentaTia.DataServices
         /// This is raised once per checklist updated and once per checklist reloaded.
         /// </summary>
         public event ProgressChangedEventHandler checklistupdated;
+        private static readonly object saveLock = new object();
         protected virtual void OnProgressChanged(object sender, EventArgs e)
         {
             checklistupdated?.Invoke(sender, e);
@@ -176,7 +177,7 @@ namespace ZentaTia.DataServices
             foreach (var result in results)
             {
                 originalFiles.Add(result.OriginalFile);
-                filesToReload.Add(result.NewFile);
+                filesToReload.Add(result.NewFile ?? result.OriginalFile);
                 // The original is queued for deletion only when its save succeeded and the result
                 // has a different path. When the new name matches the original, SaveUpdatedCKL
                 // already replaced it through the ".old" rename, so deleting it here would delete
@@ -418,29 +419,32 @@ namespace ZentaTia.DataServices
             // After the rename above, a matching original no longer exists. So this only fires
             // when some other file already holds the generated name, and then a free duplicate
             // name is used instead.
-            if (File.Exists(newcklfilename))
+            lock (saveLock)
             {
-                newcklfilename = filePathFunctions.newFilenameFromDuplicate(newcklfilename);
-            }
-            try
-            {
-                CKLfunctions.SaveCKL(xdoc, newcklfilename);
-            }
-            catch (Exception)
-            {
-                // If the save fails, the ".old" file gets its extension back, which restores the
-                // original file at its old path. That path is returned so the caller reloads the
-                // original rather than a file that was never written.
-                if (tempNewFile != null)
+                if (File.Exists(newcklfilename))
                 {
-                    string originalExtension = Path.GetExtension(newcklfilename);
-                    string revertedFile = Path.ChangeExtension(tempNewFile, originalExtension);
-                    File.Move(tempNewFile, revertedFile);
-                    return revertedFile;
+                    newcklfilename = filePathFunctions.newFilenameFromDuplicate(newcklfilename);
                 }
-                // With no temp file, the original was never moved, so its path is still valid to
-                // return.
-                return originalfile;
+                try
+                {
+                    CKLfunctions.SaveCKL(xdoc, newcklfilename);
+                }
+                catch (Exception)
+                {
+                    // If the save fails, the ".old" file gets its extension back, which restores the
+                    // original file at its old path. That path is returned so the caller reloads the
+                    // original rather than a file that was never written.
+                    if (tempNewFile != null)
+                    {
+                        string originalExtension = Path.GetExtension(newcklfilename);
+                        string revertedFile = Path.ChangeExtension(tempNewFile, originalExtension);
+                        File.Move(tempNewFile, revertedFile);
+                        return revertedFile;
+                    }
+                    // With no temp file, the original was never moved, so its path is still valid to
+                    // return.
+                    return originalfile;
+                }
             }
 
             // The ".old" copy is removed only after a successful save, so the original is kept
@@ -556,26 +560,29 @@ namespace ZentaTia.DataServices
         {
             string tempNewFile = await RenameDuplicateFile(newcklfilename, originalfile);
 
-            if (File.Exists(newcklfilename))
+            lock (saveLock)
             {
-                newcklfilename = filePathFunctions.newFilenameFromDuplicate(newcklfilename);
-            }
-
-            try
-            {
-                FileActions.CKLBfunctions.SaveCKLB(jsonObj, newcklfilename);
-            }
-            catch (Exception)
-            {
-                // Revert changes if saving fails
-                if (tempNewFile != null)
+                if (File.Exists(newcklfilename))
                 {
-                    string originalExtension = Path.GetExtension(newcklfilename);
-                    string revertedFile = Path.ChangeExtension(tempNewFile, originalExtension);
-                    File.Move(tempNewFile, revertedFile);
-                    return revertedFile;
+                    newcklfilename = filePathFunctions.newFilenameFromDuplicate(newcklfilename);
                 }
-                return originalfile;
+
+                try
+                {
+                    FileActions.CKLBfunctions.SaveCKLB(jsonObj, newcklfilename);
+                }
+                catch (Exception)
+                {
+                    // Revert changes if saving fails
+                    if (tempNewFile != null)
+                    {
+                        string originalExtension = Path.GetExtension(newcklfilename);
+                        string revertedFile = Path.ChangeExtension(tempNewFile, originalExtension);
+                        File.Move(tempNewFile, revertedFile);
+                        return revertedFile;
+                    }
+                    return originalfile;
+                }
             }
 
             if (File.Exists(tempNewFile))
