@@ -20,8 +20,8 @@ namespace ZentaTia.DataServices
     class scapToCKLService
     {
         /// <summary>
-        /// Options for one conversion run. DefaultScanInformation is overwritten from each scan
-        /// file while it is processed, so any value set beforehand is not kept.
+        /// Options for one conversion run. DefaultScanInformation is replaced by each scan
+        /// file's value while it is processed, so any value set beforehand is not used.
         /// </summary>
         public class SCAPtoCKLConfig
         {
@@ -208,11 +208,10 @@ namespace ZentaTia.DataServices
                 scaphostvalues = await CleanUpSCAPHostValues(scaphostvalues, config);
                 var scapvalues = await _readscap.ReadSCAPresults(scapxdoc);
                 var scapdefaultresult = await _readscap.GetSCAPDefaultResult(scapxdoc);
-                // config is shared by every file and group that runs concurrently. This per-file
-                // value can therefore be replaced by another file's value before it is read in
-                // getScapInformation.
-                config.DefaultScanInformation = scapdefaultresult;
-                var final = await UpdateMultipleSCAPValuesInCKLAsync(scaphostvalues, scapvalues, newckl, config, templatefilename);
+                // config is shared by every file and group that runs concurrently, so this
+                // per-file value is set on a copy used only for this file.
+                var fileconfig = copyConfig(config, scapdefaultresult);
+                var final = await UpdateMultipleSCAPValuesInCKLAsync(scaphostvalues, scapvalues, newckl, fileconfig, templatefilename);
                 OnProgressChanged(this, new EventArgs());
                 return final;
             }))).ToList();
@@ -323,6 +322,31 @@ namespace ZentaTia.DataServices
         }
 
         /// <summary>
+        /// Returns a copy of config holding the given default scan result, so files that run
+        /// concurrently do not share that value.
+        /// </summary>
+        private static SCAPtoCKLConfig copyConfig(SCAPtoCKLConfig config, string defaultScanInformation)
+        {
+            return new SCAPtoCKLConfig
+            {
+                RemoveLocalHostInformation = config.RemoveLocalHostInformation,
+                RemoveFQDN = config.RemoveFQDN,
+                UseScapInformation = config.UseScapInformation,
+                DefaultScanInformation = defaultScanInformation,
+                AddFindingDetailsClosed = config.AddFindingDetailsClosed,
+                FindingDetailsClosed = config.FindingDetailsClosed,
+                AddFindingDetailsOpen = config.AddFindingDetailsOpen,
+                FindingDetailsOpen = config.FindingDetailsOpen,
+                AddCommentsClosed = config.AddCommentsClosed,
+                CommentsClosed = config.CommentsClosed,
+                AddCommentsOpen = config.AddCommentsOpen,
+                CommentsOpen = config.CommentsOpen,
+                NewCKLLocation = config.NewCKLLocation,
+                FileType = config.FileType
+            };
+        }
+
+        /// <summary>
         /// Creates CKLB files from SCAP output based on the provided configuration options.
         /// </summary>
         /// <param name="id">The STIG ID associated with the SCAP output files.</param>
@@ -360,8 +384,8 @@ namespace ZentaTia.DataServices
 
         /// <summary>
         /// This is the .cklb counterpart of the per-file body in CreateCKLfromSCAP, with the same
-        /// read, clean and update order. It shares config.DefaultScanInformation across files in
-        /// the same way.
+        /// read, clean and update order. It gives each file its own copy of config for
+        /// DefaultScanInformation in the same way.
         /// </summary>
         private async Task<string> ProcessFile(string file, JObject jsonObj, SCAPtoCKLConfig config, string templatefilename)
         {
@@ -372,7 +396,7 @@ namespace ZentaTia.DataServices
             scaphostvalues = await CleanUpSCAPHostValues(scaphostvalues, config);
             var scapvalues = await _readscap.ReadSCAPresults(scapxdoc);
             var scapdefaultresult = await _readscap.GetSCAPDefaultResult(scapxdoc);
-            config.DefaultScanInformation = scapdefaultresult;
+            config = copyConfig(config, scapdefaultresult);
             var final = await UpdateMultipleSCAPValuesInCKLBAsync(scaphostvalues, scapvalues, jsonObj, config, templatefilename);
             OnProgressChanged(this, new EventArgs());
             return final;
