@@ -57,6 +57,7 @@ namespace ZentaTia.DataServices
         /// </summary>
         public async Task UpdateCKLfromSCAPAsync(IEnumerable<string> scapfiles, SCAPtoUpdateCKLConfig config)
         {
+            List<string> updatedckls = new List<string>();
             foreach (string f in scapfiles)
             {
                 var xdocResult = await XMLfunctions.loadXDOC(f);
@@ -111,11 +112,13 @@ namespace ZentaTia.DataServices
                 {
                     // Update the ckl with the SCAP values
                     await UpdateMultipleSCAPValuesInCKLAsync(scaphostvalues, scapvalues, config, cklToUpdate);
+                    updatedckls.Add(cklToUpdate);
                 }
                 if (filetype == ".cklb")
                 {
                     // Update the ckl with the SCAP values
                     await UpdateMultipleSCAPValuesInCKLBAsync(scaphostvalues, scapvalues, config, cklToUpdate);
+                    updatedckls.Add(cklToUpdate);
                 }
                 // Raised once per scan file, so a listener can count progress against the number
                 // of files.
@@ -123,10 +126,10 @@ namespace ZentaTia.DataServices
             }
             // 4. Remove the files from the _dtckl table and load them again
 
-            await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(scapfiles));
-            // The reload gets the scan file paths, the same list that was just removed.
+            await loadCKLs.RemoveMultipleCKLs(new ConcurrentBag<string>(updatedckls));
+            // The reload gets the updated checklist paths, the same list that was just removed.
             loadCKLs _loadckls = new loadCKLs();
-            await _loadckls.loadCKLsAsync(scapfiles.ToList());
+            await _loadckls.loadCKLsAsync(updatedckls.ToList());
         }
 
         /// <summary>
@@ -182,7 +185,7 @@ namespace ZentaTia.DataServices
             // .Result blocks the calling thread until the load finishes.
             XDocument xdoc = XMLfunctions.loadXDOC(cklToUpdate).Result.XDocument;
 
-            editCKL.EditCKLHostValue(xdoc, updateHostValues); // update the /CHECKLIST/ASSET host info
+            if (config.UpdateHostInformation) { editCKL.EditCKLHostValue(xdoc, updateHostValues); } // update the /CHECKLIST/ASSET host info
 
             // Host values are written before the rule results, and the file is saved only after
             // both.
