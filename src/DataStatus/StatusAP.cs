@@ -185,9 +185,9 @@ namespace ZentaTia.DataStatus
                     if (ongoing != null)
                         return new { ongoing.AP, Status = "Ongoing", ongoing.Row };
 
-                    // Any status that starts with "Completed" qualifies, so "Complete" alone does
-                    // not.
-                    var completed = g.FirstOrDefault(x => x.Status != null && x.Status.StartsWith("Completed", StringComparison.OrdinalIgnoreCase));
+                    // Any status that starts with "Complete" qualifies, so both "Complete" and
+                    // "Completed" do.
+                    var completed = g.FirstOrDefault(x => x.Status != null && x.Status.StartsWith("Complete", StringComparison.OrdinalIgnoreCase));
                     if (completed != null)
                         return new { completed.AP, Status = "Completed", completed.Row };
 
