@@ -15,13 +15,13 @@ namespace ZentaTia.DataStatus
         public static async System.Threading.Tasks.Task<IEnumerable<statusEvaluateSTIGstatus>> statusEvaluateSTIGstatusMatch()
         {
             // A host is reported once, however many of its rows say "No". A null "Result Matches
-            // CKL?" value throws on Equals instead of being skipped.
+            // CKL?" value is skipped.
             return _dtEvaluateSTIGresults.AsEnumerable()
                 .GroupBy(row => row.Field<string>("Hostname"))
                 .Select(group => new statusEvaluateSTIGstatus
                 {
                     hostname = group.Key,
-                    HasNonMatchingResults = group.Any(row => row.Field<string>("Result Matches CKL?").Equals("No", StringComparison.OrdinalIgnoreCase))
+                    HasNonMatchingResults = group.Any(row => string.Equals(row.Field<string>("Result Matches CKL?"), "No", StringComparison.OrdinalIgnoreCase))
                 })
                 .Where(hostnameResult => hostnameResult.HasNonMatchingResults)
                 .ToList();
