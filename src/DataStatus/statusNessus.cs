@@ -124,6 +124,7 @@ namespace ZentaTia.DataStatus
                 return _dtNessusFiles.AsEnumerable()
                     .Where(w => w.Field<string>("Scan Date") != null &&
                                 w.Field<string>("Plugin Feed") != null &&
+                                w.Field<string>("Plugin Feed").Length >= 8 &&
                                 DateTime.TryParseExact(w.Field<string>("Scan Date"), scandateformat, null, System.Globalization.DateTimeStyles.None, out DateTime scanDate) &&
                                 DateTime.TryParseExact(w.Field<string>("Plugin Feed").Substring(0, 8), plugindateformat, null, System.Globalization.DateTimeStyles.None, out DateTime pluginDate) &&
                                 scanDate > pluginDate.AddDays(plugindays))
