@@ -44,7 +44,7 @@ namespace ZentaTia.DataStatus
             var query = from row in tablesPOAM._dtpoam.AsEnumerable()
                         where row.Field<string>("*Open in Test Results") == "No"
                         && row.Field<string>("POA&M Status") == "Ongoing"
-                        select new statusPOAMfindings { securitycheck = row.Field<string>("*Open in Test Results") };
+                        select new statusPOAMfindings { securitycheck = row.Field<string>("Security Checks") };
             return query.ToList();
         }
 
@@ -60,7 +60,7 @@ namespace ZentaTia.DataStatus
             var query = from row in tablesPOAM._dtpoam.AsEnumerable()
                         where row.Field<string>("*Open in Test Results") == "No test result found with this vulnerability"
                         && row.Field<string>("POA&M Status") == "Ongoing"
-                        select new statusPOAMfindingsNotFound { securitycheck = row.Field<string>("*Open in Test Results") };
+                        select new statusPOAMfindingsNotFound { securitycheck = row.Field<string>("Security Checks") };
             return query.ToList();
         }
 
