@@ -76,11 +76,11 @@ namespace ZentaTia.DataStatus
         public static async Task<IEnumerable<testplanMissingCKLs>> testplanStatusMissingCKLs()
         {
             // The ACAS entry and titles ending "(SCAP)" are excluded, so only manual checklist
-            // gaps are listed. A null Title would throw inside EndsWith.
+            // gaps are listed. A null Title is treated as an empty title.
             var testplanmissingckls = _dtTestPlan.AsEnumerable()
                 .Where(w => w.Field<string>("Test Result Loaded") == "No"
                 && w.Field<string>("STIGID") != "Assured Compliance Assessment Solution (ACAS)"
-                && !w.Field<string>("Title").EndsWith("(SCAP)"))
+                && !(w.Field<string>("Title") ?? string.Empty).EndsWith("(SCAP)"))
                 .Select(s => new testplanMissingCKLs
                 {
                     hostname = s.Field<string>("Hostname"),
