@@ -51,7 +51,7 @@ namespace ZentaTia.DataTables
             _dtpoamreport.Columns.Add("Office/Org", typeof(string));
             _dtpoamreport.Columns.Add("Comments", typeof(string));
             _dtpoamreport.Columns.Add("Raw Severity", typeof(string));
-            _dtpoamreport.Columns.Add("Devices Affected", typeof(string));
+            _dtpoamreport.Columns.Add("Devices Affected"); //left this as object for the eMASS equation, a number stored as string breaks the equation
             // Only the Navy layout uses this long mitigations header and adds "Predisposing
             // Conditions", "Threat Description" and "Resulting Residual Risk after Proposed
             // Mitigations". The other layouts use plain "Mitigations" and omit those three.
