@@ -55,6 +55,7 @@ public class MRUmanager
         var mruList = new List<string>(mruBag);
         var newMRUList = new StringCollection();
         newMRUList.AddRange(mruList.ToArray());
+        mruLists[mruListName] = newMRUList;
         SaveMRUList(newMRUList, mruListName);
     }
 
