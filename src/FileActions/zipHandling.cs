@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
@@ -46,6 +47,7 @@ internal class zipHandling
                 }
 
                 // extract all zip files in the folder and load any files in the list
+                var usedpaths = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
                 foreach (var entry in archive.Entries)
                 {
                     var ext = Path.GetExtension(entry.FullName).ToLower();
@@ -55,6 +57,11 @@ internal class zipHandling
                     {
                         // capture the file path for loading later
                         var filepath = Path.Combine(dir, entry.Name);
+                        if (!usedpaths.Add(filepath))
+                        {
+                            filepath = Path.Combine(dir, entry.FullName.Replace('/', '_').Replace('\\', '_'));
+                            usedpaths.Add(filepath);
+                        }
 
                         // extract the zip file from the archive
                         entry.ExtractToFile(filepath, true);
@@ -100,7 +107,7 @@ internal class zipHandling
     {
         try
         {
-            using (var fs = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            using (var fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.None))
             {
                 // If we can open and lock the file, it's not busy
             }
