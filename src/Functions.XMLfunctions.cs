@@ -66,6 +66,8 @@ namespace ZentaTia
             // Check if the file is a checklist (".ckl")
             if (extension.ToLower() == ".ckl")
             {
+                try
+                {
                 // Read the file contents as bytes
                 byte[] fileBytes = File.ReadAllBytes(fitem);
                 string modifiedContent;
@@ -88,14 +90,12 @@ namespace ZentaTia
                     modifiedContent = new UTF8Encoding(false).GetString(fileBytes);
                 }
 
-                try
-                {
                     // Parse the modified content into an XDocument
                     defaultXDoc = XDocument.Parse(modifiedContent);
 
                     return new XDocumentResult { XDocument = defaultXDoc, Exception = null };
                 }
-                catch (Exception ex) when (ex is XmlException || ex is ArgumentNullException || ex is SecurityException || ex is FileNotFoundException || ex is IOException)
+                catch (Exception ex) when (ex is XmlException || ex is ArgumentNullException || ex is SecurityException || ex is FileNotFoundException || ex is IOException || ex is UnauthorizedAccessException)
                 {
                     // Handle any exceptions that occur while loading the XML file
                     Console.WriteLine("Error parsing XML: " + ex.Message);
