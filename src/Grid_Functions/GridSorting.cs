@@ -110,7 +110,7 @@ internal class GridSorting
         var bytes1 = ipAddress1.GetAddressBytes();
         var bytes2 = ipAddress2.GetAddressBytes();
 
-        for (var i = 0; i < 4; i++)
+        for (var i = 0; i < Math.Min(bytes1.Length, bytes2.Length); i++)
         {
             if (bytes1[i] > bytes2[i])
                 return 1;
@@ -118,8 +118,8 @@ internal class GridSorting
                 return -1;
         }
 
-        // If all bytes are equal, the IPs are the same
-        return 0;
+        // If all shared bytes are equal, the shorter address comes first; same length means the IPs are the same
+        return bytes1.Length.CompareTo(bytes2.Length);
     }
     
     public class APSortComparer : System.Collections.IComparer
