@@ -393,9 +393,9 @@ namespace ZentaTia.Grid_Functions
                 // If it's a group row and expanded, count its children
                 if (row.IsGroupByRow && row.Expanded)
                 {
-                    // A group-by row's children are read from ChildBands[0], which holds the
-                    // nested group or data rows.
-                    CountVisibleRowsRecursive(row.ChildBands[0].Rows, ref count);
+                    // A group-by row's children are read from its own Rows collection, which
+                    // holds the nested group or data rows.
+                    CountVisibleRowsRecursive(((UltraGridGroupByRow)row).Rows, ref count);
                 }
             }
         }

@@ -467,6 +467,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
+    /// <summary>A row that heads a group of rows. The stand-in grid does not group, so it makes none.</summary>
+    public class UltraGridGroupByRow : UltraGridRow
+    {
+        internal UltraGridGroupByRow(RowsCollection owner) : base(owner, null) { }
+        public RowsCollection Rows { get; }
+    }
+
     public partial class CellsCollection : IEnumerable<UltraGridCell>
     {
         private readonly UltraGridRow row;
