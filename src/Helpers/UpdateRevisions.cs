@@ -143,12 +143,11 @@ public class RevisionJsonUpdaterJsonNet
             if (string.IsNullOrWhiteSpace(excelPath)) throw new ArgumentNullException(nameof(excelPath));
             if (string.IsNullOrWhiteSpace(jsonPath)) throw new ArgumentNullException(nameof(jsonPath));
 
-           // cycle and sheet are fixed to the current quarter
-            quarter = "Q3";
-            // These assignments discard whatever the caller passed for quarter, year and sheet.
-            year = 2025;
+           // cycle and sheet are the caller's, else fixed to the current quarter
+            quarter = string.IsNullOrWhiteSpace(quarter) ? "Q3" : quarter;
+            year = year ?? 2025;
 
-          sheetName = "Q3";
+          sheetName = string.IsNullOrWhiteSpace(sheetName) ? "Q3" : sheetName;
 
 
             // The incoming tree must be built before merging, since Merge may return it unchanged
