@@ -208,6 +208,8 @@ namespace ZentaTia.Pages.Files
             {
                 STIGrevisionLoadService loadService = new STIGrevisionLoadService();
                 await loadService.LoadSTIGrevisionFile(jsonFile); // <--- CALLS THE STIG Revision IMPORT HERE
+                txtboxQuarter.Text = tablesSTIGrevisions.stigrevisionquarter.ToString();
+                txtboxYear.Text = tablesSTIGrevisions.stigrevisionyear.ToString();
                 if (Properties.Settings.Default.ucSTIGrevisionsPath != null)
                 {
                     ufteLoadSTIGrevisions.Text = $@"{Properties.Settings.Default.ucSTIGrevisionsPath}";
@@ -241,6 +243,10 @@ namespace ZentaTia.Pages.Files
                     {
                         var loadService = new STIGrevisionLoadService();
                         await loadService.LoadSTIGrevisionFile(jsonFile);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show($"An error occurred while importing the STIG Revisions file: {ex.Message}", "Error Loading STIG Revisions", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
                     {
