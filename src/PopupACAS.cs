@@ -189,14 +189,24 @@ namespace ZentaTia
         /// </summary>
         private async void addPluginOutputToCKL(string fname, string poutput)
         {
-            //load the CKL as xdoc object
-            var xdoc = XDocument.Load(fname);
+            XDocument xdoc;
+            XElement el;
+            try
+            {
+                //load the CKL as xdoc object
+                xdoc = XDocument.Load(fname);
 
-            //get the node for the specific rule
-            var el = xdoc.Descendants("VULN")
-                .Elements("STIG_DATA")
-                .Where(i => i.Element("VULN_ATTRIBUTE")?.Value == "Rule_ID")
-                .Single(i => i.Element("ATTRIBUTE_DATA")?.Value == currruleid);
+                //get the node for the specific rule
+                el = xdoc.Descendants("VULN")
+                    .Elements("STIG_DATA")
+                    .Where(i => i.Element("VULN_ATTRIBUTE")?.Value == "Rule_ID")
+                    .Single(i => i.Element("ATTRIBUTE_DATA")?.Value == currruleid);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             //update finding details
             if (chkboxFindingDetails.Checked)
