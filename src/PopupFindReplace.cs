@@ -28,9 +28,10 @@ namespace ZentaTia
             CenterToParent();
             this.Text = "Find and Replace";
 
-            // The popup searches a copy taken here. Later saves and reloads of the checklists do
-            // not refresh this copy.
+            // The popup searches a copy taken here. Reloads of the checklists do not refresh this
+            // copy; Replace updates the edited row in it.
             dt = dtanalyze.Copy();
+            rowindex = 0;
 
             //color
             this.BackColor = Properties.Settings.Default.ColorSubTab;
@@ -73,7 +74,9 @@ namespace ZentaTia
             string ftxt = txtboxFind.Text;
             string field = findField();
             if (field == null) { return; }
-            findText(ftxt, field);
+            // The matches are taken once per pass, so a row that Replace edits keeps its place
+            // until the pass wraps.
+            if (rowindex == 0) { findText(ftxt, field); }
             if (dtfiltered.Rows.Count > rowindex)
             {
                 string fieldText = dtfiltered.Rows[rowindex].Field<string>(field);
@@ -148,6 +151,7 @@ namespace ZentaTia
             }
             else
             {
+                dtfiltered = dt.Clone();
                 MessageBox.Show("No matching items found.");
             }
         }
@@ -177,6 +181,10 @@ namespace ZentaTia
             // The steps run in order: save the file, drop its loaded copy, then load it again so
             // the editor shows the saved text.
             await updateCKL(selruleid, currfname, replacedText);
+            foreach (DataRow r in dt.AsEnumerable().Where(x => x.Field<string>("ruleid") == selruleid && x.Field<string>("Filename") == currfname).ToList())
+            {
+                r[ultraCombo1.Value.ToString()] = replacedText;
+            }
             await loadCKLs.RemoveCKL(currfname);
             var ld = new loadCKLs();
             var fnames = new List<string> { currfname };
