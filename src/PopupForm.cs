@@ -143,24 +143,25 @@ namespace ZentaTia
         private void ubtnFind_Click(object sender, EventArgs e)
         {
             _searchText = rtbSearch.Text; string richTextBoxContent = ultraFormattedTextEditor1.Value.ToString();
+            richTextBoxContent = Regex.Replace(richTextBoxContent, @"<span class='match' data-index='\d+' style=""background-color:.*?"">(.*?)</span>", "$1", RegexOptions.IgnoreCase);
 
             if (string.IsNullOrEmpty(_searchText))
             {
                 // Showing a message box deactivates the form, so KeepOpen is raised first to stop
                 // PopupForm_Deactivate from closing it.
-                KeepOpen = true; MessageBox.Show("Please enter text to search for."); KeepOpen = false; return;
+                KeepOpen = true; MessageBox.Show("Please enter text to search for."); KeepOpen = checkBox1.Checked; return;
             }
 
             if (richTextBoxContent.IndexOf(_searchText, StringComparison.OrdinalIgnoreCase) == -1)
             {
-                KeepOpen = true; MessageBox.Show("Text not found."); KeepOpen = false; return;
+                KeepOpen = true; MessageBox.Show("Text not found."); KeepOpen = checkBox1.Checked; return;
             }
 
             // Regex.Escape makes the search text match literally. Each match gets a span whose
             // data-index counts up from 0, and m.Value keeps the text's own case. For example,
             // "ab" in "Abxab" gives two spans, index 0 and 1.
-            _currentMatchIndex = -1; _matchCount = 0; int matchIndex = 0; _highlightedContent = Regex.Replace(richTextBoxContent, Regex.Escape(_searchText),
-                m => $"<span class='match' data-index='{matchIndex++}' style=\"background-color: yellow;\">{m.Value}</span>", RegexOptions.IgnoreCase);
+            _currentMatchIndex = -1; _matchCount = 0; int matchIndex = 0; _highlightedContent = Regex.Replace(richTextBoxContent, "(?<tag><[^>]*>)|" + Regex.Escape(_searchText),
+                m => m.Groups["tag"].Success ? m.Value : $"<span class='match' data-index='{matchIndex++}' style=\"background-color: yellow;\">{m.Value}</span>", RegexOptions.IgnoreCase);
             // _currentMatchIndex is still -1 here, so every match shows yellow until Find next is
             // pressed.
             _matchCount = matchIndex; ultraFormattedTextEditor1.Value = _highlightedContent; HighlightCurrentMatch();
@@ -168,7 +169,7 @@ namespace ZentaTia
 
         private void ubtnNext_Click(object sender, EventArgs e)
         {
-            if (_matchCount == 0) { KeepOpen = true; MessageBox.Show("No matches to navigate."); KeepOpen = false; return; }
+            if (_matchCount == 0) { KeepOpen = true; MessageBox.Show("No matches to navigate."); KeepOpen = checkBox1.Checked; return; }
             // This wraps around. With 3 matches the index goes -1, 0, 1, 2, 0.
             _currentMatchIndex = (_currentMatchIndex + 1) % _matchCount; HighlightCurrentMatch();
         }
@@ -237,7 +238,9 @@ namespace ZentaTia
             {
                 return;
             }
+            KeepOpen = true;
             ultraSpellChecker1.ShowSpellCheckDialog(ultraFormattedTextEditor1);
+            KeepOpen = checkBox1.Checked;
         }
 
         private void richTextBox1_TextChanged(object sender, EventArgs e)
