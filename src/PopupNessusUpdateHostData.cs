@@ -83,7 +83,7 @@ namespace ZentaTia
             }
 
             // For each row in the grid
-            foreach (UltraGridRow row in ultraGrid1.Rows)
+            foreach (UltraGridRow row in ultraGrid1.Rows.GetRowEnumerator(GridRowType.DataRow | GridRowType.GroupByRow, null, null))
             {
                 // Call the update host from the test plan path
                 updateHost(xdoc, row);
@@ -279,7 +279,7 @@ namespace ZentaTia
                                                 s.Elements("tag").Where(i => i.Attribute("name")?.Value == "netbios-name").Select(j => j.Value).FirstOrDefault() : 
                                                 s.Elements("tag").Any(i => i.Attribute("name")?.Value == "host-fqdn") ? 
                                             s.Elements("tag").Where(i => i.Attribute("name")?.Value == "host-fqdn").Select(j => j.Value)
-                                            .FirstOrDefault()?.Substring(0, s.Elements("tag").Where(i => i.Attribute("name")?.Value == "host-fqdn").Select(j => j.Value.IndexOf(".", StringComparison.Ordinal)).FirstOrDefault()) : "",
+                                            .FirstOrDefault()?.Split('.')[0] : "",
                                     value = 
                                         s.Elements("tag").Any(i => i.Attribute("name")?.Value == scanfield) ? 
                                             s.Elements("tag").Where(i => i.Attribute("name")?.Value == scanfield).Select(j => j.Value).FirstOrDefault() : 
