@@ -57,8 +57,8 @@ namespace ZentaTia
 
             // Keeps the grid's row total in step when plan rows are deleted or the plan table is
             // cleared elsewhere.
-            DataTables.tablesRemediationPlan._dtremediationplan.RowDeleted += async (s, f) => { await Style.setGridPromptTotal(ultraGrid1); };
-            DataTables.tablesRemediationPlan._dtremediationplan.TableCleared += async (s, f) => { await Style.setGridPromptTotal(ultraGrid1); };
+            DataTables.tablesRemediationPlan._dtremediationplan.RowDeleted += remediationPlanRowsChanged;
+            DataTables.tablesRemediationPlan._dtremediationplan.TableCleared += remediationPlanRowsChanged;
 
             // Styling runs before the data is bound, so the grid preset is in place when rows
             // first show.
@@ -66,6 +66,11 @@ namespace ZentaTia
             await loadMitigations();
 
 
+        }
+
+        private async void remediationPlanRowsChanged(object s, EventArgs f)
+        {
+            await Style.setGridPromptTotal(ultraGrid1);
         }
 
         private async Task setColors()
@@ -235,10 +240,15 @@ namespace ZentaTia
         {
             if (e.Cell.Column.Key == "Update/Add")
             {
+                var filename = await GetCurrentRemediationPlanFilename();
+                if (filename == null)
+                {
+                    return;
+                }
                 Cursor.Current = Cursors.WaitCursor;
                 var id = e.Cell.Row.Cells["ID"].Value.ToString();
                 var mitigation = e.Cell.Row.Cells["New Mitigation"].Value.ToString();
-                await editRemediationPlan.editRemediationItem(await GetCurrentRemediationPlanFilename(), id, "mitigation", mitigation);
+                await editRemediationPlan.editRemediationItem(filename, id, "mitigation", mitigation);
 
                 // Rebuilds the grid so the row's Update/Add flag and old mitigation show what was
                 // written.
@@ -430,6 +440,11 @@ namespace ZentaTia
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                DataTables.tablesRemediationPlan._dtremediationplan.RowDeleted -= remediationPlanRowsChanged;
+                DataTables.tablesRemediationPlan._dtremediationplan.TableCleared -= remediationPlanRowsChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
