@@ -25,6 +25,9 @@ namespace ZentaTia
 {
     public partial class PopupRemediationPlanImportMitigation : Form
     {
+        private DataRowChangeEventHandler _rowDeletedHandler;
+        private DataTableClearEventHandler _tableClearedHandler;
+
         public PopupRemediationPlanImportMitigation()
         {
             InitializeComponent();
@@ -36,10 +39,19 @@ namespace ZentaTia
 
             // These keep the grid's total prompt current when plan rows are deleted or the table
             // is cleared.
-            _dtremediationplan.RowDeleted += async (s, f) => await Style.setGridPromptTotal(ultraGrid1);
-            _dtremediationplan.TableCleared += async (s, f) => await Style.setGridPromptTotal(ultraGrid1);
+            _rowDeletedHandler = async (s, f) => await Style.setGridPromptTotal(ultraGrid1);
+            _tableClearedHandler = async (s, f) => await Style.setGridPromptTotal(ultraGrid1);
+            _dtremediationplan.RowDeleted += _rowDeletedHandler;
+            _dtremediationplan.TableCleared += _tableClearedHandler;
             await setColors();
             await loadMitigations();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            _dtremediationplan.RowDeleted -= _rowDeletedHandler;
+            _dtremediationplan.TableCleared -= _tableClearedHandler;
+            base.OnFormClosed(e);
         }
 
         private async Task setColors()
