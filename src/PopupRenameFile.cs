@@ -53,7 +53,15 @@ namespace ZentaTia
             newname = origpath + newname + Path.GetExtension(origfname);
             // File.Move throws if the target already exists. When it does, nothing below runs and
             // the dialog stays open.
-            File.Move(origfname, newname);
+            try
+            {
+                File.Move(origfname, newname);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show(this, ex.Message, this.Text);
+                return;
+            }
             // A move keeps the old write time, so the renamed file is stamped as just written
             // here.
             File.SetLastWriteTime(newname, DateTime.Now);
