@@ -178,7 +178,11 @@ namespace ZentaTia
                        };
 
             var scapwithollering = ucmboSCAP.Value.ToString();
-            var scapid = int.Parse(scapwithollering);
+            if (!int.TryParse(scapwithollering, out var scapid))
+            {
+                MessageBox.Show("Select both a SCAP file and a STIG before creating CKLs.", "Selection Required");
+                return;
+            }
             // Keyed by path, so two rows with the same ID and the same path throw
             // ArgumentException.
             var scap = dtscap.AsEnumerable().Where(w => w.Field<int>("ID") == scapid).ToDictionary(s => s.Field<string>("Filename/Path"), s => stig.FirstOrDefault());
