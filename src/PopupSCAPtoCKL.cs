@@ -192,14 +192,24 @@ namespace ZentaTia
                 NewCKLLocation = ufteSavePath.Text,
                 FileType = ucmboFileType.Value.ToString()
             };
-            // The UI thread stays free while this runs. The cleanup below runs only after it
+            // The UI thread stays free while this runs. The cleanup below runs whether or not it
             // completes without throwing.
-            await ScapToCkl.CreateCKLfromSCAPAsync(override_ckldct, Config);
-            // cleanup and unsubscribe from event
-            progressBarUpdater.Reset();
-            ScapToCkl.scaploaded -= onScapLoaded;
+            try
+            {
+                await ScapToCkl.CreateCKLfromSCAPAsync(override_ckldct, Config);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error");
+            }
+            finally
+            {
+                // cleanup and unsubscribe from event
+                progressBarUpdater.Reset();
+                ScapToCkl.scaploaded -= onScapLoaded;
 
-            Cursor.Current = Cursors.Default;
+                Cursor.Current = Cursors.Default;
+            }
         }
 
         private void UpdateProgressBar()
@@ -418,7 +428,8 @@ namespace ZentaTia
 
             //Get SCAP info from SCAP Library
             string scapidstring = ucmboSCAP.Value.ToString();
-            int scapid = int.Parse(scapidstring);
+            int scapid;
+            if (!int.TryParse(scapidstring, out scapid)) { return; }
             var scap = dtscap.AsEnumerable().Where(w => w.Field<int>("ID") == scapid).FirstOrDefault();
             if (scap == null)
             {
