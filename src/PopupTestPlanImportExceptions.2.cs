@@ -233,9 +233,9 @@ namespace ZentaTia
                     dt.Columns["Currently in Exceptions?"].DefaultValue, // already there?
                     dt.Columns["VulnID"].DefaultValue, // vulnid
                     ws.Rows[i].Cells[0].Value, // spreadsheet id
-                    ws.Rows[i].Cells[1].Value.ToString() == "Documented" ? ws.Rows[i].Cells[1].Value :
-                        ws.Rows[i].Cells[1].Value.ToString() == "False Positive" ? ws.Rows[i].Cells[1].Value :
-                        ws.Rows[i].Cells[1].Value.ToString() == "Misleading" ? ws.Rows[i].Cells[1].Value : "Type was not Documented, False Positive, or Misleading", // type validation
+                    ws.Rows[i].Cells[1].Value?.ToString() == "Documented" ? ws.Rows[i].Cells[1].Value :
+                        ws.Rows[i].Cells[1].Value?.ToString() == "False Positive" ? ws.Rows[i].Cells[1].Value :
+                        ws.Rows[i].Cells[1].Value?.ToString() == "Misleading" ? ws.Rows[i].Cells[1].Value : "Type was not Documented, False Positive, or Misleading", // type validation
                     ws.Rows[i].Cells[2].Value); // exception comment
             }
             // Must follow the row loading. existingException joins on VulnID, so it must also run
