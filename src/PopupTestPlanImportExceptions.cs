@@ -218,14 +218,14 @@ namespace ZentaTia
             requiredCols.Add("Type");
             requiredCols.Add("Exception");
             // Only the first three header cells are checked, and they may come in any order. Row
-            // data is still read by position: cell 0 is the ID, cell 1 the Type and cell 2 the
-            // Exception.
+            // data is read from the columns where the ID, Type and Exception headers were found.
+            int idCol = 0, typeCol = 1, excCol = 2;
             foreach (var cell in firstRow.Cells.Take(3))
             {
                 string cellValue = cell.GetText();
-                if (cellValue == "VulnID") requiredCols.Remove("VulnID");
-                if (cellValue == "Type") requiredCols.Remove("Type");
-                if (cellValue == "Exception") requiredCols.Remove("Exception");
+                if (cellValue == "VulnID") { requiredCols.Remove("VulnID"); idCol = cell.ColumnIndex; }
+                if (cellValue == "Type") { requiredCols.Remove("Type"); typeCol = cell.ColumnIndex; }
+                if (cellValue == "Exception") { requiredCols.Remove("Exception"); excCol = cell.ColumnIndex; }
             }
             // Missing headers stop the import before any row is added.
             if (requiredCols.Count > 0)
@@ -243,7 +243,7 @@ namespace ZentaTia
             // earlier rows, and the lookups below run again over every row.
             for (int i = rowIndex; i < worksheet.Rows.Count(); i++)
             {
-                dt.Rows.Add(dt.Columns["Select"].DefaultValue, dt.Columns["Import"].DefaultValue, dt.Columns["Currently in Exceptions?"].DefaultValue, dt.Columns["VulnID"].DefaultValue, worksheet.Rows[i].Cells[0].Value, worksheet.Rows[i].Cells[1].Value.ToString() == "Documented" ? worksheet.Rows[i].Cells[1].Value : worksheet.Rows[i].Cells[1].Value.ToString() == "False Positive" ? worksheet.Rows[i].Cells[1].Value : worksheet.Rows[i].Cells[1].Value.ToString() == "Misleading" ? worksheet.Rows[i].Cells[1].Value : "Type was not Documented, False Positive, or Misleading", worksheet.Rows[i].Cells[2].Value);
+                dt.Rows.Add(dt.Columns["Select"].DefaultValue, dt.Columns["Import"].DefaultValue, dt.Columns["Currently in Exceptions?"].DefaultValue, dt.Columns["VulnID"].DefaultValue, worksheet.Rows[i].Cells[idCol].Value ?? "", Convert.ToString(worksheet.Rows[i].Cells[typeCol].Value) == "Documented" ? worksheet.Rows[i].Cells[typeCol].Value : Convert.ToString(worksheet.Rows[i].Cells[typeCol].Value) == "False Positive" ? worksheet.Rows[i].Cells[typeCol].Value : Convert.ToString(worksheet.Rows[i].Cells[typeCol].Value) == "Misleading" ? worksheet.Rows[i].Cells[typeCol].Value : "Type was not Documented, False Positive, or Misleading", worksheet.Rows[i].Cells[excCol].Value);
             }
             populateVulnID();
             existingException();
