@@ -400,6 +400,16 @@ namespace ZentaTia
                 MessageBox.Show("Path to the following file could not be found: " + fitem, "File Not Found");
                 return null;
             }
+            catch (System.IO.IOException)
+            {
+                MessageBox.Show("The following file could not be read: " + fitem, "File Error");
+                return null;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                MessageBox.Show("Access to the following file was denied: " + fitem, "Access Denied");
+                return null;
+            }
         }
     }
 }
