@@ -678,6 +678,7 @@ namespace ZentaTia
         {
             string OriginalText = utxteTestResult.Text;
 
+            if (ultraGrid1.ActiveRow == null) return;
             string APAcronym = ultraGrid1.ActiveRow.Cells["AP Acronym"].Value.ToString();
 
             // Newlines are widened to Environment.NewLine before the text is shown for editing.
