@@ -117,7 +117,7 @@ public class PopupeMASSTRAPOfflineAddSLCM : Form
     {
         if (e.Button.Key == "Clear")
         {
-            dtSLCMData.Clear();
+            (ultraGrid1.DataSource as DataTable)?.Clear();
             ufteLoadSLCM.Text = "Load an eMASS SLCM ....";
             await Style.setGridPromptTotal(ultraGrid1);
         }
