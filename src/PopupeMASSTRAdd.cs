@@ -75,7 +75,14 @@ namespace ZentaTia
                     // None of the populate methods awaits unfinished work, so each task has
                     // already completed when .Result reads it. An exception such as the
                     // missing-path ArgumentException arrives wrapped in an AggregateException.
-                    table = PopulateDataTableAPOfflineFile(excludeInherited).Result; // Fill dt
+                    try
+                    {
+                        table = PopulateDataTableAPOfflineFile(excludeInherited).Result; // Fill dt
+                    }
+                    catch (AggregateException ex) when (ex.InnerException is ArgumentException)
+                    {
+                        MessageBox.Show(ex.InnerException.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                     break;
 
                 case "Compliant - Technical":
