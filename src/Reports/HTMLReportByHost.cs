@@ -65,10 +65,9 @@ namespace ZentaTia.Reports
             // rows with matching columns.
             var hostDataTable = DataTables.tablesCKL._dtCKL.Clone();
 
-            // The loop runs once per filtered row, not once per distinct source. If the host has
-            // three rows with source "A", every _dtCKL row for that host and source "A" is
-            // imported three times.
-            foreach (var row in filteredRows)
+            // The loop runs once per distinct source among the filtered rows, so every _dtCKL row
+            // for that host and source is imported once.
+            foreach (var row in filteredRows.GroupBy(r => r["Source"].ToString()).Select(g => g.First()))
             {
                 var source = row["Source"].ToString();
 
@@ -173,10 +172,9 @@ namespace ZentaTia.Reports
 
             // Add pagination controls and scripts
             AddPaginationControls(html, dataTable.Rows.Count);
-            // The page count is based on table rows, but the script pages over .vulnDetail items
-            // and each row emits three of them. With 12 rows the script gets ceil(12 / 10) = 2
-            // pages, yet 36 items exist, so items 21 to 36 fall on no page.
-            AddJavaScript(html, dataTable.Rows.Count);
+            // The script pages over .vulnDetail items and each row emits three of them, so the
+            // item count passed is three times the row count.
+            AddJavaScript(html, dataTable.Rows.Count * 3);
 
             return html.ToString();
         }
@@ -311,7 +309,7 @@ namespace ZentaTia.Reports
 
                         var severityCounts = {};
                         vulnDetails.forEach(function(item) {
-                            if (item.style.display !== 'none') {
+                            if (item.style.display !== 'none' && item.textContent.indexOf('Check: ') === 0) {
                                 var severity = item.getAttribute('data-severity');
                                 if (!severityCounts[severity]) {
                                     severityCounts[severity] = 0;
