@@ -123,8 +123,7 @@ namespace ZentaTia.Reports
 
                             // Each row produces three vulnDetail items, so paging at PageSize
                             // items covers about 33 rows per page. totalPages is worked out from
-                            // rows, so items past row count times one are never paged in. For 300
-                            // rows that gives 3 pages over 900 items.
+                            // the item count, so for 300 rows that gives 9 pages over 900 items.
                             html.Append($"<li class='vulnDetail' data-source='{source}' data-hostname='{hostname}' data-severity='{severity}' data-ruleid='{ruleID}'>Check: {check}</li>");
                             html.Append($"<li class='vulnDetail' data-source='{source}' data-hostname='{hostname}' data-severity='{severity}' data-ruleid='{ruleID}'>Fix: {fix}</li>");
                             html.Append($"<li class='vulnDetail' data-source='{source}' data-hostname='{hostname}' data-severity='{severity}' data-ruleid='{ruleID}'>Finding Details: {findingDetails}</li>");
@@ -145,7 +144,7 @@ namespace ZentaTia.Reports
     <script>
         var currentPage = 1;
         var pageSize = " + PageSize + @";
-        var totalRecords = " + dataTable.Rows.Count + @";
+        var totalRecords = " + (dataTable.Rows.Count * 3) + @";
         var totalPages = Math.ceil(totalRecords / pageSize);
 
         function applyFilters() {
@@ -160,6 +159,7 @@ namespace ZentaTia.Reports
             vulnDetails.forEach(function(item) {
                 var matchesSource = (sourceFilter === '' || item.getAttribute('data-source') === sourceFilter);
                 var matchesHostname = (hostnameFilter === '' || item.getAttribute('data-hostname') === hostnameFilter);
+                item.setAttribute('data-match', (matchesSource && matchesHostname) ? '1' : '0');
                 if (matchesSource && matchesHostname) {
                     item.style.display = '';
                 } else {
@@ -170,7 +170,7 @@ namespace ZentaTia.Reports
             // Update severity summary
             var severityCounts = {};
             vulnDetails.forEach(function(item) {
-                if (item.style.display !== 'none') {
+                if (item.style.display !== 'none' && item.textContent.indexOf('Check: ') === 0) {
                     var severity = item.getAttribute('data-severity');
                     if (!severityCounts[severity]) {
                         severityCounts[severity] = 0;
@@ -220,6 +220,8 @@ namespace ZentaTia.Reports
                     severityGroup.style.display = 'none';
                 }
             });
+
+            goToPage(1);
         }
 
         function toggleDetails(element) {
@@ -234,13 +236,20 @@ namespace ZentaTia.Reports
         function goToPage(pageNumber) {
             currentPage = pageNumber;
             var vulnDetails = document.querySelectorAll('.vulnDetail');
-            vulnDetails.forEach(function(item, index) {
-                if (index >= (currentPage - 1) * pageSize && index < currentPage * pageSize) {
+            var matchIndex = 0;
+            vulnDetails.forEach(function(item) {
+                if (item.getAttribute('data-match') === '0') {
+                    item.style.display = 'none';
+                    return;
+                }
+                if (matchIndex >= (currentPage - 1) * pageSize && matchIndex < currentPage * pageSize) {
                     item.style.display = '';
                 } else {
                     item.style.display = 'none';
                 }
+                matchIndex++;
             });
+            totalPages = Math.ceil(matchIndex / pageSize);
 
             var paginationControls = document.getElementById('paginationControls');
             paginationControls.innerHTML = '';
