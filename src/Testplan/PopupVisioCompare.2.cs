@@ -91,7 +91,7 @@ namespace ZentaTia.Testplan
         {
             string HostName = row.Cells["Hostname"].Text;
 
-            foreach (UltraGridCell cell in ultraGrid1.Rows[row.Index].Cells)
+            foreach (UltraGridCell cell in row.Cells)
             {
                 String fieldname = cell.Column.Key;
 
@@ -197,7 +197,7 @@ namespace ZentaTia.Testplan
                     // Compares the plan value with the diagram value as strings, so the match is
                     // case-sensitive.
                     var matches = join
-                        .Where(w => w.DATA.Select(s => s.Field<string>(origfield)).FirstOrDefault().ToString() != w.HOST[newhostfield].ToString()).ToList();
+                        .Where(w => (w.DATA.Select(s => s.Field<string>(origfield)).FirstOrDefault() ?? "") != w.HOST[newhostfield].ToString()).ToList();
 
                     // Builds the mismatch list per host. For example, "Yes" becomes "No - IP" on
                     // the first differing field, then "No - IP, OS" on the next. "Asset Not Found
