@@ -143,7 +143,7 @@ namespace ZentaTia.Testplan
                     });
 
                     string newhostfield = dr.Field<string>("testplanfield") + " (Visio)";
-                    nf.AsEnumerable().Where(w => w.DATA.Select(s => s.Field<string>(origfield)).FirstOrDefault().ToString() != w.HOST[newhostfield].ToString()).ToList().ForEach(m => { 
+                    nf.AsEnumerable().Where(w => (w.DATA.Select(s => s.Field<string>(origfield)).FirstOrDefault() ?? "") != w.HOST[newhostfield].ToString()).ToList().ForEach(m => { 
                         // Merges one mismatch into the status. "Asset Not Found in Diagram" is
                         // kept as it is, "Yes" becomes "No - <field>", and any other status gets
                         // ", <field>" appended. For example, mismatches on OS and then IP turn
