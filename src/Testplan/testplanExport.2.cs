@@ -270,9 +270,10 @@ namespace ZentaTia.Testplan
                     stigcol = stigcol + " V" + di.Field<string>("Version") + "R" + di.Field<string>("Release");
                 }
                 // Marks "X" in this benchmark's column for every host with a test plan row of the
-                // same Title. The match is on Title alone, so if two header rows share a Title but
-                // differ in version or release, both columns get the same hosts.
-                var makeX = tablesTestPlan._dtTestPlan.AsEnumerable().Where(w => w.Field<string>("Title") == stig).Join(dt6.AsEnumerable(), tphost => tphost["Hostname"], stighost => stighost["Hostname"], (tphost, stighost) => new { TP = tphost, STIGHOST = stighost }).ToList();
+                // same Title and, when the header has them, the same Version and Release.
+                string stigver = di.Field<string>("Version");
+                string stigrel = di.Field<string>("Release");
+                var makeX = tablesTestPlan._dtTestPlan.AsEnumerable().Where(w => w.Field<string>("Title") == stig && (stigver == "" || (w.Field<float>("Version").ToString() == stigver && w.Field<float>("Release").ToString() == stigrel))).Join(dt6.AsEnumerable(), tphost => tphost["Hostname"], stighost => stighost["Hostname"], (tphost, stighost) => new { TP = tphost, STIGHOST = stighost }).ToList();
                 makeX.ForEach(m => m.STIGHOST[stigcol] = "X");
             }
             return dt6;
