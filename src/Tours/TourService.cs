@@ -478,7 +478,8 @@ namespace ZentaTia.Tours
                     }
                 }
 
-                TourSamples.DeleteWorkFolder();
+                try { TourSamples.DeleteWorkFolder(); }
+                catch (Exception) { }
             }
             finally
             {
