@@ -380,7 +380,7 @@ namespace ZentaTia.Tours
 
             // The search widens one ancestor at a time, so the strip closest to the anchor is
             // found first; menu strips and hidden strips are skipped.
-            for (WForms.Control scope = anchor.Parent; scope != null; scope = scope.Parent)
+            for (WForms.Control scope = anchor; scope != null; scope = scope.Parent)
             {
                 WForms.ToolStrip strip = Descendants(scope).OfType<WForms.ToolStrip>()
                     .FirstOrDefault(s => !(s is WForms.MenuStrip) && s.Visible);
