@@ -316,7 +316,14 @@ namespace ZentaTia
 
             // Awaiting all loads rethrows an exception raised by any of them, such as an XML parse
             // error from XDocument.Load.
-            await Task.WhenAll(loadTasks);
+            try
+            {
+                await Task.WhenAll(loadTasks);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error Loading SCAP Files");
+            }
             this.ugSCAP.DataSource = dtscap;
             await Style.setGridPromptTotal(this.ugSCAP);
             // Runs after rebinding because it colours the grid rows as well as setting the status
