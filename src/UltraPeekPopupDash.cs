@@ -724,15 +724,17 @@ namespace ZentaTia
                     "\r\n\r\nTo see hostnames with the test results, you can add a testplan and enter the hosts name, IP, and MAC information." +
                     "Checking Add Hostnames from Testplan will then use the testplan information to populate the hostname field.";
 
-            // When the all-ports rule is off, this returns before the scan-age check as well. The
-            // age paragraph is then never added, even if the age rule is on.
-            if (!Properties.Settings.Default.ucBusinessRulesNessusAllPorts) return status;
-            var scanports = await statusNessus.acasAllPortsStatus();
-            if (scanports.Count() == 0)
-                status += "\r\n\r\nNo issues found, all scans used port setting All, 0-65535, or 1-65535.";
-            if (scanports.Any())
-                status += "\r\n\r\nThere are " + scanports.Count().ToString() + " scans that were not configured to scan all ports." +
-                    "\r\n\r\nTo see scans with all ports not used, go to the Review > ACAS Status tab for details.";
+            // When the all-ports rule is off, only the all-ports paragraph is skipped. The
+            // scan-age check below still runs.
+            if (Properties.Settings.Default.ucBusinessRulesNessusAllPorts)
+            {
+                var scanports = await statusNessus.acasAllPortsStatus();
+                if (scanports.Count() == 0)
+                    status += "\r\n\r\nNo issues found, all scans used port setting All, 0-65535, or 1-65535.";
+                if (scanports.Any())
+                    status += "\r\n\r\nThere are " + scanports.Count().ToString() + " scans that were not configured to scan all ports." +
+                        "\r\n\r\nTo see scans with all ports not used, go to the Review > ACAS Status tab for details.";
+            }
 
             // The age threshold text is read even when the age rule is off, but it is only used
             // inside the branch.
