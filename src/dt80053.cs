@@ -86,14 +86,14 @@ namespace ZentaTia
         /// Loads revision 4. The create calls must run before the loads, because Rows.Add relies on
         /// the column order they set up.
         /// </summary>
-        public static void loadDT80053()
+        public static async void loadDT80053()
         {
             createDTCCI80053();
             createDT80053();
             createDT80053CCI();
 
-            loadCCIDatarev4();
-            loadDT80053data();
+            await loadCCIDatarev4();
+            await loadDT80053data();
             // The joined table is built last, because it reads both _dt80053 and _dtCCI80053.
             loadDT80053CCIdata();
 
@@ -102,14 +102,14 @@ namespace ZentaTia
         /// Loads revision 5. It uses the same three tables and the same create-once rule as the
         /// revision 4 load.
         /// </summary>
-        public static void loadDT80053rev5()
+        public static async void loadDT80053rev5()
         {
             createDTCCI80053();
             createDT80053();
             createDT80053CCI();
 
-            loadCCIDatarev5();
-            loadDT80053datarev5();
+            await loadCCIDatarev5();
+            await loadDT80053datarev5();
             loadDT80053CCIdata();
 
         }
@@ -117,6 +117,7 @@ namespace ZentaTia
         {
             // Columns are added only on the first call, so a later call keeps the existing schema
             // and does not add the columns twice.
+            _dt80053.Rows.Clear();
             if (_dt80053.Columns.Count != 0)
                 return;
 
@@ -136,6 +137,7 @@ namespace ZentaTia
 
         private static void createDT80053CCI()
         {
+            _dt80053CCI.Rows.Clear();
             if (_dt80053CCI.Columns.Count != 0)
                 return;
 
@@ -159,6 +161,7 @@ namespace ZentaTia
 
         private static void createDTCCI80053()
         {
+            _dtCCI80053.Rows.Clear();
             if (_dtCCI80053.Columns.Count != 0)
                 return;
 
