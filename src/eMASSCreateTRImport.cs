@@ -81,8 +81,7 @@ namespace ZentaTia
             InitializeComponent();
         }
         /// <summary>
-        /// The two checkbox columns are always filled with false here, whatever the loaded config
-        /// holds.
+        /// The two checkbox columns are filled from the loaded config.
         /// </summary>
         private void InitializePriorityGrid()
         {
@@ -97,7 +96,7 @@ namespace ZentaTia
 
             foreach (var item in priorityConfig.PriorityItems)
             {
-                configTable.Rows.Add(item.Priority, item.PrependText, item.AppendText, false, false);
+                configTable.Rows.Add(item.Priority, item.PrependText, item.AppendText, item.AddLineBreak, item.ExcludeWhenSecondary);
             }
 
             ultraGrid2.DataSource = configTable;
@@ -586,14 +585,10 @@ namespace ZentaTia
         }
 
         /// <summary>
-        /// Because the setting is emptied and saved before it is read, every call returns the six
-        /// default items. Whatever SaveConfig stored is discarded on the next load.
+        /// Returns what SaveConfig stored, or the six default items when nothing is stored.
         /// </summary>
         private PriorityConfig LoadConfig()
         {
-            // Flush the stored configuration each time
-            Properties.Settings.Default.uceMASSTRexportPriorityConfig = string.Empty;
-            Properties.Settings.Default.Save();
             string configJson = Properties.Settings.Default.uceMASSTRexportPriorityConfig;
             if (string.IsNullOrEmpty(configJson))
             {
@@ -793,8 +788,8 @@ namespace ZentaTia
             MoveRow(1);
         }
         /// <summary>
-        /// Swaps only Priority, PrependText and AppendText. The two checkbox values stay with the
-        /// grid position. The active row follows the moved item, so repeated clicks keep moving the
+        /// Swaps Priority, PrependText, AppendText and the two checkbox values, so every setting
+        /// moves with its item. The active row follows the moved item, so repeated clicks keep moving the
         /// same entry.
         /// </summary>
         private void MoveRow(int direction)
@@ -821,12 +816,18 @@ namespace ZentaTia
             object temp1 = currentRow.Cells["Priority"].Value;
             object temp2 = currentRow.Cells["PrependText"].Value;
             object temp3 = currentRow.Cells["AppendText"].Value;
+            object temp4 = currentRow.Cells["AddLineBreak"].Value;
+            object temp5 = currentRow.Cells["ExcludeWhenSecondary"].Value;
             currentRow.Cells["Priority"].Value = targetRow.Cells["Priority"].Value;
             currentRow.Cells["PrependText"].Value = targetRow.Cells["PrependText"].Value;
             currentRow.Cells["AppendText"].Value = targetRow.Cells["AppendText"].Value;
+            currentRow.Cells["AddLineBreak"].Value = targetRow.Cells["AddLineBreak"].Value;
+            currentRow.Cells["ExcludeWhenSecondary"].Value = targetRow.Cells["ExcludeWhenSecondary"].Value;
             targetRow.Cells["Priority"].Value = temp1;
             targetRow.Cells["PrependText"].Value = temp2;
             targetRow.Cells["AppendText"].Value = temp3;
+            targetRow.Cells["AddLineBreak"].Value = temp4;
+            targetRow.Cells["ExcludeWhenSecondary"].Value = temp5;
 
             // Set the active row to the new position
             ultraGrid2.ActiveRow = ultraGrid2.Rows[newIndex];
