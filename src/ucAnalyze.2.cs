@@ -323,6 +323,7 @@ namespace ZentaTia
                     ANALYZE = analyze,
                     POAMStatuses = poam.Where(poamItem =>
                         poamItem.seccheck == analyze["STIGID"].ToString() ||
+                        poamItem.seccheck == analyze["VulnID"].ToString() ||
                         poamItem.seccheck == analyze["RuleID"].ToString() ||
                         poamItem.seccheck == ExtractRuleID(analyze["RuleID"].ToString())
                     ).Select(poamItem => poamItem.status).ToList()
@@ -834,9 +835,10 @@ namespace ZentaTia
             // EndLoadData below turns them back on.
             dtbyControl.BeginLoadData();
 
-            // The by-CCI table is built from the rows the grid shows at this moment, so column
+            // The by-CCI table is built from the per-host findings as the grid shows them, so column
             // filters the user has set carry over into it. If the grid has no rows, or its filters
             // hide every row, the whole checklist table is used instead.
+            ugAnalyze.DataSource = tablesCKL._dtCKL;
             UltraGridRow[] visibleRows = ugAnalyze.Rows.Count > 0
             ? ugAnalyze.Rows.GetFilteredInNonGroupByRows()
             : null;
