@@ -317,12 +317,16 @@ namespace ZentaTia
               .ToList()
               .ForEach(r =>
               {
-                  // The host test is a lowercase substring search within the comma-joined Devices
-                  // Affected text of the matched group. When that column is absent,
+                  // The lowercase hostname must equal one entry of the matched group's Devices
+                  // Affected list; an empty hostname never matches. When that column is absent,
                   // devicesAffected is empty, so no host matches and every row gets "No".
                   string hostname = r.ANALYZE["Hostname"].ToString().ToLower();
                   var statuses = r.POAMStatuses
-                                  .Where(poamItem => poamItem.devicesAffected.Contains(hostname))
+                                  .Where(poamItem => hostname.Length > 0
+                                      && poamItem.devicesAffected
+                                          .Split(new[] { ',', ';', ' ', '|', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)
+                                          .Select(d => d.Trim())
+                                          .Contains(hostname))
                                   .Select(poamItem => poamItem.status)
                                   .ToList();
 
@@ -911,6 +915,9 @@ namespace ZentaTia
             // Expansion starts from the rows the grid currently shows, as they pass its column
             // filters. It falls back to the whole of tablesCKL._dtCKL when the grid is empty or no
             // row passes the filters.
+            // The raw CKL table is bound first, so the rows and band columns read below come from
+            // the unexpanded source and not from the grid's previous view.
+            ugAnalyze.DataSource = tablesCKL._dtCKL;
             UltraGridRow[]? cklrows = ugAnalyze.Rows.Count > 0 ? ugAnalyze.Rows.GetFilteredInNonGroupByRows() : null;
 
             if (cklrows != null && cklrows.Length != 0)
@@ -1227,7 +1234,7 @@ namespace ZentaTia
             UltraGridRow[] rows = ugAnalyze.Rows.GetFilteredInNonGroupByRows();
             var findingdetails = ugAnalyze.DisplayLayout.Bands[0].Columns["Finding Details"];
             var findingcomments = ugAnalyze.DisplayLayout.Bands[0].Columns["Finding Comments"];
-            var mitigation = ugAnalyze.DisplayLayout.Bands[0].Columns["Mitigation"];
+            var mitigation = ugAnalyze.DisplayLayout.Bands[0].Columns.Exists("Mitigation") ? ugAnalyze.DisplayLayout.Bands[0].Columns["Mitigation"] : null;
             var ruleid = ugAnalyze.DisplayLayout.Bands[0].Columns["RuleID"];
             var filename = ugAnalyze.DisplayLayout.Bands[0].Columns["Filename"];
 
@@ -1236,7 +1243,7 @@ namespace ZentaTia
                 dt.Rows.Add(
                     row.GetCellValue(findingdetails),
                     row.GetCellValue(findingcomments),
-                    row.GetCellValue(mitigation),
+                    mitigation != null ? row.GetCellValue(mitigation) : null,
                     row.GetCellValue(ruleid),
                     row.GetCellValue(filename));
             }
