@@ -125,12 +125,12 @@ namespace ZentaTia
                     {
                         filteredHostnames.Add(r.Cells["Hostname"].Text);
                         if (chkboxBySTIG.Checked)
-                            filteredStigIds.Add(r.Cells["STIGFilename"].Text);
+                            filteredStigIds.Add(r.Cells["Hostname"].Text + "\0" + r.Cells["STIGFilename"].Text);
                     }
 
                 vRows = vRows.Where(w => filteredHostnames.Contains(w.Field<string>("Hostname"))).ToList();
                 if (chkboxBySTIG.Checked)
-                    vRows = vRows.Where(w => filteredStigIds.Contains(w.Field<string>("STIGFilename"))).ToList();
+                    vRows = vRows.Where(w => filteredStigIds.Contains(w.Field<string>("Hostname") + "\0" + w.Field<string>("STIGFilename"))).ToList();
             }
 
 
@@ -153,9 +153,9 @@ namespace ZentaTia
             ulblCatII.Text = uniqueCatIIFindings.ToString() + " / " + catII.ToString();
             ulblCatIII.Text = uniqueCatIIIFindings.ToString() + " / " + catIII.ToString();
 
-            // The Very High label text is only written when the CAT naming is off. Its visibility
+            // The Very High label text is written whenever the label is shown. Its visibility
             // is set separately from ucBusinessRulesNessusCritical.
-            if (!Properties.Settings.Default.ucBusinessRulesSeverity)
+            if (!Properties.Settings.Default.ucBusinessRulesNessusCritical)
                 ulblVeryHigh.Text = uniqueVvFindings.ToString() + " / " + vvLow.ToString();
         }
 
