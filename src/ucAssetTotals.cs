@@ -105,9 +105,9 @@ namespace ZentaTia
             var openFindings = tablesCKL._dtCKL.AsEnumerable().Where(w => w.Field<string>("Status") == "Open").ToList();
 
             // The tiles follow the grid only when band 0 has column filters; otherwise every open
-            // finding counts. Hostnames and STIG files are gathered as two separate lists. A
-            // finding therefore counts when its host is on any visible row and its STIG file is on
-            // any visible row.
+            // finding counts. Hostnames are gathered, and in by-STIG mode host and STIG file pairs
+            // too. A finding counts when its host, and in by-STIG mode its host and STIG file
+            // together, appear on a visible row.
             if (ugAssetTotals.DisplayLayout.Bands[0].ColumnFilters.Count > 0)
             {
                 List<string> filteredHostnames = new List<string>(), filteredStigIds = new List<string>();
@@ -119,12 +119,12 @@ namespace ZentaTia
                         // The STIGFilename cell exists only in the by-STIG table, so it is read
                         // only in that mode.
                         if (chkboxBySTIG.Checked)
-                            filteredStigIds.Add(row.Cells["STIGFilename"].Text);
+                            filteredStigIds.Add(row.Cells["Hostname"].Text + "\n" + row.Cells["STIGFilename"].Text);
                     }
                 }
                 openFindings = openFindings.Where(w => filteredHostnames.Contains(w.Field<string>("Hostname"))).ToList();
                 if (chkboxBySTIG.Checked)
-                    openFindings = openFindings.Where(w => filteredStigIds.Contains(w.Field<string>("STIGFilename"))).ToList();
+                    openFindings = openFindings.Where(w => filteredStigIds.Contains(w.Field<string>("Hostname") + "\n" + w.Field<string>("STIGFilename"))).ToList();
             }
 
             var total = openFindings.Count();
