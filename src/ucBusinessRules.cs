@@ -12,6 +12,8 @@ namespace ZentaTia {
     public partial class ucBusinessRules : UserControl {
         public ucBusinessRules() {
             InitializeComponent();
+            txtboxNessusHighAge.TextChanged -= txtboxNessusHighAge_TextChanged;
+            txtboxNessusHighAge.Validated += txtboxNessusHighAge_TextChanged;
         }
 
         /// <summary>
@@ -223,6 +225,7 @@ namespace ZentaTia {
             else {
                 Console.WriteLine("Error: Invalid input");
             }
+            await reloadNessusFiles();
         }
 
         private async void chkboxNessusDaysFromPublication_CheckedChanged(object sender, EventArgs e) {
@@ -255,8 +258,8 @@ namespace ZentaTia {
         }
 
         /// <summary>
-        /// Unlike the other age boxes this runs on every keystroke, so typing "30" saves and
-        /// reloads once for "3" and again for "30".
+        /// The constructor attaches this to Validated like the other age boxes, so typing "30"
+        /// saves and reloads once, when focus leaves the box.
         /// </summary>
         private async void txtboxNessusHighAge_TextChanged(object sender, EventArgs e) {
             if (formloading) return;
