@@ -258,7 +258,7 @@ namespace ZentaTia
                 // fixed no-status text is used.
                 dtpoam.Rows.Add(poamGroup.Key,
                     poamGroup.FirstOrDefault()?.POAM.Field<string>("POA&M Status") != null ?
-                                    (poamGroup.Any(a => a.POAM.Field<string>("POA&M Status").IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0) ?
+                                    (poamGroup.Any(a => a.POAM.Field<string>("POA&M Status")?.IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0) ?
                     "Ongoing" : poamGroup.FirstOrDefault()?.POAM.Field<string>("POA&M Status")) : "POA&M Item Has No Status");
             }
 
@@ -292,7 +292,7 @@ namespace ZentaTia
                 if (!dtpoam.AsEnumerable().Any(w => w.Field<string>("VulnID") == poamGroup.FirstOrDefault().VULN.vulnid))
                 {
                     dtpoam.Rows.Add(poamGroup.Key,
-                        poamGroup.Any(a => a.POAM.Field<string>("POA&M Status").IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0)
+                        poamGroup.Any(a => a.POAM.Field<string>("POA&M Status")?.IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0)
                             ? "(Old or Legacy ID) - Ongoing"
                             : "(Old or Legacy ID) - " + poamGroup.FirstOrDefault()?.POAM.Field<string>("POA&M Status"));
                 }
