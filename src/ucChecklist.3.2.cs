@@ -199,7 +199,7 @@ namespace ZentaTia
                 // group; otherwise the first match's status is used, and a null first status gives
                 // "POA&M Item Has No Status".
                 dtpoam.Rows.Add(item.Key, item.FirstOrDefault()?.poam.Field<string>("POA&M Status") != null
-                ? (item.Any(a => a.poam.Field<string>("POA&M Status").IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0) ? "Ongoing" : item.FirstOrDefault()?.poam.Field<string>("POA&M Status"))
+                ? (item.Any(a => a.poam.Field<string>("POA&M Status")?.IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0) ? "Ongoing" : item.FirstOrDefault()?.poam.Field<string>("POA&M Status"))
                 : "POA&M Item Has No Status");
             }
 
@@ -218,7 +218,7 @@ namespace ZentaTia
             {
                 if (!dtpoam.AsEnumerable().Any(w => w.Field<string>("VulnID") == item.FirstOrDefault().vuln.VulnID))
                 {
-                    dtpoam.Rows.Add(item.Key, item.Any(a => a.poam.Field<string>("POA&M Status").IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0) ? "(Old or Legacy ID) - Ongoing" : "(Old or Legacy ID) - " + item.FirstOrDefault()?.poam.Field<string>("POA&M Status"));
+                    dtpoam.Rows.Add(item.Key, item.Any(a => a.poam.Field<string>("POA&M Status")?.IndexOf("Ongoing", StringComparison.OrdinalIgnoreCase) >= 0) ? "(Old or Legacy ID) - Ongoing" : "(Old or Legacy ID) - " + item.FirstOrDefault()?.poam.Field<string>("POA&M Status"));
                 }
             }
             // The dashboard status is refreshed only after both passes have filled dtpoam.
