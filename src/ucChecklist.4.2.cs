@@ -145,7 +145,9 @@ namespace ZentaTia
                     {
                         // If nothing is active, originaldetails stays null, and every row is then
                         // marked as differing unless its Text is also null.
-                        originaldetails = activeRow.ChildBands[0].Rows[0].Cells["Finding Details"].Value?.ToString();
+                        originaldetails = activeRow.IsGroupByRow
+                            ? activeRow.ChildBands[0].Rows[0].Cells["Finding Details"].Value?.ToString()
+                            : activeRow.Cells["Finding Details"].Value?.ToString();
                     }
                 }
                 else
@@ -153,8 +155,10 @@ namespace ZentaTia
                     originaldetails = ugFindings.Rows[0].Cells["Finding Details"].Value?.ToString();
                 }
 
-                Parallel.ForEach(ugFindings.Rows, row =>
+                foreach (var row in ugFindings.Rows.GetRowEnumerator(GridRowType.DataRow | GridRowType.GroupByRow, null, null).OfType<UltraGridRow>())
                 {
+                    if (row.IsGroupByRow)
+                        continue;
                     // Cell Text is compared with the reference Value string. Rows with identical
                     // details are green and the others salmon, so the reference row itself is
                     // always green.
@@ -166,7 +170,7 @@ namespace ZentaTia
                     {
                         row.Cells["Finding Details"].Appearance.BackColor = Color.LightGreen;
                     }
-                });
+                }
             }
         }
 
@@ -613,6 +617,8 @@ namespace ZentaTia
             //Loop through each row and edit the CKLs
             Parallel.ForEach(rows, findingRow =>
             {
+                if (findingRow.IsGroupByRow)
+                    return;
                 string Filename = findingRow.Cells["Filename"].Text;
                 string RuleID = findingRow.Cells["RuleID"].Text;
 
@@ -673,12 +679,12 @@ namespace ZentaTia
             GridRowType grt = GridRowType.DataRow | GridRowType.GroupByRow;
             var rows = ugFindings.Rows.GetRowEnumerator(grt, null, null).OfType<UltraGridRow>();
 
-            //Parallelize the row comparisons
-            Parallel.ForEach(rows, row =>
+            //Perform the row comparisons on the UI thread
+            foreach (var row in rows)
             {
                 if (row.IsGroupByRow)
                 {
-                    return; // skip groupby rows
+                    continue; // skip groupby rows
                 }
                 if (row.Cells["Finding Details"].Text == fdetails)
                 {
@@ -688,7 +694,7 @@ namespace ZentaTia
                 {
                     row.Cells["Finding Details"].Appearance.BackColor = Color.LightSalmon;
                 }
-            });
+            }
         }
         #endregion
     }
