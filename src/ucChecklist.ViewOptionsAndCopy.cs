@@ -302,7 +302,7 @@ public partial class ucChecklist : BaseUserControl
 	/// </summary>
 	private async void updateSelectedCKLstatus(string status)
 	{
-		if (!ugVulns.ActiveRow.IsGroupByRow)
+		if (ugVulns.ActiveRow != null && !ugVulns.ActiveRow.IsGroupByRow)
 		{
 			BeginInvoke((Action)delegate
 			{
@@ -372,7 +372,10 @@ public partial class ucChecklist : BaseUserControl
 	private void ugVulns_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
 	{
 		e.Cell.Selected = true;
-		Clipboard.SetText(e.Cell.Text);
+		if (!string.IsNullOrEmpty(e.Cell.Text))
+		{
+			Clipboard.SetText(e.Cell.Text);
+		}
 	}
 
 	private void rtbCKLTitle_MouseUp(object sender, MouseEventArgs e)
@@ -512,17 +515,26 @@ public partial class ucChecklist : BaseUserControl
 	/// </summary>
 	private void utxteVulnID_AfterEnterEditMode(object sender, EventArgs e)
 	{
-		Clipboard.SetText(utxteVulnID.Text);
+		if (!string.IsNullOrEmpty(utxteVulnID.Text))
+		{
+			Clipboard.SetText(utxteVulnID.Text);
+		}
 	}
 
 	private void utxteRuleID_AfterEnterEditMode(object sender, EventArgs e)
 	{
-		Clipboard.SetText(utxteRuleID.Text);
+		if (!string.IsNullOrEmpty(utxteRuleID.Text))
+		{
+			Clipboard.SetText(utxteRuleID.Text);
+		}
 	}
 
 	private void utxteSTIGID_AfterEnterEditMode(object sender, EventArgs e)
 	{
-		Clipboard.SetText(utxteSTIGID.Text);
+		if (!string.IsNullOrEmpty(utxteSTIGID.Text))
+		{
+			Clipboard.SetText(utxteSTIGID.Text);
+		}
 	}
 
 	/// <summary>
@@ -570,7 +582,10 @@ public partial class ucChecklist : BaseUserControl
 		{
 			text = richTextBox.Text;
 		}
-		Clipboard.SetText(text, TextDataFormat.Text);
+		if (!string.IsNullOrEmpty(text))
+		{
+			Clipboard.SetText(text, TextDataFormat.Text);
+		}
 	}
 
 	private void rtbCKLTitle_KeyUp(object sender, KeyEventArgs e)
