@@ -325,7 +325,7 @@ namespace ZentaTia
         matched[1] = versionMatch;
         bool releaseMatch = !ruleIds.Contains(ruleId) && !matched[2] && this.ugVulns.ActiveRow.Cells["STIG Release"].Text == release;
         matched[2] = releaseMatch;
-        return titleMatch && versionMatch && releaseMatch || ruleIds.Contains(ruleId);
+        return ruleIds.Contains(ruleId);
       }).GroupBy(x => x.Field<string>("Vuln_Num")).ToDictionary(x => x.Key, x => x.Select(row => row.Field<string>("fullPath")).ToList());
       // Only the status field is written, and the same value goes to every matched checklist.
       Dictionary<string, string> fieldsToUpdate = new Dictionary<string, string>()
@@ -368,7 +368,8 @@ namespace ZentaTia
     private void ugVulns_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
     {
       e.Cell.Selected = true;
-      Clipboard.SetText(e.Cell.Text);
+      if (!string.IsNullOrEmpty(e.Cell.Text))
+        Clipboard.SetText(e.Cell.Text);
     }
 
     private void rtbCKLTitle_MouseUp(object sender, MouseEventArgs e)
@@ -490,17 +491,20 @@ namespace ZentaTia
     /// </summary>
     private void utxteVulnID_AfterEnterEditMode(object sender, EventArgs e)
     {
-      Clipboard.SetText(this.utxteVulnID.Text);
+      if (!string.IsNullOrEmpty(this.utxteVulnID.Text))
+        Clipboard.SetText(this.utxteVulnID.Text);
     }
 
     private void utxteRuleID_AfterEnterEditMode(object sender, EventArgs e)
     {
-      Clipboard.SetText(this.utxteRuleID.Text);
+      if (!string.IsNullOrEmpty(this.utxteRuleID.Text))
+        Clipboard.SetText(this.utxteRuleID.Text);
     }
 
     private void utxteSTIGID_AfterEnterEditMode(object sender, EventArgs e)
     {
-      Clipboard.SetText(this.utxteSTIGID.Text);
+      if (!string.IsNullOrEmpty(this.utxteSTIGID.Text))
+        Clipboard.SetText(this.utxteSTIGID.Text);
     }
 
     /// <summary>
@@ -535,8 +539,8 @@ namespace ZentaTia
     }
 
     /// <summary>
-    /// Ctrl+C copies the selection, or the whole text when nothing is selected. Unlike the mouse
-    /// handler, it does not skip empty text.
+    /// Ctrl+C copies the selection, or the whole text when nothing is selected. Like the mouse
+    /// handler, it skips empty text.
     /// </summary>
     private static void rtbKeyHandler(object sender, KeyEventArgs e)
     {
@@ -546,6 +550,8 @@ namespace ZentaTia
       string text = richTextBox.SelectedText;
       if (text == "")
         text = richTextBox.Text;
+      if (text == "")
+        return;
       Clipboard.SetText(text, TextDataFormat.Text);
     }
 
