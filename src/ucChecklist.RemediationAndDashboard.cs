@@ -52,12 +52,12 @@ namespace ZentaTia
                         .Where(w => w.Field<string>("id") == ruleidID)
                         .Select(s => new
                         {
-                            action = s.Field<string>("action").ToString(),
-                            category = s.Field<string>("category").ToString(),
-                            ecd = s.Field<string>("ecd").ToString(),
-                            poc = s.Field<string>("poc").ToString(),
-                            details = s.Field<string>("details").ToString(),
-                            filename = s.Field<string>("filename").ToString()
+                            action = s.Field<string>("action"),
+                            category = s.Field<string>("category"),
+                            ecd = s.Field<string>("ecd"),
+                            poc = s.Field<string>("poc"),
+                            details = s.Field<string>("details"),
+                            filename = s.Field<string>("filename")
                         })
                         .ToList();
 
@@ -178,8 +178,8 @@ namespace ZentaTia
                            where mtig.Field<string>("id") == ruleidID
                            select new
                            {
-                               type = mtig.Field<string>("type").ToString(),
-                               comment = mtig.Field<string>("comment").ToString()
+                               type = mtig.Field<string>("type"),
+                               comment = mtig.Field<string>("comment")
                            }).ToList();
             if (!results.Any())
             {
