@@ -224,8 +224,8 @@ namespace ZentaTia
             var row = TourFindingRow(parts[0]);
             if (row == null || ugVulns.ActiveRow == null) { return; }
             // Returns with nothing done, and without marking the tour as touched, when the
-            // resolved row is among the visible finding rows.
-            if (FindingRows().Contains(row)) { return; }
+            // resolved row is not among the visible finding rows.
+            if (!FindingRows().Contains(row)) { return; }
 
             tourTouched = true;
             // "2| CKL " gives scope "ckl". A missing or blank scope gives "all".
