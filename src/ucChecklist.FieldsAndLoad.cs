@@ -313,7 +313,7 @@ namespace ZentaTia
             cellUpdateCompletionSource.TrySetResult(true);
         }
 
-        private void ucChecklist_VisibleChanged(object sender, EventArgs e)
+        private async void ucChecklist_VisibleChanged(object sender, EventArgs e)
         {
             if (this.Visible)
             {
@@ -344,7 +344,7 @@ namespace ZentaTia
                 loadPOAM();
 
                 // need to run this so status filter updates (otherwise checklists with different statuses will not be reflected without selecting the status again)
-                vulnStatusSelect();
+                await vulnStatusSelect();
 
                 // loop through grid look for active row
                 GridRowType desiredTypes = GridRowType.DataRow | GridRowType.GroupByRow;
