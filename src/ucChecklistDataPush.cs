@@ -30,6 +30,9 @@ namespace ZentaTia
                 return;
             }
 
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow)
+                return;
+
             var popvulnid = ugVulns.ActiveRow.Cells["VulnID"].Value.ToString();
             var popruleid = ugVulns.ActiveRow.Cells["RuleID"].Value.ToString();
             var popstigid = ugVulns.ActiveRow.Cells["STIGID"].Value.ToString();
@@ -262,6 +265,9 @@ namespace ZentaTia
                 // this code holds all of the hostnames that were captured 
                 hostname = g.Field<string>("Web Site or DB Instance") == "" ? g.Field<string>("Hostname") : g.Field<string>("Hostname") + "(" + g.Field<string>("Web Site or DB Instance") + ")",
 
+                // the plain hostname, used to match the scan data
+                plainhostname = g.Field<string>("Hostname"),
+
                 //This code holds the .ckl or .cklb file associated with the checklist
                 filename = g.Field<string>("Filename")
             });
@@ -299,7 +305,7 @@ namespace ZentaTia
 
 
             // this holds the details of the nessus scan results joined with the checklist files by hostname
-            var nessusResults = pluginresults.AsEnumerable().Join(ruleidelements.AsEnumerable(), p => p.hostname, t => t.hostname, (p, t) => new
+            var nessusResults = pluginresults.AsEnumerable().Join(ruleidelements.AsEnumerable(), p => p.hostname, t => t.plainhostname, (p, t) => new
             {
                 pluginid = p.pluginid,
                 hostname = p.hostname,
@@ -474,7 +480,7 @@ namespace ZentaTia
             await lc.loadCKLsAsync(dirs.ToList());
 
             //get the status of the stig row
-            var stat = ds.tablesCKL._dtCKL.AsEnumerable().Where(w => dirs.Contains(w.Field<string>("Filename"))).GroupBy(q => q.Field<string>("Status")).Select(r => new { stat = r.Key }).ToList().FirstOrDefault()?.stat;
+            var stat = ds.tablesCKL._dtCKL.AsEnumerable().Where(w => dirs.Contains(w.Field<string>("Filename")) && w.Field<string>("RuleID") == activerow).GroupBy(q => q.Field<string>("Status")).Select(r => new { stat = r.Key }).ToList().FirstOrDefault()?.stat;
 
             //set the status of the changed rows
             foreach (System.Data.DataRow dx in dtVulns.AsEnumerable().Where(w => w.Field<string>("RuleID") == activerow).ToList())
