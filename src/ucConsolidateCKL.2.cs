@@ -91,7 +91,7 @@ namespace ZentaTia
                 {
                     foreach (ConsolidateCKLService.Host host in hostlist)
                     {
-                        File.Copy(host.Fnamepath, savepath + "//" + host.Fname);
+                        File.Copy(host.Fnamepath, savepath + "//" + host.Fname, true);
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace ZentaTia
                 {
                     foreach (io<string, string, string> info in ccollections)
                     {
-                        File.Copy(info.fnamepath, Path.Combine(savepath, info.fname));
+                        File.Copy(info.fnamepath, Path.Combine(savepath, info.fname), true);
                     }
                 }
 
