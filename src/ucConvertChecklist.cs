@@ -116,9 +116,9 @@ namespace ZentaTia
             }
 
             
-            foreach (UltraGridRow row in ultraGrid1.Rows)
+            foreach (UltraGridRow row in ultraGrid1.Rows.GetRowEnumerator(GridRowType.DataRow | GridRowType.GroupByRow, null, null))
             { 
-                if (row.Cells["Filename/Path"].Value != null)
+                if (!row.IsGroupByRow && row.Cells["Filename/Path"].Value != null)
                 {
                     // The extension is lower-cased first, so ".CKL" also matches. Any other
                     // extension is skipped.
@@ -247,7 +247,7 @@ namespace ZentaTia
             }
         }
 
-        private void ubtnConvertSelected_Click(object sender, EventArgs e)
+        private async void ubtnConvertSelected_Click(object sender, EventArgs e)
         {
             if (ultraGrid1.Rows.Count == 0)
                 return;
@@ -297,7 +297,9 @@ namespace ZentaTia
             ultraProgressBar1.Value = 0;
             // The conversion runs off the UI thread, so this handler returns at once and the form
             // stays responsive. The progress bar is the only sign of when the work completes.
-            Task.Run(() =>
+            try
+            {
+            await Task.Run(() =>
             {
                 // At most four files are converted at the same time. Each iteration creates its
                 // own service, so no converter instance is shared between threads.
@@ -317,6 +319,12 @@ namespace ZentaTia
                 // Hide the progress bar once all tasks are complete
                 ultraProgressBar1.Invoke(new Action(() => ultraProgressBar1.Hide()));
             });
+            }
+            catch (Exception ex)
+            {
+                ultraProgressBar1.Hide();
+                MessageBox.Show(ex.GetBaseException().Message, "Conversion Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 
