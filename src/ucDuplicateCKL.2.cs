@@ -228,7 +228,7 @@ namespace ZentaTia
                         if (headers != null)
                             for (int i = 0; i < headers.Length; i++)
                             {
-                                if (rows != null)
+                                if (rows != null && i < rows.Length && i < dtHostInfo.Columns.Count)
                                 {
                                     row[i] = rows[i];
                                 }
