@@ -323,8 +323,9 @@ namespace ZentaTia {
 						var dr = dtHostInfo.NewRow();
 
 						// Fields map to columns by position, not by header name. The header's
-						// field count decides how many fields are copied from each row.
-						if (cols != null) for (int i = 0; i < cols.Length; i++) if (row != null) dr[i] = row[i];
+						// field count, capped by the row's field count and the table's column
+						// count, decides how many fields are copied from each row.
+						if (cols != null && row != null) for (int i = 0; i < Math.Min(Math.Min(cols.Length, row.Length), dtHostInfo.Columns.Count); i++) dr[i] = row[i];
 
 						dtHostInfo.Rows.Add(dr);
 					}
@@ -345,7 +346,7 @@ namespace ZentaTia {
 			// holds more than one row. Every row is counted, including rows whose IP is empty. For
 			// example, "web01", "WEB01" and "db01" give one duplicated group, "web01", and its
 			// second row is deleted.
-			var _dupes = dtHostInfo.AsEnumerable().GroupBy(g => g.Field<string>("Hostname").ToLower()) //Group Records by Host
+			var _dupes = dtHostInfo.AsEnumerable().GroupBy(g => g.Field<string>("Hostname")?.ToLower()) //Group Records by Host
 				 .Where(w => w.Select(s => s.Field<string>("IP")).Count() > 1) //Hosts with Multiple IPs
 				 .Select(s => s.Key).ToList(); //List Conditional Class
 
