@@ -192,7 +192,16 @@ namespace ZentaTia
 
                     // Searches subfolders as well, so every .xml file below the chosen folder is
                     // passed to the loader.
-                    var files = Directory.GetFiles(fbd.SelectedPath, "*.xml", SearchOption.AllDirectories).ToList();
+                    List<string> files;
+                    try
+                    {
+                        files = Directory.GetFiles(fbd.SelectedPath, "*.xml", SearchOption.AllDirectories).ToList();
+                    }
+                    catch (UnauthorizedAccessException ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        return;
+                    }
                     await openSummaries(files);
                 }
             }
