@@ -39,9 +39,8 @@ namespace ZentaTia
             var scapFilesInRemedFiles = new List<string>();
             var jsonFiles = new List<string>();
 
-            // .zip is not in this list, so a folder scan returns no archives and the zip filter on
-            // line 47 matches nothing. This same list limits which entries are pulled out of
-            // archives.
+            // .zip is not in this list; the folder scan adds it separately so archives are found.
+            // This same list limits which entries are pulled out of archives.
             var fileTypes = new[] { ".ckl", ".cklb", ".nessus", ".tpln", ".xlsm", ".xlsx", ".xls", ".xml", ".json" };
 
             // Process each file/folder
@@ -52,7 +51,7 @@ namespace ZentaTia
                     var loadFolder = new LoadFolder();
                     // .Result blocks the calling thread until the folder scan finishes, which on
                     // the UI thread can freeze the form for large folders.
-                    var loadedFiles = loadFolder.GetFiles(fileTypes, file).Result;
+                    var loadedFiles = loadFolder.GetFiles(fileTypes.Append(".zip").ToArray(), file).Result;
 
                     // Extension checks ignore case, so ".CKL" and ".ckl" land in the same list.
                     cklFiles.AddRange(loadedFiles.Where(f => Path.GetExtension(f).Equals(".zip", StringComparison.OrdinalIgnoreCase)));
