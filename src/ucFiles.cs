@@ -492,7 +492,6 @@ namespace ZentaTia
                 if (chkboxUseProjectFile.Checked)
                 {
                     // turning on project file
-                    ResetMRUValues();
 
                     if (string.IsNullOrEmpty(Settings.Default.ProjectFileLastFilePath))
                     { // no project file selected
@@ -545,6 +544,7 @@ namespace ZentaTia
                     { // loading project file
                         // A project path is already stored, so it is loaded directly with no
                         // prompt.
+                        ResetMRUValues();
                         HideMRUCheckboxes();
                         ufteProjectFile.Text = Settings.Default.ProjectFileLastFilePath;
                         await LoadProjectFile();
