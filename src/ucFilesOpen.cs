@@ -247,16 +247,16 @@ namespace ZentaTia
 
         private void OnDataSourceChanged(object sender, DataSourceEventArgs e)
         {
-            // Any bind or unbind hides the drop prompt.
-            dragDropLabel.Visible = false;
-
             // DataSourceChanged may be raised off the UI thread. Invoke runs the change on the
             // grid's thread and blocks the caller until it finishes.
             if (myUltraGrid.InvokeRequired)
             {
-                myUltraGrid.Invoke(new Action(() => HandleDataSourceChange(e.IsBinding)));
+                myUltraGrid.Invoke(new Action(() => { dragDropLabel.Visible = false; HandleDataSourceChange(e.IsBinding); }));
                 return;
             }
+
+            // Any bind or unbind hides the drop prompt.
+            dragDropLabel.Visible = false;
 
             HandleDataSourceChange(e.IsBinding);
         }
@@ -887,6 +887,8 @@ namespace ZentaTia
                             row.Cells["STIGFilename"].Appearance.BackColor = Properties.Settings.Default.ColorStatusWarn;
                             continue;
                         }
+
+                        if (msv.Any(a => a.stigcount > 1 && a.stigtitle == (string)row.Cells["Title"].Value)) { continue; }
 
                         if (row.IsAlternate)
                         {
