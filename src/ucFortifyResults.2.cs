@@ -29,11 +29,20 @@ namespace ZentaTia
         }
         private async Task loadEvents()
         {
-            ucOptions.stylechange += async delegate { await SetColors(); };
+            EventHandler onStyleChange = async delegate { await SetColors(); };
+            ucOptions.stylechange += onStyleChange;
             // Removals go through FPRLoadService against the table, not the grid, so these
             // handlers keep the grid's total prompt in step with deleted or cleared rows.
-            tablesFortifyResults._dtFortifyResults.RowDeleted += async delegate { await Style.setGridPromptTotal(ugFortify); };
-            tablesFortifyResults._dtFortifyResults.TableCleared += async delegate { await Style.setGridPromptTotal(ugFortify); };
+            DataRowChangeEventHandler onRowDeleted = async delegate { await Style.setGridPromptTotal(ugFortify); };
+            DataTableClearEventHandler onTableCleared = async delegate { await Style.setGridPromptTotal(ugFortify); };
+            tablesFortifyResults._dtFortifyResults.RowDeleted += onRowDeleted;
+            tablesFortifyResults._dtFortifyResults.TableCleared += onTableCleared;
+            Disposed += delegate
+            {
+                ucOptions.stylechange -= onStyleChange;
+                tablesFortifyResults._dtFortifyResults.RowDeleted -= onRowDeleted;
+                tablesFortifyResults._dtFortifyResults.TableCleared -= onTableCleared;
+            };
 
             ultraProgressBar1.Hide();
             
