@@ -227,7 +227,7 @@ namespace ZentaTia
 
         private void Render()
         {
-            if (this.IsDisposed || (this.cards.Count == 0 && this.tours.Count > 0))
+            if (this.IsDisposed || this.tours.Any(t => !this.cards.ContainsKey(t.Id)))
             {
                 return; // rebuild still in flight; it renders for itself when it lands
             }
