@@ -47,14 +47,14 @@ namespace ZentaTia
             ultraPanel1.ClientArea.Padding = new Padding(10, 10, 10, 10);
         }
 
-        private void ucHardware_VisibleChanged(object sender, EventArgs e)
+        private async void ucHardware_VisibleChanged(object sender, EventArgs e)
         {
             if (this.Visible == false) //if not visible, return
                 return;
 
             // Reload on every show so the list reflects checklists and scans loaded since it was
             // last visible.
-            loadHardware();
+            await loadHardware();
         }
 
         private async Task SetColors()
