@@ -630,7 +630,7 @@ namespace ZentaTia
                     if (row.IsGroupByRow) continue;
                     // Rows whose title is reported more than once get a warning on STIGFilename.
                     // Other rows are reset to their base color.
-                    if ((string)row.Cells["Title"].Value == status.stigtitle)
+                    if (statuses.Any(a => a.stigcount > 1 && a.stigtitle == (string)row.Cells["Title"].Value))
                     {
                         row.Cells["STIGFilename"].Appearance.BackColor = Settings.Default.ColorStatusWarn;
                     }
@@ -838,6 +838,10 @@ namespace ZentaTia
 
             var edit = new editService();
             await edit.EditCKLHostInformation(updateckls, new Dictionary<string, string> { { "type", "Computing" } });
+            foreach (string ckl in updateckls)
+            {
+                ckls.Add(ckl);
+            }
 
             await loadCKLs.RemoveMultipleCKLs(ckls);
             var load = new loadCKLs();
@@ -866,13 +870,20 @@ namespace ZentaTia
                     host = host.Substring(0, dotIndex);
                 }
 
-                var edit = new editService();
+                try
+                {
+                    var edit = new editService();
 
-                await edit.EditCKLHostInformation(new List<string> { fname }, new Dictionary<string, string> {
-                   { "hostname", host },
-                });
+                    await edit.EditCKLHostInformation(new List<string> { fname }, new Dictionary<string, string> {
+                       { "hostname", host },
+                    });
 
-                ckls.Add(fname);
+                    ckls.Add(fname);
+                }
+                catch (Exception ex)
+                {
+                    cklerrors.Add(new HostnameFileExceptionPair { Filename = fname, Exception = ex });
+                }
             }
 
             await loadCKLs.RemoveMultipleCKLs(ckls);
