@@ -547,7 +547,7 @@ namespace ZentaTia
                             rw["Updated STIG Version Available?"] = "Yes";
 
                         }
-                        else if (rs.Field<float>("Release") > release)
+                        else if (rs.Field<float>("Version") == version && rs.Field<float>("Release") > release)
                         {
                             rw["Updated STIG Version Available?"] = "Yes";
 
@@ -627,7 +627,7 @@ namespace ZentaTia
                         {
                             if (stigrow.IsGroupByRow == false)
                             {
-                                if ((string)stigrow.Cells["Title"].Value == st.stigtitle)
+                                if (stigver.Any(a => a.stigcount > 1 && a.stigtitle == (string)stigrow.Cells["Title"].Value))
                                 {
                                     stigrow.Cells["STIGFilename"].Appearance.BackColor = ZentaTia.Properties.Settings.Default.ColorStatusWarn;
                                 }
@@ -998,7 +998,7 @@ namespace ZentaTia
                     {
                         if (row.IsGroupByRow)
                         {
-                            return;
+                            continue;
                         }
                         else if (row.Cells[col].Value.ToString().ToLower() == dupe.colval)
                         {
