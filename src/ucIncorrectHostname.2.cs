@@ -17,6 +17,8 @@ namespace ZentaTia
     public partial class ucIncorrectHostname : BaseUserControl
     {
         private readonly System.Data.DataTable dtIncorrectHostname = new System.Data.DataTable();
+        private Task hostCheckTasks;
+        private int hostCheckRun;
 
         public ucIncorrectHostname()
         {
@@ -82,6 +84,9 @@ namespace ZentaTia
 
         private async void wrongHostnameInResult()
         {
+            int run = ++hostCheckRun;
+            if (hostCheckTasks != null) await hostCheckTasks;
+            if (run != hostCheckRun) return;
             dtIncorrectHostname.Clear();
             // The grid is unbound while worker threads fill the table, and rebound only after
             // every task has finished.
@@ -99,8 +104,10 @@ namespace ZentaTia
             
             // The continuation resumes on the UI thread, so binding DataSource afterwards happens
             // on the control's own thread.
-            await Task.WhenAll(tasks);
-            ugIncorrectHost.DataSource = dtIncorrectHostname;
+            Task all = Task.WhenAll(tasks);
+            hostCheckTasks = all;
+            await all;
+            if (run == hostCheckRun) ugIncorrectHost.DataSource = dtIncorrectHostname;
         }
         
         private void wrongHostCheck(string host)
