@@ -18,6 +18,8 @@ namespace ZentaTia
     public partial class ucIncorrectHostname : BaseUserControl
     {
         readonly DataTable dtIncorrectHostname = new DataTable();
+        // Completes when the most recently started scan has finished and rebound the grid.
+        private Task lastScan = Task.FromResult(true);
         public ucIncorrectHostname()
         {
             InitializeComponent();
@@ -81,6 +83,14 @@ namespace ZentaTia
 
         private async void wrongHostnameInResult()
         {
+            // Scans run one after another, so the table is not cleared while earlier host checks still add rows.
+            Task previousScan = lastScan;
+            TaskCompletionSource<bool> thisScan = new TaskCompletionSource<bool>();
+            lastScan = thisScan.Task;
+            await previousScan;
+            try
+            {
+
             dtIncorrectHostname.Clear();
             // The grid is unbound before the background tasks fill the table, so it does not react
             // to rows added from other threads.
@@ -111,6 +121,12 @@ namespace ZentaTia
             // The table is rebound only after every host check has finished, so the grid is built
             // once from the complete set of rows.
             ugIncorrectHost.DataSource = dtIncorrectHostname;
+            }
+            finally
+            {
+                // A failed scan still lets the next one run.
+                thisScan.SetResult(true);
+            }
 
         }
 
