@@ -144,8 +144,10 @@ namespace ZentaTia
             Cursor.Current = Cursors.WaitCursor;
 
             // The first grid column is hidden only for the length of the export and shown again
-            // after saving. If Save throws, the column stays hidden and the cursor stays busy.
+            // after saving, even when the save fails.
             ugPOAM.DisplayLayout.Bands[0].Columns[0].Hidden = true;
+            try
+            {
 
             //Create workbook and worksheet
             Workbook workbook = new Workbook();
@@ -171,11 +173,18 @@ namespace ZentaTia
             string fileName = dlgFileSave.FileName;
 
             workbook.Save(fileName);
-
+            }
+            catch (System.IO.IOException ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
             ugPOAM.DisplayLayout.Bands[0].Columns[0].Hidden = false;
 
 
             Cursor.Current = Cursors.Default;
+            }
         }
 
         static void populateSheet1(Worksheet wks)
