@@ -142,7 +142,7 @@ namespace ZentaTia
                 chkboxLoadMRU.Hide();
             }
 
-            if (tablesRemediationPlan._dtRemediationPlanFiles.Rows.Count > 1)
+            if (tablesRemediationPlan._dtRemediationPlanFiles.Rows.Count > 0)
             {
                 dragDropLabel.Visible = false;
             }
@@ -551,6 +551,7 @@ namespace ZentaTia
             XDocument xDoc = XDocument.Load(ofdopenfile.FileName);
 
             await readMitigations(xDoc);
+            await loadRemediationPlanGrid();
 
         }
         
