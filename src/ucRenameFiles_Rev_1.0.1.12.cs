@@ -224,6 +224,10 @@ namespace ZentaTia
             // The grid is unbound while the shared table is cleared and refilled.
             ugNew.DataSource = null;
             dtNewFiles.Clear();
+            bool hostTitle = chkboxHostTitle.Checked;
+            string beginText = txtboxBegin.Text;
+            string endText = txtboxEnd.Text;
+            string sepText = txtboxSep.Text;
             var newfiles = new ConcurrentBag<string>();
             // ConcurrentBag keeps no order, so the preview is sorted afterwards rather than kept
             // in input order.
@@ -238,10 +242,10 @@ namespace ZentaTia
                     site = file.site,
                     instance = file.instance,
                     multiple = file.multiple,
-                    hosttitle = chkboxHostTitle.Checked,
-                    begin = txtboxBegin.Text,
-                    end = txtboxEnd.Text,
-                    separator = txtboxSep.Text,
+                    hosttitle = hostTitle,
+                    begin = beginText,
+                    end = endText,
+                    separator = sepText,
                     filetype = System.IO.Path.GetExtension(file.filenamepath)
                 };
                 renameCKLService ss = new renameCKLService();
@@ -284,6 +288,11 @@ namespace ZentaTia
             var newfiles = new ConcurrentBag<string>();
             
             int COUNTER = 0;
+            bool hostTitle = chkboxHostTitle.Checked;
+            string beginText = txtboxBegin.Text;
+            string endText = txtboxEnd.Text;
+            string sepText = txtboxSep.Text;
+            object moveLock = new object();
             Parallel.ForEach(r, (file) =>
             {
                 RenameCKLConfig c = new RenameCKLConfig
@@ -295,10 +304,10 @@ namespace ZentaTia
                     site = file.site,
                     instance = file.instance,
                     multiple = file.multiple,
-                    hosttitle = chkboxHostTitle.Checked,
-                    begin = txtboxBegin.Text,
-                    end = txtboxEnd.Text,
-                    separator = txtboxSep.Text,
+                    hosttitle = hostTitle,
+                    begin = beginText,
+                    end = endText,
+                    separator = sepText,
                     filetype = System.IO.Path.GetExtension(file.filenamepath)
                 };
                 renameCKLService ss = new renameCKLService();
@@ -313,12 +322,15 @@ namespace ZentaTia
                 {
                     // An existing file at the target path is never overwritten; another name is
                     // taken instead.
-                    if (System.IO.File.Exists(newfile))
+                    lock (moveLock)
                     {
-                        newfile = filePathFunctions.newFilenameFromDuplicate(newfile);
-                    }
+                        if (System.IO.File.Exists(newfile))
+                        {
+                            newfile = filePathFunctions.newFilenameFromDuplicate(newfile);
+                        }
 
-                    System.IO.File.Move(file.filenamepath, newfile);
+                        System.IO.File.Move(file.filenamepath, newfile);
+                    }
                     System.IO.File.SetLastWriteTime(newfile, DateTime.Now);
                     removefiles.Add(file.filenamepath);
                     newfiles.Add(newfile);
