@@ -256,14 +256,17 @@ namespace ZentaTia
                     {
                         if (entry.FullName.EndsWith("Benchmark.xml"))
                         {
-                            entry.ExtractToFile(folderloc + entry.Name, true);
+                            lock (potentialZips)
+                                entry.ExtractToFile(folderloc + entry.Name, true);
                         }
 
                         if (entry.FullName.Contains(".zip"))
                         {
-                            entry.ExtractToFile(folderloc + entry.Name, true);
                             lock (potentialZips)
+                            {
+                                entry.ExtractToFile(folderloc + entry.Name, true);
                                 potentialZips.Add(folderloc + entry.Name);
+                            }
 
                         }
 
