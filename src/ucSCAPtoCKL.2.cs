@@ -274,7 +274,14 @@ namespace ZentaTia
             }
 
             // Wait for all loadSCAP tasks to complete
-            await Task.WhenAll(loadTasks);
+            try
+            {
+                await Task.WhenAll(loadTasks);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error Loading SCAP Files");
+            }
 
             ugSCAP.DataSource = dtscap;
 
@@ -527,7 +534,7 @@ namespace ZentaTia
             foreach (DataRow s in dtscap.Rows)
             {
                 int ID = s.Field<int>("ID");
-                DateTime releasedate = s.Field<DateTime>("Release Date");
+                DateTime? releasedate = s.Field<DateTime?>("Release Date");
 
                 s["STIG Available?"] = ("No (Need " + s["Release"]?.ToString() + ")");
 
