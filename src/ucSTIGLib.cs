@@ -471,7 +471,14 @@ namespace ZentaTia
                 return;
             string stiglibfilepath = loadSTIGlibrary.stigLibraryFilePath();
             Cursor.Current = Cursors.WaitCursor;
-            await ExtractZipsAndXmlsAsync(openFileDialog1.FileNames.ToList(), stiglibfilepath);
+            try
+            {
+                await ExtractZipsAndXmlsAsync(openFileDialog1.FileNames.ToList(), stiglibfilepath);
+            }
+            catch (IOException ex)
+            {
+                MessageBox.Show(ex.Message, "ZIP Files Not Loaded");
+            }
             await loadSTIGLibraryFiles();
             Cursor.Current = Cursors.Default;
         }
@@ -822,7 +829,7 @@ namespace ZentaTia
                     if (Path.GetExtension(checklistfilename).ToLower() == ".ckl")
                     {
                         editCKL editCKL = new editCKL();
-                        editCKL.EditCKLHost(checklistfilename, hostData);
+                        editCKL.EditCKLHost(checklistfilename, hostData).GetAwaiter().GetResult();
                     }
                     else if (Path.GetExtension(checklistfilename).ToLower() == ".cklb")
                     {
@@ -920,7 +927,7 @@ namespace ZentaTia
                         // '/' would make an invalid file name; only the name part is changed, as the folder may hold '/'.
                         string ckltFilePath = Settings.Default.ucSTIGlibAutoCreatePath + "\\" + (stig.Field<string>("STIGID") + "_V" + version + "R" + release + ".cklb").Replace("/", "-"); //Need this filepath to be: userselected_folder\vuln_ID_#Version#Release#.cklb
                         CreateCKLB createCKLB = new CreateCKLB();
-                        createCKLB.CreateCKLBfile(ckltFilePath, xmlFilepath);
+                        createCKLB.CreateCKLBfile(ckltFilePath, xmlFilepath).GetAwaiter().GetResult();
                         ((IProgress<int>)progress).Report(1); //Current progress
                     });
                 }
@@ -1192,6 +1199,8 @@ namespace ZentaTia
             if (e.Button.Key == "Clear")
             {
                 ufteAutoCreatePath.Text = "Set auto create path here ...";
+                Settings.Default.ucSTIGlibAutoCreatePath = "";
+                Settings.Default.Save();
             }
             if (e.Button.Key == "Browse")
             {
