@@ -215,12 +215,12 @@ namespace ZentaTia
                          TotalChecks = z.Count(),
                          Total = z.Count(w => w.Field<string>("Status") == "Open"),
                          VeryHigh = z.Count(w => w.Field<string>("Severity") == "Very High" && w.Field<string>("Status") == "Open"),
-                         CatI = z.Count(w => w.Field<string>("Severity") == "CAT I" && w.Field<string>("Status") == "Open"),
-                         CatII = z.Count(w => w.Field<string>("Severity") == "CAT II" && w.Field<string>("Status") == "Open"),
-                         CatIII = z.Count(w => w.Field<string>("Severity") == "CAT III" && w.Field<string>("Status") == "Open"),
-                         High = z.Count(w => w.Field<string>("Severity") == "High" && w.Field<string>("Status") == "Open"),
-                         Moderate = z.Count(w => w.Field<string>("Severity") == "Moderate" && w.Field<string>("Status") == "Open"),
-                         Low = z.Count(w => w.Field<string>("Severity") == "Low" && w.Field<string>("Status") == "Open")
+                         CatI = z.Count(w => (w.Field<string>("Severity") == "CAT I" || w.Field<string>("Severity") == "High") && w.Field<string>("Status") == "Open"),
+                         CatII = z.Count(w => (w.Field<string>("Severity") == "CAT II" || w.Field<string>("Severity") == "Moderate") && w.Field<string>("Status") == "Open"),
+                         CatIII = z.Count(w => (w.Field<string>("Severity") == "CAT III" || w.Field<string>("Severity") == "Low") && w.Field<string>("Status") == "Open"),
+                         High = z.Count(w => (w.Field<string>("Severity") == "High" || w.Field<string>("Severity") == "CAT I") && w.Field<string>("Status") == "Open"),
+                         Moderate = z.Count(w => (w.Field<string>("Severity") == "Moderate" || w.Field<string>("Severity") == "CAT II") && w.Field<string>("Status") == "Open"),
+                         Low = z.Count(w => (w.Field<string>("Severity") == "Low" || w.Field<string>("Severity") == "CAT III") && w.Field<string>("Status") == "Open")
                      }).ToList();
 
             // Add distinct stig totals into rows
