@@ -64,6 +64,12 @@ namespace ZentaTia
                 return;
             }
 
+            if (chkboxByHost.Checked == true)
+            {
+                loadTestPlanHosts();
+                return;
+            }
+
             loadTestPlan();
         }
 
