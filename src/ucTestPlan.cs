@@ -61,7 +61,10 @@ namespace ZentaTia
             if (!Visible)
                 return;
 
-            loadTestPlan();
+            if (chkboxByHost.Checked)
+                loadTestPlanHosts();
+            else
+                loadTestPlan();
         }
 
         #region Style
