@@ -82,7 +82,7 @@ namespace ZentaTia
 			}
 			else
 			{
-				if (stigExists(xdoc, host, stigid, site, instance))
+				if (!stigVersionCheck(xdoc, host, stigid, float.Parse(ver), float.Parse(rel)))
 				{
 					var confirmResult = MessageBox.Show("The STIGID " + stigid + " for hostname " + host + " is already a part of the test plan for this host. Are you sure you want to add it again?\r\n This should typically only be done when adding Web or Database STIGs.",
 																	 "STIG already in Test Plan",
@@ -256,7 +256,7 @@ namespace ZentaTia
 		private static bool stigExists(XDocument xdoc, string host, string stigid, string site, string instance)
 		{
 			var exists = from w in xdoc.Root?.Element("hosts")?.Elements("host").Elements("stig")
-						 where w.Parent?.Attribute("name")?.Value == host && w.Attribute("id")?.Value == stigid && w.Attribute("site")?.Value == site &&
+						 where string.Equals(w.Parent?.Attribute("name")?.Value, host, StringComparison.CurrentCultureIgnoreCase) && w.Attribute("id")?.Value == stigid && w.Attribute("site")?.Value == site &&
 							   w.Attribute("instance")?.Value == instance
 						 select w;
 
