@@ -83,9 +83,9 @@ namespace ZentaTia
                 return true;
             }
 
-            // Reached only when the check at 77 was false, so this re-check is always true here;
-            // every path through it returns, so nothing below it runs.
-            if (stigExists(xdoc, hostname, stigid, site, instance))
+            // Reached only when the STIG is already on the host; the user is asked only when the
+            // incoming version/release is not newer, otherwise the update below runs.
+            if (!stigVersionCheck(xdoc, hostname, stigid, float.Parse(ver), float.Parse(rel)))
             {
                 //Ask user if they want to add this STIG again.
                 DialogResult addAgain = MessageBox.Show("The STIGID " + stigid + " for hostname " + hostname + " is already a part of the test plan for this host. Are you sure you want to add it again?\r\n This should typically only be done when adding Web or Database STIGs.", "STIG already in Test Plan", MessageBoxButtons.YesNo);
