@@ -319,17 +319,17 @@ namespace ZentaTia
         {
             var testPlanCols = new List<Tuple<string, string>>
             {
-                { new Tuple<string, string>("ip", "ip") },
-                { new Tuple<string, string>("mac", "mac") },
-                { new Tuple<string, string>("fqdn", "fqdn") },
-                { new Tuple<string, string>("targetcomment", "targetcomment") },
+                { new Tuple<string, string>("HostIP", "ip") },
+                { new Tuple<string, string>("HostMAC", "mac") },
+                { new Tuple<string, string>("HostFQDN", "fqdn") },
+                { new Tuple<string, string>("Target Comment", "targetcomment") },
                 { new Tuple<string, string>("assettype", "assettype") },
                 { new Tuple<string, string>("os", "os") },
                 { new Tuple<string, string>("manufacturer", "manufacturer") },
-                { new Tuple<string, string>("model", "model") },
-                { new Tuple<string, string>("firmware", "firmware") },
-                { new Tuple<string, string>("iaenabled", "iaenabled") },
-                { new Tuple<string, string>("nsa", "nsa") },
+                { new Tuple<string, string>("Model Number", "model") },
+                { new Tuple<string, string>("Firmware Version", "firmware") },
+                { new Tuple<string, string>("IA or IA enabled?", "iaenabled") },
+                { new Tuple<string, string>("NSA Approved Process Status", "nsa") },
                 { new Tuple<string, string>("virtual", "virtual") }
             };
 
@@ -343,6 +343,12 @@ namespace ZentaTia
                 return;
             }
 
+
+            // Without a Hostname column no row can be matched to a host, so nothing is written.
+            if (!dtCols.Contains("Hostname"))
+            {
+                return;
+            }
 
             foreach (DataRow row in dt.Rows)
             {
