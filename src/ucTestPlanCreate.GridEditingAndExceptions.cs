@@ -56,12 +56,12 @@ namespace ZentaTia
 			//determines the order of the host, used to find down and up cells for host
 			if (lastNavigationKey == Keys.Down)
 			{
-				for (int Idx = currRowIndex; Idx < cnt; Idx++)
+				for (int Idx = 0; Idx < cnt; Idx++)
 				{
 					nextSiblingRow = nextSiblingRow.GetSibling(SiblingRow.Next, true, false);
 					if (nextSiblingRow == null)
 					{
-						return;
+						break;
 					}
 					// Group-by rows have no Hostname cell and are skipped.
 					if (!nextSiblingRow.IsGroupByRow)
