@@ -51,7 +51,7 @@ namespace ZentaTia
             // This is captured as opposed to not variable values after the grid refreshes due to no designated key.  This is used to activate where the user left off.
 
             // Get total count of rows so we do not exceed it
-            int totalRowsInView = -rowIndex;
+            int totalRowsInView = 0;
             foreach (UltraGridRow row in gridEvent.Rows.GetAllNonGroupByRows())
             {
                 totalRowsInView++;
@@ -63,11 +63,11 @@ namespace ZentaTia
                 for (var i = rowIndex; i < totalRowsInView; i++)
                 {
                     currentRow = currentRow.GetSibling(SiblingRow.Next, true, false);
-                    // Running past the last row ends the handler here, before validation and
-                    // saving.
+                    // Running past the last row ends the search here, and focus stays on the
+                    // current host.
                     if (currentRow == null)
                     {
-                        return;
+                        break;
                     }
                     if (!currentRow.IsGroupByRow)
                     {
