@@ -481,7 +481,7 @@ namespace ZentaTia
 
                 List<UltraGridCell> selectedCells = ugTestPlan.Selected.Cells.Cast<UltraGridCell>().ToList();
 
-                if (!selectedCells.Contains(ugTestPlan.ActiveCell))
+                if (ugTestPlan.ActiveCell != null && !selectedCells.Contains(ugTestPlan.ActiveCell))
                 {
                     selectedCells.Add(ugTestPlan.ActiveCell);
                 }
