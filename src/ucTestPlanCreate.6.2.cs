@@ -564,7 +564,7 @@ namespace ZentaTia
                 List<UltraGridCell> selectedCells = ugTestPlan.Selected.Cells.Cast<UltraGridCell>().ToList();
                 // The active cell is added so that a paste with the caret in a single cell still
                 // has a target.
-                if (!selectedCells.Contains(ugTestPlan.ActiveCell))
+                if (ugTestPlan.ActiveCell != null && !selectedCells.Contains(ugTestPlan.ActiveCell))
                 {
                     selectedCells.Add(ugTestPlan.ActiveCell);
                 }
