@@ -388,10 +388,17 @@ namespace ZentaTia
             {
                 progressBarUpdater.PerformStep();
             };
+            try
+            {
                 // Detach the grid from _dtFiles to prevent async writes.
                 ugCKLs.DataSource = null;
                 await updatecklservice.UpdateAllCKLsAsync(config);
                 STIGverMatch(); // This call added here because of Create new CKL can take longer than expected.
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Update Failed");
+            }
 
             // Hide progress bar.
             progressBarUpdater.Reset();
@@ -444,7 +451,7 @@ namespace ZentaTia
 
                     }
 
-                    if (maxVersion.Release > cklRel)
+                    if (maxVersion.Version == cklVer && maxVersion.Release > cklRel)
                     {
                         cklrow["Updated STIG Version Available?"] = "Yes";
                         continue;
