@@ -53,6 +53,7 @@ namespace ZentaTia
         /// </summary>
         private List<SheetRowPlan> plans = new List<SheetRowPlan>();
         private bool loaded;
+        private bool running; // true while Run is writing checklists
 
         // What is on screen comes from the file's own columns, from a saved mapping, or by hand.
         // The current mapping is remembered per set of columns, so editing it does not throw those
@@ -887,7 +888,7 @@ namespace ZentaTia
             }
             // Run needs nothing missing, the STIG library read when creating, and at least one
             // usable row.
-            ubtnRun.Enabled = missing == null && !libraryMissing && okRows > 0;
+            ubtnRun.Enabled = !running && missing == null && !libraryMissing && okRows > 0;
         }
 
         // What still has to be mapped or typed in before the rows can be used, or null when nothing is missing.
@@ -1010,6 +1011,7 @@ namespace ZentaTia
 
             // Choices are stored once the user confirms, before anything is written.
             RememberChoices();
+            running = true;
             ubtnRun.Enabled = false;
             ultraProgressBar1.Value = 0;
             ultraProgressBar1.Show();
@@ -1027,6 +1029,7 @@ namespace ZentaTia
                 // Runs even when the run throws, so the bar is hidden and the button is not left
                 // disabled.
                 ultraProgressBar1.Hide();
+                running = false;
                 ubtnRun.Enabled = true;
             }
 
