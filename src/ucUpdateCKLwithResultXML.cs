@@ -303,15 +303,15 @@ namespace ZentaTia
                 string stigid = resultrow.Field<string>("STIGID");
                 string resulthost = resultrow.Field<string>("Hostname");
                 string resultfile = resultrow["Filename/Path"].ToString();
-                // Host names compare with == here, so case must match exactly. The HostFQDN column
+                // Host names compare ignoring case, as in ResultToCKLMatch. The HostFQDN column
                 // is tried only when no Hostname match exists.
                 var CKLstoUpdate = CKLs.AsEnumerable()
-                    .Where(w => w.Field<string>("STIGID") == stigid && w.Field<string>("Hostname") == resulthost)
+                    .Where(w => w.Field<string>("STIGID") == stigid && string.Equals(w.Field<string>("Hostname"), resulthost, StringComparison.CurrentCultureIgnoreCase))
                     .Select(s => s.Field<string>("Filename/Path")).ToList();
                 if (!CKLstoUpdate.Any())
                 {
                     CKLstoUpdate = CKLs.AsEnumerable()
-                    .Where(w => w.Field<string>("STIGID") == stigid && w.Field<string>("HostFQDN") == resulthost)
+                    .Where(w => w.Field<string>("STIGID") == stigid && string.Equals(w.Field<string>("HostFQDN"), resulthost, StringComparison.CurrentCultureIgnoreCase))
                     .Select(s => s.Field<string>("Filename/Path")).ToList();
                 }
                 if (CKLstoUpdate.Count() != 0)
@@ -387,7 +387,7 @@ namespace ZentaTia
                 resxdoc = ReadXDocumentWithInvalidCharacters(resfile);
             }
 
-            Parallel.ForEach(resxdoc.Root?.Element("RESULTS")?.Elements("RESULT"), result =>
+            Parallel.ForEach(resxdoc.Root?.Element("RESULTS")?.Elements("RESULT") ?? Enumerable.Empty<XElement>(), new ParallelOptions { MaxDegreeOfParallelism = 1 }, result =>
             {
                 string resVulnID = result.Attribute("vulnid")?.Value;
                 string resStatus = result.Element("STATUS")?.Value;
@@ -395,7 +395,7 @@ namespace ZentaTia
                 string resComments = result.Element("COMMENTS")?.Value;
 
                 // Characters XML forbids are stripped so the document can be written back out.
-                if (!IsValidXmlString(resDetails))
+                if (resDetails != null && !IsValidXmlString(resDetails))
                 {
                     resDetails = RemoveInvalidXmlChars(resDetails);
                 }
