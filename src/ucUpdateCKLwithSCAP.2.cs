@@ -337,11 +337,11 @@ namespace ZentaTia
                 {
                     row.Delete(); // Delete each row. I could use the grid here, but added case the filter has been changed.
                 }
-            }
 
-            // AcceptChanges removes rows marked Deleted. Left in place, they stay in Rows, and
-            // reading their fields, as SCAPtoSTIGMatch does, throws.
-            dtscap.AcceptChanges();
+                // AcceptChanges removes rows marked Deleted. Left in place, they stay in Rows, and
+                // reading their fields, as SCAPtoSTIGMatch does, throws.
+                dtscap.AcceptChanges();
+            }
         }
 
 
@@ -435,8 +435,8 @@ namespace ZentaTia
             // Version is the text before the first dot with leading zeros trimmed. Release is the
             // text after the first dot. Both are parsed as float. Example: "02.12" gives Version 2
             // and Release 12, so the release stays 12 and is not read as 0.12.
-            var scapversionint = float.Parse(scapversion.Substring(0, scapversion.IndexOf('.')).TrimStart('0'));
-            var scaprelease = scapversion == "" ? 0 : float.Parse(scapversion.Substring(scapversion.IndexOf('.') + 1));
+            float.TryParse(scapversion?.Split('.')[0].TrimStart('0'), out var scapversionint);
+            var scaprelease = string.IsNullOrEmpty(scapversion) || scapversion.IndexOf('.') < 0 ? 0 : float.Parse(scapversion.Substring(scapversion.IndexOf('.') + 1));
             // The benchmark ID comes from the identifier (Dublin Core namespace) under the first
             // Group's first Rule reference. If any element on that path is absent, the row gets ID
             // 0, which pairs only with CKL rows whose ID is also 0. The value must equal the ID
@@ -650,7 +650,7 @@ namespace ZentaTia
             foreach (DataRow row in dtscap.Rows)
             {
                 var stigID = row.Field<int>("ID");
-                var scapHN = row.Field<string>("Hostname");
+                var scapHN = row.Field<string>("Hostname") ?? "";
                 var scapVer = row.Field<float>("Version");
                 var scapRel = row.Field<float>("Release");
 
