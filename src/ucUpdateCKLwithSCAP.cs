@@ -356,11 +356,11 @@ namespace ZentaTia
                 {
                     row.Delete();
                 }
-            }
 
-            // Deleted rows stay in Rows until changes are accepted. Reading Field values from them
-            // throws, so this must happen before the table is enumerated again.
-            dtscap.AcceptChanges();
+                // Deleted rows stay in Rows until changes are accepted. Reading Field values from them
+                // throws, so this must happen before the table is enumerated again.
+                dtscap.AcceptChanges();
+            }
         }
 
         // Asynchronous function to handle adding rows to the dtscap DataTable
@@ -452,8 +452,8 @@ namespace ZentaTia
             string versionstr = xVersion?.Value;
             // Example: a version text of "002.001" gives version 2 (the part before the dot with
             // leading zeros stripped) and release 1 (the part after the dot).
-            float version = float.Parse(versionstr.Substring(0, versionstr.IndexOf('.')).TrimStart('0'));
-            float release = versionstr == "" ? 0 : float.Parse(versionstr.Substring(versionstr.IndexOf('.') + 1));
+            float.TryParse(versionstr?.IndexOf('.') > 0 ? versionstr.Substring(0, versionstr.IndexOf('.')).TrimStart('0') : versionstr, out float version);
+            float.TryParse(versionstr?.IndexOf('.') >= 0 ? versionstr.Substring(versionstr.IndexOf('.') + 1) : "0", out float release);
             // The benchmark ID comes from the first Group/Rule/reference identifier in the Dublin
             // Core namespace, or 0 when that chain is missing. SCAPtoSTIGMatch compares it with
             // the CKL "ID" column, so it must be parsed the same way the CKL side stores it.
@@ -644,7 +644,7 @@ namespace ZentaTia
             foreach (DataRow row in dtscap.Rows)
             {
                 int idToMatch = row.Field<int>("ID");
-                string hostname = row.Field<string>("Hostname");
+                string hostname = row.Field<string>("Hostname") ?? "";
                 float scapversion = row.Field<float>("Version");
                 float release = row.Field<float>("Release");
 
