@@ -497,7 +497,7 @@ namespace ZentaTia
             // Add old RuleIDs extracted from RuleIDs (e.g., "SV-12345" from "SV-12345r2_rule")
             foreach (var oldId in openRows.Select(r => r.Field<string>("RuleID"))
                 .Where(x => !string.IsNullOrEmpty(x) && IsRuleIdFormat(x))
-                .Select(x => x.Substring(0, x.IndexOf('r')))
+                .Select(x => ExtractOldRuleId(x))
                 .Where(x => !string.IsNullOrEmpty(x))
                 .Distinct(StringComparer.OrdinalIgnoreCase))
             {
