@@ -55,13 +55,15 @@ namespace ZentaTia
                 })
                 .ToList())
             {
-                // Four rows per rule, one keyed by each of VulnID, RuleID, legacy VulnID and
+                // Up to four rows per rule, one keyed by each of VulnID, RuleID, legacy VulnID and
                 // legacy RuleID. A plan row then matches whichever identifier its "Security
                 // Checks" cell holds.
                 rawckldata.Rows.Add(new object[] { item1.vulnid, item1.control, item1.cci, item1.severity, item1.source, item1.fixtext });
                 rawckldata.Rows.Add(new object[] { item1.ruleid, item1.control, item1.cci, item1.severity, item1.source, item1.fixtext });
-                rawckldata.Rows.Add(new object[] { item1.legacyvuln, item1.control, item1.cci, item1.severity, item1.source, item1.fixtext });
-                rawckldata.Rows.Add(new object[] { item1.legacyrule, item1.control, item1.cci, item1.severity, item1.source, item1.fixtext });
+                if (!string.IsNullOrEmpty(item1.legacyvuln))
+                    rawckldata.Rows.Add(new object[] { item1.legacyvuln, item1.control, item1.cci, item1.severity, item1.source, item1.fixtext });
+                if (!string.IsNullOrEmpty(item1.legacyrule))
+                    rawckldata.Rows.Add(new object[] { item1.legacyrule, item1.control, item1.cci, item1.severity, item1.source, item1.fixtext });
             }
 
             // Copies the four-way rows aside and empties the original table so it can be refilled
@@ -69,8 +71,7 @@ namespace ZentaTia
             DataTable ckldata = rawckldata.Copy();
             rawckldata.Clear();
             // Regrouping by identifier collapses duplicates. Examples are rules that share a
-            // legacy ID, or rules with no legacy ID, whose null legacy values all fall into one
-            // group. The first row seen for each key supplies the data.
+            // legacy ID. The first row seen for each key supplies the data.
             foreach (var item1 in ckldata.AsEnumerable()
                 .GroupBy(x => x.Field<string>("vulnid")) // Group by VulnID
                 .Select(g => new
@@ -718,7 +719,7 @@ namespace ZentaTia
             var comments = txtboxCloseComment.Text;
             // Backslashes are escaped before quotes so the backslashes added for quotes are not
             // doubled, e.g. it's becomes it\'s inside the single-quoted script literal.
-            comments = comments.Replace("\\", "\\\\").Replace("'", "\\'");
+            comments = comments.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
 
             await setfocusWebview2("Comments", webview2control);
             await setvalueWebview2("Comments", comments, webview2control);
