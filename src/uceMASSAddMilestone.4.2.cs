@@ -328,6 +328,7 @@ namespace ZentaTia
         }
         private async void ubtnSave_Click(object sender, EventArgs e)
         {
+            if (ultraTabControl1.ActiveTab == null) return;
             string currtabid = ultraTabControl1.ActiveTab.Key;
             var currtab = ultraTabControl1.Tabs[currtabid];
             // The tab is looked up by the active tab's key. Every WebView2 on its page is saved,
