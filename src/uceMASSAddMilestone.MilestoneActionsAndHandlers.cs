@@ -260,6 +260,7 @@ namespace ZentaTia
                     {
                         chkboxAuto.Checked = false;
                         ultraTabControl1.Tabs[idtoclose].Close();
+                        break;
                     }
                 }
             }
