@@ -521,11 +521,11 @@ namespace ZentaTia
                     ugeMASSPOAM.DataSource = source;
                     break;
                 case "Ongoing":
+                    ugeMASSPOAM.DataSource = source;
                     if (source.DefaultView != null)
                     {
                         UltraGridFilterHelper.ApplyEqualsFilter(ugeMASSPOAM, "POA&M Status", "Ongoing");
                     }
-                    ugeMASSPOAM.DataSource = source;
                     break;
                 case "Ongoing - Wrong Control":
                     foreach (var rw in DataStatus.statusPOAM.itemsWrongControl())
@@ -744,7 +744,7 @@ namespace ZentaTia
                 if (!row.IsGroupByRow && row.IsActiveRow)
                 {
                     // Attempt to parse the boolean value of the "Select" cell
-                    toggleValue = Boolean.Parse(row.Cells["Select"].Value.ToString());
+                    Boolean.TryParse(Convert.ToString(row.Cells["Select"].Value), out toggleValue);
                 }
             }
 
