@@ -159,8 +159,8 @@ namespace ZentaTia
                 await loadPOAMstatus.updatePOAMstatus();
                 await loadAPImport.UpdatePOAMStatus();
                 ufteLoadPOAM.Text = tourSavedPath;
-                // A null saved filter is not written back.
-                if (tourFilterChanged && tourSavedFilter != null)
+                // The saved filter is written back even when it was empty.
+                if (tourFilterChanged)
                     ucmboFilter.Value = tourSavedFilter;
                 await postPOAMLoadActions();
                 await poamFilterChange();
