@@ -306,14 +306,17 @@ namespace ZentaTia
         /// </summary>
         private void OnDataSourceChanged(object sender, DataSourceEventArgs e)
         {
-            dragDropLabel.Visible = false;
-
             if (myUltraGrid.InvokeRequired)
             {
-                myUltraGrid.Invoke(new Action(() => HandleDataSourceChange(e.IsBinding)));
+                myUltraGrid.Invoke(new Action(() =>
+                {
+                    dragDropLabel.Visible = false;
+                    HandleDataSourceChange(e.IsBinding);
+                }));
             }
             else
             {
+                dragDropLabel.Visible = false;
                 HandleDataSourceChange(e.IsBinding);
             }
         }
