@@ -296,8 +296,10 @@ namespace ZentaTia
             {
                 await eMASSLoadPOAMService.loadAPIPOAM(emassID);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show("Unable to load the POA&M from eMASS: " + ex.Message, "POA&M Load Failed");
             }
             finally
             {
