@@ -320,15 +320,18 @@ namespace ZentaTia
         /// </summary>
         private void OnDataSourceChanged(object sender, DataLoading.DataSourceEventArgs e)
         {
-            dragDropLabel.Visible = false;
-
             // Ensure UI updates are performed on the main thread
             if (myUltraGrid.InvokeRequired)
             {
-                myUltraGrid.Invoke(new Action(() => HandleDataSourceChange(e.IsBinding)));
+                myUltraGrid.Invoke(new Action(() =>
+                {
+                    dragDropLabel.Visible = false;
+                    HandleDataSourceChange(e.IsBinding);
+                }));
             }
             else
             {
+                dragDropLabel.Visible = false;
                 HandleDataSourceChange(e.IsBinding);
             }
         }
