@@ -161,7 +161,7 @@ namespace ZentaTia
                 await loadAPImport.UpdatePOAMStatus();
                 ufteLoadPOAM.Text = tourSavedPath;
 
-                if (tourFilterChanged && tourSavedFilter != null)
+                if (tourFilterChanged)
                     ucmboFilter.Value = tourSavedFilter;
 
                 await postPOAMLoadActions();
