@@ -170,8 +170,15 @@ namespace ZentaTia
                 await Task.WhenAny(loadTasks).ContinueWith(_ => ultraProgressBar1.BeginInvoke(new Action(() => { ultraProgressBar1.PerformStep(); })));
             }
             // An exception from XDocument.Load is not caught inside AddCKLFileToList, so it is
-            // rethrown here.
-            await Task.WhenAll(loadTasks);
+            // reported here and the rows that did load are still shown.
+            try
+            {
+                await Task.WhenAll(loadTasks);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error loading file - " + ex.Message);
+            }
             ugCKLs.DataSource = dtCKLs;
             await Style.setGridPromptTotal(ugCKLs);
             ultraProgressBar1.Value = 0;
@@ -364,7 +371,11 @@ namespace ZentaTia
         /// </summary>
         private async Task<bool> CheckSessionActive()
         {
-            string activetab = ultraTabControl1.ActiveTab.Key;
+            string activetab = ultraTabControl1.ActiveTab?.Key;
+            if (!ultraTabControl1.Tabs.Exists("Login"))
+            {
+                return false;
+            }
             foreach (Control uc in ultraTabControl1.Tabs["Login"].TabPage.Controls)
             {
                 WebView2 webview2Control = uc as WebView2;
