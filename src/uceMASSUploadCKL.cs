@@ -239,7 +239,14 @@ namespace ZentaTia
 
             // A file that XDocument.Load cannot parse throws inside its task and surfaces from
             // this await. The try around Rows.Add does not cover parsing.
-            await Task.WhenAll(loadTasks);
+            try
+            {
+                await Task.WhenAll(loadTasks);
+            }
+            catch
+            {
+                MessageBox.Show("Error loading one or more files.");
+            }
 
             ugCKLs.DataSource = dtCKLs;
 
@@ -382,6 +389,12 @@ namespace ZentaTia
                 }
             }
 
+
+            if (!Uri.TryCreate(txtboxUploadURL.Text, UriKind.Absolute, out _))
+            {
+                MessageBox.Show("Enter a valid upload URL.", "Invalid URL");
+                return;
+            }
 
             // if tab doesn't exist, create the tab
             await addWebview2Tab(pID);
