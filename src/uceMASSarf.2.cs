@@ -312,7 +312,7 @@ namespace ZentaTia
                             // rows included.
                             if ((string)dr.Cells["Title"].Value == row.stigtitle)
                                 dr.Cells["STIGFilename"].Appearance.BackColor = Properties.Settings.Default.ColorStatusWarn;
-                            else
+                            else if (!sSTIG.Any(a => a.stigcount > 1 && a.stigtitle == (string)dr.Cells["Title"].Value))
                             {
                                 if (dr.IsAlternate == true)
                                     dr.Cells["STIGFilename"].Appearance.BackColor = ugCKLs.DisplayLayout.Override.RowAlternateAppearance.BackColor2;
