@@ -272,7 +272,7 @@ namespace ZentaTia
                             continue;
                         if ((string)Row.Cells["Title"].Value == sm.stigtitle)
                             Row.Cells["STIGFilename"].Appearance.BackColor = Properties.Settings.Default.ColorStatusWarn;
-                        else
+                        else if (!countdupes.Any(a => a.stigcount > 1 && a.stigtitle == (string)Row.Cells["Title"].Value))
                             if (Row.IsAlternate)
                                 Row.Cells["STIGFilename"].Appearance.BackColor = ugCKLs.DisplayLayout.Override.RowAlternateAppearance.BackColor2;
                             else
