@@ -252,7 +252,7 @@ namespace ZentaTia.DataServices
             foreach (var result in results)
             {
                 originalFiles.Add(result.OriginalFile);
-                filesToReload.Add(result.NewFile);
+                filesToReload.Add(result.NewFile ?? result.OriginalFile);
                 if (result.Success && result.OriginalFile != result.NewFile)
                 {
                     filesToDelete.Add(result.OriginalFile);
