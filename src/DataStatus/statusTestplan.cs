@@ -98,7 +98,7 @@ namespace ZentaTia.DataStatus
             // excluded here.
             var testplanmissingscap = _dtTestPlan.AsEnumerable()
                 .Where(w => w.Field<string>("Test Result Loaded") == "No"
-                && w.Field<string>("Title").EndsWith("(SCAP)"))
+                && (w.Field<string>("Title") ?? string.Empty).EndsWith("(SCAP)"))
                 .Select(s => new testplanMissingSCAP
                 {
                     hostname = s.Field<string>("Hostname"),
