@@ -213,6 +213,8 @@ namespace ZentaTia.Pages.Files
             {
                 STIGrevisionLoadService load = new STIGrevisionLoadService();
                 await load.LoadSTIGrevisionFile(jsonFile);
+                txtboxQuarter.Text = tablesSTIGrevisions.stigrevisionquarter.ToString();
+                txtboxYear.Text = tablesSTIGrevisions.stigrevisionyear.ToString();
 
                 if (Settings.Default.ucSTIGrevisionsPath != null)
                 {
@@ -241,11 +243,14 @@ namespace ZentaTia.Pages.Files
                     Cursor.Current = Cursors.WaitCursor; UseWaitCursor = true;
 
                     // The display is refreshed and the cursor restored even if the load throws.
-                    // The exception still leaves this callback.
                     try
                     {
                         STIGrevisionLoadService load = new STIGrevisionLoadService();
                         await load.LoadSTIGrevisionFile(jsonFile);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("An error occurred while importing the STIG Revisions file: " + ex.Message, "Error Loading STIG Revisions", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
                     {
