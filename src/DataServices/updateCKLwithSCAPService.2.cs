@@ -225,7 +225,8 @@ namespace ZentaTia.DataServices
         }
 
         /// <summary>
-        /// Same flow as the XML path, but the host values are always written into target_data.
+        /// Same flow as the XML path; the host values are written into target_data only when
+        /// UpdateHostInformation is set.
         /// </summary>
         public async Task<string> UpdateMultipleSCAPValuesInCKLBAsync(Dictionary<string, string> updateHostValues, IEnumerable<Dictionary<string, string>> updateValuesList, SCAPtoUpdateCKLConfig config, string ckltoupdate)
         {
@@ -233,7 +234,7 @@ namespace ZentaTia.DataServices
             var jsonstr = CKLBfunctions.ReadCKLB(ckltoupdate);
             var jsonObj = JObject.Parse(jsonstr);
 
-            await UpdateSCAPCKLBHostValues(updateHostValues, jsonObj);
+            if (config.UpdateHostInformation) { await UpdateSCAPCKLBHostValues(updateHostValues, jsonObj); }
             await UpdateSCAPCKLBValues(updateValuesList, jsonObj, config);
 
             // Save the modified file
