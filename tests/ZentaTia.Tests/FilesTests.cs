@@ -138,6 +138,14 @@ namespace ZentaTia.Tests
             Assert.False(File.Exists(Path.Combine(dir, "inner.zip")));
             Assert.False(File.Exists(Path.Combine(dir, "readme.txt")));
             Assert.True(File.Exists(zip));
+
+            // Two checklists of one name in different folders both come out.
+            string twins = Path.Combine(Path.GetDirectoryName(zip), "twins.zip");
+            using (var archive = new System.IO.Compression.ZipArchive(File.Create(twins), System.IO.Compression.ZipArchiveMode.Create))
+                foreach (string host in new[] { "host1", "host2" })
+                    using (var writer = new StreamWriter(archive.CreateEntry(host + "/" + Ckl).Open())) writer.Write(host);
+            var fromTwins = await new zipHandling().ExtractAllZips(new[] { twins }, new List<string> { ".ckl" });
+            Assert.Equal(new[] { "host1", "host2" }, fromTwins.Select(File.ReadAllText).OrderBy(t => t));
         }
 
         // A checklist whose rule text is blank is offered for repair after loading; Yes rebuilds it from the library STIG and keeps its results.

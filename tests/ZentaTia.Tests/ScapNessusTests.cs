@@ -479,6 +479,29 @@ namespace ZentaTia.Tests
             Assert.Equal("NotAFinding", VulnStatus(ckl, "SOS-00-000020"));
         }
 
+        // Nessus names the benchmark with its version (Sample_OS_STIG_V1R2); the checklist made from the library's Sample_OS_STIG still takes its results.
+        [Fact]
+        public async Task NessusBenchmarkWithVersionSuffixStillUpdatesTheChecklist()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+            string outDir = FilesEnv.NewDir();
+            if (tablesNessus._dtNessusSTIGfindings.Columns.Count == 0) await tablesNessus.createDTnessusSTIGfindings();
+            tablesNessus._dtNessusSTIGfindings.Clear();
+            tablesNessus._dtNessusSTIGfindings.Rows.Add("ws01", "10.0.0.10", "", "V-1001", "Open", "", "Sample_OS_STIG", "Sample_OS_STIG_V1R2");
+            tablesNessus._dtNessusSTIGfindings.Rows.Add("ws01", "10.0.0.10", "", "V-1002", "NotAFinding", "", "Sample_OS_STIG", "Sample_OS_STIG_V1R2");
+
+            DataTable summary = await NessusSTIGtoChecklistService.BuildHostnameBenchmarkStigIdSummaryAsync();
+            var created = await NessusSTIGtoChecklistService.CreateChecklistsFromSummaryAsync(summary, ".ckl", outDir);
+            var config = new updateCKLService.CKLUpdateConfig { MatchOnVulnID = true, UpdateStatusOnVulnID = true, CreateNewFiles = true, NewCKLLocation = outDir, FileType = ".ckl" };
+            await NessusSTIGtoChecklistService.UpdateCreatedChecklistsFromNessusFindingsAsync(created, outDir, config);
+            tablesNessus._dtNessusSTIGfindings.Clear();
+
+            string ckl = Assert.Single(created).FilenamePath;
+            Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000010"));
+            Assert.Equal("NotAFinding", VulnStatus(ckl, "SOS-00-000020"));
+        }
+
         [Fact]
         public async Task CreateChecklistWithNoScanLoadedGetsTheCodesMessage()
         {
@@ -651,6 +674,12 @@ namespace ZentaTia.Tests
             Assert.Equal("Q3", (string)root["revisionCycle"]["quarter"]);
             Assert.Equal(2025, (int)root["revisionCycle"]["year"]);
             Assert.Equal("SOS-00-000010", (string)root["stigs"][0]["releases"][0]["items"][0]["stigId"]);
+
+            string json4 = Path.Combine(dir, "revisions-q4.json");
+            new UpdateRevisions.RevisionJsonUpdaterJsonNet().UpdateFromExcel(xlsx, json4, "Q4", 2026, "Q3");
+            var root4 = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(json4));
+            Assert.Equal("Q4", (string)root4["revisionCycle"]["quarter"]);
+            Assert.Equal(2026, (int)root4["revisionCycle"]["year"]);
 
             ws.Rows[0].Cells[4].Value = "rule";
             wb.Save(xlsx);
