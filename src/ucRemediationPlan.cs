@@ -149,7 +149,7 @@ namespace ZentaTia
                 chkboxLoadMRU.Hide();
 
 
-            if (DataTables.tablesRemediationPlan._dtRemediationPlanFiles.Rows.Count > 1)
+            if (DataTables.tablesRemediationPlan._dtRemediationPlanFiles.Rows.Count > 0)
             {
                 dragDropLabel.Visible = false;
             }
