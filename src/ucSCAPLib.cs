@@ -275,14 +275,16 @@ namespace ZentaTia
                     foreach (var entry in archive.Entries)
                     {
                         if (entry.FullName.EndsWith("Benchmark.xml"))
-                        { entry.ExtractToFile(folderloc + entry.Name, true); }
+                        { lock (_zipfiles) { entry.ExtractToFile(folderloc + entry.Name, true); } }
                         if (entry.FullName.Contains(".zip"))
                         {
-                            entry.ExtractToFile(folderloc + entry.Name, true);
-                            // Parallel.ForEach runs archives on several threads, so adds to the
-                            // shared list must be serialized.
+                            // Parallel.ForEach runs archives on several threads, so writes to a
+                            // shared target file and adds to the shared list must be serialized.
                             lock (_zipfiles)
-                            { _zipfiles.Add(folderloc + entry.Name); }
+                            {
+                                entry.ExtractToFile(folderloc + entry.Name, true);
+                                _zipfiles.Add(folderloc + entry.Name);
+                            }
                         }
                     }
                 }
