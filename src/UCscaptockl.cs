@@ -603,7 +603,7 @@ namespace ZentaTia
             foreach (DataRow r in dtscap.Rows)
             {
                 int id = r.Field<int>("ID");
-                DateTime releaseDate = r.Field<DateTime>("Release Date");
+                DateTime? releaseDate = r.Field<DateTime?>("Release Date");
                 // Reset first so a row that matched before but no longer does shows as missing.
                 r["STIG Available?"] = "No (Need " + (r["Release"]).ToString() + ")";
                 foreach (DataRow v in tablesSTIGLibrary._dtSTIGS.Rows)
