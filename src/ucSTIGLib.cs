@@ -834,7 +834,7 @@ namespace ZentaTia
                     else if (Path.GetExtension(checklistfilename).ToLower() == ".cklb")
                     {
                         editCKLB editCKLB = new editCKLB();
-                        editCKLB.EditCKLBHostValue(checklistfilename, hostData);
+                        editCKLB.EditCKLBHostValue(checklistfilename, hostData).GetAwaiter().GetResult();
                     }
                 }
             }
