@@ -200,7 +200,7 @@ namespace ZentaTia
 
             int _totalFindings = _openRows.Count();
             int _totalVeryHigh = _openRows.Count(w => w.Field<string>("Severity") == "Very High");
-            // Unlike the per-file grid, the overall counts merge both naming schemes, so "CAT I"
+            // Like the per-file grid, the overall counts merge both naming schemes, so "CAT I"
             // and "High" rows add to the same figure.
             int _totalCatI = _openRows.Count(w => w.Field<string>("Severity") == "CAT I" || w.Field<string>("Severity") == "High");
             int _totalCatII = _openRows.Count(w => w.Field<string>("Severity") == "CAT II" || w.Field<string>("Severity") == "Moderate");
@@ -271,7 +271,7 @@ namespace ZentaTia
 
             // One result per STIGFilename. Source is taken from the first row of each group.
             // TotalChecks counts every row whatever its status, while each severity count includes
-            // only open rows whose Severity exactly equals that one label.
+            // only open rows whose Severity is that label in either naming scheme ("CAT I" or "High").
             var _totals =
                 from y in DataTables.tablesCKL._dtCKL.AsEnumerable().ToList()
                 group y by y.Field<string>("STIGFilename") into g
@@ -282,12 +282,12 @@ namespace ZentaTia
                     TotalChecks = g.Count(),
                     Total = g.Count(w => w.Field<string>("Status") == "Open"),
                     VeryHigh = g.Count(z => z.Field<string>("Severity") == "Very High" && z.Field<string>("Status") == "Open"),
-                    CatI = g.Count(z => z.Field<string>("Severity") == "CAT I" && z.Field<string>("Status") == "Open"),
-                    CatII = g.Count(z => z.Field<string>("Severity") == "CAT II" && z.Field<string>("Status") == "Open"),
-                    CatIII = g.Count(z => z.Field<string>("Severity") == "CAT III" && z.Field<string>("Status") == "Open"),
-                    High = g.Count(z => z.Field<string>("Severity") == "High" && z.Field<string>("Status") == "Open"),
-                    Moderate = g.Count(z => z.Field<string>("Severity") == "Moderate" && z.Field<string>("Status") == "Open"),
-                    Low = g.Count(z => z.Field<string>("Severity") == "Low" && z.Field<string>("Status") == "Open")
+                    CatI = g.Count(z => (z.Field<string>("Severity") == "CAT I" || z.Field<string>("Severity") == "High") && z.Field<string>("Status") == "Open"),
+                    CatII = g.Count(z => (z.Field<string>("Severity") == "CAT II" || z.Field<string>("Severity") == "Moderate") && z.Field<string>("Status") == "Open"),
+                    CatIII = g.Count(z => (z.Field<string>("Severity") == "CAT III" || z.Field<string>("Severity") == "Low") && z.Field<string>("Status") == "Open"),
+                    High = g.Count(z => (z.Field<string>("Severity") == "High" || z.Field<string>("Severity") == "CAT I") && z.Field<string>("Status") == "Open"),
+                    Moderate = g.Count(z => (z.Field<string>("Severity") == "Moderate" || z.Field<string>("Severity") == "CAT II") && z.Field<string>("Status") == "Open"),
+                    Low = g.Count(z => (z.Field<string>("Severity") == "Low" || z.Field<string>("Severity") == "CAT III") && z.Field<string>("Status") == "Open")
                 };
 
             // Rows.Add is positional, so each branch must list its values in the same order the
