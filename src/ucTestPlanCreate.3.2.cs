@@ -264,9 +264,9 @@ namespace ZentaTia
         }
         private static bool stigExists(XDocument xdoc, string host, string stigid, string site, string instance)
         {
-            // Host match here is case-sensitive, while hostExists and addSTIG ignore case, so
-            // "PC1" and "pc1" are the same host for adding but different for this duplicate check.
-            var hustthere = xdoc.Root?.Element("hosts")?.Elements("host").Elements("stig").Where(w => w.Parent?.Attribute("name")?.Value == host 
+            // Host match ignores case, as hostExists and addSTIG do, so "PC1" and "pc1" are the
+            // same host for this duplicate check too.
+            var hustthere = xdoc.Root?.Element("hosts")?.Elements("host").Elements("stig").Where(w => String.Equals(w.Parent?.Attribute("name")?.Value, host, StringComparison.CurrentCultureIgnoreCase) 
                          && w.Attribute("id")?.Value == stigid 
                          && w.Attribute("site")?.Value == site
                          && w.Attribute("instance")?.Value == instance);
