@@ -313,7 +313,7 @@ namespace ZentaTia
 
         /// <summary>
         /// Writes each mapped column of every sheet row onto the plan host with the same hostname.
-        /// The sheet needs a "Hostname" column, or Field throws on the first row.
+        /// Without a "Hostname" column no row can be matched to a host, so nothing is written.
         /// </summary>
         private static void updateTestPlanHostInfo(DataTable dt)
         {
@@ -344,6 +344,10 @@ namespace ZentaTia
                     "Error Loading Testplan File",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
+                return;
+            }
+            if (!dataColumns.Contains("Hostname"))
+            {
                 return;
             }
             // loop through the rows in the data table
