@@ -75,6 +75,11 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "host1", "host2", "host3" }, Rows(grid, "Hostname").Single()[0].Split(',').Select(h => h.Trim()).OrderBy(h => h));
             Field<CheckBox>(page, "chkboxByHost").Checked = true;
             await Until(() => grid.Rows.Count == 3);
+            // Shown again, the page keeps the by-host view its checkbox shows.
+            page.Visible = false;
+            page.Visible = true;
+            await Task.Delay(300);
+            Assert.Equal(3, grid.Rows.Count);
         });
 
         // A finding whose details name another loaded host is listed.

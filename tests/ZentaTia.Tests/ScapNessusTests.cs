@@ -606,8 +606,10 @@ namespace ZentaTia.Tests
         public async Task AutoCreateWithoutAPathGetsTheCodesMessage()
         {
             await Start();
-            Settings.Default.ucSTIGlibAutoCreatePath = "";
+            Settings.Default.ucSTIGlibAutoCreatePath = FilesEnv.NewDir();
             var page = new ucSTIGLib();
+            // Clear on the path box clears the saved path as well.
+            FilesEnv.Call(page, "ufteAutoCreatePath_EditorButtonClick", null, new Infragistics.Win.UltraWinEditors.EditorButtonEventArgs(new Infragistics.Win.UltraWinEditors.EditorButton("Clear"), null));
 
             var messages = await Messages(async () => FilesEnv.Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty));
 
