@@ -266,7 +266,7 @@ namespace ZentaTia
 		public static bool stigVersionCheck(XDocument xdoc, string host, string stigid, float ver, float rel)
 		{
 			var versions = from s in xdoc.Root?.Element("hosts")?.Elements("host").Elements("stig")
-						   where s.Parent?.Attribute("name")?.Value == host && s.Attribute("id")?.Value == stigid
+						   where string.Equals(s.Parent?.Attribute("name")?.Value, host, StringComparison.CurrentCultureIgnoreCase) && s.Attribute("id")?.Value == stigid
 						   select new
 						   {
 							   planver = s.Attribute("version")?.Value,
@@ -333,7 +333,7 @@ namespace ZentaTia
 			// All entries for this host and id are updated, and the element text becomes the new
 			// title.
 			var versions = from w in xdoc.Element("testplan")?.Element("hosts")?.Elements("host")?.Elements("stig")
-						   where w.Parent?.Attribute("name")?.Value == host && w.Attribute("id")?.Value == stigid
+						   where string.Equals(w.Parent?.Attribute("name")?.Value, host, StringComparison.CurrentCultureIgnoreCase) && w.Attribute("id")?.Value == stigid
 						   select w;
 			if (versions != null)
 				foreach (var v in versions)
