@@ -56,7 +56,7 @@ namespace ZentaTia
             string id = ugVulns.ActiveRow.Cells["VulnID"].Value.ToString();
 
 
-            var queryresults1 = DataTables.tablesRemediationPlan._dtremediationplan.AsEnumerable().Where(w => w.Field<string>("id") == id).Select(s => new { action = s.Field<string>("action").ToString(), category = s.Field<string>("category").ToString(), ecd = s.Field<string>("ecd").ToString(), poc = s.Field<string>("poc").ToString(), details = s.Field<string>("details").ToString(), filename = s.Field<string>("filename").ToString() }).ToList();
+            var queryresults1 = DataTables.tablesRemediationPlan._dtremediationplan.AsEnumerable().Where(w => w.Field<string>("id") == id).Select(s => new { action = s.Field<string>("action"), category = s.Field<string>("category"), ecd = s.Field<string>("ecd"), poc = s.Field<string>("poc"), details = s.Field<string>("details"), filename = s.Field<string>("filename") }).ToList();
 
             // A new table is built on each call, so rows from the previously selected vuln never
             // carry over.
@@ -148,8 +148,8 @@ namespace ZentaTia
                 .Where(w => w.Field<string>("id") == id)
                 .Select(s => new
                 {
-                    type = s.Field<string>("type").ToString(),
-                    comment = s.Field<string>("comment").ToString()
+                    type = s.Field<string>("type"),
+                    comment = s.Field<string>("comment")
                 })
                 .ToList();
 
