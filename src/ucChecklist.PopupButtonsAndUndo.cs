@@ -30,6 +30,8 @@ namespace ZentaTia
                 return;
             }
 
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { return; }
+
             string popvulnid = ugVulns.ActiveRow!.Cells["VulnID"].Value.ToString();
             string popruleid = ugVulns.ActiveRow.Cells["RuleID"].Value.ToString();
             string popstigid = ugVulns.ActiveRow.Cells["STIGID"].Value.ToString();
@@ -201,10 +203,10 @@ namespace ZentaTia
             var vulnDesc = ugVulns.ActiveRow.Cells["Title"].Value.ToString();
             var source = ugVulns.ActiveRow.Cells["Source"].Value.ToString();
 
-            // The host key is "Hostname" or "Hostname(instance)". The join below needs the scan
-            // hostnames to match this exact text.
+            // The host key is "Hostname" or "Hostname(instance)". The join below matches the scan
+            // hostnames against the plain hostname.
             var hosts = DataTables.tablesCKL._dtCKL.AsEnumerable().Where(w => w.Field<string>("RuleID") == ruleid && w.Field<string>("Source") == source).OrderBy(o => o.Field<string>("Hostname")).
-                Select(g => new { hostname = g.Field<string>("Web Site or DB Instance") == "" ? g.Field<string>("Hostname") : g.Field<string>("Hostname") + "(" + g.Field<string>("Web Site or DB Instance") + ")", filename = g.Field<string>("Filename") });
+                Select(g => new { hostname = g.Field<string>("Web Site or DB Instance") == "" ? g.Field<string>("Hostname") : g.Field<string>("Hostname") + "(" + g.Field<string>("Web Site or DB Instance") + ")", plainhostname = g.Field<string>("Hostname"), filename = g.Field<string>("Filename") });
 
             var plugins = DataTables.tablesNessus._dtnessusSTIGtraceability.AsEnumerable().Where(w => w.Field<string>("vulnid") == vulnId);
 
@@ -233,10 +235,10 @@ namespace ZentaTia
                     synopsis = t.Select(s => s.synopsis).FirstOrDefault()
                 });
 
-            // Matches on exact hostname text. Scan hosts with no checklist for this rule and
+            // Matches on exact plain hostname text. Scan hosts with no checklist for this rule and
             // source drop out, and a host with several such checklists gives one row per file.
             var results = SelectData.AsEnumerable().Join(hosts.AsEnumerable(), p => p.hostname,
-                t => t.hostname,
+                t => t.plainhostname,
                 (p, t) => new
                 {
                     p.pluginid,
