@@ -75,15 +75,15 @@ namespace ZentaTia
             clservice.ProgressChanged += (sender, e) => progressBarUpdater.PerformStep();
             await clservice.ConsolidateCKLs();
 
-            // Deferred query, evaluated once by Any and again by the copy loop. File.Copy without
-            // overwrite throws if the save folder already holds a file of that name.
+            // Deferred query, evaluated once by Any and again by the copy loop. A file of that name
+            // already in the save folder is overwritten.
             var singlehosts = hosts.Where(w => w.Multiple == "No");
             if (singlehosts.Any())
             {
                 var dresult = MessageBox.Show("There were hosts with only one CKL/CKLB. These will not be consolidated.\r\n\r\nWould you like to move a copy of these to the destination folder with the consolidated CKLs/CKLBs?", "Hosts with only one CKL/CKLB", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dresult == DialogResult.Yes)
                     foreach (var h in singlehosts)
-                        File.Copy(h.Fnamepath, savepath + "//" + h.Fname);
+                        File.Copy(h.Fnamepath, savepath + "//" + h.Fname, true);
             }
             // Matches the exact string "true" in the "Web or DB CKL" column. These rows are
             // ordered by Title so copies are made in a stable order.
@@ -97,7 +97,7 @@ namespace ZentaTia
                 var dresult = MessageBox.Show("Some of the CKLs/CKLBs were either Database or Web Server CKLs/CKLBs. These cannot be consolidated.\r\n\r\nWould you like to move a copy of these to the destination folder with the condolidated CKLs/CKLBs?", "CKLs/CKLBs can't be consolidated", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dresult == DialogResult.Yes)
                     foreach (var (_, fname, fnamepath) in cannotconsolidate)
-                        File.Copy(fnamepath, Path.Combine(savepath, fname));
+                        File.Copy(fnamepath, Path.Combine(savepath, fname), true);
                 if (dresult == DialogResult.No)
                     return;
             }
