@@ -187,7 +187,16 @@ namespace ZentaTia
             }
 
             // Retrieve all .xml files in the selected directory and its subdirectories
-            List<string> files = Directory.GetFiles(fbd.SelectedPath, "*.xml", SearchOption.AllDirectories).ToList();
+            List<string> files;
+            try
+            {
+                files = Directory.GetFiles(fbd.SelectedPath, "*.xml", SearchOption.AllDirectories).ToList();
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             // Open the found summaries
             await openSummaries(files);
