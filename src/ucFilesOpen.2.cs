@@ -237,14 +237,14 @@ namespace ZentaTia
 
         private void OnDataSourceChanged(object sender, DataSourceEventArgs e)
         {
-            dragDropLabel.Visible = false; //hide the label
             // Ensure this is executed on the UI thread
             if (myUltraGrid.InvokeRequired)
             {
-                myUltraGrid.Invoke((Action)(() => HandleDataSourceChange(e.IsBinding)));
+                myUltraGrid.Invoke((Action)(() => { dragDropLabel.Visible = false; HandleDataSourceChange(e.IsBinding); }));
             }
             else
             {
+                dragDropLabel.Visible = false; //hide the label
                 HandleDataSourceChange(e.IsBinding);
             }
         }
@@ -942,7 +942,7 @@ namespace ZentaTia
                     {
                         if (uGridRow.IsGroupByRow) { continue; }
                         
-                        if ((string)uGridRow.Cells["Title"].Value == multstig.stigtitle)
+                        if (checkmultipleSTIG.Any(a => a.stigcount > 1 && a.stigtitle == (string)uGridRow.Cells["Title"].Value))
                         {
                             uGridRow.Cells["STIGFilename"].Appearance.BackColor = ZentaTia.Properties.Settings.Default.ColorStatusWarn;
                         }
