@@ -50,12 +50,12 @@ namespace ZentaTia
             ultraPanel1.ClientArea.Padding = new Padding(10, 10, 10, 10);
         }
 
-        private void ucHardware_VisibleChanged(object sender, EventArgs e)
+        private async void ucHardware_VisibleChanged(object sender, EventArgs e)
         {
             // Only becoming visible triggers a reload, not hiding.
             if (!Visible) { return; }
 
-            loadHardware();
+            await loadHardware();
         }
 
         private async Task SetColors()
