@@ -912,12 +912,19 @@ namespace ZentaTia
                 if (index >= 0)
                     hostname = hostname.Substring(0, index);
 
-                editService s1 = new editService();
-                await s1.EditCKLHostInformation(new List<string>() { fname }, new Dictionary<string, string>
-                    {
-                        { "hostname", hostname}
-                    });
-                ckls.Add(fname);
+                try
+                {
+                    editService s1 = new editService();
+                    await s1.EditCKLHostInformation(new List<string>() { fname }, new Dictionary<string, string>
+                        {
+                            { "hostname", hostname}
+                        });
+                    ckls.Add(fname);
+                }
+                catch (Exception ex)
+                {
+                    cklerrors.Add(new HostnameFileExceptionPair { Filename = fname, Exception = ex });
+                }
             }
 
             await loadCKLs.RemoveMultipleCKLs(ckls);
