@@ -219,21 +219,21 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "host1-Other_STIG_V1R2.ckl", "host1-Sample_OS_STIG_V1R2.ckl" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
             Assert.Equal(new[] { "Other_STIG" }, StigIds(Path.Combine(dir, "host1-Other_STIG_V1R2.ckl")));
         });
-        // A host list from a CSV (a repeated host dropped with the page's message) gets a copy of the template each.
+        // A host list from a CSV (a repeated host dropped with the page's message, a line short of fields taken) gets a copy of the template each.
         [Fact]
         public void DuplicateForCsvHosts() => FilesEnv.Ui(async () =>
         {
             await FilesEnv.Start();
             await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Ckl));
             string csv = Path.Combine(NewDir(), "hosts.csv");
-            File.WriteAllText(csv, "Hostname,IP,MAC,FQDN\r\nweb01,10.1.1.1,aa:bb,web01.example.com\r\nweb02,10.1.1.2,aa:cc,web02.example.com\r\nWEB01,10.1.1.9,aa:dd,web01.example.com\r\n");
+            File.WriteAllText(csv, "Hostname,IP,MAC,FQDN\r\nweb01,10.1.1.1,aa:bb,web01.example.com\r\nweb02,10.1.1.2,aa:cc,web02.example.com\r\nWEB01,10.1.1.9,aa:dd,web01.example.com\r\ndb01,10.1.1.3\r\n");
             var (page, dir) = await DuplicatePage();
 
             using (var dialogs = new Dialogs())
             {
                 dialogs.Paths.Enqueue(csv);
                 Click(page, "ubtnLoadCSV_Click");
-                Assert.Equal(new[] { "web01", "web02" }, Hosts(page).AsEnumerable().Select(r => r.Field<string>("Hostname")));
+                Assert.Equal(new[] { "web01", "web02", "db01" }, Hosts(page).AsEnumerable().Select(r => r.Field<string>("Hostname")));
                 Click(page, "ubtnDuplicateCKL_Click");
                 await Until(() => dialogs.Texts.Count == 2);
                 Assert.StartsWith("Duplicate hostnames were loaded and will be removed.", dialogs.Texts[0]);
@@ -243,7 +243,7 @@ namespace ZentaTia.Tests
 
             XElement asset = XDocument.Load(Path.Combine(dir, "web01_Sample_OS_STIG_V1R2.ckl")).Root.Element("ASSET");
             Assert.Equal(new[] { "web01", "10.1.1.1", "aa:bb", "web01.example.com" }, new[] { "HOST_NAME", "HOST_IP", "HOST_MAC", "HOST_FQDN" }.Select(n => (string)asset.Element(n)));
-            Assert.Equal(2, Directory.GetFiles(dir).Length);
+            Assert.Equal(3, Directory.GetFiles(dir).Length);
         });
 
         // Hosts from the sheet picked in the Excel import popup get a copy of a .cklb template each.

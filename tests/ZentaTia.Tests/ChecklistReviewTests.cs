@@ -144,6 +144,23 @@ namespace ZentaTia.Tests
             Assert.Equal("10.1.2.3", (string)JObject.Parse(File.ReadAllText(files[1]))["target_data"]["ip_address"]);
         });
 
+        // A checklist of a later version than the library's STIG, though of a lower release, is not marked as out of date.
+        [Fact]
+        public void LaterVersionIsNotOutOfDate() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            await FilesEnv.LibraryHasSampleStig();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<SID_NAME>version</SID_NAME><SID_DATA>1<", "<SID_NAME>version</SID_NAME><SID_DATA>2<").Replace("Release: 2 Benchmark", "Release: 1 Benchmark"));
+            await new loadCKLs().loadCKLsAsync(files);
+            await FilesEnv.Page<ucFilesOpen>(form, "Files");
+            await FilesEnv.Page<ucHostInfo>(form, "HostInfo");
+
+            await FilesEnv.Until(() => tablesCKL._dtHostInfo.AsEnumerable().All(r => r["Updated STIG Version Available?"] is string));
+            Assert.Equal(new[] { "host1 2 No", "host2 1 No" }, tablesCKL._dtHostInfo.AsEnumerable()
+                .Select(r => r.Field<string>("Hostname") + " " + r.Field<float>("Version") + " " + r.Field<string>("Updated STIG Version Available?")).OrderBy(h => h));
+        });
+
         // A single checklist is renamed; characters a file name cannot hold are dropped.
         [Fact]
         public void RenameOneChecklist() => FilesEnv.Ui(async () =>

@@ -233,13 +233,15 @@ namespace ZentaTia.Tests
             Assert.Empty(tablesCKL._dtCKL.Rows);
         });
 
-        // Turning the project file on with no project file selected asks first; Cancel leaves it off.
+        // Turning the project file on with no project file selected asks first; Cancel leaves it off and the recent lists as they were.
         [Fact]
         public void ProjectFileNeedsAFile() => FilesEnv.Ui(async () =>
         {
             Form1 form = await FilesEnv.MainWindow();
             var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
             var use = FilesEnv.Get<CheckBox>(page, "chkboxUseProjectFile");
+            Settings.Default.ucFilesOpenMRUenabled = true;
+            Settings.Default.ucFilesOpenMRUlist = new System.Collections.Specialized.StringCollection { "recent.ckl" };
             using (var dialogs = new Dialogs(t => "Cancel"))
             {
                 use.Checked = true;
@@ -247,6 +249,8 @@ namespace ZentaTia.Tests
                 Assert.StartsWith("There is no project file currently selected.", dialogs.Texts[0]);
             }
             Assert.False(Settings.Default.ProjectFileUse);
+            Assert.True(Settings.Default.ucFilesOpenMRUenabled);
+            Assert.Equal(new[] { "recent.ckl" }, Settings.Default.ucFilesOpenMRUlist.Cast<string>());
         });
 
         // Yes on the reload popup loads the last session's checklists; No clears the recent lists and the reload flags.
