@@ -325,10 +325,17 @@ namespace ZentaTia
             // The grid is unbound while the service rewrites _dtFiles, and it is rebound only
             // after the flags have been recomputed.
             ugCKLs.DataSource = null;
-            await updateService.UpdateAllCKLsAsync(config);
-            // Flags are recomputed against the library after the update so that updated checklists
-            // now read "No".
-            STIGverMatch();
+            try
+            {
+                await updateService.UpdateAllCKLsAsync(config);
+                // Flags are recomputed against the library after the update so that updated checklists
+                // now read "No".
+                STIGverMatch();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Update Failed");
+            }
             progressBarUpdater.Reset();
             updateService.checklistupdated -= (sender, e) => progressBarUpdater.PerformStep();
             ugCKLs.DataSource = tablesCKL._dtFiles;
@@ -361,13 +368,13 @@ namespace ZentaTia
                 if (match != null)
                 {
                     // A higher library version flags the row by itself. Otherwise, a higher
-                    // release alone flags it. Equal or lower values leave the "No" set above.
+                    // release of the same version flags it. Equal or lower values leave the "No" set above.
                     if (match.ver > depVersion)
                     {
                         dropRow["Updated STIG Version Available?"] = "Yes";
                         continue;
                     }
-                    else if (match.rel > depRelease)
+                    else if (match.ver == depVersion && match.rel > depRelease)
                     {
                         dropRow["Updated STIG Version Available?"] = "Yes";
                         continue;
