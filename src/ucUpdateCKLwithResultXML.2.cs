@@ -380,7 +380,7 @@ namespace ZentaTia
             }
 
 
-            Parallel.ForEach(xdoc.Root?.Element("RESULTS")?.Elements("RESULT"), result =>
+            Parallel.ForEach(xdoc.Root?.Element("RESULTS")?.Elements("RESULT") ?? Enumerable.Empty<XElement>(), new ParallelOptions { MaxDegreeOfParallelism = 1 }, result =>
             {
                 string resVulnID = result.Attribute("vulnid")?.Value;
                 string resStatus = result.Element("STATUS")?.Value;
@@ -389,7 +389,7 @@ namespace ZentaTia
 
                 // Characters not allowed in XML are stripped from finding details only. The writer
                 // below checks characters by default and would throw on them when saving.
-                if (!IsValidXmlString(resFindingDetails))
+                if (resFindingDetails != null && !IsValidXmlString(resFindingDetails))
                 {
                     resFindingDetails = RemoveInvalidXmlChars(resFindingDetails);
                 }
