@@ -50,7 +50,7 @@ namespace ZentaTia
 
     }).ToList();
 
-            // Each checklist item is stored four times, keyed by its vuln ID, rule ID, legacy vuln
+            // Each checklist item is stored up to four times, keyed by its vuln ID, rule ID, legacy vuln
             // ID and legacy rule ID, so a POA&M "Security Checks" value that uses any of those
             // identifiers still finds the item. All four rows carry the same control, CCI,
             // severity, source and fix text.
@@ -58,13 +58,14 @@ namespace ZentaTia
             {
                     dtSTIGStigdata.Rows.Add(new object[] { item.vulnid, item.control, item.cci, item.severity, item.source, item.fixtext });
                     dtSTIGStigdata.Rows.Add(new object[] { item.ruleid, item.control, item.cci, item.severity, item.source, item.fixtext });
-                    dtSTIGStigdata.Rows.Add(new object[] { item.legacyvuln, item.control, item.cci, item.severity, item.source, item.fixtext });
-                    dtSTIGStigdata.Rows.Add(new object[] { item.legacyrule, item.control, item.cci, item.severity, item.source, item.fixtext });
+                    if (!string.IsNullOrEmpty(item.legacyvuln))
+                        dtSTIGStigdata.Rows.Add(new object[] { item.legacyvuln, item.control, item.cci, item.severity, item.source, item.fixtext });
+                    if (!string.IsNullOrEmpty(item.legacyrule))
+                        dtSTIGStigdata.Rows.Add(new object[] { item.legacyrule, item.control, item.cci, item.severity, item.source, item.fixtext });
             }
 
             // Collapses the lookup to one row per identifier. When the same identifier belongs to
-            // several items, the first row wins. Items without legacy IDs add null keys, which
-            // fold into a single group.
+            // several items, the first row wins.
             var cleaned = from row in dtSTIGStigdata.AsEnumerable() group row by row.Field<string>("vulnid")
                             into g select new
             {
