@@ -343,6 +343,7 @@ namespace ZentaTia
         #region
         private async void ubtnSave_Click(object sender, EventArgs e)
         {
+            if (ultraTabControl1.ActiveTab == null) return;
             string currtabid = ultraTabControl1.ActiveTab.Key;
             UltraTab currtab = ultraTabControl1.Tabs[currtabid]; // this will contain the right data since we clicked it
             foreach (Control control in currtab.TabPage.Controls)
