@@ -565,11 +565,11 @@ namespace ZentaTia
                     ugeMASSPOAM.DataSource = myDataTable;
                     break;
                 case "Ongoing":
+                    ugeMASSPOAM.DataSource = myDataTable;
                     if (myDataTable.DefaultView != null)
                     {
                         UltraGridFilterHelper.ApplyEqualsFilter(ugeMASSPOAM, "POA&M Status", "Ongoing");
                     }
-                    ugeMASSPOAM.DataSource = myDataTable;
                     break;
                 case "Ongoing - Wrong Control":
                     IEnumerable<DataRow> wrongControlIssues = statusPOAM.itemsWrongControl();
@@ -797,7 +797,7 @@ namespace ZentaTia
 
                 if (row.IsGroupByRow == false && row.IsActiveRow == true)
                 {
-                    selectval = bool.Parse(row.Cells["Select"].Value.ToString());
+                    bool.TryParse(Convert.ToString(row.Cells["Select"].Value), out selectval);
                 }
             }
 
