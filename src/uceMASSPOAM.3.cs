@@ -324,15 +324,16 @@ namespace ZentaTia
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 return;
             }
-            // Load failures are swallowed. The finally re-enables the button either way, and the
+            // Load failures are reported. The finally re-enables the button either way, and the
             // cursor is reset afterwards.
             try
             {
                 await eMASSLoadPOAMService.loadAPIPOAM(emassID);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                System.Windows.Forms.Cursor.Current = Cursors.Default;
+                MessageBox.Show("Unable to load the POA&M from eMASS: " + ex.Message, "POA&M Load Failed");
             }
             finally
             {
