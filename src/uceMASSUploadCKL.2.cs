@@ -279,6 +279,11 @@ namespace ZentaTia
                     return;
                 }
             }
+            if (!Uri.TryCreate(txtboxUploadURL.Text, UriKind.Absolute, out _))
+            {
+                MessageBox.Show(@"Enter a valid upload URL.", @"Invalid URL");
+                return;
+            }
             await addWebview2Tab(pID);
             var webview2Control = await newwebview2();
             ultraTabControl1.Tabs[pID].TabPage.Controls.Add(webview2Control);
