@@ -482,6 +482,28 @@ namespace ZentaTia.Tests
             Assert.Equal("Passwords are not required.", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("RuleID") == "SV-1001r2_rule").Field<string>("Finding Details"));
         });
 
+        // After an update, a checklist of a later version than the library's newest, with a lower release, is not flagged.
+        [Fact]
+        public void UpdateLeavesALaterVersionUnflagged() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await FilesEnv.LibraryHasSampleStig();
+            PlainNames();
+            string old = Release1(FilesEnv.Copy(Ckl)[0]);
+            string later = Path.Combine(NewDir(), "host9_Sample_OS_STIG_V2R1.ckl");
+            File.WriteAllText(later, File.ReadAllText(old).Replace("<SID_NAME>version</SID_NAME><SID_DATA>1</SID_DATA>", "<SID_NAME>version</SID_NAME><SID_DATA>2</SID_DATA>").Replace("host1", "host9"));
+            await new loadCKLs().loadCKLsAsync(new List<string> { old, later });
+            UpdateOptions(null);
+            var page = await Show(new ucUpdateCKLver());
+
+            Click(page, "ubtnUpdateCKLs_Click");
+            string updated = Path.GetDirectoryName(old).Replace('\\', '/') + "/host1_Sample_OS_STIG_V1R2.ckl";
+            // The flags are worked out again once the update is done, before the grid is bound again.
+            await Until(() => Loaded().Contains(updated) && !Loaded().Contains(old.Replace('\\', '/')) && Field<UltraGrid>(page, "ugCKLs").DataSource != null);
+            Close(page);
+            Assert.Equal("No", tablesCKL._dtFiles.AsEnumerable().Single(r => r.Field<string>("Filename/Path") == later).Field<string>("Updated STIG Version Available?"));
+        });
+
         // On a fresh start, also after the SCAP to Checklist page was shown, a .cklb is updated as a .cklb.
         [Fact]
         public void UpdateKeepsCklbOnAFreshStart() => FilesEnv.Ui(async () =>

@@ -217,6 +217,15 @@ namespace ZentaTia.Tests
                 await Until(() => dialogs.Texts.Count == 3);
                 Assert.Equal("Invalid value for this field, values must be Computing or Non-Computing.", dialogs.Texts[2]);
 
+                // With no active cell the selected cells alone are pasted.
+                foreach (UltraGridRow r in grid.Rows) foreach (UltraGridCell c in r.Cells) c.Selected = false;
+                Row(grid, "Hostname", "web01").Cells["os"].Selected = true;
+                Row(grid, "Hostname", "web02").Cells["os"].Selected = true;
+                grid.ActiveCell = null;
+                Clipboard.SetText("Windows");
+                Click(page, "PasteItem_Click");
+                await Until(() => HostValue(plan, "web01", "os") == "Windows" && HostValue(plan, "web02", "os") == "Windows");
+
                 var popup = Modal<PopupTestPlanHost>(async form =>
                 {
                     Assert.Equal("10.0.0.5", Field<TextBox>(form, "txtboxIP").Text);
@@ -229,6 +238,21 @@ namespace ZentaTia.Tests
                 await Until(() => Row(grid, "Hostname", "web01").Cells["model"].Text == "R640");
                 Assert.Equal("R640", HostValue(plan, "web01", "model"));
             }
+        });
+
+        // A value edited and left with the Down key on the last host is written to the plan file.
+        [Fact]
+        public void EditThenDownOnTheLastHost() => Run(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"));
+            var page = await Page();
+            UltraGrid grid = PlanGrid(page);
+            typeof(ucTestPlanCreate).GetProperty("lastNavigationKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(page, Keys.Down);
+            UltraGridCell cell = Row(grid, "Hostname", "web01").Cells["ip"];
+            grid.ActiveCell = cell;
+            cell.Value = "10.0.0.7";
+            await Until(() => HostValue(plan, "web01", "ip") == "10.0.0.7");
         });
 
         // The Remove button, the selected rows and the selected hosts leave the plan file.
