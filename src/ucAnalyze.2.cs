@@ -274,12 +274,15 @@ namespace ZentaTia
                 .ForEach(r =>
                 {
                     // Devices Affected was lowercased when it was collected, so the hostname is
-                    // lowercased to match. The test is a substring check on the joined ", " list.
-                    // Without a Devices Affected column that list is empty, so every row with a
-                    // hostname gets "No".
+                    // lowercased to match. It must equal one entry of the joined list; an empty
+                    // hostname never matches. Without a Devices Affected column that list is
+                    // empty, so every row gets "No".
                     var hostname = r.ANALYZE["Hostname"].ToString().ToLower();
                     var distinctStatuses = r.POAMStatuses
-                        .Where(poamItem => poamItem.devicesAffected.Contains(hostname))
+                        .Where(poamItem => hostname.Length > 0 && poamItem.devicesAffected
+                            .Split(new[] { ',', ';', ' ', '|', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)
+                            .Select(d => d.Trim())
+                            .Contains(hostname))
                         .Select(poamItem => poamItem.status)
                         .ToList();
 
@@ -1027,7 +1030,7 @@ namespace ZentaTia
 
             UltraGridColumn findingdetails = ugAnalyze.DisplayLayout.Bands[0].Columns["Finding Details"];
             UltraGridColumn findingcomments = ugAnalyze.DisplayLayout.Bands[0].Columns["Finding Comments"];
-            UltraGridColumn mitigations = ugAnalyze.DisplayLayout.Bands[0].Columns["Mitigation"];
+            UltraGridColumn mitigations = ugAnalyze.DisplayLayout.Bands[0].Columns.Exists("Mitigation") ? ugAnalyze.DisplayLayout.Bands[0].Columns["Mitigation"] : null;
             UltraGridColumn ruleid = ugAnalyze.DisplayLayout.Bands[0].Columns["RuleID"];
             UltraGridColumn filename = ugAnalyze.DisplayLayout.Bands[0].Columns["Filename"];
 
@@ -1036,7 +1039,7 @@ namespace ZentaTia
                 grdResults.Rows.Add(
                     row.GetCellValue(findingdetails),
                     row.GetCellValue(findingcomments),
-                    row.GetCellValue(mitigations),
+                    mitigations != null ? row.GetCellValue(mitigations) : null,
                     row.GetCellValue(ruleid),
                     row.GetCellValue(filename)
                 );
