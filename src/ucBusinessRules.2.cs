@@ -30,6 +30,8 @@ namespace ZentaTia
         public ucBusinessRules()
         {
             InitializeComponent();
+            txtboxNessusHighAge.TextChanged -= txtboxNessusHighAge_TextChanged;
+            txtboxNessusHighAge.Validated += txtboxNessusHighAge_TextChanged;
         }
 
         private async void ucBusinessRules_Load(object sender, EventArgs e)
@@ -183,10 +185,11 @@ namespace ZentaTia
         {
             if (formloading) { return; }
 
-            // Same parsing rule as the scan age box. The value is saved without reloading the
-            // loaded scans.
+            // Same parsing rule as the scan age box. The loaded scans are reloaded, as for the
+            // checkbox.
             if (Int32.TryParse(txtboxNessusScanPluginAge.Text, out int result)) { global::ZentaTia.Properties.Settings.Default.ucBusinessRulesNessusPluginDate = result; global::ZentaTia.Properties.Settings.Default.Save(); }
             else { Console.WriteLine("Error: Invalid input"); }
+            await reloadNessusFiles(); 
         }
         private async void chkboxNessusDaysFromPublication_CheckedChanged(object sender, EventArgs e) 
         {
