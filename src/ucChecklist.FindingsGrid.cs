@@ -155,14 +155,17 @@ namespace ZentaTia
                 return;
             }  
             string? originaldetails = null;
-            // When grouped, the top-level rows are group-by rows, so the baseline is the first
-            // data row under the active group. With no active row it stays null.
+            // When grouped, the top-level rows are group-by rows, so the baseline is the active
+            // data row, or the first data row under the active group. With no active row it stays
+            // null.
             if (ugFindings.Rows.IsGroupByRows)
             {
                 UltraGridRow? activeRow = ugFindings.ActiveRow;
                 if (activeRow != null)
                 {
-                    originaldetails = activeRow.ChildBands[0].Rows[0].Cells["Finding Details"].Value?.ToString();
+                    originaldetails = activeRow.IsGroupByRow
+                        ? activeRow.ChildBands[0].Rows[0].Cells["Finding Details"].Value?.ToString()
+                        : activeRow.Cells["Finding Details"].Value?.ToString();
                 }
             }
             else
@@ -171,12 +174,12 @@ namespace ZentaTia
                 // and the rest turn salmon.
                 originaldetails = ugFindings.Rows[0].Cells["Finding Details"].Value?.ToString();
             }
-            Parallel.ForEach(ugFindings.Rows, row => {
+            foreach (UltraGridRow row in ugFindings.Rows.GetRowEnumerator(GridRowType.DataRow, null, null)) {
                 if (row.Cells["Finding Details"].Text == originaldetails)
                     row.Cells["Finding Details"].Appearance.BackColor = Color.LightGreen;
                 else
                     row.Cells["Finding Details"].Appearance.BackColor = Color.LightSalmon;
-            });
+            }
         }
 
         private async Task loadPOAMbutton()
@@ -612,6 +615,8 @@ namespace ZentaTia
             // ConcurrentBag. The clicked row's own file is rewritten too, with unchanged values.
             Parallel.ForEach(userows, row =>
             {
+                if (row.IsGroupByRow)
+                    return;
                 //update it all in the ckls
                 string ckl = row.Cells["Filename"].Value.ToString();
                 string rid = row.Cells["RuleID"].Value.ToString();
@@ -681,9 +686,9 @@ namespace ZentaTia
                           .OfType<UltraGridRow>();
             //for each of the findings, if the comparison value equals the finding details of the finding selected to 
             //compare from, change it's background color green - else red
-            Parallel.ForEach(rows, row => {
+            foreach (UltraGridRow row in rows) {
                 if (row.IsGroupByRow == true)
-                    return;
+                    continue;
                 // This is an exact, case-sensitive text match against the clicked row, so the
                 // clicked row itself is always green.
                 if (row.Cells["Finding Details"].Text == fdetails)
@@ -691,7 +696,7 @@ namespace ZentaTia
                 else
                     row.Cells["Finding Details"].Appearance.BackColor = Color.LightSalmon;
                 ;
-            });
+            }
         }
     }
 }
