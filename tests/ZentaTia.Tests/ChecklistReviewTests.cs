@@ -83,7 +83,7 @@ namespace ZentaTia.Tests
             }
         });
 
-        // With no POA&M loaded the POA&M button gets the program's message.
+        // With no POA&M loaded the POA&M button gets the program's message; an entry without a status, on the rule's older revision, still gets its legacy status.
         [Fact]
         public void PoamLookupWithoutPoam() => FilesEnv.Ui(async () =>
         {
@@ -93,6 +93,21 @@ namespace ZentaTia.Tests
             {
                 FilesEnv.Call(page, "ubtnViewPOAM_Click", null, EventArgs.Empty);
                 Assert.StartsWith("No eMASS POA&M loaded.", dialogs.Texts.Single());
+            }
+
+            if (tablesPOAM._dtpoam.Columns.Count == 0) await tablesPOAM.createPOAMDataTableNavy();
+            DataRow entry = tablesPOAM._dtpoam.NewRow();
+            entry["Security Checks"] = "SV-1002r0_rule";
+            tablesPOAM._dtpoam.Rows.Add(entry);
+            try
+            {
+                FilesEnv.Call(page, "loadPOAM");
+                DataRow status = FilesEnv.Field<DataTable>(page, "dtpoam").AsEnumerable().Single();
+                Assert.Equal("(Old or Legacy ID) - ", status["POA&M Status"]);
+            }
+            finally
+            {
+                tablesPOAM._dtpoam.Clear();
             }
         });
 
@@ -297,6 +312,11 @@ namespace ZentaTia.Tests
             Assert.True(group.Checked);
             Assert.Equal(2, grid.Rows.Count);
             Assert.Equal(view, Properties.Settings.Default.ucAnalyzeViewPreviousFiles[0]);
+
+            // From the grouped view, the by-control view lists the per-host findings.
+            FilesEnv.Get<CheckBox>(page, "chkboxByControl").Checked = true;
+            await FilesEnv.Until(() => grid.DisplayLayout.Bands[0].Columns.Exists("CCI")
+                && grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Hostname"].Text + " " + r.Cells["RuleID"].Text).Distinct().Count() == 4);
         });
 
         // The severity overrides are listed and Remove All clears them in the files.

@@ -455,6 +455,18 @@ namespace ZentaTia.Tests
             Assert.Equal(Data("sample.nessus"), Assert.Single(flagged).scan);
             Assert.Empty(fresh);
             Settings.Default.ucBusinessRulesNessusPluginDateUse = false;
+
+            // With the all-ports rule off, the scan dashboard still reports the scan-age rule.
+            bool allPorts = Settings.Default.ucBusinessRulesNessusAllPorts, ageUse = Settings.Default.ucBusinessRulesNessusAgeUse;
+            int age = Settings.Default.ucBusinessRulesNessusAge;
+            Settings.Default.ucBusinessRulesNessusAllPorts = false;
+            Settings.Default.ucBusinessRulesNessusAgeUse = true;
+            Settings.Default.ucBusinessRulesNessusAge = 100000;
+            string scans = await FilesEnv.Dashboard("nessusscanstatus");
+            Settings.Default.ucBusinessRulesNessusAllPorts = allPorts;
+            Settings.Default.ucBusinessRulesNessusAgeUse = ageUse;
+            Settings.Default.ucBusinessRulesNessusAge = age;
+            Assert.Contains("All scans are within 100000 days", scans);
         }
 
         [Fact]
