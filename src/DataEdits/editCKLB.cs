@@ -204,6 +204,9 @@ namespace ZentaTia.DataEdits
             var tasks = ruleIDs.Select(ruleId =>
                 Task.Run(() =>
                 {
+                    // The tasks share one JObject, so they take turns as in EditMultipleCKLBValues.
+                    lock (jsonObj)
+                    {
                     // Use JSONPath to find the object with "rule_id" equal to RuleID
                     var targetObj = jsonObj.SelectToken($"$..[?(@.rule_id_src == '{ruleId}')]");
 
@@ -215,6 +218,7 @@ namespace ZentaTia.DataEdits
 
                         // Update the updateAt value
                         targetObj["updatedAt"] = formattedDateTime;
+                    }
                     }
                 })
             );
