@@ -729,11 +729,10 @@ namespace ZentaTia.DataLoading
 
                 
                 // The split uses exactly "; ". "AC-2;AC-3" therefore stays one entry, and a
-                // trailing "; " yields an empty entry.
-                string[] controlsandaps = w.Field<string>(columnToUse).Split(new string[] { "; " }, StringSplitOptions.None);
-                // The family is the first two characters of each entry, so every entry must be at
-                // least two characters long or Substring throws. The HashSets drop duplicates
-                // within one row.
+                // trailing "; " yields no empty entry.
+                string[] controlsandaps = w.Field<string>(columnToUse).Split(new string[] { "; " }, StringSplitOptions.RemoveEmptyEntries);
+                // The family is the first two characters of each entry; an entry shorter than two
+                // characters is kept whole. The HashSets drop duplicates within one row.
                 HashSet<string> controlFam = new HashSet<string>();
                 HashSet<string> ctrl = new HashSet<string>();
 
@@ -742,7 +741,7 @@ namespace ZentaTia.DataLoading
                 {
                     //create a list of all the control families from this POAM
 
-                    controlFam.Add(controlap.Substring(0, 2));
+                    controlFam.Add(controlap.Length < 2 ? controlap : controlap.Substring(0, 2));
 
                     // The control is the text before the first ".", or the whole entry when it has
                     // no "." or starts with one. "AC-2(1).1" gives "AC-2(1)" and "AC-2.3" gives
