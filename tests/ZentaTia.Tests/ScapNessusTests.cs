@@ -435,6 +435,8 @@ namespace ZentaTia.Tests
             Settings.Default.ucBusinessRulesNessusSTIGseverityHighestValue = true;
             Assert.Equal("CAT I", NessusFunctions.NessusSeverity("2", "I"));
             Assert.Equal("CAT I", NessusFunctions.NessusSeverity("3", "III"));
+            Settings.Default.ucBusinessRulesNessusCritical = false;
+            Assert.Equal("Very High", NessusFunctions.NessusSeverity("4", "II"));
             NessusRules();
         }
 
@@ -606,9 +608,16 @@ namespace ZentaTia.Tests
 
             FilesEnv.Call(page, "ubtnAutoCreateLib_Click", null, EventArgs.Empty);
             string ckl = Path.Combine(autoDir, "Sample_OS_STIG_V1R2.ckl");
-            await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws02", IP = "10.0.0.12", MAC = "00:50:56:aa:bb:12", FQDN = "ws02.example.mil" }));
+            // An older checklist without the web/database site and instance tags, marked as not web/database.
+            XDocument older = XDocument.Load(ckl);
+            older.Root.Element("ASSET").Elements().Where(e => e.Name.LocalName.StartsWith("WEB_DB_")).Remove();
+            older.Save(ckl);
+            var host = ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws02", IP = "10.0.0.12", MAC = "00:50:56:aa:bb:12", FQDN = "ws02.example.mil" });
+            host["iswebdatabase"] = "false";
+            await new editCKL().EditCKLHost(ckl, host);
 
             XElement asset = XDocument.Load(ckl).Root.Element("ASSET");
+            Assert.Equal("", asset.Element("WEB_DB_SITE").Value);
             Assert.Equal("ws02", asset.Element("HOST_NAME").Value);
             Assert.Equal("ws02.example.mil", asset.Element("HOST_FQDN").Value);
             Assert.Equal("Not_Reviewed", VulnStatus(ckl, "SOS-00-000010"));
