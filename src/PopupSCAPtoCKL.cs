@@ -152,10 +152,13 @@ namespace ZentaTia
             });
 
             string scapidstring = ucmboSCAP.Value.ToString();
-            // Throws FormatException on a non-numeric value, unlike the TryParse in
-            // ucmboSCAP_ValueChanged. If two rows with this ID share a path, the ToDictionary
-            // below throws.
-            int scapid = int.Parse(scapidstring);
+            // A non-numeric value, for example partly typed text, is refused like an empty
+            // selection. If two rows with this ID share a path, the ToDictionary below throws.
+            if (!int.TryParse(scapidstring, out int scapid))
+            {
+                MessageBox.Show("Select both a SCAP file and a STIG before creating CKLs.", "Selection Required");
+                return;
+            }
 
             // Dictionary with scap file path as key and STIG
             var override_ckldct = dtscap.AsEnumerable()
