@@ -225,14 +225,22 @@ namespace ZentaTia
                 FileType = ucmboFileType.Value.ToString()
             };
 
-            // Reset and cursor restore run only after generation completes; an exception here
-            // skips them.
-            await sctckl.CreateCKLfromSCAPAsync(scap, sctcklc);
+            // Reset and cursor restore run after generation, whether or not it throws.
+            try
+            {
+                await sctckl.CreateCKLfromSCAPAsync(scap, sctcklc);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error");
+            }
+            finally
+            {
+                pbu.Reset();
+                sctckl.scaploaded -= (f, g) => { pbu.PerformStep(); };
 
-            pbu.Reset();
-            sctckl.scaploaded -= (f, g) => { pbu.PerformStep(); };
-
-            Cursor.Current = Cursors.Default;
+                Cursor.Current = Cursors.Default;
+            }
         }
 
         private void UpdateProgressBar()
@@ -439,7 +447,7 @@ namespace ZentaTia
             }
 
             var scapid = ucmboSCAP.Value.ToString();
-            var scapidnumber = int.Parse(scapid);
+            if (!int.TryParse(scapid, out var scapidnumber)) { return; }
 
             var xx = dtscap.AsEnumerable().FirstOrDefault(w => w.Field<int>("ID") == scapidnumber);
             if (xx == null)
