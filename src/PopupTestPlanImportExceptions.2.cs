@@ -203,14 +203,15 @@ namespace ZentaTia
             missing.Add("Type");
             missing.Add("Exception");
             // Only the first three header cells are checked, and in any order. The data rows are
-            // still read by position: cell 0 is the ID, 1 the type and 2 the comment. The "VulnID"
-            // header therefore labels whatever ID the sheet uses.
+            // read from the columns where the ID, type and comment headers were found. The
+            // "VulnID" header therefore labels whatever ID the sheet uses.
+            int idCol = 0, typeCol = 1, excCol = 2;
             foreach (WorksheetCell cell in wsRow.Cells.Take(3))
             {
                 string cellText = cell.GetText();
-                if (cellText == "VulnID") { missing.Remove("VulnID"); }
-                if (cellText == "Type") { missing.Remove("Type"); }
-                if (cellText == "Exception") { missing.Remove("Exception"); }
+                if (cellText == "VulnID") { missing.Remove("VulnID"); idCol = cell.ColumnIndex; }
+                if (cellText == "Type") { missing.Remove("Type"); typeCol = cell.ColumnIndex; }
+                if (cellText == "Exception") { missing.Remove("Exception"); excCol = cell.ColumnIndex; }
             }
             if (missing.Count > 0)
             {
@@ -232,11 +233,11 @@ namespace ZentaTia
                     dt.Columns["Import"].DefaultValue, // import button
                     dt.Columns["Currently in Exceptions?"].DefaultValue, // already there?
                     dt.Columns["VulnID"].DefaultValue, // vulnid
-                    ws.Rows[i].Cells[0].Value, // spreadsheet id
-                    ws.Rows[i].Cells[1].Value?.ToString() == "Documented" ? ws.Rows[i].Cells[1].Value :
-                        ws.Rows[i].Cells[1].Value?.ToString() == "False Positive" ? ws.Rows[i].Cells[1].Value :
-                        ws.Rows[i].Cells[1].Value?.ToString() == "Misleading" ? ws.Rows[i].Cells[1].Value : "Type was not Documented, False Positive, or Misleading", // type validation
-                    ws.Rows[i].Cells[2].Value); // exception comment
+                    ws.Rows[i].Cells[idCol].Value ?? "", // spreadsheet id
+                    ws.Rows[i].Cells[typeCol].Value?.ToString() == "Documented" ? ws.Rows[i].Cells[typeCol].Value :
+                        ws.Rows[i].Cells[typeCol].Value?.ToString() == "False Positive" ? ws.Rows[i].Cells[typeCol].Value :
+                        ws.Rows[i].Cells[typeCol].Value?.ToString() == "Misleading" ? ws.Rows[i].Cells[typeCol].Value : "Type was not Documented, False Positive, or Misleading", // type validation
+                    ws.Rows[i].Cells[excCol].Value); // exception comment
             }
             // Must follow the row loading. existingException joins on VulnID, so it must also run
             // after this call.
