@@ -279,9 +279,8 @@ namespace ZentaTia.Reports
 
         /// <summary>
         /// Must come last because the script's final call, goToPage, queries elements that already
-        /// have to exist in the document. applyFilters shows every matching item across all pages
-        /// and ignores the current page. A later goToPage call hides items again whether or not
-        /// they match the filter.
+        /// have to exist in the document. applyFilters marks each item as matching or not and
+        /// returns to page 1; goToPage pages over the matching items only.
         /// </summary>
         private static void AddJavaScript(StringBuilder html, int totalRecords)
         {
@@ -300,6 +299,7 @@ namespace ZentaTia.Reports
                         var vulnDetails = document.querySelectorAll('.vulnDetail');
                         vulnDetails.forEach(function(item) {
                             var matchesSource = (sourceFilter === '' || item.getAttribute('data-source') === sourceFilter);
+                            item.setAttribute('data-match', matchesSource ? '1' : '0');
                             if (matchesSource) {
                                 item.style.display = '';
                             } else {
@@ -345,6 +345,8 @@ namespace ZentaTia.Reports
                                 severityGroup.style.display = 'none';
                             }
                         });
+
+                        goToPage(1);
                     }
 
                     function toggleDetails(element) {
@@ -359,13 +361,20 @@ namespace ZentaTia.Reports
                     function goToPage(pageNumber) {
                         currentPage = pageNumber;
                         var vulnDetails = document.querySelectorAll('.vulnDetail');
-                        vulnDetails.forEach(function(item, index) {
-                            if (index >= (currentPage - 1) * pageSize && index < currentPage * pageSize) {
+                        var matchIndex = 0;
+                        vulnDetails.forEach(function(item) {
+                            if (item.getAttribute('data-match') === '0') {
+                                item.style.display = 'none';
+                                return;
+                            }
+                            if (matchIndex >= (currentPage - 1) * pageSize && matchIndex < currentPage * pageSize) {
                                 item.style.display = '';
                             } else {
                                 item.style.display = 'none';
                             }
+                            matchIndex++;
                         });
+                        totalPages = Math.ceil(matchIndex / pageSize);
 
                         var paginationControls = document.getElementById('paginationControls');
                         paginationControls.innerHTML = '';
