@@ -176,7 +176,7 @@ namespace ZentaTia.Tests
                 .Select(r => r.Field<string>("Hostname") + " " + r.Field<float>("Version") + " " + r.Field<string>("Updated STIG Version Available?")).OrderBy(h => h));
         });
 
-        // A single checklist is renamed; characters a file name cannot hold are dropped.
+        // A single checklist is renamed; characters a file name cannot hold are dropped, and a name already taken is refused.
         [Fact]
         public void RenameOneChecklist() => FilesEnv.Ui(async () =>
         {
@@ -185,6 +185,16 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(files);
             var popup = new PopupRenameFile(files[0]);
             popup.Show();
+            // A name already taken in the folder is refused with a message and the dialog stays open.
+            File.WriteAllText(Path.Combine(Path.GetDirectoryName(files[0]), "taken.ckl"), "");
+            FilesEnv.Get<TextBox>(popup, "txtboxFilename").Text = "taken";
+            using (var dialogs = new Dialogs())
+            {
+                FilesEnv.Call(popup, "ubtnSave_Click", null, EventArgs.Empty);
+                await FilesEnv.Until(() => dialogs.Texts.Count == 1);
+            }
+            Assert.False(popup.IsDisposed);
+            Assert.True(File.Exists(files[0]));
             FilesEnv.Get<TextBox>(popup, "txtboxFilename").Text = "renamed/host1";
 
             FilesEnv.Call(popup, "ubtnSave_Click", null, EventArgs.Empty);
@@ -284,6 +294,55 @@ namespace ZentaTia.Tests
             Assert.Equal("Passwords are not enforced.", (string)Vuln(files[0], "SV-1001r2_rule").Element("FINDING_DETAILS"));
             Assert.Equal("Passwords are enforced.", (string)Rule(files[1], "SV-1001r2_rule")["finding_details"]);
             await FilesEnv.Until(() => tablesCKL._dtCKL.AsEnumerable().Count(r => (r.Field<string>("Finding Details") ?? "").Contains("enforced")) == 2);
+        });
+
+        // Replace goes row by row through the matches, and a new search on a replaced row starts from the saved text.
+        [Fact]
+        public void FindAndReplaceRowByRowFromQueryPage() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucQuery>(form, "Query");
+            var grid = FilesEnv.Get<UltraGrid>(page, "ultraGrid1");
+            page.Controls.Find("ufteFilter", true).Single().Text = "required";
+            await FilesEnv.Until(() => grid.Rows.Count == 2);
+            int Enforced() => tablesCKL._dtCKL.AsEnumerable().Count(r => (r.Field<string>("Finding Details") ?? "").Contains("enforced"));
+
+            var dialogs = new Dialogs();
+            async Task Drive()
+            {
+                await FilesEnv.Until(() => Application.OpenForms.OfType<PopupFindReplace>().Any());
+                var popup = Application.OpenForms.OfType<PopupFindReplace>().Single();
+                try
+                {
+                    FilesEnv.Get<UltraCombo>(popup, "ultraCombo1").Value = "Finding Details";
+                    var find = FilesEnv.Get<TextBox>(popup, "txtboxFind");
+                    var replace = FilesEnv.Get<TextBox>(popup, "txtboxReplace");
+                    find.Text = "required";
+                    replace.Text = "enforced";
+                    for (int i = 1; i <= 2; i++)
+                    {
+                        FilesEnv.Call(popup, "ubtnFind_Click", null, EventArgs.Empty);
+                        FilesEnv.Call(popup, "ubtnReplace_Click", null, EventArgs.Empty);
+                        await FilesEnv.Until(() => Enforced() == i);
+                    }
+                    FilesEnv.Call(popup, "txtboxFind_Leave", null, EventArgs.Empty);
+                    find.Text = "not";
+                    replace.Text = "now";
+                    FilesEnv.Call(popup, "ubtnFind_Click", null, EventArgs.Empty);
+                    FilesEnv.Call(popup, "ubtnReplace_Click", null, EventArgs.Empty);
+                    await FilesEnv.Until(() => tablesCKL._dtCKL.AsEnumerable().Any(r => (r.Field<string>("Finding Details") ?? "").Contains("now")));
+                }
+                finally { popup.Close(); }
+            }
+            Task driver = Drive();
+            FilesEnv.Call(page, "ubtnFindReplace_Click", null, EventArgs.Empty);
+            await driver;
+            dialogs.Dispose();
+
+            Assert.Equal("Passwords are now enforced.", (string)Vuln(files[0], "SV-1001r2_rule").Element("FINDING_DETAILS"));
+            Assert.Equal("Passwords are enforced.", (string)Rule(files[1], "SV-1001r2_rule")["finding_details"]);
         });
 
         // All findings on the analyze page, grouped by rule, and a saved view brings the grouping back.

@@ -512,7 +512,7 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "V-1002" }, XDocument.Load(plan).Descendants("exception").Select(x => (string)x.Attribute("id")));
         });
 
-        // A sheet without the three columns is refused with the popup's message.
+        // A sheet without the three columns is refused with the popup's message; one with them in another order is read by its headers.
         [Fact]
         public void ExceptionSheetWithoutColumns() => Run(async () =>
         {
@@ -529,6 +529,16 @@ namespace ZentaTia.Tests
                 await Until(() => dialogs.Texts.Count == 1);
                 Assert.EndsWith("The import cannot continue without the correct columns. \r\n\r\nVulnID\r\nException", dialogs.Texts[0]);
                 Assert.Equal(0, Field<UltraGrid>(popup, "ultraGrid1").Rows.Count);
+
+                // The three columns in another order are read by their headers; an empty type is flagged.
+                sheet = Workbook("Sheet2", new[] { "Exception", "VulnID", "Type" }, new[] { "Logged centrally.", "V-1002", "Documented" }, new[] { "No type given.", "V-1001" });
+                pick = Modal<PopupExcelImport>(async p => Click(p, "ubtnOK_Click"));
+                Click(popup, "ubtnImportExcel_Click");
+                await pick;
+                UltraGrid grid = Field<UltraGrid>(popup, "ultraGrid1");
+                await Until(() => grid.Rows.Count == 2);
+                Assert.Equal(new[] { "V-1002|Documented|Logged centrally.", "V-1001|Type was not Documented, False Positive, or Misleading|No type given." },
+                    grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["VulnID"].Text + "|" + r.Cells["Type"].Text + "|" + r.Cells["Exception"].Text));
                 popup.Close();
             }
         });
