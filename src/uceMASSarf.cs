@@ -414,10 +414,9 @@ namespace ZentaTia
 
 			await Style.setGridPromptTotal(ugCKLs);
 
-			object ugridd = Convert.ChangeType(ugCKLs, ugCKLs.GetType());
 			Style style = new Style();
 			// The cleared filter state is persisted under this control's Name.
-			style.SaveGridAsXML(ugridd, Name);
+			style.SaveGridAsXML(ugCKLs, Name);
 
 			// All filters were just cleared, so the filter indicator is hidden directly.
 			pbFilter.Hide();
