@@ -289,7 +289,7 @@ namespace ZentaTia
 
                     // Hostnames are matched case-insensitively. Grid hosts with no matching
                     // ReportHost keep their previous "(NEW)" value.
-                    var readyItems = dtgrid.AsEnumerable().AsEnumerable().Join(nessushosts, host => host.Field<string>("Hostname").ToString().ToLower(), data =>
+                    var readyItems = dtgrid.AsEnumerable().Join(nessushosts, host => host.Field<string>("Hostname").ToString().ToLower(), data =>
                         data.hostname.ToLower(), (host, data) => new { HOST = host, DATA = data }).ToList();
 
                     // The " (NEW)" suffix must match the column name built in createUpdateDT. The
@@ -309,7 +309,7 @@ namespace ZentaTia
             {
                 // A test plan with several rows for one hostname yields several pairs. The last
                 // pair sets the "(Original)" value, and any pair can set the flag.
-                var compres = dtgrid.AsEnumerable().AsEnumerable().Join(tablesTestPlan._dtTestPlan.AsEnumerable(), host => host.Field<string>("Hostname").ToLower(),
+                var compres = dtgrid.AsEnumerable().Join(tablesTestPlan._dtTestPlan.AsEnumerable(), host => host.Field<string>("Hostname").ToLower(),
                     data => data.Field<string>("Hostname").ToLower(), (host, data) => new { HOST = host, DATA = data }).ToList();
 
                 var hostfield = row.Field<string>("hostfield") + " (Original)";

@@ -69,7 +69,7 @@ namespace ZentaTia
                     // holds the rule.
                     string ncStatus = linkedRows.GroupBy(row => row.Field<string>("RuleID")).Select(s => new { stat = string.Join(", ", s.Select(z => z.Field<string>("Status")).Distinct()) }).ToList().FirstOrDefault()?.stat;
 
-                    foreach (DataRow y in dtVulns.AsEnumerable().Where(row => row.Field<string>("RuleID") == r).ToList().ToList())
+                    foreach (DataRow y in dtVulns.AsEnumerable().Where(row => row.Field<string>("RuleID") == r).ToList())
                     {
                         y.SetField<string>("Status", ncStatus);
                     }

@@ -131,7 +131,7 @@ namespace ZentaTia
             }
 
             var dtList = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport)
-                .Where(dataRow).ToList().ToList();
+                .Where(dataRow).ToList();
             foreach (var row in dtList)
             {
                 row.SetField(column, colval);
@@ -165,7 +165,7 @@ namespace ZentaTia
             // Pass a sets every row whose raw severity contains "Very Low" to "Very Low", whatever the
             // inputs are.
             Func<DataRow, bool> dataRowa = r => r.Field<string>("Raw Severity").Contains("Very Low");
-            var dtLista = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowa).ToList().ToList();
+            var dtLista = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowa).ToList();
 
             foreach (var row in dtLista)
             {
@@ -174,7 +174,7 @@ namespace ZentaTia
             // Pass b gives "Very Low" only when colSecond is exactly "Very Low", and "Low"
             // otherwise.
             Func<DataRow, bool> dataRowb = r => r.Field<string>("Raw Severity").Contains("Low") && r.Field<string>(colFirst).Contains("Very Low");
-            var dtListb = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowb).ToList().ToList();
+            var dtListb = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowb).ToList();
             foreach (var row in dtListb)
             {
                 row.SetField(colToUpdate, row.Field<string>(colSecond) == "Very Low" ? "Very Low" : "Low");
@@ -182,7 +182,7 @@ namespace ZentaTia
             // Pass c caps the result at "Low" when colSecond is "Low" or "Very Low", and gives
             // "Moderate" otherwise.
             Func<DataRow, bool> dataRowc = r => r.Field<string>("Raw Severity").Contains("Moderate") && r.Field<string>(colFirst).Contains("Very Low") || r.Field<string>(colFirst).Contains("Low");
-            var dtListc = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowc).ToList().ToList();
+            var dtListc = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowc).ToList();
             foreach (var row in dtListc)
             {
                 if (row.Field<string>(colSecond) == "Low" || row.Field<string>(colSecond) == "Very Low")
@@ -198,7 +198,7 @@ namespace ZentaTia
             // Pass d gives "Low" for a Low or Very Low colSecond, keeps "Moderate", and maps
             // anything else to "High".
             Func<DataRow, bool> dataRowd = r => r.Field<string>("Raw Severity").Contains("High") && r.Field<string>(colFirst).Contains("Very Low") || r.Field<string>(colFirst).Contains("Low") || r.Field<string>(colFirst).Contains("Very Low");
-            var dtListd = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowd).ToList().ToList();
+            var dtListd = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowd).ToList();
             foreach (var row in dtListd)
             {
                 if (row.Field<string>(colSecond) == "Low" || row.Field<string>(colSecond) == "Very Low")
@@ -216,7 +216,7 @@ namespace ZentaTia
             // example, "Very Low" becomes "Low", "Low" becomes "Moderate", "Moderate" becomes
             // "High", and anything else becomes "Very High".
             Func<DataRow, bool> dataRowe = r => r.Field<string>("Raw Severity").Contains("High") && r.Field<string>(colFirst).Contains("High");
-            var dtListe = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowe).ToList().ToList();
+            var dtListe = DataTableExtensions.AsEnumerable(tablesReportPOAM._dtpoamreport).Where(dataRowe).ToList();
             foreach (var row in dtListe)
             {
 
