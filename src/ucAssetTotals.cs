@@ -129,8 +129,8 @@ namespace ZentaTia
 
             var total = openFindings.Count();
             var totalveryhigh = openFindings.Count(w => w.Field<string>("Severity") == "Very High");
-            // The tiles count both naming schemes for each tier, whatever the severity setting is.
-            // The grid columns count only the exact label of the chosen scheme.
+            // The tiles and the grid columns count both naming schemes for each tier, whatever
+            // the severity setting is.
             var totalcati = openFindings.Count(w => w.Field<string>("Severity") == "CAT I" || w.Field<string>("Severity") == "High");
             var totalcatii = openFindings.Count(w => w.Field<string>("Severity") == "CAT II" || w.Field<string>("Severity") == "Moderate");
             var totalcatiii = openFindings.Count(w => w.Field<string>("Severity") == "CAT III" || w.Field<string>("Severity") == "Low");
@@ -194,12 +194,12 @@ namespace ZentaTia
                 TotalChecks = g.Count(),
                 Total = g.Count(w => w.Field<string>("Status") == "Open"),
                 VeryHigh = g.Count(z => z.Field<string>("Severity") == "Very High" && z.Field<string>("Status") == "Open"),
-                CatI = g.Count(z => z.Field<string>("Severity") == "CAT I" && z.Field<string>("Status") == "Open"),
-                CatII = g.Count(z => z.Field<string>("Severity") == "CAT II" && z.Field<string>("Status") == "Open"),
-                CatIII = g.Count(z => z.Field<string>("Severity") == "CAT III" && z.Field<string>("Status") == "Open"),
-                High = g.Count(z => z.Field<string>("Severity") == "High" && z.Field<string>("Status") == "Open"),
-                Moderate = g.Count(z => z.Field<string>("Severity") == "Moderate" && z.Field<string>("Status") == "Open"),
-                Low = g.Count(z => z.Field<string>("Severity") == "Low" && z.Field<string>("Status") == "Open")
+                CatI = g.Count(z => (z.Field<string>("Severity") == "CAT I" || z.Field<string>("Severity") == "High") && z.Field<string>("Status") == "Open"),
+                CatII = g.Count(z => (z.Field<string>("Severity") == "CAT II" || z.Field<string>("Severity") == "Moderate") && z.Field<string>("Status") == "Open"),
+                CatIII = g.Count(z => (z.Field<string>("Severity") == "CAT III" || z.Field<string>("Severity") == "Low") && z.Field<string>("Status") == "Open"),
+                High = g.Count(z => (z.Field<string>("Severity") == "High" || z.Field<string>("Severity") == "CAT I") && z.Field<string>("Status") == "Open"),
+                Moderate = g.Count(z => (z.Field<string>("Severity") == "Moderate" || z.Field<string>("Severity") == "CAT II") && z.Field<string>("Status") == "Open"),
+                Low = g.Count(z => (z.Field<string>("Severity") == "Low" || z.Field<string>("Severity") == "CAT III") && z.Field<string>("Status") == "Open")
             }).ToList())
             {
                 // Exactly one of the four branches runs. Values are added by position, so each
@@ -280,12 +280,12 @@ namespace ZentaTia
                 TotalChecks = g.Count(),
                 Total = g.Count(w => w.Field<string>("Status") == "Open"),
                 VeryHigh = g.Count(z => z.Field<string>("Severity") == "Very High" && z.Field<string>("Status") == "Open"),
-                CatI = g.Count(z => z.Field<string>("Severity") == "CAT I" && z.Field<string>("Status") == "Open"),
-                CatII = g.Count(z => z.Field<string>("Severity") == "CAT II" && z.Field<string>("Status") == "Open"),
-                CatIII = g.Count(z => z.Field<string>("Severity") == "CAT III" && z.Field<string>("Status") == "Open"),
-                High = g.Count(z => z.Field<string>("Severity") == "High" && z.Field<string>("Status") == "Open"),
-                Moderate = g.Count(z => z.Field<string>("Severity") == "Moderate" && z.Field<string>("Status") == "Open"),
-                Low = g.Count(z => z.Field<string>("Severity") == "Low" && z.Field<string>("Status") == "Open"),
+                CatI = g.Count(z => (z.Field<string>("Severity") == "CAT I" || z.Field<string>("Severity") == "High") && z.Field<string>("Status") == "Open"),
+                CatII = g.Count(z => (z.Field<string>("Severity") == "CAT II" || z.Field<string>("Severity") == "Moderate") && z.Field<string>("Status") == "Open"),
+                CatIII = g.Count(z => (z.Field<string>("Severity") == "CAT III" || z.Field<string>("Severity") == "Low") && z.Field<string>("Status") == "Open"),
+                High = g.Count(z => (z.Field<string>("Severity") == "High" || z.Field<string>("Severity") == "CAT I") && z.Field<string>("Status") == "Open"),
+                Moderate = g.Count(z => (z.Field<string>("Severity") == "Moderate" || z.Field<string>("Severity") == "CAT II") && z.Field<string>("Status") == "Open"),
+                Low = g.Count(z => (z.Field<string>("Severity") == "Low" || z.Field<string>("Severity") == "CAT III") && z.Field<string>("Status") == "Open"),
                 source = g.Select(z => z.Field<string>("Source")).First(),
                 stigfile = g.Select(z => z.Field<string>("STIGFilename")).First()
             }).ToList())
