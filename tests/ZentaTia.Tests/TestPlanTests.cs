@@ -387,7 +387,7 @@ namespace ZentaTia.Tests
             await Until(() => tablesTestPlan._dtTestPlan.Rows[0]["Release"].ToString() == "2");
         });
 
-        // Adding a newer release of a STIG the host already has updates its entry without asking.
+        // Adding a newer release of a STIG the host already has, its name typed in another case, updates its entry without asking.
         [Fact]
         public void AddingANewerReleaseUpdatesTheEntry() => Run(async () =>
         {
@@ -395,7 +395,7 @@ namespace ZentaTia.Tests
             string plan = await Plan(("host1", "Sample_OS_STIG"));
             using (var dialogs = new Dialogs(text => "No"))
             {
-                Assert.True(ucTestPlanCreate.testplanADD(XDocument.Load(plan), "host1", "Sample_OS_STIG title", "Sample_OS_STIG", "1", "2", "false", "", ""));
+                Assert.True(ucTestPlanCreate.testplanADD(XDocument.Load(plan), "HOST1", "Sample_OS_STIG title", "Sample_OS_STIG", "1", "2", "false", "", ""));
                 Assert.Empty(dialogs.Texts);
             }
             Assert.Equal("2", (string)XDocument.Load(plan).Descendants("stig").Single().Attribute("release"));
