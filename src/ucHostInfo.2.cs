@@ -547,8 +547,8 @@ namespace ZentaTia
         private async Task checkForUpdatedSTIG()
         {
             // Every row starts at "No" and is set to "Yes" when a library STIG with the same
-            // STIGID has a higher version, or a higher release. A checklist at V2R5 against a
-            // library V2R6 or V3R1 shows "Yes".
+            // STIGID has a higher version, or the same version and a higher release. A checklist
+            // at V2R5 against a library V2R6 or V3R1 shows "Yes".
             foreach (DataRow row in tablesCKL._dtHostInfo.Rows)
             {
                 float cklver = row.Field<float>("Version");
@@ -565,7 +565,7 @@ namespace ZentaTia
                     {
                         row["Updated STIG Version Available?"] = "Yes";
                     }
-                    else if (stigrel > cklrel)
+                    else if (stigver == cklver && stigrel > cklrel)
                     {
                         row["Updated STIG Version Available?"] = "Yes";
                     }
