@@ -623,9 +623,10 @@ namespace ZentaTia
             
             
 
-            // A checklist with no VULN or rule entries makes count zero, and the decimal division
-            // then throws DivideByZeroException.
+            // A checklist with no VULN or rule entries makes count zero; the divisor then becomes 1
+            // so the decimal division cannot throw, and the label reads "0% Match".
             var count = (decimal)cklIds.Count();
+            count = count == 0 ? 1 : count;
 
             // Join pairs each checklist ID with every equal Group ID, so a duplicated Group ID
             // counts that checklist ID more than once. Null IDs never match.
