@@ -682,6 +682,7 @@ namespace ZentaTia
                              };
 
                 var stigIdsTotal = (decimal)cklIds.Count();
+                stigIdsTotal = stigIdsTotal == 0 ? 1 : stigIdsTotal;
 
                 var newTotal = (decimal)cklIds.Join(
                     stigIds,
