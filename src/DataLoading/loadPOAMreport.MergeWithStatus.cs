@@ -38,7 +38,7 @@ namespace ZentaTia.DataLoading
                 var combinedData = vulns.AsEnumerable().GroupJoin(
                     poamstatus.AsEnumerable(),
                     vuln => vuln.vulnid,
-                    poam => poam.id,
+                    poam => poam.v,
                     (vuln, poam) => new { VULN = vuln, POAM = poam }
                 ).Select(s => {
                     // GroupJoin keeps every finding even with no matching status row; only the
@@ -48,7 +48,7 @@ namespace ZentaTia.DataLoading
                     dynamic finding_number = s.VULN.vulnid;
                     dynamic finding_title = s.VULN.title;
                     dynamic comment = s.VULN.discussion;
-                    dynamic resources_affected = s.VULN.hostnames;
+                    dynamic resources_affected = s.VULN.displayname;
                     dynamic ip_address = s.VULN.hostip;
                     dynamic assetid = s.VULN.source;
                     dynamic security_control_number = s.VULN.control;
@@ -60,16 +60,16 @@ namespace ZentaTia.DataLoading
 
                     return new
                     {
-                        poam_item = poamStatus,
-                        STIG_Rule_ID = finding_number,
-                        finding_title = finding_title,
-                        comment = comment,
-                        resources_affected = resources_affected,
+                        inpoam = poamStatus,
+                        vulnid = finding_number,
+                        title = finding_title,
+                        discussion = comment,
+                        hostnames = resources_affected,
                         ip_address = ip_address,
-                        assetid = assetid,
-                        security_control_number = security_control_number,
-                        severity = severity,
-                        milestone_changes = milestone_changes
+                        source = assetid,
+                        control = security_control_number,
+                        translatedseverity = severity,
+                        mitigation = milestone_changes
                     };
                 }).ToList<dynamic>();
 

@@ -91,6 +91,7 @@ namespace ZentaTia.DataLoading
                                              checklist_id = v.checklist_id,
                                              stig_id = v.stig_id,
                                              displayname = v.displayname,
+                                             hostip = v.hostip,
                                              severity = v.severity,
                                              control = controlvalue == "control" ? v.control : "",
                                              rev5ap = controlvalue == "rev5ap" ? v.rev5ap : "",

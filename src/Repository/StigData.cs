@@ -44,6 +44,7 @@ namespace ZentaTia.Repository.Operational
                     checklist_id = r.Field<string>("Filename"),
                     stig_id = r.Field<string>("STIGID"),
                     displayname = r.Field<string>("Hostname"),
+                    hostip = r.Field<string>("HostIP"),
                     severity = r.Field<string>("Severity"),
                     control = control,
                     rev5ap = rev5ap,
@@ -106,6 +107,7 @@ namespace ZentaTia.Repository.Backend
             public string checklist_id { get; set; }
             public string stig_id { get; set; }
             public string displayname { get; set; }
+            public string hostip { get; set; }
             public string severity { get; set; }
             public string control { get; set; }
             public string rev5ap { get; set; }

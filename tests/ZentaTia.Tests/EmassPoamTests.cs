@@ -880,6 +880,26 @@ namespace ZentaTia.Tests
             Assert.Equal(WorksheetVisibility.Hidden, wb.Worksheets["Sheet1"].DisplayOptions.Visibility);
         });
 
+        // The Air Force loaders that merge the findings with the loaded POA&M's status add a row for each finding.
+        [Fact]
+        public void AirForceReportLoadersAddTheMergedFindings() => FilesEnv.Ui(async () =>
+        {
+            Call(await FilesEnv.Page<ucFiles>(await MainWindow(), "LoadedFiles"), "ubtnUnloadAll_Click", null, EventArgs.Empty);
+            await Until(() => tablesPOAM._dtpoam.Rows.Count == 0 && tablesCKL._dtFiles.Rows.Count == 0);
+            await LoadSampleChecklists();
+            await PoamPage(PoamExport(NewDir()));
+            await loadPOAMreport.LoadAsync();
+            string[] Row(string host) => new[] { "Security Checks", "Devices Affected", "In eMASS POA&M?", "Summary", "Raw Severity", "Mitigations" }
+                .Select(c => tablesReportPOAM._dtpoamreport.AsEnumerable().Single(r => r.Field<string>("Security Checks") == "V-1001" && r.Field<string>("Devices Affected") == host)[c].ToString()).ToArray();
+            Assert.Equal(tablesCKL._dtCKL.Rows.Count, tablesReportPOAM._dtpoamreport.Rows.Count);
+            Assert.Equal(new[] { "V-1001", "host1", "Yes (VulnID)-Ongoing", "The system must require passwords.", "High", "None" }, Row("host1"));
+
+            tablesReportPOAM._dtpoamreport.Clear();
+            loadPOAMreport.loadPOAM();
+            await Until(() => tablesReportPOAM._dtpoamreport.Rows.Count == tablesCKL._dtCKL.Rows.Count, 20);
+            Assert.Equal(new[] { "V-1001", "host2", "Yes (VulnID)-Ongoing", "The system must require passwords.", "High", "None" }, Row("host2"));
+        });
+
         /// <summary>The remediation page with no plan loaded, and a new plan made by its New button, saved where the dialogs choose.</summary>
         static async Task<(ucRemediationPlan page, string plan)> NewRemediationPlan(Dialogs dialogs)
         {
