@@ -137,9 +137,9 @@ namespace ZentaTia.DataServices
             return null;
         }
         /// <summary>
-        /// Matching is by containment, not equality. A scan host "web10.site" matches a checklist
-        /// Hostname of "web1" or "web10", with case ignored. Hostname is tried first, then
-        /// HostFQDN.
+        /// The scan host must equal the checklist name or start with it followed by a dot, with
+        /// case ignored: a scan host "web10.site" matches a checklist Hostname of "web10", not
+        /// "web1". Hostname is tried first, then HostFQDN.
         /// </summary>
         private static bool hostnameMatchesCKL(string scaphostname, DataRow ckl)
         {
@@ -148,16 +148,16 @@ namespace ZentaTia.DataServices
 
             // Try full Hostname match first
             var hostname = ckl.Field<string>("Hostname");
-            // The emptiness check is needed. Without it, a blank checklist field would count as
-            // contained in every scan hostname and match any scan.
+            // The emptiness check is needed. Without it, a blank checklist field would match a
+            // scan hostname that starts with a dot.
             if (!string.IsNullOrEmpty(hostname) &&
-                scaphostname.IndexOf(hostname, StringComparison.OrdinalIgnoreCase) >= 0)
+                (scaphostname.Equals(hostname, StringComparison.OrdinalIgnoreCase) || scaphostname.StartsWith(hostname + ".", StringComparison.OrdinalIgnoreCase)))
                 return true;
 
             // Fall back to HostFQDN
             var hostFqdn = ckl.Field<string>("HostFQDN");
             if (!string.IsNullOrEmpty(hostFqdn) &&
-                scaphostname.IndexOf(hostFqdn, StringComparison.OrdinalIgnoreCase) >= 0)
+                (scaphostname.Equals(hostFqdn, StringComparison.OrdinalIgnoreCase) || scaphostname.StartsWith(hostFqdn + ".", StringComparison.OrdinalIgnoreCase)))
                 return true;
 
             return false;

@@ -233,6 +233,37 @@ namespace ZentaTia.Tests
             Assert.Equal("Open", reloaded["Status"]);
         }
 
+        // The scan is of host ws01; the checklist of host ws0, the newer file, is another host's.
+        [Fact]
+        public async Task ScapResultUpdatesItsHostsChecklistNotOneWhoseNameIsAPrefix()
+        {
+            await Start();
+            await LibraryWithSampleStig();
+            string dir = FilesEnv.NewDir();
+            string ckl = Path.Combine(dir, "ws01_Sample_OS_STIG.ckl");
+            string other = Path.Combine(dir, "ws0_Sample_OS_STIG.ckl");
+            CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, ckl, CreateCKL.cklXSLT());
+            CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, other, CreateCKL.cklXSLT());
+            await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws01", IP = "", MAC = "", FQDN = "" }));
+            await new editCKL().EditCKLHost(other, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws0", IP = "", MAC = "", FQDN = "" }));
+            File.SetLastWriteTime(ckl, DateTime.Now.AddHours(-1));
+            string before = VulnStatus(other, "SOS-00-000020");
+            await loadCKLs.removeAllCKLs();
+            await new loadCKLs().loadCKLsAsync(new List<string> { ckl, other });
+            var config = new updateCKLwithSCAPService.SCAPtoUpdateCKLConfig
+            {
+                FindingDetailsOpen = "",
+                FindingDetailsClosed = "",
+                CommentsOpen = "",
+                CommentsClosed = ""
+            };
+
+            await new updateCKLwithSCAPService().UpdateCKLfromSCAPAsync(new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml") }, config);
+
+            Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000020"));
+            Assert.Equal(before, VulnStatus(other, "SOS-00-000020"));
+        }
+
         [Fact]
         public async Task UpdateWithNoScapLoadedGetsTheCodesMessage()
         {
