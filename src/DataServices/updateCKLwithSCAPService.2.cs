@@ -157,8 +157,8 @@ namespace ZentaTia.DataServices
         }
 
         /// <summary>
-        /// Substring match: the scan host name only has to contain the checklist Hostname or
-        /// HostFQDN, ignoring case. For example, scan "web01.corp.local" matches checklist "WEB01".
+        /// The scan host name must equal the checklist Hostname or HostFQDN or start with it and a
+        /// dot, ignoring case. For example, scan "web01.corp.local" matches checklist "WEB01", not "WEB0".
         /// </summary>
         private static bool hostnameMatchesCKL(string scaphostname, DataRow ckl)
         {
@@ -171,13 +171,13 @@ namespace ZentaTia.DataServices
             var checklistHostname = ckl.Field<string>("Hostname");
             // regular compare returns value of -1 sometimes with host name a subset of full name and vice versa
             if (!string.IsNullOrEmpty(checklistHostname) &&
-                scaphostname.IndexOf(checklistHostname, StringComparison.OrdinalIgnoreCase) >= 0)
+                (scaphostname.Equals(checklistHostname, StringComparison.OrdinalIgnoreCase) || scaphostname.StartsWith(checklistHostname + ".", StringComparison.OrdinalIgnoreCase)))
             {
                 return true;
             }
             var checklistFQDN = ckl.Field<string>("HostFQDN");
             return !string.IsNullOrEmpty(checklistFQDN) &&
-                   scaphostname.IndexOf(checklistFQDN, StringComparison.OrdinalIgnoreCase) >= 0;
+                   (scaphostname.Equals(checklistFQDN, StringComparison.OrdinalIgnoreCase) || scaphostname.StartsWith(checklistFQDN + ".", StringComparison.OrdinalIgnoreCase));
         }
 
         public async Task<string> UpdateMultipleSCAPValuesInCKLAsync(Dictionary<string, string> updateHostValues, IEnumerable<Dictionary<string, string>> updateValuesList, SCAPtoUpdateCKLConfig config, string cklToUpdate)
