@@ -662,12 +662,12 @@ namespace ZentaTia
                     float rowversion = rowtofind.Field<float>("Version");
                     float rowrelease = rowtofind.Field<float>("Release");
                     string s = rowtofind["Hostname"].ToString();
-                    // An empty CKL hostname would be found in every SCAP hostname, because IndexOf
-                    // of "" returns 0. Such rows are skipped here and tried by FQDN instead.
+                    // An empty CKL hostname would match any SCAP hostname that starts with a dot.
+                    // Such rows are skipped here and tried by FQDN instead.
                     if (s == "") continue;
-                    // Example: a SCAP hostname "web01.example.local" contains the CKL hostname
-                    // "web01", so it counts as a match.
-                    if (hostname.IndexOf(s, StringComparison.OrdinalIgnoreCase) >= 0)
+                    // Example: a SCAP hostname "web01.example.local" starts with the CKL hostname
+                    // "web01" and a dot, so it counts as a match; "web011" does not.
+                    if (hostname.Equals(s, StringComparison.OrdinalIgnoreCase) || hostname.StartsWith(s + ".", StringComparison.OrdinalIgnoreCase))
                     {
                         row["Found matching CKL?"] = "Yes";
                         // This only ever sets "Yes". The "No" values come from loadCKLfiles, which
@@ -690,9 +690,9 @@ namespace ZentaTia
                     {
                         // Highlight rows with matched FQDN while row hostname isn't empty
                         string fqdn = rowtofind["HostFQDN"].ToString();
-                        // An empty FQDN would match any hostname, for the same reason as above.
+                        // An empty FQDN is skipped for the same reason as above.
                         if (fqdn == "") continue;
-                        if (hostname.IndexOf(fqdn, StringComparison.OrdinalIgnoreCase) < 0) continue;
+                        if (!hostname.Equals(fqdn, StringComparison.OrdinalIgnoreCase) && !hostname.StartsWith(fqdn + ".", StringComparison.OrdinalIgnoreCase)) continue;
                         row["Found matching CKL?"] = "Yes(FQDN Match)";
                         rowtofind["SCAP Result Available?"] = "Yes";
                         if (scapversion != rowversion)

@@ -264,6 +264,27 @@ namespace ZentaTia.Tests
             Assert.Equal(before, VulnStatus(other, "SOS-00-000020"));
         }
 
+        // With only host ws0's checklist loaded, the update page finds none for the scan of host ws01.
+        [Fact]
+        public void UpdatePageFindsNoChecklistForAScanWhenOnlyAHostWhoseNameIsAPrefixIsLoaded() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            var form = await FilesEnv.MainWindow();
+            await LibraryWithSampleStig();
+            string other = Path.Combine(FilesEnv.NewDir(), "ws0_Sample_OS_STIG.ckl");
+            CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, other, CreateCKL.cklXSLT());
+            await new editCKL().EditCKLHost(other, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws0", IP = "", MAC = "", FQDN = "" }));
+            await loadCKLs.removeAllCKLs();
+            await new loadCKLs().loadCKLsAsync(new List<string> { other });
+            var page = await FilesEnv.Page<ucUpdateCKLwithSCAP>(form, "UpdateWithSCAP");
+
+            await (Task)FilesEnv.Call(page, "loadSCAPfiles", new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml") });
+
+            DataRow scan = FilesEnv.Field<DataTable>(page, "dtscap").AsEnumerable().Single(r => r.Field<string>("Filename/Path") == Data("Sample_OS_ws01_XCCDF-Results.xml"));
+            Assert.Equal("No", scan["Found matching CKL?"]);
+            Assert.Equal("No", FilesEnv.Field<DataTable>(page, "dtFiles").AsEnumerable().Single(r => r.Field<string>("Filename/Path") == other)["SCAP Result Available?"]);
+        });
+
         [Fact]
         public async Task UpdateWithNoScapLoadedGetsTheCodesMessage()
         {
