@@ -677,17 +677,16 @@ namespace ZentaTia
 
                     var ckHN = cklrow["Hostname"].ToString();
 
-                    // IndexOf with an empty string returns 0, so a blank hostname would match
-                    // every SCAP row of the same ID.
+                    // A blank hostname would match every SCAP host that starts with a dot.
                     if (ckHN == "")
                     {
                         continue;
                     }
 
-                    // The test is containment, not equality. CKL host "web01" matches SCAP host
-                    // "web01.corp.local", and also "web011". When RemoveFQDN is on, the SCAP side
-                    // is shortened before this test.
-                    if (scapHN.IndexOf(ckHN, StringComparison.OrdinalIgnoreCase) >= 0)
+                    // The SCAP host must equal the CKL host or start with it and a dot. CKL host
+                    // "web01" matches SCAP host "web01.corp.local", but not "web011". When RemoveFQDN
+                    // is on, the SCAP side is shortened before this test.
+                    if (scapHN.Equals(ckHN, StringComparison.OrdinalIgnoreCase) || scapHN.StartsWith(ckHN + ".", StringComparison.OrdinalIgnoreCase))
                     {
                         // Met all conditions to declare a match. Both status and release are met.
                         row["Found matching CKL?"] = "Yes";
@@ -721,7 +720,7 @@ namespace ZentaTia
                         continue;
                     }
 
-                    if (scapHN.IndexOf(ckFQDN, StringComparison.OrdinalIgnoreCase) < 0)
+                    if (!scapHN.Equals(ckFQDN, StringComparison.OrdinalIgnoreCase) && !scapHN.StartsWith(ckFQDN + ".", StringComparison.OrdinalIgnoreCase))
                     {
                         continue;
                     }
