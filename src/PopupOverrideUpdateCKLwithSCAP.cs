@@ -388,8 +388,8 @@ namespace ZentaTia
         }
 
         /// <summary>
-        /// Updates the match label only when both combos hold a value and each ID resolves to a
-        /// loaded row. Otherwise the label keeps its previous text.
+        /// Updates the match label only when both combos hold a value, each ID resolves to a
+        /// loaded row and both files can still be read. Otherwise the label keeps its previous text.
         /// </summary>
         private void calculateMatch()
         {
@@ -418,16 +418,25 @@ namespace ZentaTia
             }
             string scapfilename = scapfile["Filename/Path"].ToString();
 
-            // Both files are read from disk again every time either combo changes. A missing or
-            // unreadable path makes XDocument.Load throw.
-            var stigdoc = XDocument.Load(stigfilename);
+            // Both files are read from disk again every time either combo changes. A file moved,
+            // deleted or malformed since it was loaded leaves the label as it is.
+            XDocument stigdoc;
+            XDocument xmlDocument;
+            try
+            {
+                stigdoc = XDocument.Load(stigfilename);
+                xmlDocument = XDocument.Load(scapfilename);
+            }
+            catch (Exception ex) when (ex is System.IO.IOException || ex is System.Xml.XmlException || ex is UnauthorizedAccessException)
+            {
+                return;
+            }
             // Each VULN yields the ATTRIBUTE_DATA of its STIG_DATA entry whose VULN_ATTRIBUTE is
             // "Rule_ID". A VULN without one yields null.
             var stigvulns = from v in stigdoc.Descendants("VULN").AsEnumerable()
                             select new { vulnid = (from i in v.Elements("STIG_DATA").Where(i => i.Element("VULN_ATTRIBUTE")?.Value == "Rule_ID")
                                                     select i.Element("ATTRIBUTE_DATA")?.Value).FirstOrDefault() };
 
-            XDocument xmlDocument = XDocument.Load(scapfilename);
             XNamespace df = @"http://checklists.nist.gov/xccdf/1.2";
             // Searches every element below the root, so TestResult is found at any nesting depth.
             // Only elements in the XCCDF 1.2 namespace count.

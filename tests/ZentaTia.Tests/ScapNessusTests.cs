@@ -285,6 +285,41 @@ namespace ZentaTia.Tests
             Assert.Equal("No", FilesEnv.Field<DataTable>(page, "dtFiles").AsEnumerable().Single(r => r.Field<string>("Filename/Path") == other)["SCAP Result Available?"]);
         });
 
+        // Choosing the scan's benchmark in the override popup narrows its checklist grid to that benchmark's
+        // checklists, also when the first of them was moved away after it was loaded.
+        [Fact]
+        public void OverridePopupNarrowsTheChecklistsWhenTheChosenFileIsGone() => FilesEnv.Ui(async () =>
+        {
+            await Start();
+            var form = await FilesEnv.MainWindow();
+            await LibraryWithSampleStig();
+            string dir = FilesEnv.NewDir();
+            string ckl = Path.Combine(dir, "ws01_Sample_OS_STIG.ckl");
+            CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, ckl, CreateCKL.cklXSLT());
+            int id = (int)new ReadSCAP().GetSCAPSTIGInfo(XDocument.Load(Data("Sample_OS_ws01_XCCDF-Results.xml"))).Result["idnum"];
+            string other = Path.Combine(dir, "ws02_Other_STIG.ckl");
+            File.WriteAllText(other, File.ReadAllText(ckl).Replace("<ATTRIBUTE_DATA>" + id + "</ATTRIBUTE_DATA>", "<ATTRIBUTE_DATA>" + (id + 1) + "</ATTRIBUTE_DATA>"));
+            await loadCKLs.removeAllCKLs();
+            await new loadCKLs().loadCKLsAsync(new List<string> { ckl, other });
+            File.Delete(ckl);
+            var page = await FilesEnv.Page<ucUpdateCKLwithSCAP>(form, "UpdateWithSCAP");
+            await (Task)FilesEnv.Call(page, "loadSCAPfiles", new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml") });
+            int shown = 0;
+
+            Task done = FilesEnv.Modal<PopupOverrideUpdateCKLwithSCAP>(async p =>
+            {
+                FilesEnv.Field<Infragistics.Win.UltraWinGrid.UltraCombo>(p, "ucmboSCAP").Value = id;
+                FilesEnv.Field<Infragistics.Win.UltraWinGrid.UltraCombo>(p, "ucmboCKL").Value = id;
+                await Task.Delay(200);
+                shown = FilesEnv.Field<Infragistics.Win.UltraWinGrid.UltraGrid>(p, "ugCKLs").Rows.Count;
+            });
+            FilesEnv.Click(page, "ubtnOverride_Click");
+            await done;
+
+            Assert.Equal(2, tablesCKL._dtFiles.Rows.Count);
+            Assert.Equal(1, shown);
+        });
+
         [Fact]
         public async Task UpdateWithNoScapLoadedGetsTheCodesMessage()
         {
