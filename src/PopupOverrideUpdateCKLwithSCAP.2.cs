@@ -438,7 +438,8 @@ namespace ZentaTia
         /// <summary>
         /// Shows what share of the SCAP rule results have a matching Rule_ID in the selected CKL.
         /// For example, 150 matches out of 200 rule results gives "75% Match". If either combo is
-        /// empty or its ID is not found, the label keeps its previous text.
+        /// empty, its ID is not found or either file can no longer be read, the label keeps its
+        /// previous text.
         /// </summary>
         private void calculateMatch()
         {
@@ -479,11 +480,22 @@ namespace ZentaTia
             var scapcklpath = scappath["Filename/Path"].ToString();
 
 
+            XDocument stigdata;
+            XDocument scapdata;
+            try
+            {
+                stigdata = XDocument.Load(stigpath);
+                scapdata = XDocument.Load(scapcklpath);
+            }
+            catch (Exception ex) when (ex is IOException || ex is System.Xml.XmlException || ex is UnauthorizedAccessException)
+            {
+                return;
+            }
+
             // A VULN without a Rule_ID entry gives a null key.
-            var stigvulns = XDocument.Load(stigpath).Descendants("VULN").AsEnumerable().Select(v => new { vulnid = v.Elements("STIG_DATA").Where(i => i.Element("VULN_ATTRIBUTE")?.Value == "Rule_ID").Select(i => i.Element("ATTRIBUTE_DATA")?.Value).FirstOrDefault() });
+            var stigvulns = stigdata.Descendants("VULN").AsEnumerable().Select(v => new { vulnid = v.Elements("STIG_DATA").Where(i => i.Element("VULN_ATTRIBUTE")?.Value == "Rule_ID").Select(i => i.Element("ATTRIBUTE_DATA")?.Value).FirstOrDefault() });
 
 
-            var scapdata = XDocument.Load(scapcklpath);
             XNamespace scapns = "http://checklists.nist.gov/xccdf/1.2";
 
             // Only rule-result elements in the XCCDF 1.2 namespace are counted. The fixed prefix
