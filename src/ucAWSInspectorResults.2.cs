@@ -230,11 +230,11 @@ namespace ZentaTia
             // The last argument is the file count plus 3, e.g. 4 for a single file.
             pbu.SetProgress(1, 0, filecount +3);
             AWSInspectorLoadService awsInspectorLoadService = new AWSInspectorLoadService();
-            await awsInspectorLoadService.ProcessAWSJSONFilesAsync(files);
             awsInspectorLoadService.jsonLoaded += (sender, e) =>
             {
                 pbu.PerformStep();
             };
+            await awsInspectorLoadService.ProcessAWSJSONFilesAsync(files);
             // Column setup runs only when at least one row exists, so an empty result leaves the
             // grid layout as it was.
             if (tablesAWSResults._dtAWSInspectorResults.Rows.Count > 0)

@@ -25,7 +25,11 @@ namespace ZentaTia.DataServices
         public async Task ProcessAWSJSONFilesAsync(List<string> JSONFilePaths)
         {
             loadAWSInspectorJSON handler = new loadAWSInspectorJSON();
-            await handler.ProcessAWSJSONFilesAsync(JSONFilePaths);
+            await Task.WhenAll(JSONFilePaths.Select(async path =>
+            {
+                await handler.ProcessAWSJSONFilesAsync(new List<string> { path });
+                OnProgressChanged(this, new EventArgs());
+            }));
 
             MRUmanager MRUmanager = new MRUmanager();
             // The MRU list is rebuilt from every row in the results table, not just the files

@@ -320,6 +320,28 @@ namespace ZentaTia.Tests
             await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
         });
 
+        // The progress bar steps once per file while the files load.
+        [Fact]
+        public void AwsInspectorLoadAdvancesProgress() => Ui(async () =>
+        {
+            Form1 form = await MainWindow();
+            var page = await Page<ucAWSInspectorResults>(form, "AWSInspector");
+            UltraGrid grid = Get<UltraGrid>(page, "ugAWSInspector");
+            var bar = Get<Infragistics.Win.UltraWinProgressBar.UltraProgressBar>(page, "ultraProgressBar1");
+            int reached = 0;
+            bar.Invalidated += (s, e) => reached = Math.Max(reached, bar.Value);
+            string dir = NewDir();
+            var files = new List<string> { Path.Combine(dir, "a.json"), Path.Combine(dir, "b.json") };
+            files.ForEach(f => File.Copy(Data("Reports", "inspector.json"), f));
+            await page.openAWSJSONs(files);
+            Assert.Equal(2, reached);
+
+            ClickCell(grid, grid.Rows[0], "Remove", "ugAWSInspector_ClickCellButton", page);
+            await Until(() => grid.Rows.Count == 1);
+            ClickCell(grid, grid.Rows[0], "Remove", "ugAWSInspector_ClickCellButton", page);
+            await Until(() => Findings("AWS Inspector").Length == 0 && grid.Rows.Count == 0);
+        });
+
         // Container-scan rows become open findings under CCI-000366, severities mapped, and the CVE descriptions fill their discussion.
         [Fact]
         public void ContainerScans() => Run(async () =>
