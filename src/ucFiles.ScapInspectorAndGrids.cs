@@ -348,12 +348,12 @@ namespace ZentaTia
 
             DataServices.AWSInspectorLoadService awsInspectorLoadService = new DataServices.AWSInspectorLoadService();
 
-            await awsInspectorLoadService.ProcessAWSJSONFilesAsync(files);
-
             awsInspectorLoadService.jsonLoaded += (sender, e) =>
             {
                 progressBarUpdater.PerformStep();
             };
+
+            await awsInspectorLoadService.ProcessAWSJSONFilesAsync(files);
 
             // The total prompt is refreshed only when the results table has rows, so an empty load
             // leaves the prompt as it was.

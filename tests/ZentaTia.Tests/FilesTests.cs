@@ -233,6 +233,26 @@ namespace ZentaTia.Tests
             Assert.Empty(tablesCKL._dtCKL.Rows);
         });
 
+        // Inspector files loaded on the all-files page step its Inspector progress bar once per file as they load.
+        [Fact]
+        public void InspectorLoadAdvancesProgress() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
+            var bar = FilesEnv.Get<Infragistics.Win.UltraWinProgressBar.UltraProgressBar>(page, "ultraProgressBar4");
+            int reached = 0;
+            bar.Invalidated += (s, e) => reached = Math.Max(reached, bar.Value);
+            string folder = FilesEnv.NewDir();
+            var files = new[] { Path.Combine(folder, "a.json"), Path.Combine(folder, "b.json") };
+            foreach (string f in files) File.Copy(FilesEnv.Data("Reports", "inspector.json"), f);
+
+            await page.loadFiles(files);
+            Assert.Equal(files, tablesAWSResults._dtAWSInspectorResults.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).Where(files.Contains).OrderBy(f => f));
+            Assert.Equal(2, reached);
+            FilesEnv.Call(page, "ubtnInspectorRemoveAll_Click", null, EventArgs.Empty);
+            await FilesEnv.Until(() => tablesAWSResults._dtAWSInspectorResults.Rows.Count == 0);
+        });
+
         // Turning the project file on with no project file selected asks first; Cancel leaves it off and the recent lists as they were.
         [Fact]
         public void ProjectFileNeedsAFile() => FilesEnv.Ui(async () =>
