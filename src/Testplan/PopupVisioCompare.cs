@@ -60,8 +60,8 @@ namespace ZentaTia.Testplan
             await style.styleLabel(ulblMain);
         }
         /// <summary>
-        /// Writes every "(Visio)" cell of the row into the plan. The field name is the column key
-        /// with the suffix removed. "(Testplan)" columns are never written.
+        /// Writes every "(Visio)" cell of the row that holds a diagram value into the plan. The field
+        /// name is the column key with the suffix removed. "(Testplan)" columns are never written.
         /// </summary>
         private void updateHost(XDocument xdoc, UltraGridRow row)
         {
@@ -72,7 +72,7 @@ namespace ZentaTia.Testplan
                 if (key.Contains("(Visio)"))
                 {
                     string field = key.Replace(" (Visio)", "");
-                    string value = cell.Value.ToString();
+                    string value = cell.Value as string;
                     ucTestPlanCreate.updateHostValue(xdoc, host, field, value);
                 }
             }
@@ -298,7 +298,7 @@ namespace ZentaTia.Testplan
                     if (key.Contains("(Visio)"))
                     {
                         string field = key.Replace(" (Visio)", "");
-                        string value = e.Cell.Row.Cells[key].Text;
+                        string value = e.Cell.Row.Cells[key].Value as string;
                         ucTestPlanCreate.updateHostValue(xdoc, hostname, field, value);
                         
                     }

@@ -772,6 +772,32 @@ namespace ZentaTia.Tests
             Assert.Equal("R630", HostValue(plan, "gamma01", "model"));
         });
 
+        // A host that the sheet lacks keeps its values when it is updated all the same, ticked or by its row's button.
+        [Fact]
+        public void CompareKeepsWhatTheSheetLacks() => Run(async () =>
+        {
+            await Start();
+            string plan = await Plan(("web01", "Sample_OS_STIG"), ("gamma01", "Sample_OS_STIG"));
+            XDocument doc = XDocument.Load(plan);
+            doc.Root.Element("hosts").Elements("host").Single(h => (string)h.Attribute("name") == "gamma01").Element("hostinfo").Element("model").Value = "R630";
+            doc.Save(plan);
+            Assert.True(await TestplanLoadService.LoadTestplanFile(plan));
+            string sheet = Workbook("Hardware", new[] { "Asset Name", "Model" }, new[] { "web01", "R740" });
+            var page = await Page();
+            await CompareSheet(page, sheet, async form =>
+            {
+                UltraGrid rows = Field<UltraGrid>(form, "ultraGrid1");
+                object shown = rows.DataSource;
+                ClickCell(rows, Row(rows, "Hostname", "gamma01"), "Update", "ultraGrid1_ClickCellButton", form);
+                Assert.Equal("R630", HostValue(plan, "gamma01", "model"));
+                await Until(() => rows.DataSource != shown);
+                foreach (string host in new[] { "web01", "gamma01" }) Row(rows, "Hostname", host).Cells["Select"].Value = true;
+                Click(form, "ubtnUpdateSelected_Click");
+                await Until(() => HostValue(plan, "web01", "model") == "R740");
+                Assert.Equal("R630", HostValue(plan, "gamma01", "model"));
+            });
+        });
+
         /// <summary>The hardware spreadsheet compared from the page: its Asset Name and Model mapped, the compare popup acted on.</summary>
         static async Task CompareSheet(Control page, string sheet, Func<Testplan.PopupVisioCompare, Task> act)
         {
