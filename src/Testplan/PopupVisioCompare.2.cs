@@ -84,8 +84,8 @@ namespace ZentaTia.Testplan
         }
 
         /// <summary>
-        /// Writes every "(Visio)" column of the row back to the plan under the bare field name. For
-        /// example, "IP (Visio)" updates field "IP" for this row's Hostname.
+        /// Writes every "(Visio)" column of the row that holds a value back to the plan under the bare
+        /// field name. For example, "IP (Visio)" updates field "IP" for this row's Hostname.
         /// </summary>
         private void updateHost(XDocument xdoc, UltraGridRow row)
         {
@@ -98,7 +98,7 @@ namespace ZentaTia.Testplan
                 if (fieldname.Contains("(Visio)"))
                 {
                     string fN = fieldname.Replace(" (Visio)", "");
-                    string newVal = cell.Value.ToString();
+                    string newVal = cell.Value as string;
 
                     ucTestPlanCreate.updateHostValue(xdoc, HostName, fN, newVal);
 
@@ -395,7 +395,7 @@ namespace ZentaTia.Testplan
             }
 
             // Same write-back as updateHost, but only for the row whose Update button was clicked.
-            // Values are read from the cell text.
+            // Values are read from the cell value, so a cell with no value writes nothing.
             foreach (UltraGridCell cell in e.Cell.Row.Cells)
             {
                 String fieldname = cell.Column.Key;
@@ -403,7 +403,7 @@ namespace ZentaTia.Testplan
                 if (fieldname.Contains("(Visio)"))
                 {
                     string fN = fieldname.Replace(" (Visio)", "");
-                    string newVal = e.Cell.Row.Cells[fieldname].Text;
+                    string newVal = e.Cell.Row.Cells[fieldname].Value as string;
 
                     ucTestPlanCreate.updateHostValue(XDoc, hostname1, fN, newVal);
                 }
