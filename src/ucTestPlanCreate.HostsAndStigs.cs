@@ -491,9 +491,9 @@ namespace ZentaTia
 
 		private async Task DashButtonTestResults()
 		{
-			ubtnDashCKL.BackColor = Properties.Settings.Default.ColorStatusBad;
-			ubtnDashSCAP.BackColor = Properties.Settings.Default.ColorStatusBad;
-			ubtnDashACAS.BackColor = Properties.Settings.Default.ColorStatusBad;
+			ubtnDashCKL.BackColor = Properties.Settings.Default.ColorStatusGood;
+			ubtnDashSCAP.BackColor = Properties.Settings.Default.ColorStatusGood;
+			ubtnDashACAS.BackColor = Properties.Settings.Default.ColorStatusGood;
 
 			// The CKL set is every entry without loaded results except the AcasId entries. The
 			// ACAS set below is only those AcasId entries.
