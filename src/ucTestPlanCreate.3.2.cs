@@ -527,10 +527,10 @@ namespace ZentaTia
 
         private async Task DashButtonTestResults()
         {
-            // Every button is first set to the bad status color.
-            ubtnDashCKL.BackColor = Properties.Settings.Default.ColorStatusBad;
-            ubtnDashSCAP.BackColor = Properties.Settings.Default.ColorStatusBad;
-            ubtnDashACAS.BackColor = Properties.Settings.Default.ColorStatusBad;
+            // Every button is first set to the good status color.
+            ubtnDashCKL.BackColor = Properties.Settings.Default.ColorStatusGood;
+            ubtnDashSCAP.BackColor = Properties.Settings.Default.ColorStatusGood;
+            ubtnDashACAS.BackColor = Properties.Settings.Default.ColorStatusGood;
 
             // Rows whose STIGID equals AcasId count toward the ACAS button and not this one.
             if (DataTables.tablesTestPlan._dtTestPlan.AsEnumerable().Where(w => w.Field<string>("Test Result Loaded") == "No" && w.Field<string>("STIGID") != AcasId).ToList().Count > 0)
