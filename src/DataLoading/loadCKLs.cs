@@ -330,6 +330,8 @@ namespace ZentaTia.DataLoading
             if (uniqueFileItems.Any())
             {
                 await RemoveMultipleCKLs(new ConcurrentBag<string>(uniqueFileItems));
+                // The removal re-enables the view at its end; it stays off while the files load.
+                OnDataSourceChanged(new DataSourceEventArgs(false));
             }
 
             // create a counter for the progress changed event

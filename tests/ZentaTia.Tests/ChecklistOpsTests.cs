@@ -889,6 +889,26 @@ namespace ZentaTia.Tests
             Assert.Equal("host2", grid.Rows[0].Cells["Hostname"].Text);
         });
 
+        // Loading files that are already open keeps the files grid off its table while their rows are added again.
+        [Fact]
+        public void ReloadUnbindsGridWhileAdding() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var page = await FilesEnv.Page<ucFiles>(form, "LoadedFiles");
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            await new loadCKLs().loadCKLsAsync(files);
+            var grid = Get<UltraGrid>(page, "ugCKLs");
+            var bound = new List<bool>();
+            DataRowChangeEventHandler adding = (s, e) => { if (e.Action == DataRowAction.Add) lock (bound) bound.Add(grid.DataSource != null); };
+            tablesCKL._dtFiles.RowChanged += adding;
+
+            await new loadCKLs().loadCKLsAsync(files);
+            tablesCKL._dtFiles.RowChanged -= adding;
+
+            Assert.Equal(new[] { false, false }, bound);
+            Assert.Equal(2, grid.Rows.Count);
+        });
+
         // The checklist made from a library STIG names the STIG's file, not its path in the library.
         [Fact]
         public void LibraryChecklistNamesTheStigFile() => FilesEnv.Ui(async () =>
