@@ -378,9 +378,8 @@ namespace ZentaTia
             
             var loadCKLs = new DataLoading.loadCKLs();
             await loadCKLs.loadCKLsAsync(ckls.ToList());
-            // Get the status of the row that matches the ckl, hostname, and rule id.
+            // Get the status of the row that matches the ckl and rule id.
             var stat = DataTables.tablesCKL._dtCKL.AsEnumerable().Where(w => ckls.Contains(w.Field<string>("Filename")) && 
-            w.Field<string>("Hostname") == (w.Field<string>("Web Site or DB Instance") == "" ? w.Field<string>("Hostname") : w.Field<string>("Hostname") + "(" + w.Field<string>("Web Site or DB Instance") + ")") && 
             w.Field<string>("RuleID") == arow)
             .GroupBy(g => g.Field<string>("Filename")).Select(s => new { stat = s.Select(r => r.Field<string>("Status")).FirstOrDefault() }).ToList().FirstOrDefault()?.stat;
             

@@ -66,6 +66,31 @@ namespace ZentaTia.Tests
             Assert.Equal("open", (string)Rule(files[1], "SV-1002r1_rule")["status"]);
         });
 
+        // Undo on a checklist with a web site gives the rule list the undone status from the file.
+        [Fact]
+        public void UndoOnChecklistWithWebSiteRestoresRuleStatus() => FilesEnv.Ui(async () =>
+        {
+            Form1 form = await FilesEnv.MainWindow();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<WEB_DB_SITE></WEB_DB_SITE>", "<WEB_DB_SITE>site1</WEB_DB_SITE>"));
+            await new loadCKLs().loadCKLsAsync(files);
+            var page = await FilesEnv.Page<ucChecklist>(form, "Checklist");
+            var vulns = FilesEnv.Get<UltraGrid>(page, "ugVulns");
+            var findings = FilesEnv.Get<UltraGrid>(page, "ugFindings");
+            UltraGridRow Rule1002() => vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1002r1_rule");
+            // The page may still show this rule from before the load: another rule is picked first, so the findings are read again.
+            vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1001r2_rule").Activate();
+            Rule1002().Activate();
+            await FilesEnv.Until(() => findings.Rows.Count == 2 && (string)findings.Rows[0].Cells["RuleID"].Value == "SV-1002r1_rule" && (string)Host(findings, "host1").Cells["Filename"].Value == files[0]);
+
+            Host(findings, "host1").Cells["Status"].Value = "Open";
+            await FilesEnv.Until(() => findings.Enabled && (string)Vuln(files[0], "SV-1002r1_rule").Element("STATUS") == "Open" && Rule1002().Cells["Status"].Text == "Open");
+            FilesEnv.Call(page, "ubtnUndo_Click", null, EventArgs.Empty);
+            await FilesEnv.Until(() => (string)Vuln(files[0], "SV-1002r1_rule").Element("STATUS") == "Not_Reviewed" && findings.Rows.Count == 2 && (string)Host(findings, "host1").Cells["Status"].Value == "Not_Reviewed" && Rule1002().Cells["Status"].Text != "Open");
+
+            Assert.Equal("Not_Reviewed", Rule1002().Cells["Status"].Text);
+        });
+
         // The status picked from the rule list's menu is set for the selected rules in every loaded checklist.
         [Fact]
         public void StatusOfSelectedRulesInEveryChecklist() => FilesEnv.Ui(async () =>
