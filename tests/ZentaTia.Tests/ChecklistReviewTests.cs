@@ -24,11 +24,12 @@ namespace ZentaTia.Tests
 
         static JToken Rule(string cklb, string ruleId) => JObject.Parse(File.ReadAllText(cklb))["stigs"][0]["rules"].Single(r => (string)r["rule_id_src"] == ruleId);
 
-        /// <summary>The checklist page with the two sample checklists loaded and the rule's findings shown.</summary>
-        static async Task<(ucChecklist page, UltraGrid vulns, UltraGrid findings, List<string> files)> ChecklistPage(string ruleId)
+        /// <summary>The checklist page with the two sample checklists, edited first where asked, loaded and the rule's findings shown.</summary>
+        static async Task<(ucChecklist page, UltraGrid vulns, UltraGrid findings, List<string> files)> ChecklistPage(string ruleId, Action<List<string>> edit = null)
         {
             Form1 form = await FilesEnv.MainWindow();
             var files = FilesEnv.Copy(Ckl, Cklb);
+            edit?.Invoke(files);
             await new loadCKLs().loadCKLsAsync(files);
             var page = await FilesEnv.Page<ucChecklist>(form, "Checklist");
             var vulns = FilesEnv.Get<UltraGrid>(page, "ugVulns");
@@ -70,16 +71,10 @@ namespace ZentaTia.Tests
         [Fact]
         public void UndoOnChecklistWithWebSiteRestoresRuleStatus() => FilesEnv.Ui(async () =>
         {
-            Form1 form = await FilesEnv.MainWindow();
-            var files = FilesEnv.Copy(Ckl, Cklb);
-            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("<WEB_DB_SITE></WEB_DB_SITE>", "<WEB_DB_SITE>site1</WEB_DB_SITE>"));
-            await new loadCKLs().loadCKLsAsync(files);
-            var page = await FilesEnv.Page<ucChecklist>(form, "Checklist");
-            var vulns = FilesEnv.Get<UltraGrid>(page, "ugVulns");
-            var findings = FilesEnv.Get<UltraGrid>(page, "ugFindings");
-            UltraGridRow Rule1002() => vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1002r1_rule");
             // The page may still show this rule from before the load: another rule is picked first, so the findings are read again.
-            vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1001r2_rule").Activate();
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1001r2_rule",
+                f => File.WriteAllText(f[0], File.ReadAllText(f[0]).Replace("<WEB_DB_SITE></WEB_DB_SITE>", "<WEB_DB_SITE>site1</WEB_DB_SITE>")));
+            UltraGridRow Rule1002() => vulns.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["RuleID"].Value == "SV-1002r1_rule");
             Rule1002().Activate();
             await FilesEnv.Until(() => findings.Rows.Count == 2 && (string)findings.Rows[0].Cells["RuleID"].Value == "SV-1002r1_rule" && (string)Host(findings, "host1").Cells["Filename"].Value == files[0]);
 

@@ -205,37 +205,9 @@ namespace ZentaTia.Tests
             Assert.Equal(".ckl", FilesEnv.Get<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboFileType").Value);
         });
 
+        // The scan is of host ws01; the checklist of host ws0, the newer file, is another host's and stays as it was.
         [Fact]
         public async Task UpdatesLoadedChecklistWithScapResultAndReloadsIt()
-        {
-            await Start();
-            await LibraryWithSampleStig();
-            string dir = FilesEnv.NewDir();
-            string ckl = Path.Combine(dir, "ws01_Sample_OS_STIG.ckl");
-            CKLfunctions.TransformCKL(loadSTIGlibrary.stigLibraryFilePath() + SampleStig, ckl, CreateCKL.cklXSLT());
-            await new editCKL().EditCKLHost(ckl, ucSTIGLib.ConvertHostInfoToDictionary(new ucSTIGLib.HostInfo { Hostname = "ws01", IP = "", MAC = "", FQDN = "" }));
-            await loadCKLs.removeAllCKLs();
-            await new loadCKLs().loadCKLsAsync(new List<string> { ckl });
-            var config = new updateCKLwithSCAPService.SCAPtoUpdateCKLConfig
-            {
-                UpdateHostInformation = true,
-                FindingDetailsOpen = "",
-                FindingDetailsClosed = "",
-                CommentsOpen = "",
-                CommentsClosed = ""
-            };
-
-            await new updateCKLwithSCAPService().UpdateCKLfromSCAPAsync(new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml") }, config);
-
-            Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000020"));
-            Assert.Equal("10.0.0.10; 127.0.0.1", XDocument.Load(ckl).Root.Element("ASSET").Element("HOST_IP").Value);
-            DataRow reloaded = tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("Filename") == ckl && r.Field<string>("STIGID") == "SOS-00-000020");
-            Assert.Equal("Open", reloaded["Status"]);
-        }
-
-        // The scan is of host ws01; the checklist of host ws0, the newer file, is another host's.
-        [Fact]
-        public async Task ScapResultUpdatesItsHostsChecklistNotOneWhoseNameIsAPrefix()
         {
             await Start();
             await LibraryWithSampleStig();
@@ -252,6 +224,7 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(new List<string> { ckl, other });
             var config = new updateCKLwithSCAPService.SCAPtoUpdateCKLConfig
             {
+                UpdateHostInformation = true,
                 FindingDetailsOpen = "",
                 FindingDetailsClosed = "",
                 CommentsOpen = "",
@@ -261,6 +234,9 @@ namespace ZentaTia.Tests
             await new updateCKLwithSCAPService().UpdateCKLfromSCAPAsync(new List<string> { Data("Sample_OS_ws01_XCCDF-Results.xml") }, config);
 
             Assert.Equal("Open", VulnStatus(ckl, "SOS-00-000020"));
+            Assert.Equal("10.0.0.10; 127.0.0.1", XDocument.Load(ckl).Root.Element("ASSET").Element("HOST_IP").Value);
+            DataRow reloaded = tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("Filename") == ckl && r.Field<string>("STIGID") == "SOS-00-000020");
+            Assert.Equal("Open", reloaded["Status"]);
             Assert.Equal(before, VulnStatus(other, "SOS-00-000020"));
         }
 
