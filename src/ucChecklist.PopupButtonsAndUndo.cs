@@ -351,6 +351,8 @@ namespace ZentaTia
 
         private async void ubtnUndo_Click(object sender, EventArgs e)
         {
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { return; }
+
             // Temporarily disable the undo button
             this.BeginInvoke((Action)(() => ubtnUndo.Enabled = false));
             
@@ -410,7 +412,7 @@ namespace ZentaTia
         {
             if (!ucIsVisible) { return; }
             // This is an extra check to prevent this from being broken if the findings datagridview is empty. However this shouldn't be possible since this is a part of that control.
-            if (ugVulns.ActiveRow!.IsGroupByRow) { ucmboExceptionType.Value = string.Empty; return; }
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { ucmboExceptionType.Value = string.Empty; return; }
             var vulnId = ugVulns.ActiveRow.Cells["VulnID"].Value.ToString();
             string exceptionType = "Not Defined";
             // A null value leaves the plan untouched. Any other unlisted value is written as "Not
@@ -429,7 +431,7 @@ namespace ZentaTia
         private void txtboxExceptionComment_Leave(object sender, EventArgs e)
         {
             // This is an extra check to prevent this from being broken if the findings datagridview is empty. However this shouldn't be possible since this is a part of that control.
-            if (ugVulns.ActiveRow!.IsGroupByRow) { txtboxExceptionComment.Text = string.Empty; return; }
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { txtboxExceptionComment.Text = string.Empty; return; }
             // The value may be null, and vulnId then stays null.
             var vulnId = ugVulns.ActiveRow.Cells["VulnID"].Value?.ToString();
             // If the exception doesn't exist, and there's no comment, then stop so it doesn't try to add every time user clicks to a new finding.

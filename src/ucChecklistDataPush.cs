@@ -449,6 +449,9 @@ namespace ZentaTia
         /// </summary>
         private async void ubtnUndo_Click(object sender, EventArgs e)
         {
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow)
+                return;
+
             this.BeginInvoke(new Action(() => Cursor.Current = Cursors.WaitCursor));
 
             var activerow = ugVulns.ActiveRow.Cells["RuleID"].Value.ToString();
@@ -524,7 +527,7 @@ namespace ZentaTia
 
             // Group-by header rows have no VulnID, so the combo box is cleared and nothing is
             // saved.
-            if (ugVulns.ActiveRow.IsGroupByRow) { ucmboExceptionType.Value = String.Empty; return; }
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { ucmboExceptionType.Value = String.Empty; return; }
 
             // get the current ID
             var id = ugVulns.ActiveRow.Cells["VulnID"].Value.ToString();
@@ -565,7 +568,7 @@ namespace ZentaTia
         {
             // test plan specific event handler
             // the exception text isn't set in ResetText, so if it is empty we do not run the event handler as there is nothing to save
-            if (ugVulns.ActiveRow.IsGroupByRow) { txtboxExceptionComment.Text = String.Empty; return; }
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { txtboxExceptionComment.Text = String.Empty; return; }
             var id = ugVulns.ActiveRow.Cells["VulnID"].Value?.ToString();
 
             // The save is skipped only when this ID has no exception entry and the comment is

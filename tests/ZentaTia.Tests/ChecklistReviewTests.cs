@@ -86,6 +86,28 @@ namespace ZentaTia.Tests
             Assert.Equal("Not_Reviewed", Rule1002().Cells["Status"].Text);
         });
 
+        // Undo, an exception type or an exception comment after a status filter has left no rule active does nothing, and the Undo button stays usable.
+        [Fact]
+        public void NoActiveRuleAfterStatusFilter() => FilesEnv.Ui(async () =>
+        {
+            var (page, vulns, findings, files) = await ChecklistPage("SV-1002r1_rule");
+            Host(findings, "host1").Cells["Status"].Value = "Open";
+            await FilesEnv.Until(() => findings.Enabled && (string)Vuln(files[0], "SV-1002r1_rule").Element("STATUS") == "Open");
+            FilesEnv.Get<UltraCombo>(page, "ucmboStatusfltr").Value = "Open";
+            await FilesEnv.Until(() => vulns.ActiveRow == null && vulns.Rows.Count > 0);
+
+            var undo = FilesEnv.Get<Infragistics.Win.Misc.UltraButton>(page, "ubtnUndo");
+            Assert.True(undo.Visible);
+
+            FilesEnv.Call(page, "ubtnUndo_Click", null, EventArgs.Empty);
+            await Task.Delay(200);
+            FilesEnv.Get<UltraCombo>(page, "ucmboExceptionType").Value = "Documented";
+            FilesEnv.Call(page, "txtboxExceptionComment_Leave", null, EventArgs.Empty);
+            FilesEnv.Get<UltraCombo>(page, "ucmboStatusfltr").Value = "All";
+            Assert.True(undo.Enabled);
+            Assert.Equal("Open", (string)Vuln(files[0], "SV-1002r1_rule").Element("STATUS"));
+        });
+
         // The status picked from the rule list's menu is set for the selected rules in every loaded checklist.
         [Fact]
         public void StatusOfSelectedRulesInEveryChecklist() => FilesEnv.Ui(async () =>
