@@ -102,7 +102,7 @@ namespace ZentaTia.DataEdits
                             foreach (JToken targetObj in targetObjs)
                             {
                                 // Call EditCKLBValue with the JToken object
-                                EditCKLBValue(targetObj, fieldsToUpdate, updateType);
+                                EditCKLBValue(targetObj, fieldsToUpdate, updateType).GetAwaiter().GetResult();
 
                                 // Update the updateAt value
                                 targetObj["updatedAt"] = formattedDateTime;

@@ -125,6 +125,19 @@ namespace ZentaTia.Tests
             }
         });
 
+        // An unknown field among the fields for several rules of a .cklb fails the edit, as in a .ckl, and the file is left as it was.
+        [Fact]
+        public async Task UnknownFieldLeavesCklbUnchanged()
+        {
+            string cklb = FilesEnv.Copy(Cklb)[0];
+            string before = File.ReadAllText(cklb);
+            var fields = new Dictionary<string, string> { { "status", "Open" }, { "severity", "low" } };
+
+            await Assert.ThrowsAsync<ArgumentException>(() => new editService().EditCKLMultipleValues(cklb, new List<string> { "SV-1001r2_rule" }, fields, editService.UpdateType.Replace));
+
+            Assert.Equal(before, File.ReadAllText(cklb));
+        }
+
         // With no POA&M loaded the POA&M button gets the program's message; an entry without a status, on the rule's older revision, still gets its legacy status.
         [Fact]
         public void PoamLookupWithoutPoam() => FilesEnv.Ui(async () =>
