@@ -1184,8 +1184,9 @@ namespace ZentaTia.DataLoading
                     }
                 }
 
-                // load the CCI data for the checklist
-                await loadCCIRuleIDsCKLB(checklist);
+                // load the CCI data for each stig of the checklist, as the .ckl path does
+                foreach (var stig in checklist.stigs)
+                    await loadCCIRuleIDsCKLB(new Checklist { stigs = new List<Stig> { stig }, target_data = checklist.target_data });
 
                 // load data into dataTables
                 await loadCKLBDTfiles(checklist, fitem);
@@ -1452,8 +1453,8 @@ namespace ZentaTia.DataLoading
             {
                 stigversion = CKLBfunctions.STIGversionFromLibrary(stigid, releasenum);
             }
-            // This key marks the CCI rows as belonging to this checklist. It is built from the
-            // first stig only, although the rules of every stig in the file are imported under it.
+            // This key marks the CCI rows as belonging to this stig. The caller passes one stig at
+            // a time, so each stig's rules are imported under its own key.
             string stigfilename = stigid + "_V" + stigversion.ToString() + "R" + releasenum.ToString() + "_Manual-xccdf.xml";
 
             // dont allow for multiple tasks to do the same thing

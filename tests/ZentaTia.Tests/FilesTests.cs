@@ -44,6 +44,25 @@ namespace ZentaTia.Tests
             Assert.Contains(files[1], Settings.Default.ucFilesOpenMRUlist.Cast<string>());
         });
 
+        // A .cklb of two STIGs, loaded after a .ckl of its first STIG, still maps the rules of its second STIG to their CCIs.
+        [Fact]
+        public void SecondStigOfCklbGetsItsCcis() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            var files = FilesEnv.Copy(Ckl, Cklb);
+            JObject cklb = JObject.Parse(File.ReadAllText(files[1]));
+            JToken other = cklb["stigs"][0].DeepClone();
+            other["stig_id"] = "Other_STIG";
+            foreach (JToken rule in other["rules"]) rule["rule_id_src"] = "Other-" + rule["rule_id_src"];
+            ((JArray)cklb["stigs"]).Add(other);
+            File.WriteAllText(files[1], cklb.ToString());
+
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[0] });
+            await new loadCKLs().loadCKLsAsync(new List<string> { files[1] });
+
+            Assert.Equal("CCI-000366", tablesCKL._dtCKL.AsEnumerable().Single(r => r.Field<string>("RuleID") == "Other-SV-1001r2_rule").Field<string>("CCI"));
+        });
+
         // A file that is not a checklist is listed in the "Files Could Not Be Loaded" window and the others still load.
         [Fact]
         public void UnreadableChecklistIsListed() => FilesEnv.Ui(async () =>
