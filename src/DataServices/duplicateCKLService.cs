@@ -16,6 +16,8 @@ namespace ZentaTia.DataServices
     {
         public delegate void ProgressChangedEventHandler();
         public event ProgressChangedEventHandler ProgressChanged;
+        // Hosts are copied side by side; the free-name check and the write are made under this lock.
+        private readonly object saveLock = new object();
 
         protected virtual void OnProgressChanged()
         {
@@ -100,13 +102,17 @@ namespace ZentaTia.DataServices
             assetInfo.Element("WEB_DB_INSTANCE").Value = string.Empty;
 
             // Hosts with the same name collide here; the existing-file check then picks another
-            // name via newFilenameFromDuplicate.
+            // name via newFilenameFromDuplicate. The check and the save are made under one lock,
+            // so two rows of one host cannot both find the same name free.
             string savefile = savepath + @"\" + hostname + "_" + stigname;
-            if (File.Exists(savefile))
+            lock (saveLock)
             {
-                savefile = filePathFunctions.newFilenameFromDuplicate(savefile);
+                if (File.Exists(savefile))
+                {
+                    savefile = filePathFunctions.newFilenameFromDuplicate(savefile);
+                }
+                doc.Save(savefile);
             }
-            doc.Save(savefile);
 
         }
 
@@ -118,12 +124,15 @@ namespace ZentaTia.DataServices
             string fqdn = row["FQDN"].ToString();
 
             string savefile = savepath + @"\" + hostname + "_" + stigname;
-            if (File.Exists(savefile))
+            lock (saveLock)
             {
-                savefile = filePathFunctions.newFilenameFromDuplicate(savefile);
+                if (File.Exists(savefile))
+                {
+                    savefile = filePathFunctions.newFilenameFromDuplicate(savefile);
+                }
+                // The file is copied first and the host fields are then edited in place on the copy.
+                File.Copy(ckl, savefile);
             }
-            // The file is copied first and the host fields are then edited in place on the copy.
-            File.Copy(ckl, savefile);
 
             editService editservice = new editService();
             await editservice.EditCKLHostInformation(new System.Collections.Generic.List<string> { savefile },

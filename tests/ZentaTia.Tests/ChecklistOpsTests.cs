@@ -282,6 +282,24 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "db01", "10.2.2.1", "bb:01", "db01.example.com" }, new[] { "host_name", "ip_address", "mac_address", "fqdn" }.Select(n => (string)target[n]));
         });
 
+        // Rows of one host (as when the test plan is added twice) each get a copy of their own, though the copies are made side by side.
+        [Fact]
+        public void DuplicateForRepeatedHost() => FilesEnv.Ui(async () =>
+        {
+            await FilesEnv.Start();
+            await new loadCKLs().loadCKLsAsync(FilesEnv.Copy(Cklb));
+            var (page, dir) = await DuplicatePage();
+            for (int i = 1; i <= 8; i++) Hosts(page).Rows.Add("web01", "10.1.1." + i, "", "");
+
+            using (var dialogs = new Dialogs())
+            {
+                Click(page, "ubtnDuplicateCKL_Click");
+                await Until(() => dialogs.Texts.Contains("CKL creation complete"));
+            }
+            Close(page);
+            Assert.Equal(8, Directory.GetFiles(dir).Length);
+        });
+
         // The test plan's hosts, each once, are added to the host list.
         [Fact]
         public void DuplicateHostsFromTestPlan() => FilesEnv.Ui(async () =>
