@@ -421,7 +421,7 @@ namespace ZentaTia
                         {
                             findingStigData.Parent.Element("STATUS").Value = "Not_Reviewed";
                             // The header is prepended to the result details, so it reaches the
-                            // checklist only through the details or comments options below.
+                            // checklist only through the details option below.
                             // Example: "*** Status in CKL and result do not match ***\r\nStatus in
                             // CKL: Open\r\nStatus in Result XML: NotAFinding\r\n" followed by the
                             // details.
@@ -447,13 +447,10 @@ namespace ZentaTia
                             }
                     }
 
-                    // COMMENTS is always replaced by the result comments. With the comments option
-                    // on, it is then replaced by the result finding details, including any
-                    // mismatch header.
-                    findingStigData.Parent.Element("COMMENTS").Value = resComments;
+                    // COMMENTS is replaced by the result comments only with the comments option on.
                     if (chkboxUpdateComments.Checked)
                     {
-                        findingStigData.Parent.Element("COMMENTS").Value = resFindingDetails;
+                        findingStigData.Parent.Element("COMMENTS").Value = resComments;
                     }
                 }
                 catch

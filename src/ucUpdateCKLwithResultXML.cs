@@ -455,13 +455,11 @@ namespace ZentaTia
                         }
                     }
 
-                    // COMMENTS is always overwritten with the result comments. With Update
-                    // Comments checked it is then replaced by resDetails, which may carry the
-                    // mismatch prefix.
-                    vuln.Parent.Element("COMMENTS").Value = resComments;
+                    // COMMENTS is overwritten with the result comments only with Update Comments
+                    // checked.
                     if (chkboxUpdateComments.Checked)
                     {
-                        vuln.Parent.Element("COMMENTS").Value = resDetails;
+                        vuln.Parent.Element("COMMENTS").Value = resComments;
                     }
                 }
                 catch

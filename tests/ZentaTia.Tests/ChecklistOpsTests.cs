@@ -731,7 +731,8 @@ namespace ZentaTia.Tests
             Assert.Contains(saved.Items.Cast<Infragistics.Win.ValueListItem>(), i => (string)i.DataValue == "Ops test mapping");
         });
         // A result file matched to a loaded checklist by STIG and host updates its findings (a differing status
-        // becomes Not Reviewed with both statuses put before the details); with no result files the page says so.
+        // becomes Not Reviewed with both statuses put before the details, the comments option puts the result's
+        // comments in); with no result files the page says so.
         [Fact]
         public void UpdateFromResultXml() => FilesEnv.Ui(async () =>
         {
@@ -743,7 +744,7 @@ namespace ZentaTia.Tests
                 + "<RESULT vulnid=\"V-1001\"><STATUS>NotAFinding</STATUS><FINDING_DETAILS>Fixed.</FINDING_DETAILS><COMMENTS>By script.</COMMENTS></RESULT>"
                 + "<RESULT vulnid=\"V-1002\"><STATUS>Not_Reviewed</STATUS><FINDING_DETAILS>Not run.</FINDING_DETAILS><COMMENTS></COMMENTS></RESULT></RESULTS></CHECKLIST>");
             var page = await Show(new ucUpdateCKLwithResultXML());
-            foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", true), ("chkboxUpdateDetails", true), ("chkboxDetails", false), ("chkboxUpdateComments", false) })
+            foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", true), ("chkboxUpdateDetails", true), ("chkboxDetails", false), ("chkboxUpdateComments", true) })
                 Field<CheckBox>(page, box).Checked = on;
             DataTable results = Field<UltraGrid>(page, "ugResults").DataSource as DataTable;
 
@@ -776,7 +777,7 @@ namespace ZentaTia.Tests
             await new loadCKLs().loadCKLsAsync(files);
             string result = Path.Combine(NewDir(), name);
             File.WriteAllText(result, "<CHECKLIST><ASSET><HOST_NAME>" + host + "</HOST_NAME><STIGID>Sample_OS_STIG</STIGID></ASSET><RESULTS>"
-                + "<RESULT vulnid=\"V-1002\"><STATUS>NotAFinding</STATUS><FINDING_DETAILS>Checked.</FINDING_DETAILS><COMMENTS></COMMENTS></RESULT></RESULTS></CHECKLIST>");
+                + "<RESULT vulnid=\"V-1002\"><STATUS>NotAFinding</STATUS><FINDING_DETAILS>Checked.</FINDING_DETAILS><COMMENTS>By script.</COMMENTS></RESULT></RESULTS></CHECKLIST>");
             var page = await FilesEnv.Page<ucUpdateCKLwithResultXML>(form, "UpdateWithResultXML");
             using (new Dialogs(t => "Yes"))
                 Click(page, "ubntRemoveAll_Click");
@@ -798,12 +799,13 @@ namespace ZentaTia.Tests
             Assert.Equal(result, results.Rows[0]["Filename/Path"]);
         });
 
-        // A result whose host differs from the checklist's only in case is matched, and updates that checklist.
+        // A result whose host differs from the checklist's only in case is matched, and updates that checklist; with the
+        // comments option off its comments stay as they were.
         [Fact]
         public void ResultXmlHostMatchedIgnoringCase() => FilesEnv.Ui(async () =>
         {
             var (page, ckl, result) = await ResultXmlPage("HOST1_results.xml", "HOST1");
-            foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", false), ("chkboxUpdateDetails", true), ("chkboxDetails", false) })
+            foreach (var (box, on) in new[] { ("chkboxUpdateStatus", true), ("chkboxStatusMisMatch", false), ("chkboxUpdateDetails", true), ("chkboxDetails", false), ("chkboxUpdateComments", false) })
                 Field<CheckBox>(page, box).Checked = on;
             DataTable results = Field<DataTable>(page, "dtResults");
             using (var dialogs = new Dialogs())
@@ -818,6 +820,7 @@ namespace ZentaTia.Tests
 
             await Until(() => tablesCKL._dtCKL.AsEnumerable().Any(r => r.Field<string>("Finding Details") == "Checked."), 20);
             Assert.Equal("NotAFinding", (string)XDocument.Load(ckl).Descendants("VULN").ElementAt(1).Element("STATUS"));
+            Assert.Equal("", (string)XDocument.Load(ckl).Descendants("VULN").ElementAt(1).Element("COMMENTS"));
         });
 
         // Copied into one folder, a file of two STIGs is copied once; the copies are loaded beside the originals.
