@@ -719,7 +719,7 @@ namespace ZentaTia
                 return;
             }
 
-            if (ucmboColSpreadSheetCol.Text == null)
+            if (string.IsNullOrEmpty(ucmboColSpreadSheetCol.Text))
             {
                 MessageBox.Show("No Spreadsheet Column was chosen for update. Choose a spreadsheet column to use for update in the drop down and try again");
                 return;

@@ -796,6 +796,11 @@ namespace ZentaTia.Tests
                 await Task.Delay(500);
                 Assert.StartsWith("Webview2 is not installed", dialogs.Texts.Last());
                 Assert.Equal(5, dialogs.Texts.Count);
+
+                // A column update with an eMASS field but no spreadsheet column chosen says so before it reaches the browser.
+                Get<Infragistics.Win.UltraWinGrid.UltraCombo>(page, "ucmboColemassField").Value = "Comments";
+                await (Task)Call(page, "updatePOAMfieldsCol", (object)null);
+                Assert.StartsWith("No Spreadsheet Column was chosen", dialogs.Texts.Last());
             }
             Settings.Default.POAMurl = string.Empty;
         });
