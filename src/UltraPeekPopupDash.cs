@@ -896,22 +896,25 @@ namespace ZentaTia
         {
             string status = "STIGrevolution has identified the following fields in the POA&M will need to be truncated due to eMASS character limits";
 
-            // This guard uses the checklist rows table, while the checks below read the STIG
-            // library.
+            // This guard uses the checklist rows table, while the check below reads the POA&M
+            // report built from it.
             if (tablesCKL._dtCKL.Rows.Count == 0)
             {
                 status = "No test results loaded to create a POA&M.";
                 return status;
             }
 
-            statusSTIGlibrary s = new statusSTIGlibrary();
-            var oldstigs = await s.outdatedSTIGs();
+            // As on the POA&M page's Truncated button, an entry counts when any of these columns
+            // that the report's template has holds the truncation marker.
+            var truncated = tablesReportPOAM._dtpoamreport.AsEnumerable()
+                .Where(w => new[] { "Vulnerability Description", "Control Vulnerability Description", "Devices Affected", "Mitigations (in-house and in conjunction with the Navy CSSP)", "Mitigations" }
+                    .Any(c => w.Table.Columns.Contains(c) && (w.Field<string>(c) ?? "").Contains("*** Truncated"))).ToList();
 
-            if (oldstigs.Any())
-                status += "\r\n\r\n" + oldstigs.Count().ToString() + " STIGs are in the library that are out of date. It is recommended that you only keep one copy of the latest version of each STIG in the library.";
+            if (truncated.Any())
+                status += "\r\n\r\n" + truncated.Count().ToString() + " POA&M entries have Vulnerability Description, Mitigation, and/or Devices Affected fields over the eMASS character limits (Vulnerability Description and Mitigation 5000 characters, Devices Affected 2000 characters).";
 
-            if (oldstigs.Count() == 0)
-                status = "The STIG Library was reviewed, only one copy of each STIG is in the library.";
+            if (truncated.Count() == 0)
+                status = "No fields were required to be truncated to meet eMASS character limits.";
 
             return status;
         }

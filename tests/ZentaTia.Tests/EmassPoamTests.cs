@@ -905,6 +905,22 @@ namespace ZentaTia.Tests
             Assert.Equal(new[] { "V-1001", "host2", "Yes (VulnID)-Ongoing", "The system must require passwords.", "High", "None" }, Row("host2"));
         });
 
+        // The truncated POA&M dashboard counts the report entries whose fields were cut to the eMASS limits.
+        [Fact]
+        public void TruncatedPoamDashboardCountsTruncatedEntries() => FilesEnv.Ui(async () =>
+        {
+            Call(await FilesEnv.Page<ucFiles>(await MainWindow(), "LoadedFiles"), "ubtnUnloadAll_Click", null, EventArgs.Empty);
+            await Until(() => tablesPOAM._dtpoam.Rows.Count == 0 && tablesCKL._dtFiles.Rows.Count == 0);
+            var files = Copy(Ckl);
+            File.WriteAllText(files[0], File.ReadAllText(files[0]).Replace("Passwords keep accounts safe.", new string('x', 6000)));
+            await new loadCKLs().loadCKLsAsync(files);
+            await loadPOAMreport.LoadAsync();
+            Assert.Contains("\r\n\r\n1 POA&M entries have Vulnerability Description", await Dashboard("truncatedpoamstatus"));
+            // The POA&M page builds its template's columns into the emptied table when it loads.
+            tablesReportPOAM._dtpoamreport.Clear();
+            tablesReportPOAM._dtpoamreport.Columns.Clear();
+        });
+
         /// <summary>The remediation page with no plan loaded, and a new plan made by its New button, saved where the dialogs choose.</summary>
         static async Task<(ucRemediationPlan page, string plan)> NewRemediationPlan(Dialogs dialogs)
         {
