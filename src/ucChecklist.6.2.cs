@@ -182,7 +182,7 @@ namespace ZentaTia
         private void ubtnRemoveException_Click(object sender, EventArgs e)
         {
             //get uvid based on severity
-            if (ugVulns.ActiveRow.IsGroupByRow) { return; }
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow) { return; }
             ucTestPlanCreate.removeException(ugVulns.ActiveRow.Cells["VulnID"].Value.ToString());
             ucmboExceptionType.Text = "";
             txtboxExceptionComment.Text = "";

@@ -225,7 +225,7 @@ namespace ZentaTia
 
         private void ubtnRemoveException_Click(object sender, EventArgs e)
         {
-            if (ugVulns.ActiveRow.IsGroupByRow)
+            if (ugVulns.ActiveRow == null || ugVulns.ActiveRow.IsGroupByRow)
             {
                 return;
             }

@@ -86,7 +86,7 @@ namespace ZentaTia.Tests
             Assert.Equal("Not_Reviewed", Rule1002().Cells["Status"].Text);
         });
 
-        // Undo, an exception type or an exception comment after a status filter has left no rule active does nothing, and the Undo button stays usable.
+        // Undo, an exception type, an exception comment or removing an exception after a status filter has left no rule active does nothing, and the Undo button stays usable.
         [Fact]
         public void NoActiveRuleAfterStatusFilter() => FilesEnv.Ui(async () =>
         {
@@ -103,6 +103,7 @@ namespace ZentaTia.Tests
             await Task.Delay(200);
             FilesEnv.Get<UltraCombo>(page, "ucmboExceptionType").Value = "Documented";
             FilesEnv.Call(page, "txtboxExceptionComment_Leave", null, EventArgs.Empty);
+            FilesEnv.Call(page, "ubtnRemoveException_Click", null, EventArgs.Empty);
             FilesEnv.Get<UltraCombo>(page, "ucmboStatusfltr").Value = "All";
             Assert.True(undo.Enabled);
             Assert.Equal("Open", (string)Vuln(files[0], "SV-1002r1_rule").Element("STATUS"));
