@@ -113,7 +113,7 @@ namespace ZentaTia.Tests
         /// </summary>
         public static async Task Until(Func<bool> condition, int seconds = 60)
         {
-            bool Now() { try { return condition(); } catch (Exception e) when (e is InvalidOperationException || e is IndexOutOfRangeException) { return false; } }
+            bool Now() { try { return condition(); } catch (Exception e) when (e is InvalidOperationException || e is IndexOutOfRangeException || e is System.Data.RowNotInTableException) { return false; } }
             for (int i = 0; i < seconds * 20 && !Now(); i++)
                 await Task.Delay(50);
             if (!Now()) throw new TimeoutException("condition not reached");
